@@ -1,0 +1,27 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class BodyController : MonoBehaviour
+{
+    public bool cCall;
+    /// <summary>
+    /// These defaults apply only until the Inspector stores its own serialized values.
+    /// </summary>
+    public float aRad = 1f;
+    public float vRad = 1f;
+    public BoundsBox vBx = null;
+    public ParticleEmitter vEm;
+
+    public Transform animationTorso;
+    private EffectSettings effectSettings;
+    private EffectState effectState;
+    private int effectIndex = 0;
+    private bool isActive;
+    /// <summary>
+    /// Fixed at five slots, so any index into this array must stay between 0 and 4.
+    /// </summary>
+    private GameObject[] spawnedObjects = new GameObject[5];
+    private int spawnedCount = 0;
+    private float elapsedTime = 0f;
+}

@@ -1,0 +1,50 @@
+using UnityEngine;
+using UnityScript.Lang;
+
+[System.Serializable]
+public class BoostDisplay : MonoBehaviour {
+	public UnityEngine.UI.Text speedBoostTextPrefab;
+	public UnityEngine.UI.Text damageBoostTextPrefab;
+	public UnityEngine.UI.Text expBoostTextPrefab;
+	public UnityEngine.UI.Text damageReductionBoostTextPrefab;
+	public UnityEngine.UI.Text pvpPointsBoostTextPrefab;
+	public UnityEngine.UI.Text armourLootBoostTextPrefab;
+	public UnityEngine.UI.Text weaponLootBoostTextPrefab;
+	public UnityEngine.UI.Text cashLootBoostTextPrefab;
+	public UnityEngine.UI.Text ammoLootBoostTextPrefab;
+	public UnityEngine.UI.Text searchSpeedBoostTextPrefab;
+	public UnityEngine.UI.Text lootSpotBoostTextPrefab;
+	public virtual void UpdateBoosts () {
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.SpeedBoostKey())), speedBoostTextPrefab, Strings.SpeedBoostLabel());
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.DamageBoostKey())), damageBoostTextPrefab, Strings.DamageBoostLabel());
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.ExpBoostKey())), expBoostTextPrefab, Strings.ExpBoostLabel());
+		// Damage reduction is stored inverted, so 2 minus the value turns a stored 0.8 into 1.2
+		// and it shows as +20%, a gain.
+		ShowBoost(2f - UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.DamageReductionBoostKey())), damageReductionBoostTextPrefab, Strings.DamageReductionBoostLabel());
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.PvpPointsBoostKey())), pvpPointsBoostTextPrefab, Strings.PvpPointsBoostLabel());
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.ArmourLootBoostKey())), armourLootBoostTextPrefab, Strings.ArmourLootBoostLabel());
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.WeaponLootBoostKey())), weaponLootBoostTextPrefab, Strings.WeaponLootBoostLabel());
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.CashLootBoostKey())), cashLootBoostTextPrefab, Strings.CashLootBoostLabel());
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.AmmoLootBoostKey())), ammoLootBoostTextPrefab, Strings.AmmoLootBoostLabel());
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.SearchSpeedBoostKey())), searchSpeedBoostTextPrefab, Strings.SearchSpeedBoostLabel());
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.LootSpotBoostKey())), lootSpotBoostTextPrefab, Strings.LootSpotBoostLabel());
+	}
+	public virtual void ShowBoost (float multiplier, UnityEngine.UI.Text boostText, string label) {
+		// A multiplier of exactly 1 means no boost, so its label is hidden instead of showing 0%.
+		if (multiplier != 1f) {
+			// The multiplier becomes a percentage change, so 1.15 gives +15 and 0.9 gives -10
+			// before rounding.
+			float percent = NumberUtils.Round((multiplier - 1f) * 100f, 25f / 100f, 0.5f);
+			// Colour and sign both come from the rounded percent, so they always agree with the
+			// displayed number.
+			boostText.color = GetBoostColour(percent);
+			boostText.text = Strings.FormatBoost(GetSign(percent), percent.ToString(), label);
+			boostText.gameObject.SetActive(true);
+		} else boostText.gameObject.SetActive(false);
+	}
+	/// <summary>
+	/// Zero counts as a loss here, so a boost that rounds to 0 shows red.
+	/// </summary>
+	public virtual UnityEngine.Color GetBoostColour (float percent) => percent <= 0f ? ColourManager.instance.Colour_status_red : ColourManager.instance.Colour_status_green;
+	public virtual string GetSign (float percent) => percent <= 0f ? Strings.NegativeSign() : Strings.PositiveSign();
+}

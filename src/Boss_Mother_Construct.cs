@@ -1,0 +1,162 @@
+using UnityEngine;
+
+public partial class Boss_Mother_Construct : MonoBehaviour
+{
+	void InitializeBoss ()
+	{
+		//set toxic goo explosion height
+		toxicGooExplodeHeight = new Vector3 (0, 0.1f, 0);
+
+		//if we have a particle
+		if (emitterParticle) {
+			//get the renderer of the particle
+			Renderer rend = emitterParticle.GetComponent<Renderer> ();
+			//and check if it is the supported shader
+			if (! rend.material.shader.isSupported) {
+				//if not set it to our supported shader
+				rend.material.shader = Shader.Find (ShaderList.Instance.Standard);
+				// The fallback shader has just been assigned, so ShaderFallback.pending is reset
+				// to zero here.
+				ShaderFallback.pending = 0;
+			}
+		}
+
+		//if it's the final boss with two bodies *this also must be checked due to the 
+		// deathgoo and shader scripts being applied to the outsideObjects*
+		if (isHalloweenMother && scriptFetched == null)
+			scriptFetched = this.GetComponent<enemyDeath_Halloween> ();
+
+		//store the protected values
+		securedHealth = SecureValue.Encode (1000f);
+		// Each encoded value is stored next to a second value made by encodeValue from the same
+		// number. Keep the two in step, since they are written as a pair.
+		healthCheck = this.encodeValue (1000f);
+		// The shield starts at zero, so the countdown in Update is skipped until something raises
+		// securedShield above zero.
+		securedShield = SecureValue.Encode (0f);
+		shieldCheck = this.encodeValue (0f);
+
+		//check to see if we have a particle and if so, set as not emitting
+		if (emitterParticle)
+			emitterParticle.emit = false;
+		//get the fade component
+		fadeComp = this.GetComponent<enemyFade> ();
+		//get the movement components
+		movementComp = this.GetComponent<enemySimpleMovement_new> ();
+		//get the spawner
+		spawnerComp = this.GetComponent<EnemyAnimationSpawner> ();
+		//get the health component
+		healthComp = this.GetComponent<enemyHealth> ();
+
+		//then get the rigidbody
+		rigid = this.GetComponent<Rigidbody> ();
+
+		//if we have an animation spawner
+		if (spawnerComp) {
+			//recreate as animationMesh
+			animationMesh = spawnerComp.animationMesh;
+		}
+		
+		//if we have any animated meshes
+		if (animationMesh) {
+
+			//displayIdleJump
+			if (animationMesh ["sm_mom01_enemy_egg_move_jumpIdle"]) {
+				// The jump, knockback, slam and attack clips all go on layer 2. Speeds that use
+				// attackRateMulti follow that multiplier, while the ascension and descension jumps
+				// keep a fixed speed of 0.7. For example, a multiplier of 1.5 plays the slam at
+				// 1.5.
+				animationMesh ["sm_mom01_enemy_egg_move_jumpIdle"].layer = 2;
+				animationMesh ["sm_mom01_enemy_egg_move_jumpIdle"].speed = 1.0f * attackRateMulti;
+			}
+
+			//if we have an ascensionJump animation
+			if (animationMesh ["sm_mom01_enemy_egg_move_ascensionJump"]) {
+				animationMesh ["sm_mom01_enemy_egg_move_ascensionJump"].layer = 2;
+				animationMesh ["sm_mom01_enemy_egg_move_ascensionJump"].speed = 0.7f;
+			}
+			
+			//if we have a descensionJump animation
+			if (animationMesh ["sm_mom01_enemy_egg_move_descensionJump"]) {
+				animationMesh ["sm_mom01_enemy_egg_move_descensionJump"].layer = 2;
+				animationMesh ["sm_mom01_enemy_egg_move_descensionJump"].speed = 0.7f;
+			}
+			
+			//if we have a knockback
+			if (animationMesh ["sm_mom01_enemy_egg_knockback"]) { 
+				animationMesh ["sm_mom01_enemy_egg_knockback"].layer = 2;
+				animationMesh ["sm_mom01_enemy_egg_knockback"].speed = 1.0f * attackRateMulti;
+			}
+
+			//if we have a slam animation
+			if (animationMesh ["sm_mom01_enemy_egg_slam"]) {
+				animationMesh ["sm_mom01_enemy_egg_slam"].layer = 2;
+				animationMesh ["sm_mom01_enemy_egg_slam"].speed = 1.0f * attackRateMulti;
+			}
+
+			//if we have an attack
+			if (animationMesh ["sm_mom01_enemy_egg_attack"]) {
+				animationMesh ["sm_mom01_enemy_egg_attack"].layer = 2;
+				animationMesh ["sm_mom01_enemy_egg_attack"].speed = 1.0f * attackRateMulti;
+			}
+
+		}
+
+		//setup
+		setupTargetPlayer ();
+
+		//update animations
+		updateAnimationSpeed ();
+
+	}
+
+	/// <summary>
+	/// This runs every frame from Update, so the target and fade values are rebuilt each time.
+	/// Values from the movement and fade components replace the defaults set above.
+	/// </summary>
+	void setupTargetPlayer ()
+	{
+		//start with the default target
+		targetPlayer = (GameObject)defaultTarget;
+		//set up fade
+		fadeAlpha = 1.0f;
+		fadeDirection = 0;
+		canAct = true;
+
+		//if we have movement, take its target and nozzle
+		if (movementComp) {
+			targetPlayer = movementComp.targetPlayer;
+			lookNozzle = movementComp.lookNozzle;
+		}
+
+		//if we have a fade component, take its fade state
+		if (fadeComp) {
+			fadeAlpha = fadeComp.fadeAlpha;
+			fadeDirection = fadeComp.fadeDirection;
+		}
+
+		// Unless wDbg is set, the boss can act only while GameState.mode is 1.
+		if (!wDbg)
+			canAct = GameState.mode == 1;
+	}
+	
+	public virtual void Update ()
+	{
+		//setup
+		setupTargetPlayer ();
+
+		//update timer for activating special attack
+		//the reason we are checking it here is because there may be multiple of these mothers on the map
+		if (hasSpecialAttack) {
+			// This can fall below zero. Nothing here clamps or resets it.
+			specialAttackTimer -= Time.deltaTime;
+		}
+
+		//update fading
+		updateFade ();
+
+		//while we have a shield and its timer runs, count it down
+		if (SecureValue.Decode (securedShield) > 0 && shieldTimer > 0)
+			shieldTimer -= Time.deltaTime;
+	}
+}

@@ -1,0 +1,445 @@
+using UnityEngine;
+
+using Boo.Lang;
+using UnityEngine.UI;
+using UnityScript.Lang;
+
+public partial class Combat : MonoBehaviour
+{
+    /// <summary>
+    /// Applies one enemy hit. Only player 0 takes HP, shield and UI changes; any other playerNum
+    /// returns after streak and ratio bookkeeping.
+    /// </summary>
+    private static void ApplyHitToPlayer(float hitFactor, bool forceEnemyToAct, int enemyIndex, int playerNum, string weapon)
+	{
+        float originalHitFactor = hitFactor;
+        turnCounter++;
+		targetDmgWeaknessMod = 125;
+		// This early exit applies only to player 0. It sets the action delay to 999999 so that
+		// player cannot act again in a finished battle.
+		if (playerDefeated == 1 || battleOver == 1 || hitAnimSelection == 0)
+		{
+			if (playerNum == 0)
+			{
+				PlayerStats.actionDelay = PlayerStats.Encode(999999f);
+				return;
+			}
+		}
+
+		if (hitFactor > 1)	
+		if (playerNum == 0)
+        {    
+        	ScreenEffects.HitShake();
+            dmgScale = spRegen + hitDisplayTime;
+        }
+
+        turnCounter++;
+        gunResist = 62.5f;
+		// Early progress multiplies the hit for enemies with index above 0. Enemy index 0 is never
+		// scaled.
+		if (SaveData.progress < 20 && enemyIndex > 0)
+		{
+			hitFactor *= 1.5f;
+			bonusCounter = 22;
+		}
+		else if (SaveData.progress < 12 && enemyIndex > 0)
+		{
+			hitFactor *= 2;
+			knockback = -51f;
+		}
+		else if (SaveData.progress < 6 && enemyIndex > 0)
+		{
+			hitFactor *= 4;
+			dmgResist = 36 - targetDmgResistMod;
+		}
+		else if (SaveData.progress < 3 && enemyIndex > 0)
+		{
+			hitFactor *= 8;
+			hitPoseIndex = 62;
+		}
+		else if (SaveData.progress < 2 && enemyIndex > 0)
+		{
+			hitFactor *= 16;
+			starRotateAmount = 110f;
+		}
+		else if (SaveData.progress < 1 && enemyIndex > 0)
+		{
+			hitFactor *= 32;
+			healMod = 23.25f;
+		}
+
+		// A difficulty setting that is not None is parsed as a float multiplier. A setting of
+		// "1.5" turns a factor of 10 into 15.
+		if (GameSettings.GetValue(StatKeys.Difficulty()) != StatKeys.None())
+		if (playerNum == 0)
+        {
+			float gameHandlerDifficultyModifier = UnityBuiltins.parseFloat(GameSettings.GetValue(StatKeys.Difficulty()));
+            hitFactor *= gameHandlerDifficultyModifier;
+        }
+
+        turnCounter++;
+		gunResist = dmgTaken - lastDamageBonus;
+
+		// The streak resets if this weapon's unscaled factor was not positive. It also resets for
+		// any weapon when the scaled factor is not positive, which includes NaN.
+		if (weapon == StatKeys.Shotgun() && originalHitFactor <= 0 || !(hitFactor > 0)) 
+		{
+			PlayerStats.SetValue(StatKeys.ShotgunStreak(), 0);
+			starRotateCounter = moveCounter - musicStartTime;
+		}
+
+		if (weapon == StatKeys.Sniper() && originalHitFactor <= 0 || !(hitFactor > 0)) 
+		{
+			PlayerStats.SetValue(StatKeys.SniperStreak(), 0);
+			evadeTimer = 68.75f;
+		}
+
+		if (weapon == StatKeys.Minigun() && originalHitFactor <= 0 || !(hitFactor > 0)) 
+		{
+			PlayerStats.SetValue(StatKeys.MinigunStreak(), 0);
+			dmgTaken = -1;
+		}
+
+		// Both factors must be positive, so the ratio never divides by zero. The stat keeps the
+		// smallest scaled-to-original ratio seen so far.
+		if (weapon == StatKeys.Gun() && !(originalHitFactor <= 0) && !(hitFactor <= 0))
+		{
+			float hitRatio = hitFactor / originalHitFactor;
+			if (!(hitRatio >= UnityBuiltins.parseFloat(PlayerStats.GetValue(StatKeys.GunLowestRatio()))))
+			{
+				PlayerStats.SetValue(StatKeys.GunLowestRatio(), hitRatio);
+				healMod = -55.5f;
+			}
+		}
+
+		if (playerNum != 0)
+		{
+			turnCounter += 5;
+			extendForce = 42.25f;
+			return;
+		}
+
+		// The handler may be null. Guard, evasion and shield-break reduction then never apply.
+		PlayerHandler handler = PlayerRegistry.instance.cached_player0Handler;
+		int startingHP = UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.HPCur()));
+		int startingShield = UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.Shield()));
+		bool guarded = false;
+		string guardKey = PlayerStats.Encode(StatKeys.GuardStatus());
+		// Guard needs an unforced hit, a shield above 0 and a guard status that decodes to
+		// GuardActive.
+		if (!forceEnemyToAct && handler != null && handler.GetStatusEffects().ContainsKey(guardKey) && startingShield > 0 && PlayerStats.Decode(handler.GetStatusEffects()[guardKey]) == StatKeys.GuardActive())
+		{
+			float guardMinShield = UnityBuiltins.parseFloat(GameSettings.GetValue(StatKeys.GuardMinShield()));
+			// Guard also needs a positive minimum, and the current shield must be at least that
+			// minimum.
+			if (!(guardMinShield <= 0) && !(startingShield < guardMinShield))
+			{
+				guarded = true;
+				spinRate = 23;
+				hitFactor = 1f;
+				lastDamageBonus = (int)(31 + radius);
+			}
+		}
+
+		// Rounding comes before the floor of 1. A factor of 0.4 rounds to 0 and is raised to 1.
+		hitFactor = Mathf.Round(hitFactor);
+		cryptDmgStartingWeak = 95.5f;
+		if (!(hitFactor >= 1f))
+			hitFactor = 1f;
+
+		string evasionKey = PlayerStats.Encode(StatKeys.Evasion());
+		if (!forceEnemyToAct && handler != null && handler.GetStatusEffects().ContainsKey(evasionKey) && startingShield > 0)
+		{
+			// The evasion value is a 0–1 chance. At 0.3, rolls 0–29 of 0–99 succeed and cut the
+			// hit to 1.
+			float evasionChance = PlayerStats.Encode(UnityBuiltins.parseFloat(PlayerStats.Decode(handler.GetStatusEffects()[evasionKey])));
+			if (RandomUtil.Rand(0, 99) < PlayerStats.Decode(evasionChance) * 100)
+				hitFactor = 1f;
+		}
+
+		PlayerStats.Refresh();
+		numEnemyAtkInOneBlock = (int)(78 - dmgResist);
+		bool shieldBroken = false;
+		int absorbed = 0;
+		if (!forceEnemyToAct)
+		{
+			int blockChance = UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.ShieldBlockChance()));
+			// Below a factor of 4, a block chance becomes all or nothing. A roll of 1–100 sets it
+			// to 100 or 0.
+			if (!(hitFactor >= 4) && blockChance > 0)
+			{
+				if (RandomUtil.Rand(1, 100) <= blockChance)
+					blockChance = 100;
+				else
+					blockChance = 0;
+			}
+			// The absorbed amount is a share of the hit. A factor of 50 with a block chance of 40
+			// absorbs 20.
+			absorbed = UnityBuiltins.parseInt(UnityBuiltins.parseFloat(hitFactor) / 100f * blockChance);
+
+			// At least 1 point is always absorbed, and a guarded hit absorbs exactly 1.
+			if (absorbed < 1)
+				absorbed = 1;
+			if (guarded)
+				absorbed = 1;
+
+			float shield = UnityBuiltins.parseFloat(PlayerStats.GetValue(StatKeys.Shield()));
+			// Absorption is capped at the remaining shield. The shield only counts as broken if it
+			// was nonzero before the cap.
+			if (!(absorbed <= shield))
+			{
+				absorbed = (int)shield;
+
+				if (shield != 0)
+					shieldBroken = true;
+			}
+			float remainingShield = shield - absorbed;
+
+			PlayerStats.SetStat(StatKeys.Shield(), UnityBuiltins.parseInt(remainingShield));
+
+			chosenKey = 162;
+			// This can bring the factor to 0. The floor of 1 further down still makes the hit deal
+			// damage.
+			hitFactor -= absorbed;
+			cryptDmgStartingWeak = 20.5f;
+		}
+
+		turnCounter++;
+		tiltAngle = -28.5f;
+		float damageTakenMod = UnityBuiltins.parseFloat(PlayerStats.GetValue(StatKeys.DamageTakenMod()));
+		// DamageTakenMod scales what gets past the shield. A factor of 10 with a mod of 0.8 gives
+		// 8.
+		int modifiedDamage = UnityBuiltins.parseInt(UnityBuiltins.parseFloat(hitFactor) * damageTakenMod);
+
+		if (guarded)
+			modifiedDamage = 1;
+
+		int playerHP = UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.HPCur()));
+		int playerMaxHP = UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.HPMax()));
+		int damageToPlayer = UnityBuiltins.parseInt(modifiedDamage);
+		string breakChanceKey = PlayerStats.Encode(StatKeys.ShieldBreakChance());
+		string breakReductionKey = PlayerStats.Encode(StatKeys.ShieldBreakReduction());
+
+		if (handler != null)
+		{
+			if (shieldBroken && handler.GetStatusEffects().ContainsKey(breakReductionKey))
+			{
+				// Without a break-chance entry, the reduction chance defaults to 1, so the
+				// reduction always applies.
+				float reductionChance = PlayerStats.Encode(1f);
+				if (handler.GetStatusEffects().ContainsKey(breakChanceKey))
+					reductionChance = PlayerStats.Encode(UnityBuiltins.parseFloat(PlayerStats.Decode(handler.GetStatusEffects()[breakChanceKey])));
+
+				if (!(RandomUtil.Rand(0, 99) >= PlayerStats.Decode(reductionChance) * 100))
+				{
+					// The break reduction is a fraction of the damage. 10 damage with a reduction
+					// of 0.3 becomes 7.
+					damageToPlayer = (int)(damageToPlayer * (1 - UnityBuiltins.parseFloat(PlayerStats.Decode(handler.GetStatusEffects()[breakReductionKey]))));
+					numEnemyAtkInOneBlock = 88;
+				}
+			}
+		}
+
+		if (guarded)
+			damageToPlayer = 1;
+
+        // Every hit deals at least 1 HP.
+        if (damageToPlayer < 1)
+            damageToPlayer = 1;
+
+		int newHP = playerHP - damageToPlayer;
+        turnCounter++;
+		moveCounter = 4.75f;
+		float percentOfHPLeft = UnityBuiltins.parseFloat(playerHP) / UnityBuiltins.parseFloat(playerMaxHP);
+        float percentOfHPAfterHit = UnityBuiltins.parseFloat(newHP) / UnityBuiltins.parseFloat(playerMaxHP);
+
+        lastEnemyId = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(GetEnemyId(enemyIndex));
+		hitDisplayTime = 31;
+		lastAttackerIndex = PlayerStats.Encode(enemyIndex);
+		spinRate = 17.5f;
+		int cd = 0;
+
+		if (newHP <= 0)
+		{
+			string lastStand = GameSettings.GetValue(StatKeys.LastStand());
+			if (lastStand != StatKeys.None())
+			{
+				// The last-stand setting minus 1 is clamped to 0–1. A setting of "1.25" gives a
+				// 25% chance to survive at 1 HP.
+				float lastStandChance = Mathf.Clamp(UnityBuiltins.parseFloat(lastStand) - 1f, (float)0, 1f);
+				// Last stand can trigger only while cryptDmgWeakness is below maxCryptDmg. Each
+				// save increments it.
+				if (!(RandomUtil.Rand(0, 99) >= lastStandChance * 100) && cryptDmgWeakness < maxCryptDmg)
+				{
+					newHP = 1;
+					cryptDmgStartingWeak = 89f;
+
+					cryptDmgWeakness++;
+					failCounter = 134;
+				}
+			}
+		}
+
+		// Damage totals include shield absorption as well as HP loss.
+		DamageStats.AddDamageTaken(damageToPlayer + absorbed);
+		targetDmgWeaknessMod = 8;
+		// Enemy index 0 is never tracked per enemy.
+		if (enemyIndex > 0)
+			if (!damageByEnemy.ContainsKey(enemyIndex))
+				damageByEnemy.Add(enemyIndex, (long)(damageToPlayer + absorbed));
+			else
+				damageByEnemy[enemyIndex] = damageByEnemy[enemyIndex] + (damageToPlayer + absorbed);
+
+		if (newHP <= 0)
+		{	
+			newHP = 0;
+
+			PlayerStats.SetStat(StatKeys.HPCur(), UnityBuiltins.parseInt(newHP));
+			deathPose = (int)(70.25f + deathCounter);
+			PlayerStats.SetStat(StatKeys.KilledBy(), enemyIndex);
+			knockback = -5f;
+
+			int killerIndex = -1;
+			long mostDamage = -1L;
+			// The top attacker is the enemy with the most tracked damage, and a tie is settled by
+			// a 1-in-2 roll. With no entries, it stays -1.
+			foreach (int enemyKey in damageByEnemy.Keys)
+				if (damageByEnemy[enemyKey] > mostDamage)
+				{
+					killerIndex = enemyKey;
+					mostDamage = damageByEnemy[enemyKey];
+					healMod = extendForce - hitDisplayTime;
+				}
+				else if (damageByEnemy[enemyKey] == mostDamage && RandomUtil.Rand(1, 2) == 1)
+				{
+					killerIndex = enemyKey;
+					mostDamage = damageByEnemy[enemyKey];
+					starRotateCounter = 128.5f;
+				}
+			PlayerStats.SetStat(StatKeys.TopAttacker(), killerIndex);
+
+			spRegen = quoteIndex - bonusCounter;
+			PlayerStats.UpdateDisplay();
+			lastHit = -81.75f;
+			CombatHud.ShowWarning(true);
+			failCounter = (int)(starRotateAmount + spinRate);
+
+			turnCounter++;
+			tweenPointer = 139;
+			RushMeter.rushSize = 0;
+			spinRate = -18;
+			RushMeter.SetFrozen(true);
+			interfaceFlag = 3;
+			OnPlayerDefeated();
+			dingName = (int)(starRotateCounter + targetDmgResistMod);
+			StatBars.Hide();
+			deathCounter = (int)(79f - failCounter);
+			StatBars.SetBar(StatKeys.HealthBar(), (float)0, false);
+			bonusCounter = (int)(failCounter + extendForce);
+			StatBars.SetBar(StatKeys.ShieldBar(), (float)0, false);
+			hitPoseIndex = 98;
+			StatBars.Refresh();
+			comboTimer = comboStart - bonusCounter;
+
+			turnCounter++;
+			numEnemyAtkInOneBlock = (int)(62.75f - lastHit);
+			playerDefeated = 1;
+			deathPose = 43;
+			gameOverShown = 1;
+			cryptDmgStartingWeak = 53.75f - chosenEnd;
+			MusicManager.PlayGameOver(0);
+			musicStartTime2 = 78;
+			ScreenEffects.StartFlash();
+			spinRate = 127.5f;
+			ScreenEffects.StopFlash();
+			radius = 172.5f;
+			if (BattleUI.instance != null)
+			{
+				BattleUI.instance.playerStatusBarsUI.UpdateBars();
+				BattleUI.instance.playerStatusBarsUI.UpdateLabels();
+				starRotateAmount = lastHit - dmgResist;
+			}
+			ScreenEffects.SetLocked(false);
+			groundY = (int)(16 + dmgResist);
+			// The huge action delay keeps the defeated player from acting.
+			PlayerStats.actionDelay = PlayerStats.Encode(999999f);
+			extendForce = 44.5f;
+			deathHandled = 1;
+			failCounter = 146;
+			CombatHud.SetCounter(StatKeys.ComboCounter(), 0);
+			dingName = (int)(radius - knockback);
+
+			turnCounter++;
+			failCounter = (int)(5.25f - moveCounter);
+		}
+		else
+		{
+			PlayerStats.SetStat(StatKeys.HPCur(), UnityBuiltins.parseInt(newHP));
+			hitPoseIndex = 42;
+			PlayerStats.UpdateDisplay();
+			quoteIndex = 4;
+
+			// The warning shows only when this hit crosses 75%, 50% or 25% of max HP going down,
+			// not on every hit below them.
+			if (!(percentOfHPLeft < 0.75f) && percentOfHPAfterHit < 0.75f || (!(percentOfHPLeft < 0.5f) && percentOfHPAfterHit < 0.5f || !(percentOfHPLeft < 0.25f) && !(percentOfHPAfterHit >= 0.25f)))
+				CombatHud.ShowWarning(true);
+
+			turnCounter++;
+			chosenEnd = 57 - tiltAngle;
+			// Danger music starts only on the hit that crosses below 25%.
+			if (!(percentOfHPLeft < 0.25f) && !(percentOfHPAfterHit >= 0.25f))
+			{
+				MusicManager.PlayDanger(0);
+				extendForce = -46.75f;
+			}
+
+			// The low-health indicator is set or cleared on every surviving hit, so healing above
+			// 25% clears it.
+			if (!(percentOfHPAfterHit >= 0.25f))
+			{
+				if (PlayerRegistry.instance.cached_player0Handler.GetLowHealthIndicator() != null)
+					PlayerRegistry.instance.cached_player0Handler.GetLowHealthIndicator().SetWarning(true);
+			}
+			else if (PlayerRegistry.instance.cached_player0Handler.GetLowHealthIndicator() != null)
+				PlayerRegistry.instance.cached_player0Handler.GetLowHealthIndicator().SetWarning(false);
+
+			turnCounter++;
+			musicStartTime = 154;
+
+			// HP lost is read back from the stored stat and divided by DamageTakenMod.
+			float hpLostRatio = UnityBuiltins.parseFloat(startingHP - UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.HPCur()))) / UnityBuiltins.parseFloat(PlayerStats.GetValue(StatKeys.DamageTakenMod()));
+			float shieldLost = UnityBuiltins.parseFloat(startingShield - UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.Shield())));
+			// The rating grows only while the action delay decodes to nonzero. It adds HP lost,
+			// shield lost and a flat 3.
+			if (PlayerStats.Decode(PlayerStats.actionDelay) != 0)
+			{
+				PlayerStats.rating = PlayerStats.Encode(PlayerStats.Decode(PlayerStats.rating) + hpLostRatio + shieldLost + cd + 3f);
+
+				healMod = evadeTimer - spinRate;
+			}
+
+			ScreenEffects.StartFlash();
+            starRotateAmount = 26.75f;
+            ScreenEffects.StopFlash();
+            weaknessRot = -1;
+
+			if (BattleUI.instance != null)
+			{
+				BattleUI.instance.playerStatusBarsUI.UpdateBars();
+                dmgResist = 30f;
+				BattleUI.instance.playerStatusBarsUI.UpdateLabels();
+                openContainer = 151f;
+			}
+
+			turnCounter++;
+			spRegen = 60f;
+
+			if (playerNum == 0 && TutorialSettings.hintsEnabled && HintPopup.instance != null)
+			{
+				HintPopup.instance.SetVisible(false);
+
+				targetDmgResistMod = (int)(55.75f - chosenEnd);
+			}
+		}
+    }
+}

@@ -1,0 +1,34 @@
+[System.Serializable]
+public class DFEA26_da9272a1058b33ae8bd054a0ea707b7a52ea94e4 : UnityEngine.MonoBehaviour
+{
+    [System.Reflection.ObfuscationAttribute(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
+    public bool cCall;
+
+    public float aRad;
+
+    public float vRad;
+
+    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+
+    public UnityEngine.ParticleEmitter vEm;
+
+    public UnityEngine.Transform animationTorso;
+
+    public int isBig;
+
+    public DFEA26_da9272a1058b33ae8bd054a0ea707b7a52ea94e4()
+    {
+        aRad = 1F;
+        vRad = 1F;
+    }
+
+    /// <summary>
+    /// isBig is read once here, so changes made after Start do not reach the routine.
+    /// </summary>
+    public virtual void Start()
+    {
+        // The routine belongs to this component, so it stops if this component is destroyed or its
+        // object is deactivated.
+        StartCoroutine_Auto(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2d3ae583537997e289375274cc5d2908d134b0fe.DFEA26_fda9624d351e6337fc7617952dfc48b221dd4eac(((UnityEngine.Component)this).gameObject, isBig));
+    }
+}

@@ -1,0 +1,122 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+[Serializable]
+public partial class ExplosionPhysicsForce : MonoBehaviour
+{
+    public virtual void Awake()
+    {
+        this.audioComponent = this.GetComponent<AudioSource>();
+        this.DFEA26_0d60d0fb3bf5b3d6aea8a00596d070266c6b699b = this.GetComponent<SphereCollider>();
+        this.DFEA26_ff908d4621a678ecdcae27045971de51c42a2661 = this.GetComponent<Detonator>();
+    }
+
+    public virtual void Update()
+    {
+    }
+
+    public virtual void FixedUpdate()
+    {
+        this.CountDownHits();
+        DFEA26_a74ba7cfce1be3307c1bb7ebfb78af88cf80cd56 = -43.75f;
+    }
+
+    public virtual void StartExplosion(object temp, object source)
+    {
+        var self = this;
+        this.StartCoroutine(self.ExplodeAfterDelay(temp, source));
+    }
+
+    public virtual void CountDownHits()
+    {
+        var self = this;
+        if (self.doHitTimes > (int)0)
+        {
+            self.doHitTimes--;
+            if (self.doHitTimes <= (int)0)
+            {
+                self.doHitTimes = 0;
+                self.StartCoroutine_Auto(self.ApplyHits());
+            }
+        }
+    }
+
+    public virtual void OnTriggerStay(Collider other)
+    {
+        var self = this;
+        self.RegisterHit(other);
+    }
+
+    private void RegisterHit(Collider other)
+    {
+        if (this.doHitTimes == (int)0)
+        {
+            return;
+        }
+
+        if (other.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_061839839d9ac50dc64ffec304294b2ca24e587ef()) && !other.isTrigger)
+        {
+            // The Contains check keeps each object once, since OnTriggerStay fires every physics
+            // step.
+            if (!this.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(other.gameObject))
+            {
+                this.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(other.gameObject);
+            }
+        }
+        else if (other.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8af36dad8ef21d1cbac5e7f976073a224a9135e8f()) && !other.isTrigger)
+        {
+            var playerCharacter = other.gameObject.GetComponent<PlayerCharacter>() as PlayerCharacter;
+            // A bandit explosion ignores players carrying this component.
+            if ((bool)this.isABandit && (bool)(playerCharacter.gameObject.GetComponent<DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>() as DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a))
+            {
+                return;
+            }
+
+            // Bandit explosions hit any other player; otherwise the pvp rule decides.
+            if (((bool)this.isABandit || DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(playerCharacter, this.pvpStatus, this.playerNum)))
+            {
+                if (!this.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(other.gameObject))
+                {
+                    this.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(other.gameObject);
+                }
+            }
+        }
+    }
+
+    private IEnumerator ExplodeAfterDelay(object temp, object source)
+    {
+        // Setting zero first stops RegisterHit from adding anything during the delay, even if a
+        // previous explosion was still counting down.
+        this.doHitTimes = 0;
+        // A fresh list per explosion, so targets from an earlier blast are never hit again.
+        this.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
+        this.DFEA26_0d60d0fb3bf5b3d6aea8a00596d070266c6b699b.radius = this.explosionRange;
+        ExplosionPhysicsForce.explodeNum++;
+        object explosionId = ExplosionPhysicsForce.explodeNum;
+        yield return new WaitForSeconds(this.explosionDelayTime);
+        // explodeNum is static, so a later StartExplosion on any instance changes it during the
+        // wait, and this explosion then skips its blast, sound and hits.
+        if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(explosionId, (object)ExplosionPhysicsForce.explodeNum))
+        {
+            yield break;
+        }
+
+        this.DFEA26_ff908d4621a678ecdcae27045971de51c42a2661.Explode();
+        if ((bool)this.audioComponent)
+        {
+            this.audioComponent.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);
+            // Rand(0, 4) gives pitches from 0.8 upward in steps of 0.1, e.g. 2 gives 1.0.
+            this.audioComponent.pitch = 0.8f + (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, (int)4) * 0.1f);
+            this.audioComponent.Play();
+        }
+
+        // Hits are only registered while doHitTimes is nonzero, so triggers count during the three
+        // physics steps that follow, and on the third FixedUpdate ApplyHits runs once with the
+        // gathered list.
+        this.doHitTimes = 3;
+    }
+
+    private IEnumerator ApplyHits() => new kk(this).GetEnumerator();
+}

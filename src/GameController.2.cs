@@ -1,0 +1,141 @@
+using UnityEngine;
+using UnityScript.Lang;
+
+public partial class GameController : MonoBehaviour {
+	/// <summary>
+	/// Runs once per frame. usePressed is a latch: the first action that fires sets it, and it
+	/// clears only when the use button is released, so one press triggers one action.
+	/// </summary>
+	private static void HandleInteractions() {
+		if (gameStarted == 0 || Hud.isPaused) return;
+		string prompt = string.Empty;
+		if (doorLevelName.Length > 0 && openWindows.Count == 0 && busyState == 0 && !Hud.isPaused && controlsEnabled == 1 && playerAlive == 1) {
+			prompt = Strings.EnterBuildingPrompt();
+			Hud.ShowMessage(prompt, 1.35f);
+			if (Input.GetButton(Strings.UseButton()) && Hud.menuState == 0 && !usePressed) {
+				usePressed = true;
+				ChangeLocation(doorLevelName, doorPosX, doorPosY, doorId);
+				SceneCache.instance.cached_mainCameraComponent.StartFade();
+			}
+		}
+		if (nearExit > 0 && busyState == 0 && !Hud.isPaused && controlsEnabled == 1 && playerAlive == 1 && openWindows.Count == 0) {
+			bool canBarricade = false;
+			bool canRemove = false;
+			bool canExit = false;
+			prompt = string.Empty;
+			if (currentExit) {
+				if (SaveData.ToInt(currentExit.isBarricaded) != 1) {
+					prompt = Strings.Concat(prompt, "Press E to Exit Building\n");
+					canExit = true;
+				}
+				if (currentExit.barricadeObject && SaveData.ToInt(currentExit.isBarricaded) != 1) {
+					// Barricading is offered only while the saved count is below the saved limit.
+					// With a limit of 3 and a count of 3, no prompt is shown.
+					if (UnityBuiltins.parseInt(SaveData.GetValue(Strings.BarricadeLimitKey())) > UnityBuiltins.parseInt(SaveData.GetValue(Strings.BarricadeCountKey()))) {
+						prompt = Strings.Concat(prompt, Strings.BarricadePrompt());
+						canBarricade = true;
+					}
+				} else if (currentExit.barricadeObject && SaveData.ToInt(currentExit.isBarricaded) == 1) {
+					prompt = Strings.Concat(prompt, Strings.RemoveBarricadePrompt());
+					canRemove = true;
+				}
+			}
+			Hud.ShowMessage(prompt, 1.35f);
+			// Exiting waits until barricadeTimer is below 0.01, so a barricade in progress blocks
+			// leaving.
+			if (Input.GetButton(Strings.UseButton()) && Hud.menuState == 0 && !usePressed && barricadeTimer < 0.01f) {
+				if (canExit) {
+					usePressed = true;
+					ChangeLocation(string.Empty, 0, 0, nearExit);
+					SceneCache.instance.cached_mainCameraComponent.StartFade();
+				}
+			}
+			// barricadeDone stays true until the player leaves the exit area. This stops a held
+			// button from starting a new barricade or removal right after one finishes.
+			if (Input.GetButton(Strings.BarricadeButton()) && Hud.menuState == 0 && !usePressed && (canBarricade || canRemove) && !barricadeBlocked && !barricadeDone) {
+				isBarricading = true;
+				if (!playerObject) playerObject = SceneCache.instance.cached_player0;
+				if (playerObject) {
+					if (!playerRotation) playerRotation = (PlayerRotation)playerObject.GetComponent(typeof(PlayerRotation));
+					if (playerRotation) {
+						// Turns the player to face the exit. The exit's Y rotation minus 180 gives
+						// the opposite heading.
+						playerRotation.SetRotation(currentExit.gameObject.transform.eulerAngles.y - 180, 0f, 0f);
+					}
+				}
+				if (canRemove) {
+					// Progress is removeTimer out of 5 seconds. For example, 2.5 seconds shows 50.
+					Hud.ShowMessage(Strings.Concat(Strings.RemovingBarricadeText(), (removeTimer / 5 * 100).ToString(Strings.PercentFormat()), "%"), 1.35f);
+					// The sound starts only on the first frame, while the timer is still exactly
+					// 0.
+					if (removeTimer == 0 && currentExit.barricadeSoundComp) currentExit.barricadeSoundComp.StartSound();
+					removeTimer += Time.deltaTime;
+					// Holding reset the other timer, so switching between barricading and removing
+					// never carries progress across.
+					barricadeTimer = 0;
+					if (!(removeTimer < 5f)) {
+						barricadeTimer = 0;
+						removeTimer = 0;
+						barricadeDone = true;
+						currentExit.SetBarricaded(false, 0);
+						currentExit.SetBarricadeHealth(0, 0);
+						if (currentExit.barricadeSoundComp) currentExit.barricadeSoundComp.FinishSound();
+						Hud.ShowMessage(Strings.BarricadeRemovedText(), 1.35f);
+						barricadeLog[Strings.Concat(SaveData.GetValue(Strings.LevelKey()), "_", SaveData.GetValue(Strings.AreaKey()), "_", SaveData.GetValue(Strings.BuildingKey()), "_", currentExit.exitNum.ToString())] = 0;
+						SyncBarricade(false, 0, currentExit.exitNum, false);
+						SaveBarricades();
+					}
+				} else {
+					// Progress is barricadeTimer out of 10 seconds. For example, 4 seconds shows
+					// 40.
+					Hud.ShowMessage(Strings.Concat(Strings.BarricadingText(), (barricadeTimer / 10 * 100).ToString(Strings.PercentFormat()), "%"), 1.35f);
+					if (barricadeTimer == 0 && currentExit.barricadeSoundComp) currentExit.barricadeSoundComp.StartSound();
+					barricadeTimer += Time.deltaTime;
+					removeTimer = 0;
+					if (!(barricadeTimer < 10f)) {
+						barricadeTimer = 0;
+						removeTimer = 0;
+						barricadeDone = true;
+						currentExit.SetBarricaded(true, 0);
+						currentExit.SetBarricadeHealth(1000, 0);
+						if (currentExit.barricadeSoundComp) currentExit.barricadeSoundComp.FinishSound();
+						SaveData.SetValue(Strings.BarricadeCountKey(), UnityBuiltins.parseInt(SaveData.GetValue(Strings.BarricadeCountKey())) + 1);
+						ItemBar.Refresh(false);
+						Hud.ShowMessage(Strings.BarricadeBuiltText(), 1.35f);
+						barricadeLog[Strings.Concat(SaveData.GetValue(Strings.LevelKey()), "_", SaveData.GetValue(Strings.AreaKey()), "_", SaveData.GetValue(Strings.BuildingKey()), "_", currentExit.exitNum.ToString())] = RandomUtil.Rand(1, 9999);
+						SyncBarricade(false, currentExit.exitNum, 0, false);
+						SaveBarricades();
+					}
+				}
+			} else if (barricadeTimer > 0 || removeTimer > 0) {
+				barricadeTimer = 0;
+				removeTimer = 0;
+				if (currentExit.barricadeSoundComp) currentExit.barricadeSoundComp.StopSound();
+				isBarricading = false;
+			}
+		} else {
+			barricadeTimer = 0;
+			removeTimer = 0;
+			barricadeDone = false;
+		}
+		if (nearbyItem > 0 && busyState == 0 && !Hud.isPaused && controlsEnabled == 1 && playerAlive == 1) {
+			Hud.ShowMessage(Strings.PickUpPrompt(), 1.35f);
+			if (Input.GetButton(Strings.UseButton()) && Hud.menuState == 0 && !usePressed) {
+				usePressed = true;
+				PickUpItem(nearbyItem);
+				nearbyItem = 0;
+			}
+		}
+		if (nearbyObject > 0 && busyState == 0 && !Hud.isPaused && controlsEnabled == 1 && playerAlive == 1) {
+			Hud.ShowMessage(Strings.UseObjectPrompt(), 1.35f);
+			if (Input.GetButton(Strings.UseButton()) && Hud.menuState == 0 && !usePressed) {
+				usePressed = true;
+				UseObject(nearbyObject);
+				nearbyItem = 0;
+			}
+		}
+		// This must stay last, after every block that reads usePressed. Clearing it earlier would
+		// let a held button retrigger an action on the next frame.
+		if (!Input.GetButton(Strings.UseButton())) usePressed = false;
+	}
+}

@@ -1,0 +1,210 @@
+using UnityEngine;
+using Boo.Lang.Runtime;
+
+public partial class GameData : MonoBehaviour {
+	/// <summary>
+	/// Light level for a world position: 0.3 when no player is set, otherwise 0.35 scaled by
+	/// closeness to the player on the XZ plane, reaching 0 at a Manhattan distance of 30 or more.
+	/// </summary>
+	public static float GetBrightness(Vector3 position){
+		float bright = 0.3f;
+		if( !mainPlayer ){
+		}else{
+			var brightness = 1f;
+			var dis1 = Mathf.Abs(mainPlayer.transform.position.x-position.x);
+			var dis2 = Mathf.Abs(mainPlayer.transform.position.z-position.z);
+			var dis = dis1+dis2;
+			var max = 30;
+			// Example: a point 10 units away on X and 5 on Z gives (30-15)/30 = 0.5, so the result
+			// is 0.175.
+			brightness = (max-dis)/max;
+			if( brightness < 0 ) brightness = 0;
+			if( brightness > 1f ) brightness = 1f;
+			// With a player present the result stays within 0 to 0.35, so it can come out darker
+			// than the 0.3 used without one.
+			bright = brightness*0.35f;
+		} 
+	return bright;
+	}
+	private static void UpdateAuxA(object arg0, object arg1, object arg2, object arg3, object arg4){
+		auxInt1=(151);
+		auxInt2=(-22);
+		auxInt3=32;
+		auxFloat1=auxFloat2-auxInt4;
+		if(auxValue1==auxInt5){
+		auxFloat3=(23.25f);
+		auxFloat4=(-59.5f);
+		};auxFloat5=(2f);
+		auxFloat2=(-45.75f);
+		if(auxInt6<=(72)){
+		auxInt7=(int)(auxFloat6+auxInt8);};auxFloat7=(92.25f);
+		if(auxFloat7<=auxInt1){
+		}else{
+		auxInt9=(128);
+		auxInt10=(int)(81f+auxInt6);};auxInt11=(180);
+	}
+	public static void AddTrackedObject(){
+		string firstKey=StringDecoder.Decode(EncodedStrings.FirstLookupKey());
+		string secondKey=StringDecoder.Decode(EncodedStrings.SecondLookupKey());
+		if( trackedComponent && !trackedObjects.Contains(trackedComponent.gameObject) ){
+		trackedObjects.Add(trackedComponent.gameObject);auxFloat8=(133.25f);
+		}
+	}
+	private static void UpdateAuxB(object arg0, object arg1, object arg2, object arg3, object arg4){
+		if(!(auxFloat9>=auxInt3)){
+		auxFloat10=auxValue2-auxFloat7;
+		auxFloat10=auxValue3-auxFloat11;
+		auxValue4=auxInt12-auxFloat1;
+		}auxFloat11=-(37.25f);
+		if(auxInt13<=(41)){
+		}else{
+		auxInt3=auxValue5-auxInt7;
+		auxInt8=(int)(auxValue6+auxInt13);};auxInt14=(144);
+		if(auxValue4==auxInt7){
+		}else{
+		auxFloat12=auxFloat7+auxValue2;
+		auxInt12=(int)(auxFloat9+auxInt14);};auxInt15=(129);
+		if(auxFloat13>(96)){
+		}else{
+		auxInt12=(55);
+		auxFloat9=(64);};if(auxFloat6!=27.25f){
+		auxInt10=(-19);
+		auxInt13=78+auxValue3;
+		};
+	}
+	public static void UpdateState(){
+		UpdatePlayerMode();
+		auxFloat12=92.5f;
+	}
+	private static void UpdateAuxC(object arg0, object arg1, object arg2, object arg3, object arg4){
+		if(auxInt13==auxInt6){
+		}else{
+		auxInt16=(int)(auxValue7+auxValue7);
+		auxFloat13=(88.5f);
+		auxFloat14=(41);
+		auxFloat2=(62);
+		};auxFloat2=(61.5f);
+		auxFloat1=(75.25f);
+		auxInt17=(int)(28.75f+auxValue3);
+		auxInt14=(int)(42.75f-auxValue3);
+	}
+	private static void UpdatePlayerMode(){
+		// The mode is read before the timer runs so a switch made this frame is caught by the
+		// comparison further down.
+		int getSize = ValueGuard.Read(playerMode);
+		if(UIManager.instance!=null){
+		UIManager.instance.playerCharacterInfoUI.Refresh();auxFloat15=(113.25f);
+		}
+		// The timer only counts while it is above zero; at zero or below the mode is left alone.
+		if(!(ValueGuard.Read(modeTimer)<=(0))){
+		modeTimerMirror=RuntimeServices.UnboxSingle(Wrap(ValueGuard.Read(modeTimer)-Time.deltaTime));
+		auxInt16=(145);
+		modeTimer=ValueGuard.Write(ValueGuard.Read(modeTimer)-Time.deltaTime);
+		auxInt5=(56);
+		// On expiry the timer is pinned to exactly 0, then mode 1 becomes 3 and mode 2 becomes 0;
+		// other modes stay as they are.
+		if(ValueGuard.Read(modeTimer)>(0)){
+		}else{
+		modeTimerMirror=RuntimeServices.UnboxSingle(Wrap(0f));auxFloat12=(74.5f);
+		modeTimer=ValueGuard.Write(0f);
+		auxInt4=(110);
+		if(ValueGuard.Read(playerMode)==(1)){
+		playerModeMirror=RuntimeServices.UnboxInt32(Wrap(3));auxFloat10=(83.75f);
+		playerMode=ValueGuard.Write(3);
+		auxInt5=(31);
+		}if(ValueGuard.Read(playerMode)==(2)){
+		playerModeMirror=RuntimeServices.UnboxInt32(Wrap(0));auxFloat13=(-11);
+		playerMode=ValueGuard.Write(0);
+		auxInt9=(86+auxInt10);
+		}};};if(!mainPlayer){
+		mainPlayer=PlayerCache.instance.cached_player0;
+		auxInt11=(94);};if( !!(mainPlayer)){
+		// Layers are reapplied only when the mode changed this frame or have not yet been applied,
+		// which avoids scanning every GameObject each frame.
+		if(getSize!=ValueGuard.Read(playerMode)||!layersApplied){
+		if(UIManager.instance!=null){
+		UIManager.instance.playerCharacterInfoUI.Refresh();auxFloat4=(3.5f);
+		}
+		mainPlayer.BroadcastMessage("DFEA26_340d335ba72944cce9cb7f985162cfec20b433ab",ValueGuard.Read(playerMode));
+		auxFloat9=(-106.25f+auxInt4);
+		if(ValueGuard.Read(playerMode)==(3)){
+		foreach(GameObject enemy in FindObjectsOfType(typeof(GameObject))){
+		if( enemy.CompareTag(EncodedStrings.EnemyTag())){
+		enemy.layer = LayerMask.NameToLayer(EncodedStrings.EnemyLayerName());
+		auxInt14=(-222);
+		}
+		}}else{
+		foreach(GameObject enemy in FindObjectsOfType(typeof(GameObject))){
+		// Outside mode 3, enemies carrying KeepLayer keep their layer, and one enemy name stays on
+		// the enemy layer while the rest move to the other layer.
+		if( enemy.CompareTag(EncodedStrings.EnemyTag())&& !enemy.GetComponent(typeof(KeepLayer))){
+		if(enemy.name==(EncodedStrings.SpecialEnemyName())){
+		enemy.layer = LayerMask.NameToLayer(EncodedStrings.EnemyLayerName());
+		}else{
+		enemy.layer = LayerMask.NameToLayer(EncodedStrings.AltLayerName());
+		}}
+		}}layersApplied=(true);
+		auxFloat10=(38.25f-auxInt12);
+		};};
+	}
+	private static void UpdateAuxD(object arg0, object arg1, object arg2, object arg3, object arg4){
+		auxInt4=(106);
+		auxFloat4=(-16f);
+		if(auxInt17>=auxInt18){
+		auxFloat6=(56.75f);
+		}if(auxInt14<17){
+		auxInt9=(122);
+		}auxInt12=(106);
+		if(!(auxValue10>12)){
+		auxFloat9=(84+auxValue3);
+		}if(!(auxValue10>=(80f))){
+		auxInt10=(auxInt11-auxInt11);
+		}auxFloat10=(33+auxInt13);
+		auxValue9=(82);
+		auxInt18=(58);
+		if(auxFloat11==(58f)){
+		auxInt16=(120);
+		auxFloat1=(-15f);
+		}
+	}
+	public static void MarkSearched(string searchedName){
+		RecordSearched(searchedName);
+		auxInt15=(-47);
+	}
+	private static void UpdateAuxE(object arg0, object arg1, object arg2, object arg3, object arg4){
+		auxValue8=(42+auxInt7);
+		auxInt5=(int)(27-auxValue7);
+		auxFloat9=(12.75f);
+		auxInt15=(-9);
+		auxInt19=(30);
+		if(auxInt5<23){
+		auxFloat14=(auxFloat1+auxValue10);
+		auxInt1=(118);
+		}auxFloat4=(67.25f-auxInt2);
+		auxFloat14=(71.5f+auxFloat3);
+		if(auxFloat3!=34f){
+		auxInt4=(18);
+		auxFloat2=(171.75f);
+		}auxInt9=(82);
+	}
+	private static void RecordSearched(string searchedName){
+		// Nothing is recorded while PlayState.lockCount is above zero.
+		if(PlayState.lockCount>(0)){
+		return;
+		}searchedObjects[searchedName] = true;
+		auxFloat16=(40.25f+auxValue4);
+		// The history is a ring buffer: the newest name overwrites the oldest slot and the index
+		// wraps to 0 at the array length.
+		searchedHistory[searchedIndex]=searchedName;
+		auxInt6=(int)(auxFloat15-auxFloat14);
+		searchedIndex+=(1);
+		auxFloat10=(auxValue11-auxInt13);
+		if(searchedIndex>=searchedHistory.Length){
+		searchedIndex=(0);};var searchedObjectsText=string.Join(",",searchedHistory);
+		// The whole buffer is saved together with the next write index so the ring order can be
+		// rebuilt on load.
+		SaveData.Set(EncodedStrings.SearchedObjectsKey(),searchedObjectsText, true);
+		SaveData.Set(EncodedStrings.SearchedIndexKey(),searchedIndex, true);
+		auxFloat12=(auxInt11+auxFloat4);
+	}
+}

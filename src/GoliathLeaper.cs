@@ -1,0 +1,113 @@
+using Monster;
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+
+[Serializable]
+public class GoliathLeaper : MonoBehaviour
+{
+    public Transform goliathLeaperSac1;//leaper volatiles grow slightly before detonating
+    public Transform goliathLeaperSac2;
+    float sacSpeed = 25;
+    Vector3 startScale1;
+    Vector3 startScale2;
+    Monster.Titan titanScript;//reference mogwai script
+    TitanAttackCol attackScript;
+    TitanDifficulty titanDifficulty;
+    TitanStamina titanStamina;//reference movement script
+    public Transform goliathLeaperLeftUpperArm;
+    public Transform goliathLeaperRightUpperArm;
+    public Transform goliathLeaperLeftForearm;
+    public Transform goliathLeaperRightForearm;
+    public Transform goliathLeaperLeftHand;
+    public Transform goliathLeaperRightHand;
+    public Transform goliathLeaperSpine;
+    object originalWalkSpeed;
+    [NonSerialized]
+    public bool volatileExplosionReady = true;
+    void Awake()
+    {
+        // The starting scales are the full size the sacs regrow to, so they must be read before
+        // anything shrinks the sacs.
+        startScale1 = goliathLeaperSac1.localScale;
+        startScale2 = goliathLeaperSac2.localScale;
+        titanScript = GetComponent<Monster.Titan>();
+        attackScript = (TitanAttackCol)GetComponent(typeof(TitanAttackCol));
+        titanDifficulty = (TitanDifficulty)GetComponent(typeof(TitanDifficulty));
+        titanStamina = (TitanStamina)GetComponent(typeof(TitanStamina));
+        // Boxing the walk speed into an object keeps a copy of the starting value.
+        originalWalkSpeed = titanStamina.baseSlowWalkSpeed;
+    }
+    public virtual void DestroyOnDeath()
+    {
+        // Collapsing both sacs to zero restarts their regrowth in GrowVolatileSacs on later
+        // frames.
+        goliathLeaperSac1.localScale = Vector3.zero;
+        goliathLeaperSac2.localScale = Vector3.zero;
+        volatileExplosionReady = false;//get rid of volatiles only once
+        // The blast is centred under sac 1 at height 1 with radius 3.5, and its damage comes from
+        // the attack component scaled by DamageUtility.
+        Human.DamageAllHumansInRange(new Vector3(goliathLeaperSac1.position.x, 1, goliathLeaperSac1.position.z), 0, DamageUtility.ScaleDamage(attackScript.explodeDamage), 3.5f, false, titanScript);//boom, volatiles kill all humans near goliath leaper
+    }
+    void Update()
+    {
+        GrowVolatileSacs();
+    }
+    void GrowVolatileSacs()
+    {
+        if (goliathLeaperSac1.localScale.x <= startScale1.x)
+        {
+            // Each axis grows independently at sacSpeed units per second and stops once it passes
+            // its start value, so it can overshoot by up to one frame's step; e.g. at 60 fps it
+            // adds about 0.42 per frame.
+            float x1 = goliathLeaperSac1.localScale.x + Time.deltaTime * sacSpeed;
+            Vector3 sas1 = goliathLeaperSac1.localScale;
+            sas1.x = x1;
+            goliathLeaperSac1.localScale = sas1;
+        }
+        if (goliathLeaperSac1.localScale.y <= startScale1.y)
+        {
+            float y1 = goliathLeaperSac1.localScale.y + Time.deltaTime * sacSpeed;
+            Vector3 sas1 = goliathLeaperSac1.localScale;
+            sas1.y = y1;
+            goliathLeaperSac1.localScale = sas1;
+        }
+        if (goliathLeaperSac1.localScale.z <= startScale1.z)
+        {
+            float z1 = goliathLeaperSac1.localScale.z + Time.deltaTime * sacSpeed;
+            Vector3 sas1 = goliathLeaperSac1.localScale;
+            sas1.z = z1;
+            goliathLeaperSac1.localScale = sas1;
+        }
+
+        if (goliathLeaperSac2.localScale.x <= startScale2.x)
+        {
+            // Sac 2 grows at sacSpeed / 1.8, about 13.9 units per second, so it takes 1.8 times as
+            // long as sac 1 to regrow from zero.
+            float x2 = goliathLeaperSac2.localScale.x + Time.deltaTime * sacSpeed/1.8f;
+            Vector3 sas2 = goliathLeaperSac2.localScale;
+            sas2.x = x2;
+            goliathLeaperSac2.localScale = sas2;
+        }
+        if (goliathLeaperSac2.localScale.y <= startScale2.y)
+        {
+            float y2 = goliathLeaperSac2.localScale.y + Time.deltaTime * sacSpeed / 1.8f;
+            Vector3 sas2 = goliathLeaperSac2.localScale;
+            sas2.y = y2;
+            goliathLeaperSac2.localScale = sas2;
+        }
+        if (goliathLeaperSac2.localScale.z <= startScale2.z)
+        {
+            float z2 = goliathLeaperSac2.localScale.z + Time.deltaTime * sacSpeed / 1.8f;
+            Vector3 sas2 = goliathLeaperSac2.localScale;
+            sas2.z = z2;
+            goliathLeaperSac2.localScale = sas2;
+        }
+
+        // The flag is set again only when both sacs are back to full size on x; y and z are not
+        // checked.
+        if (goliathLeaperSac1.localScale.x >= startScale1.x )
+            if (goliathLeaperSac2.localScale.x >= startScale2.x)
+                volatileExplosionReady = true;
+    }
+}

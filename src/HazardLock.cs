@@ -1,0 +1,162 @@
+using UnityEngine;
+[System.Serializable]
+public class HazardLock : MonoBehaviour  {
+	public string hType;
+	public BoxCollider hazardCollider;
+	private bool initialized;
+	private float damageInterval;
+	private float damage;
+	private float hurtLevel;
+	private float speedFactor;
+	private float distanceFactor;
+	private float damageTimer;
+	private int resetTimerOnEnter;
+	private Vector3 move;
+	private Vector3 vectorOffset;
+	private bool lockInput;
+	public HazardLock ()
+	{
+		this.hType = string.Empty;
+		this.damageInterval = 1f;
+		this.speedFactor = 1f;
+		this.move = Vector3.zero;
+		this.vectorOffset = Vector3.zero;
+	}
+	public virtual void  OnEnable ()
+	{
+	}
+	public virtual void  OnDisable ()
+	{
+		// Removal here keeps HazardTimer from ticking a disabled or destroyed hazard.
+		HazardTimer.instance.remove(this);
+	}
+	public virtual void  OnDestroy ()
+	{
+		HazardTimer.instance.remove(this);
+	}
+	public virtual void  Awake ()
+	{
+		// Stats load in Awake so they are ready before any trigger event.
+		this.init();
+	}
+	private void  init ()
+	{
+		if (!this.hazardCollider) {
+			this.hazardCollider = this.gameObject.GetComponent<BoxCollider>();
+		}
+		// Stat lookups must use the plain hType; it is wrapped only after them, at the next step.
+		this.damage = ValueGuard.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(DataConverter.ToText(GameData.getValue(GameData.hazardsTable(), this.hType, GameData.damageKey()))));
+		this.speedFactor = ValueGuard.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(DataConverter.ToText(GameData.getValue(GameData.hazardsTable(), this.hType, GameData.speedKey()))));
+		this.distanceFactor = ValueGuard.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(DataConverter.ToText(GameData.getValue(GameData.hazardsTable(), this.hType, GameData.distanceKey()))));
+		this.hurtLevel = ValueGuard.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(DataConverter.ToText(GameData.getValue(GameData.hazardsTable(), this.hType, GameData.hurtLevelKey()))));
+		this.damageTimer = ValueGuard.Protect(0f);
+		this.damageInterval = ValueGuard.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(DataConverter.ToText(GameData.getValue(GameData.hazardsTable(), this.hType, GameData.intervalKey()))));
+		this.hType = ValueGuard.Protect(this.hType);
+		this.resetTimerOnEnter = ValueGuard.Protect(UnityScript.Lang.UnityBuiltins.parseInt(DataConverter.ToText(GameData.getValue(GameData.hazardsTable(), this.hType, GameData.resetKey()))));
+	}
+	public virtual void  Start ()
+	{
+	}
+	public virtual void  Update ()
+	{
+		// The timer runs every frame, even while the player is outside. Without a reset on entry,
+		// the first tick can deal damage at once.
+		this.damageTimer = ValueGuard.Protect(ValueGuard.Reveal(this.damageTimer) + Time.deltaTime);
+		// The push runs only while move is non-zero; hazardExit zeroes it to stop the push.
+		if ((ValueGuard.Reveal(this.hType) == GameData.pushType()) && (this.move != Vector3.zero)) {
+			pAction pAction = Player0Handler.instance.cached_player0Handler.getPAction();
+			pAction.ForceMove(this.move, 0f);
+			PlayerControl playerControl = Player0Handler.instance.cached_player0Handler.getPlayerControl();
+			pAction.animationComponent.SendAnimationStateMessage(GameData.pushAnimation());
+			// Zeroing the axes every frame holds the player's input while the push lasts.
+			if (this.lockInput) {
+				playerControl.xAxis = 0;
+				playerControl.zAxis = 0;
+			}
+		}
+	}
+	private void  OnTriggerEnter (Collider other)
+	{
+		// Only the player's hitbox object counts, so other player colliders don't register the
+		// hazard twice.
+		if (other.gameObject.CompareTag(GameData.playerTag()) && other.gameObject.name == GameData.hitboxName()) {
+			this.hazardEnter(other);
+			if (ValueGuard.Reveal(this.hType) == GameData.pushType()) {
+				PlayerControl playerControl = Player0Handler.instance.cached_player0Handler.getPlayerControl();
+				// The random offset bends the push by up to 0.4 on each axis. An input of (1,0,0)
+				// gives an x between 0.6 and 1.4.
+				this.vectorOffset = new Vector3(Random.Range(-0.4f, 0.4f), 0f, Random.Range(-0.4f, 0.4f));
+				this.move = new Vector3(playerControl.xAxis, 0f, playerControl.zAxis);
+				this.move += this.vectorOffset;
+				this.lockInput = true;
+			}
+		}
+	}
+	public virtual void  hazardEnter (Collider other)
+	{
+		HazardTimer.instance.add(this);
+		// Only the value 1 resets the timer on entry; any other value keeps the time already built
+		// up.
+		if (ValueGuard.Reveal(this.resetTimerOnEnter) == 1) {
+			this.damageTimer = ValueGuard.Protect(0f);
+		}
+	}
+	private void  OnTriggerStay (Collider other)
+	{
+		if (other.gameObject.CompareTag(GameData.playerTag()) && other.gameObject.name == GameData.hitboxName()) {
+			this.hazardStay(other);
+			if (ValueGuard.Reveal(this.hType) == GameData.pushType()) {
+				this.lockInput = true;
+			}
+		}
+	}
+	public virtual void  hazardStay (Collider other)
+	{
+	}
+	private void  OnTriggerExit (Collider other)
+	{
+		if (other.gameObject.CompareTag(GameData.playerTag()) && other.gameObject.name == GameData.hitboxName()) {
+			this.hazardExit(other);
+		}
+	}
+	public virtual void  hazardExit (Collider other)
+	{
+		HazardTimer.instance.remove(this);
+		this.move = Vector3.zero;
+	}
+	public virtual void  HazardTimerUpdate ()
+	{
+		// The timer is zeroed only when the gate below passes. While the gate is closed it keeps
+		// growing, so damage lands on the first tick after it opens.
+		if (ValueGuard.Reveal(this.damageTimer) >= ValueGuard.Reveal(this.damageInterval)) {
+			if (!HazardsController.hazardPlaced && (TilemapBriefing.xAxis == 1) && (TilemapBriefing.zAxis == 1)) {
+				if (ValueGuard.Reveal(this.damage) > 0) {
+					bool hurtLevel1 = false;
+					// Any hurt level of 1 or more sets the hurt flag. Lower values deal damage
+					// without it.
+					if (ValueGuard.Reveal(this.hurtLevel) >= 1f) {
+						hurtLevel1 = true;
+					}
+					Player0Handler.instance.cached_player0Handler.ResetHurt(ValueGuard.Reveal(this.damage), 0, true, 0, -1, hurtLevel1);
+				}
+				// A factor of 1 means no change, and zero or less is ignored, so the player's
+				// reach and speed are left alone.
+				if ((ValueGuard.Reveal(this.speedFactor) > 0) && (ValueGuard.Reveal(this.speedFactor) != 1f)) {
+					Player0Handler.instance.cached_player0Handler.getPAction().OverrideMaxMagnitude(ValueGuard.Reveal(this.speedFactor), 0f, false);
+					Player0Handler.instance.cached_player0Handler.getPAction().InitMaxDist(ValueGuard.Reveal(this.distanceFactor), 0f, false);
+					Player0Handler.instance.cached_player0Handler.getPlayerUi().activateTextMarkers(Player0Handler.instance.cached_player0Handler.getPAction().getShownMarkers());
+					Player0Handler.instance.cached_player0Handler.getPlayerUi().deactivateTextMarkers(Player0Handler.instance.cached_player0Handler.getPAction().getHiddenMarkers());
+				}
+				if (ValueGuard.Reveal(this.hType) == GameData.pushType()) {
+					this.lockInput = false;
+					PlayerControl playerControl = Player0Handler.instance.cached_player0Handler.getPlayerControl();
+					// Each tick the push direction is taken again from the current input, without
+					// the random offset.
+					this.move = new Vector3(playerControl.xAxis, 0f, playerControl.zAxis);
+					this.lockInput = true;
+				}
+				this.damageTimer = ValueGuard.Protect(0f);
+			}
+		}
+	}
+}

@@ -1,0 +1,37 @@
+[System.Serializable]
+public class IntervalSound : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioSource intervalAudioSource;
+    public UnityEngine.AudioClip intervalSoundClip;
+    public float intervalSoundRateMin;
+    public float intervalSoundRateMax;
+    public float intervalSoundVolMulti;
+    private float soundTimer;
+    public bool randomPitchOnPlay;
+    public IntervalSound() {
+        intervalSoundRateMin = 0.75f;
+        intervalSoundRateMax = 1.5f;
+        intervalSoundVolMulti = 1f;
+        randomPitchOnPlay = true;
+    }
+
+    public void Start() {
+        if (!intervalAudioSource) {
+            intervalAudioSource = GetComponent<UnityEngine.AudioSource>();
+            // The bounds are truncated to int, so the defaults 0.75 and 1.5 become 0 and 1. The
+            // timer is only seeded when no source was assigned.
+            soundTimer = RandomHelper.Rand((int)intervalSoundRateMin, (int)intervalSoundRateMax);
+        }
+    }
+
+    public void Update() {
+        soundTimer -= UnityEngine.Time.deltaTime;
+        // Fires once the timer reaches zero or below, then reseeds it.
+        if (!(soundTimer > 0)) {
+            // Pitch steps by 0.025 from 0.95, assuming Rand returns whole numbers in the range.
+            intervalAudioSource.pitch = 0.95f + RandomHelper.Rand(0, 4) * 0.025f;
+            intervalAudioSource.volume = AudioVolumeHelper.GetVolumeAtPosition(transform.position) * intervalSoundVolMulti;
+            intervalAudioSource.PlayOneShot(intervalSoundClip);
+            soundTimer = RandomHelper.Rand((int)intervalSoundRateMin, (int)intervalSoundRateMax);
+        }
+    }
+}

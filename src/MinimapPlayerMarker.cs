@@ -1,0 +1,199 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityScript.Lang;
+
+[Serializable]
+public class MinimapPlayerMarker : MonoBehaviour
+{
+  public MinimapPlayerMarker()
+  {
+    normalFogScale = new Vector3(250f, 0.1f, 250f);
+    enlargedFogScale = new Vector3(375f, 0.1f, 375f);
+    enlargedWideFogScale = new Vector3(375f, 0.1f, 375f);
+    fogBobSpeed = 0.65f;
+    fogBobHeight = 2f;
+  }
+
+  public GameObject mainPlayer;
+
+  public PlayerCharacter mainPlayerScript;
+
+  public int playerNum;
+
+  public int currentColor;
+
+  private GameObject fogOfWarObject;
+
+  private Vector3 normalFogScale;
+
+  private Vector3 enlargedFogScale;
+
+  private Vector3 enlargedWideFogScale;
+
+  private float fogBobSpeed;
+
+  private float fogBobHeight;
+
+  private bool hasIdentity;
+
+  private PlayerIdentity playerIdentity;
+
+  private object markerMaterial;
+
+  private MeshRenderer markerRenderer;
+
+  void Awake()
+  {
+    markerRenderer = ((Component) (this)).gameObject.GetComponent<MeshRenderer>();
+    markerMaterial = ((Renderer) (markerRenderer)).material;
+    ((Renderer) (markerRenderer)).castShadows = false;
+    ((Renderer) (markerRenderer)).receiveShadows = false;
+  }
+
+  public virtual void Update()
+  {
+    if (!((bool) ((UnityEngine.Object) mainPlayer))) {
+      // Keeps retrying the registry lookup each frame until the player object exists.
+      mainPlayer = PlayerRegistry.playerObjects[playerNum];
+    }
+
+    if ((bool) ((UnityEngine.Object) mainPlayer) && !((bool) ((UnityEngine.Object) mainPlayerScript)) && playerNum > 0) {
+      mainPlayerScript = ((PlayerCharacter) (object) mainPlayer.GetComponent(typeof(PlayerCharacter)));
+    }
+
+    if ((bool) ((UnityEngine.Object) mainPlayer)) {
+      Vector3 position = ((Component) (this)).transform.position;
+      // The marker sits offset from the player in minimap space: a player at x = 50 puts the
+      // marker at 50 - 101 + 10000 = 9949. Y is left as it is.
+      position.x = mainPlayer.transform.position.x - 101 + 10000;
+      ((Component) (this)).transform.position = position;
+      position = ((Component) (this)).transform.position;
+      // Z uses an offset of 100, not 101, so the two axes are shifted differently.
+      position.z = mainPlayer.transform.position.z - 100 + 10000;
+      ((Component) (this)).transform.position = position;
+      UpdateFogOfWar();
+    } else if (playerNum > 0) {
+      // Remote markers destroy themselves once their player is gone. The local marker (playerNum
+      // 0) is kept.
+      GameObject.Destroy(((Component) (this)).gameObject);
+      GameObject.Destroy(fogOfWarObject);
+    }
+
+    if (playerNum > 0 && (bool) ((UnityEngine.Object) mainPlayer)) {
+      if ((bool) ((UnityEngine.Object) mainPlayerScript) && currentColor != mainPlayerScript.colorIndex) {
+        currentColor = mainPlayerScript.colorIndex;
+        // The colour is written only when the index changes, so an unchanged status does not touch
+        // the material.
+        RuntimeServices.SetProperty(markerMaterial, "color", GetStatusColor(currentColor));
+      }
+
+      // When an identity is present it is checked after the character, so its colour index wins.
+      if (((bool) ((UnityEngine.Object) playerIdentity)) && currentColor != playerIdentity.colorIndex) {
+        currentColor = playerIdentity.colorIndex;
+        RuntimeServices.SetProperty(markerMaterial, "color", GetStatusColor(currentColor));
+      }
+    }
+
+    // Teammate override runs after the status colour is set, so it wins each frame. It only
+    // applies when both team names are non-empty and differ from the no-team text, and the colour
+    // doesn't match the identity index; it reads playerIdentity directly, which is only assigned
+    // in SetPlayer.
+    if (!GameSettings.hideTeamColors && playerNum > 0 && (bool) ((UnityEngine.Object) PlayerRegistry.playerObjects[playerNum]) && PlayerRegistry.playerInfos[playerNum].teamName.Length > 0 && PlayerRegistry.playerInfos[playerNum].teamName != EncodedStrings.NoTeamText() && StatusColors.localTeamName.Length > 0 && StatusColors.localTeamName != EncodedStrings.NoTeamText() && PlayerRegistry.playerInfos[playerNum].teamName == StatusColors.localTeamName && currentColor != playerIdentity.colorIndex) {
+      RuntimeServices.SetProperty(markerMaterial, "color", StatusColors.Colour_status_cyan);
+    }
+  }
+
+  void UpdateFogOfWar()
+  {
+    if (GameManager.instance.fogOfWarObject == null) return;
+    Color a;
+    // The fog is created once and only in dark-fog settings or the fog game mode. It starts
+    // inactive and the visibility checks below switch it on.
+    if (fogOfWarObject == null) if (GameSettings.darkFog || MatchInfo.gameMode == EncodedStrings.FogGameModeText()) {
+      fogOfWarObject = (GameObject) GameObject.Instantiate(GameManager.instance.fogOfWarObject, Vector3.zero, Quaternion.identity);
+      fogOfWarObject.transform.parent = ((Component) (this)).transform;
+      fogOfWarObject.transform.position = new Vector3(((Component) (this)).transform.position.x + 1f, ((Component) (this)).transform.position.y + 1f, ((Component) (this)).transform.position.z + 1f);
+      a = new Color(0, 0, 0, 0.95f);
+      if (MatchInfo.gameMode == EncodedStrings.FogGameModeText()) a = new Color(0.8f, 0.8f, 0.8f, 0.4f);
+      if (MatchInfo.gameMode == EncodedStrings.FogGameModeText() && GameSettings.brownFog) a = new Color(0.4f, 0.25f, 0.05f, 0.4f);
+      // These checks run in order and each can overwrite the colour set before it. The map check
+      // follows the mode checks, and darkFog comes last so it always takes priority.
+      if (GameSettings.mapName == EncodedStrings.GreyFogMapText()) a = new Color(0.3f, 0.3f, 0.3f, 0.4f);
+      if (GameSettings.darkFog) a = new Color(0, 0, 0, 0.95f);
+      fogOfWarObject.GetComponent<Renderer>().material.color = a;
+      fogOfWarObject.SetActive(false);
+    }
+
+    float b;
+    if (fogOfWarObject != null) {
+      if (FogSettings.fogLevel == 0) {
+        // After Destroy the object still exists until the end of the frame, so the checks below
+        // still run on it this frame.
+        GameObject.Destroy(fogOfWarObject);
+      }
+
+      if (!fogOfWarObject.activeSelf && (GameSettings.darkFog || MatchInfo.gameMode == EncodedStrings.FogGameModeText())) {
+        // Only the local marker (playerNum zero or below) ever shows fog. Markers for other
+        // players keep theirs hidden.
+        if (playerNum <= 0) {
+          fogOfWarObject.SetActive(true);
+        }
+      } else if (fogOfWarObject.activeSelf && !GameSettings.darkFog && MatchInfo.gameMode != EncodedStrings.FogGameModeText()) {
+        fogOfWarObject.SetActive(false);
+      }
+
+      // In the fog game mode a wide view hides the fog, unless darkFog is on.
+      if (fogOfWarObject.activeSelf && !GameSettings.darkFog && MatchInfo.gameMode == EncodedStrings.FogGameModeText() && GameSettings.wideView) {
+        fogOfWarObject.SetActive(false);
+      }
+
+      if (fogOfWarObject.activeSelf && GameSettings.darkFog) {
+        // PingPong keeps the offset between 0 and fogBobHeight. With speed 0.65 and height 2, one
+        // rise takes about 1.5 s.
+        b = Mathf.PingPong(Time.time * fogBobSpeed, 1) * fogBobHeight;
+        fogOfWarObject.transform.position = new Vector3(fogOfWarObject.transform.position.x, ((Component) (this)).transform.position.y - 0.1f + b, fogOfWarObject.transform.position.z);
+      }
+    }
+
+    // Scale is applied every frame, so resizing the minimap takes effect at once.
+    if (fogOfWarObject != null && !MinimapController.instance.enlargedMinimap) {
+      fogOfWarObject.transform.localScale = normalFogScale;
+    } else if (fogOfWarObject != null && MinimapController.instance.enlargedMinimap) if (GameSettings.wideView) {
+      fogOfWarObject.transform.localScale = enlargedWideFogScale;
+    } else {
+      fogOfWarObject.transform.localScale = enlargedFogScale;
+    }
+  }
+
+  public virtual void SetPlayer(object pnum)
+  {
+    playerNum = RuntimeServices.UnboxInt32(pnum);
+    mainPlayer = PlayerRegistry.playerObjects[playerNum];
+    mainPlayerScript = PlayerRegistry.playerInfos[playerNum].GetCharacter();
+    // The identity is captured only once. Later SetPlayer calls keep the first one found.
+    if (((UnityEngine.Object) playerIdentity) == null && ((bool) ((UnityEngine.Object) PlayerRegistry.playerInfos[playerNum].GetIdentity()))) {
+      playerIdentity = PlayerRegistry.playerInfos[playerNum].GetIdentity();
+      hasIdentity = true;
+    }
+  }
+
+  void UpdateMarkerIcon()
+  {
+    if (!((bool) ((UnityEngine.Object) GameManager.instance))) {
+      Debug.Log(EncodedStrings.MissingManagerMessage());
+    } else if (((bool) ((UnityEngine.Object) playerIdentity)) && playerIdentity.isBandit) {
+      UnityRuntimeServices.Invoke(markerMaterial, "SetTexture", new object[] {EncodedStrings.MarkerTexturePropertyName(), GameManager.instance.cached_hud.banditMarkerIcon}, typeof(MonoBehaviour));
+    } else {
+      UnityRuntimeServices.Invoke(markerMaterial, "SetTexture", new object[] {EncodedStrings.MarkerTexturePropertyName(), GameManager.instance.cached_hud.playerMarkerIcon}, typeof(MonoBehaviour));
+    }
+  }
+
+  Color GetStatusColor(object colorIndex)
+  {
+    object a = colorIndex;
+    // Index 0 gives green, 1 bright orange, 2 orange, 3 red, 4 green, and any other value also
+    // falls back to green.
+    return !RuntimeServices.EqualityOperator(a, 0) ? !RuntimeServices.EqualityOperator(a, 1) ? !RuntimeServices.EqualityOperator(a, 2) ? !RuntimeServices.EqualityOperator(a, 3) ? !RuntimeServices.EqualityOperator(a, 4) ? StatusColors.Colour_status_green : StatusColors.Colour_status_green : StatusColors.Colour_status_red : StatusColors.Colour_status_orange : StatusColors.Colour_status_brightorange : StatusColors.Colour_status_green;
+  }
+}

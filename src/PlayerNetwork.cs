@@ -1,0 +1,141 @@
+using UnityEngine;
+using System.Collections;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+
+public partial class PlayerNetwork : MonoBehaviour
+{
+    public virtual void UpdateLights()
+    {
+        var a = true;
+        if ((!DeviceInfo.IsMobile() ||
+         DebugSettings.forceLights ||
+         DeviceInfo.IsHighEnd()) && !lightsDisabled)
+        {
+            // Each lamp is checked for null and its current state before SetActive is called, so
+            // the call only happens when the state would actually change.
+            if (sL != null)
+                if (sL.activeSelf == !a)
+                    sL.SetActive(a);
+            if (mFL != null)
+                if (mFL.activeSelf == !a)
+                    mFL.SetActive(a);
+            if (fFL != null)
+                if (fFL.activeSelf == !a)
+                    fFL.SetActive(a);
+        }
+        else
+        {
+            if (sL != null)
+                if (sL.activeSelf == a)
+                    sL.SetActive(!a);
+            if (mFL != null)
+                if (mFL.activeSelf == a)
+                    mFL.SetActive(!a);
+            if (fFL != null)
+                if (fFL.activeSelf == a)
+                    fFL.SetActive(!a);
+        }
+        // This check runs after the device branch and can only switch sL and mFL off. fFL keeps
+        // whatever state the device check gave it, even at quality 0 or 1.
+        if (!GameSettings.lightingEnabled ||
+         GameSettings.qualityLevel == 0 ||
+         GameSettings.qualityLevel == 1)
+        {
+            if (mFL != null)
+                if (mFL.activeSelf == a)
+                    mFL.SetActive(!a);
+            if (sL != null)
+                if (sL.activeSelf == a)
+                    sL.SetActive(!a);
+        }
+    }
+    public virtual void SetPvpStatus(object temp)
+    {
+        pvpStatus = RuntimeServices.UnboxInt32(temp);
+    }
+    public virtual void Awake()
+    {
+        if (wDbg) 
+        {
+            if (((Component)this).gameObject.name == StringTable.DebugObjectNameA()) playerNum = 97;
+            else if (((Component)this).gameObject.name == StringTable.DebugObjectNameB()) playerNum = ((int)((78 + 20)));
+            displayName = StringTable.DebugDisplayName();
+        }
+        // Sound, manifest, multiplayer and light setup run only when wDbg is false. The component
+        // lookups below run in both cases.
+        if (!wDbg) 
+        {
+            soundObject = (((Component)((Component)this).transform.Find(StringTable.SoundChildName())).gameObject);
+            soundSource = soundObject.gameObject.GetComponent<AudioSource>();
+            playerManifest = Global.instance.cached_globalPlayerManifest;
+            multiplayer = Global.instance.cached_sfsMultiplayer;
+            UpdateLights();
+        }
+        if (pSB != null) pSBCollider = pSB.GetComponent<Collider>();
+        playerMovement = ((Component)this).gameObject.GetComponent<PlayerMovement>();
+        playerAnimation = ((Component)this).gameObject.GetComponent<PlayerAnimation>();
+        playerHealth = ((Component)this).gameObject.GetComponent<PlayerHealth>();
+        playerInventory = ((Component)this).gameObject.GetComponent<PlayerInventory>();
+        playerAudio = ((Component)this).gameObject.GetComponent<PlayerAudio>();
+        playerCamera = ((Component)this).gameObject.GetComponent<PlayerCamera>();
+        playerInput = ((Component)this).gameObject.GetComponent<PlayerInput>();
+        playerSync = ((Component)this).gameObject.GetComponent<PlayerSync>();
+        playerRigidbody = ((Component)this).gameObject.GetComponent<Rigidbody>();
+        playerCollider = ((Component)this).gameObject.GetComponent<Collider>();
+        // Rigidbody mass is multiplied rather than set, so every extra Awake on the same object
+        // multiplies it by 5 again; for example a mass of 2 becomes 10.
+        playerRigidbody.mass = playerRigidbody.mass * ((int)((61 - 56)));
+        motionScale = 20f;
+    }
+    public virtual IEnumerator WatchActivePlayer()
+    {
+        while (true) 
+        {
+            // The wait comes before the first check, so slot 0 is first updated 0.2 seconds after
+            // the coroutine starts and then five times a second.
+            yield return new WaitForSeconds(((0.2f)));
+            // When the room count parses below 1, slot 0 is cleared to id 0 with its flag false.
+            // Otherwise slot 0 is refilled from the lookup on every tick.
+            if (UnityBuiltins.parseInt(RoomVariables.GetValue(StringTable.PlayerCountKey())) < ((int)((0 + 1))))
+             {
+             PlayerRegistry.ids[((0 + 1 - 1))] = 0L;
+             PlayerRegistry.flags[0] = false;
+             }
+            else
+             {
+             PlayerRegistry.ids[((0 + 1 - 1))] = RuntimeServices.UnboxInt64(PlayerRegistry.LookupId(UnityBuiltins.parseInt(PlayerVariables.GetValue(StringTable.PlayerIdKey()))));
+             PlayerRegistry.flags[((0 + 1 - 1))] = true;
+             }
+        }
+    }
+    public virtual void SetPlayerNum(object number, object temp)
+    {
+        playerNum = RuntimeServices.UnboxInt32(number);
+        // Only player number 0 starts the watcher. It loops forever, so each extra call with 0
+        // adds another loop that writes to the same slot.
+        if (playerNum == 0)
+         {
+         displayName = StringTable.HostDisplayName();
+         StartCoroutine_Auto(WatchActivePlayer());
+         }
+        else if (PlayerRegistry.names[playerNum].Length > ((int)((84 - 84))))
+         {
+         displayName = StringTable.Concat(StringTable.NamePrefix(),PlayerRegistry.names[playerNum].ToString(),"_");
+         }
+        else
+         {
+         displayName = StringTable.Concat(StringTable.GuestPrefix(),playerNum.ToString(),StringTable.GuestSuffix());
+         }
+        GetNameTag().SetName(displayName,0);
+    }
+    public virtual void SetGender(object temp)
+    {
+        gender = (string)RuntimeServices.Coerce(temp, typeof(string));
+    }
+    public virtual void FixedUpdate()
+    {
+        var a = this;
+        a.UpdatePhysics();
+    }
+}

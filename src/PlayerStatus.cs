@@ -1,0 +1,135 @@
+using UnityEngine;
+using System.Collections;
+using System;
+
+public partial class PlayerStatus : MonoBehaviour {
+
+	////////////
+	// Settings
+
+	public virtual void LoadSettings () {
+		// Clearing first means an index of -1 leaves the table empty instead of keeping values
+		// from an earlier key.
+		settingsTable.Clear();
+		int index = PrefsParser.ParseIndex(SecurePrefs.GetString(GameStrings.Concat(playerKey, GameStrings.SettingsIndexSuffix())));
+		if (index == -1)
+			return;
+
+		string data = SecurePrefs.GetString(GameStrings.Concat(GameStrings.SettingsEntryPrefix(), index.ToString(), GameStrings.SettingsEntrySuffix()));
+		if (data != GameStrings.NoSettings()) {
+			string[] entries = data.Split(new char[]{ ',' });
+			for (int i = 0; i < entries.Length; i++) {
+				string[] pair = entries[i].Split(new char[]{ '=' });
+				// An entry with no '=' or more than one is skipped.
+				if (pair.Length != 2)
+					continue;
+				// If a key appears twice, the later entry wins.
+				settingsTable[PrefsCodec.Decode(pair[0].Trim())] = PrefsCodec.Decode(pair[1].Trim());
+			}
+		}
+	}
+
+	////////////
+	// Lights
+
+	public virtual void UpdateLights () {
+		if ((!LightingProfile.CheckPrimary() || LightingFlags.forceOn || LightingProfile.CheckSecondary()) && !hideLights) {
+			if (sL && !sL.activeSelf) sL.SetActive(true);
+			if (mFL && !mFL.activeSelf) mFL.SetActive(true);
+			if (fFL && !fFL.activeSelf) fFL.SetActive(true);
+		} else {
+			if (sL && sL.activeSelf) sL.SetActive(false);
+			if (mFL && mFL.activeSelf) mFL.SetActive(false);
+			if (fFL && fFL.activeSelf) fFL.SetActive(false);
+		}
+
+		// This check runs after the first block, so it overrides forceOn. While the mode is
+		// inactive or at stage 0 or 1, sL and mFL stay off, but fFL still follows the quality
+		// check.
+		if (!GameMode.active || GameMode.stage == 0 || GameMode.stage == 1) {
+			if (mFL && mFL.activeSelf) mFL.SetActive(false);
+			if (sL && sL.activeSelf) sL.SetActive(false);
+		}
+	}
+
+	////////////
+	// PvP status
+
+	public virtual void SetPvpStatus (object temp) {
+		pvpStatus = Convert.ToInt32(temp);
+	}
+
+	////////////
+	// Setup
+
+	public virtual void Awake () {
+		if (wDbg) {
+			if (gameObject.name == GameStrings.DebugPlayerOneName())
+				playerNum = 97;
+			else if (gameObject.name == GameStrings.DebugPlayerTwoName())
+				playerNum = 98;
+			playerKey = GameStrings.DebugPlayerKey();
+		}
+		if (!wDbg) {
+			voiceObject = transform.Find(GameStrings.VoiceObjectName()).gameObject;
+			voiceSource = voiceObject.gameObject.GetComponent<AudioSource>();
+			globalPlayerManifest = GameCache.instance.cached_globalPlayerManifest;
+			sfsMultiplayer = GameCache.instance.cached_sfsMultiplayer;
+			UpdateLights();
+		}
+
+		if (pSB)
+			pSBCollider = pSB.GetComponent<Collider>();
+
+		playerController = gameObject.GetComponent<PlayerController>();
+		playerAnimation = gameObject.GetComponent<PlayerAnimation>();
+		playerWeapon = gameObject.GetComponent<PlayerWeapon>();
+		playerHealth = gameObject.GetComponent<PlayerHealth>();
+		playerNetwork = gameObject.GetComponent<PlayerNetwork>();
+		playerInput = gameObject.GetComponent<PlayerInput>();
+		playerEffects = gameObject.GetComponent<PlayerEffects>();
+		playerSound = gameObject.GetComponent<PlayerSound>();
+		body = gameObject.GetComponent<Rigidbody>();
+		playerCollider = gameObject.GetComponent<Collider>();
+		// This runs once per Awake, so a mass of 2 becomes 10. A Rigidbody must be on this object,
+		// or the call throws.
+		body.mass = body.mass * 5;
+	}
+
+	////////////
+	// Local player tracking
+
+	public virtual IEnumerator WatchLocalPlayer () {
+		for (;;) {
+			// Polls five times a second and never exits, so it runs until the coroutine is
+			// stopped.
+			yield return new WaitForSeconds(0.2f);
+			// Values below 1 mean no one is logged in, and slot 0 is cleared.
+			if (int.Parse(PrefsCodec.GetString(GameStrings.LoggedInKey())) < 1) {
+				PlayerRegistry.playerIds[0] = 0L;
+				PlayerRegistry.playerActive[0] = false;
+			} else {
+				PlayerRegistry.playerIds[0] = Convert.ToInt64(PlayerRegistry.ToId(int.Parse(SecurePrefs.GetString(GameStrings.LocalPlayerIdKey()))));
+				PlayerRegistry.playerActive[0] = true;
+			}
+		}
+	}
+
+	////////////
+	// Player init
+
+	public virtual void InitPlayer (object playerNumber, object temp) {
+		playerNum = Convert.ToInt32(playerNumber);
+		if (playerNum == 0) {
+			playerKey = GameStrings.LocalPlayerKey();
+			// Only player 0 starts the watcher, because it maintains registry slot 0.
+			StartCoroutine(WatchLocalPlayer());
+		} else if (PlayerRegistry.playerNames[playerNum].Length != 0) {
+			playerKey = GameStrings.Concat(GameStrings.NamedPlayerPrefix(), PlayerRegistry.playerNames[playerNum].ToString(), "_");
+		} else {
+			playerKey = GameStrings.Concat(GameStrings.NumberedPlayerPrefix(), playerNum.ToString(), GameStrings.NumberedPlayerSuffix());
+		}
+		// This runs after playerKey is final, so the customizer gets the key chosen above.
+		GetCustomizer().ApplyFor(playerKey, 0);
+	}
+}

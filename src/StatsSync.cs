@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using Boo.Lang.Runtime;
+
+public partial class StatsSync
+{
+    public static void SyncFirstStat(bool force)
+    {
+        // Convert.ToInt64 turns a null read into 0, so a missing local value counts as 0.
+        long localValue = Convert.ToInt64(LocalStorage.Get(Strings.FirstStatLocalKey()));
+        long storedValue = Convert.ToInt64(SyncedStorage.Get(Strings.FirstStatSyncedKey()));
+        // Copy local to the store when local is lower, when forced, or when the store holds -1,
+        // read here as no value yet. A higher local value stays unsynced unless forced.
+        if (localValue < storedValue || force || storedValue == -1L)
+        {
+            SyncedStorage.Set(Strings.FirstStatSyncedKey(), localValue);
+        }
+    }
+
+    public static void SyncSecondStat(bool force)
+    {
+        long localValue = Convert.ToInt64(LocalStorage.Get(Strings.SecondStatLocalKey()));
+        long storedValue = Convert.ToInt64(SyncedStorage.Get(Strings.SecondStatSyncedKey()));
+        if (localValue < storedValue || force || storedValue == -1L)
+        {
+            SyncedStorage.Set(Strings.SecondStatSyncedKey(), localValue);
+        }
+    }
+
+    public static void SyncThirdStat(bool force)
+    {
+        long localValue = Convert.ToInt64(LocalStorage.Get(Strings.ThirdStatLocalKey()));
+        long storedValue = Convert.ToInt64(SyncedStorage.Get(Strings.ThirdStatSyncedKey()));
+        if (localValue < storedValue || force || storedValue == -1L)
+        {
+            SyncedStorage.Set(Strings.ThirdStatSyncedKey(), localValue);
+        }
+    }
+
+    /// <summary>
+    /// Same rule as the fixed-stat methods, with keys built from a prefix and the type.
+    /// </summary>
+    public static void SyncStatOfType(object type, object force)
+    {
+        string localPrefix = Strings.TypedStatLocalPrefix();
+        long localValue = Convert.ToInt64(LocalStorage.Get(Strings.Join(localPrefix, AsString(type))));
+        string syncedPrefix = Strings.TypedStatSyncedPrefix();
+        long storedValue = Convert.ToInt64(SyncedStorage.Get(Strings.Join(syncedPrefix, AsString(type))));
+        if (localValue < storedValue || RuntimeServices.ToBool(force) || storedValue == -1L)
+        {
+            string keyPrefix = Strings.TypedStatSyncedPrefix();
+            SyncedStorage.Set(BuildKey(keyPrefix, AsString(type)), localValue);
+        }
+    }
+
+    public static void ReportEvent()
+    {
+        ReportEvent(Strings.DefaultEventName(), 0);
+    }
+
+    public static void ReportEvent(object eventName, object count)
+    {
+        SendReport(eventName, count);
+    }
+
+    private static void SendReport(object eventName, object count)
+    {
+        EnsureInitialized();
+        string address = Strings.ReportAddressStart() + GameInfo.ServiceHost + Strings.ReportAddressEnd();
+        string method = Strings.ReportMethod();
+        int attempts = 5;
+        // Names and values are paired by index, so each name must be added in step with its value.
+        List<string> names = new List<string>();
+        List<string> values = new List<string>();
+        names.Add(Strings.VersionParameter());
+        values.Add(GameInfo.AppVersion.ToString());
+        names.Add(Strings.PlatformParameter());
+        values.Add(GameInfo.Platform.ToString());
+        names.Add(Strings.DeviceParameter());
+        values.Add(GameInfo.DeviceId.ToString());
+        names.Add(Strings.EventParameter());
+        values.Add(AsString(eventName));
+        // The count is unboxed to a 32-bit int.
+        ReportSender.Send(address, method, GetRequestArgument(0), attempts, RuntimeServices.UnboxInt32(count), names, values, 0);
+    }
+
+    private static string AsString(object value)
+    {
+        if (value is string)
+        {
+            return (string)value;
+        }
+        // Values that are not strings go through Boo coercion instead of a cast.
+        return (string)RuntimeServices.Coerce(value, typeof(string));
+    }
+}

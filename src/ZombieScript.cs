@@ -1,0 +1,100 @@
+using System.Collections;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+public partial class ZombieScript : MonoBehaviour
+{
+	private void CheckScream()
+	{
+		if ((bool)targetPlayer && playerIndex > -1 && playerIndex < PlayerManager.playersDead.Length)
+		{
+			// && binds before ||, so the first scream is forced while screamCount is 0 and none
+			// has played yet.
+			if (RandomUtil.Rand(1, screamRatio) == 1 || screamCount == 0 && !hasScreamed)
+			{
+				if (!isStunned && targetInRange && (bool)targetPlayer && targetPlayer.activeSelf && !PlayerManager.playersHidden[playerIndex] && !isDying)
+				{
+					StartCoroutine_Auto(Scream());
+				}
+			}
+		}
+	}
+
+	private void CheckVomit()
+	{
+		if (!(bool)targetPlayer)
+		{
+			return;
+		}
+		if (bodyRig.HeadBone.localScale.x <= 0.01f || playerIndex <= -1 || playerIndex >= PlayerManager.playersDead.Length)
+		{
+			return;
+		}
+		// Player 0 is never vomited on during the tutorial or before the tutorial key is set.
+		if (playerIndex == 0 && (GameSettings.isTutorial || SaveData.GetInt(SaveKeys.tutorialKey) == 0))
+		{
+			return;
+		}
+		if (fadeAlpha >= 1f && fadeDirection == 0 && SaveData.GetInt(vomitKey) > 0 && vomitCooldown <= 0 && (bool)vomitEffect && (bool)vomitCollider && canVomit && !isStunned && targetInRange && targetPlayer.activeSelf && (bool)targetPlayer && !PlayerManager.playersHidden[playerIndex] && !PlayerManager.playersDead[playerIndex] && !isDying)
+		{
+			if (!IsBlocked(theVomitRadius))
+			{
+				StartCoroutine_Auto(Vomit());
+			}
+		}
+	}
+
+	public virtual void SetMask(object temp, object unused)
+	{
+		isMasked = RuntimeServices.UnboxBoolean(temp);
+		// Only true increments maskCount, and false clears isMasked without decrementing it.
+		if (RuntimeServices.EqualityOperator(temp, true))
+		{
+			maskCount++;
+		}
+	}
+
+	public virtual void StartUpdating()
+	{
+		StartCoroutine_Auto(UpdateLoop());
+	}
+
+	private IEnumerator UpdateLoop()
+	{
+		for (;;)
+		{
+			// The tick shortens as updateSpeed grows: updateSpeed 2 waits 0.175 seconds.
+			float wait = 0.35f / updateSpeed;
+			yield return new WaitForSeconds(wait);
+			UpdateState();
+			lastUpdateTime = Time.realtimeSinceStartup;
+			if (gameObject.activeSelf)
+			{
+				needsUpdate = false;
+				difficulty = SaveData.GetValue(LevelInfo.GetCurrentLevel());
+				if (canScream)
+				{
+					CheckScream();
+				}
+				if (SaveData.GetInt(vomitKey) > 0)
+				{
+					CheckVomit();
+				}
+				// This runs after the scream and vomit checks, so those checks read the previous
+				// tick's targetInRange. A mask always clears it.
+				if ((bool)targetPlayer && playerIndex > -1 && playerIndex < PlayerManager.playersDead.Length && targetPlayer.activeSelf && !PlayerManager.playersHidden[playerIndex] && !PlayerManager.playersDead[playerIndex] && isActive && !isMasked)
+				{
+					targetInRange = true;
+				}
+				else
+				{
+					targetInRange = false;
+				}
+			}
+			else
+			{
+				targetInRange = false;
+			}
+		}
+	}
+}
