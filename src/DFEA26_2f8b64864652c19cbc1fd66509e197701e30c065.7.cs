@@ -346,7 +346,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 				var biome = Spawner.DFEA26_8ce464ee7cb8422ecf65e2d2d436d62833c798fb;
 				// Each biome has its own pools and counts. A biome that matches none of the four
 				// tests falls through to the forest pools with slightly lower tree counts.
-				if (biome == Biomes.DFEA26_7a50efe78b0c1e97d274eb225a01846b10782f03f())
+				if (biome == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7a50efe78b0c1e97d274eb225a01846b10782f03f())
 				{
 					for (i = 1; i <= bigRockCount; i++)
 						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestBigRocks[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestBigRocks.Length - 1)], 0, false);
@@ -377,7 +377,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 					for (i = 1; i <= 10; i++)
 						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestHazardsSmall[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
 				}
-				else if (biome == Biomes.DFEA26_2e14f040cb91b455a63429f4501098cea9d0b6c9f())
+				else if (biome == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2e14f040cb91b455a63429f4501098cea9d0b6c9f())
 				{
 					for (i = 1; i <= bigHazardCount; i++)
 						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsFrozenHazardsBig[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsFrozenHazardsBig.Length - 1)], 0, false);
@@ -400,7 +400,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 					for (i = 1; i <= 20; i++)
 						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsFrozenHazardsSmall[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsFrozenHazardsSmall.Length - 1)], 0, false);
 				}
-				else if (biome == Biomes.DFEA26_dfdc5e36d07d93a972acc28110f09a4696e1dde5f())
+				else if (biome == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_dfdc5e36d07d93a972acc28110f09a4696e1dde5f())
 				{
 					for (i = 1; i <= bigRockCount; i++)
 						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsBurningBigRocks[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsBurningBigRocks.Length - 1)], 0, false);
@@ -427,7 +427,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 					for (i = 1; i <= 15; i++)
 						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsBurningHazardsSmall[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsBurningHazardsSmall.Length - 1)], 0, false);
 				}
-				else if (biome == Biomes.DFEA26_bb6be67910cc846a56fa8579e0e6e1e8611b2abcf())
+				else if (biome == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_bb6be67910cc846a56fa8579e0e6e1e8611b2abcf())
 				{
 					for (i = 1; i <= bigHazardCount; i++)
 						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsToxicHazardsBig[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsToxicHazardsBig.Length - 1)], 0, false);

@@ -29,7 +29,7 @@ public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : UnityEngi
     {
         // The flag is only raised, never cleared here. It needs the button held and the idle-state
         // field equal to 0.
-        if (UnityEngine.Input.GetButton(global::GameInput.DFEA26_3d20855c38f99f272a5367de8e2d63e094c2d02ef()) && global::FirstPersonCharacterController.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0)
+        if (UnityEngine.Input.GetButton(global::DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3d20855c38f99f272a5367de8e2d63e094c2d02ef()) && global::FirstPersonCharacterController.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0)
             DFEA26_49a8cef64224e45cac1168d52eada3f0ea76ea9d = true;
     }
     

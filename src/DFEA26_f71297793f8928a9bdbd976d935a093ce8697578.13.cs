@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 
-[Serializable]
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
 {
 	/// <summary>

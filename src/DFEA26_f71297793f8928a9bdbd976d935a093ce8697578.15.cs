@@ -3,7 +3,6 @@ using System;
 using System.Linq;
 using UnityScript.Lang;
 
-[System.Serializable]
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
 {
     /// <summary>

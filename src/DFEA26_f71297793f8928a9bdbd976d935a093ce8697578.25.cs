@@ -1,64 +1,61 @@
 using System;
-[Serializable]
-public class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : UnityEngine.MonoBehaviour {
+public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : UnityEngine.MonoBehaviour {
     [NonSerialized]
-    public static string DFEA26_ebff2fdfae6d7ce6be7ba390d1647706c597559c;
+    public static string DFEA26_ebff2fdfae6d7ce6be7ba390d1647706c597559c = string.Empty;
     [NonSerialized]
-    public static string DFEA26_53ea4c2b26287f4df470105703dbc00b0d96d0ce;
+    public static string DFEA26_53ea4c2b26287f4df470105703dbc00b0d96d0ce = string.Empty;
     [NonSerialized]
-    public static string DFEA26_8f352f77014a4e831eb95e48ca0098e365e019cf;
+    public static string DFEA26_8f352f77014a4e831eb95e48ca0098e365e019cf = string.Empty;
     [NonSerialized]
-    public static string DFEA26_e7b29d4d5ed70a908055a995ac6f6c4df78b734f;
+    public static string DFEA26_e7b29d4d5ed70a908055a995ac6f6c4df78b734f = string.Empty;
     [NonSerialized]
-    public static string DFEA26_aa61226668a9bdfc9a055e7a814436499041bd6c;
+    public static string DFEA26_aa61226668a9bdfc9a055e7a814436499041bd6c = string.Empty;
     [NonSerialized]
-    public static string DFEA26_56b47ed0d551492c11b1b0a95884e65a28626370;
+    public static string DFEA26_56b47ed0d551492c11b1b0a95884e65a28626370 = string.Empty;
     [NonSerialized]
-    public static string DFEA26_48d5d54d5730ae35ee4f4646ff8ed665c9c31fd4;
+    public static string DFEA26_48d5d54d5730ae35ee4f4646ff8ed665c9c31fd4 = string.Empty;
     [NonSerialized]
-    public static string DFEA26_9aef73456e4c69b8cec222b9644b8a4b20521d10;
+    public static string DFEA26_9aef73456e4c69b8cec222b9644b8a4b20521d10 = string.Empty;
     [NonSerialized]
-    public static string DFEA26_3721eae2796807f5fe38fcc33ca10e127245ef20;
+    public static string DFEA26_3721eae2796807f5fe38fcc33ca10e127245ef20 = string.Empty;
     [NonSerialized]
-    public static string DFEA26_b05e5263e82d018e68091bed01bf97a12018e640;
+    public static string DFEA26_b05e5263e82d018e68091bed01bf97a12018e640 = string.Empty;
     [NonSerialized]
-    public static string DFEA26_cc2b0fae6bce775afa0cc9d41627f619c5e5eaed;
+    public static string DFEA26_cc2b0fae6bce775afa0cc9d41627f619c5e5eaed = string.Empty;
     [NonSerialized]
-    public static string DFEA26_209dd948e1fde2de9a5b9e9a5779794a4b2cd530;
+    public static string DFEA26_209dd948e1fde2de9a5b9e9a5779794a4b2cd530 = string.Empty;
     [NonSerialized]
-    public static string DFEA26_c9766626218419803e5c74cd2a885ecc68e9e143;
+    public static string DFEA26_c9766626218419803e5c74cd2a885ecc68e9e143 = string.Empty;
     [NonSerialized]
-    public static string DFEA26_fac58c3c491b6cf4ab11be53656fca10b4078da0;
+    public static string DFEA26_fac58c3c491b6cf4ab11be53656fca10b4078da0 = string.Empty;
     [NonSerialized]
-    public static string DFEA26_f04bfb82487838424ef31a2cd86dbb9f40341137;
+    public static string DFEA26_f04bfb82487838424ef31a2cd86dbb9f40341137 = string.Empty;
     [NonSerialized]
-    public static string DFEA26_bdc3dc6e275ac7946b7562829a40fdd046a3339b;
+    public static string DFEA26_bdc3dc6e275ac7946b7562829a40fdd046a3339b = string.Empty;
     [NonSerialized]
-    public static string DFEA26_9e42010bdefe4ff00e67a32b2e53b90cf0e7a95e;
+    public static string DFEA26_9e42010bdefe4ff00e67a32b2e53b90cf0e7a95e = string.Empty;
     [NonSerialized]
-    public static string DFEA26_2f23195eb8c71c135ae87f65090330a13832d4b8;
+    public static string DFEA26_2f23195eb8c71c135ae87f65090330a13832d4b8 = string.Empty;
     [NonSerialized]
-    public static string DFEA26_04d4689497078abc48aaf31e5c54cf1e289f94b0;
+    public static string DFEA26_04d4689497078abc48aaf31e5c54cf1e289f94b0 = string.Empty;
     [NonSerialized]
-    public static string DFEA26_2d7a3a779cc3bd6af495c463156b10f63b119669;
+    public static string DFEA26_2d7a3a779cc3bd6af495c463156b10f63b119669 = string.Empty;
     [NonSerialized]
-    public static string DFEA26_8d3018fccd3df5b4d163ba797f06029101a85b69;
+    public static string DFEA26_8d3018fccd3df5b4d163ba797f06029101a85b69 = string.Empty;
     [NonSerialized]
-    public static string DFEA26_d3ba76a726f5e6889fddf66356562f5e2b16bae4;
+    public static string DFEA26_d3ba76a726f5e6889fddf66356562f5e2b16bae4 = string.Empty;
     [NonSerialized]
-    public static string DFEA26_fec0368c4d430c47930ea50f7217ddd9973f0895;
+    public static string DFEA26_fec0368c4d430c47930ea50f7217ddd9973f0895 = string.Empty;
     [NonSerialized]
-    public static string DFEA26_d34aef22de708c7cc92d1338dc61c6ea45cc980d;
+    public static string DFEA26_d34aef22de708c7cc92d1338dc61c6ea45cc980d = string.Empty;
     [NonSerialized]
-    public static string DFEA26_d45f28075e2b057a9592a767bf725dc7ca2982c8;
+    public static string DFEA26_d45f28075e2b057a9592a767bf725dc7ca2982c8 = string.Empty;
     [NonSerialized]
-    public static string DFEA26_c7ebe0ed052ae6c620ceae7e324b059c88305ec7;
+    public static string DFEA26_c7ebe0ed052ae6c620ceae7e324b059c88305ec7 = string.Empty;
     [NonSerialized]
-    public static string DFEA26_cfe863bb19594925f82d6748605b10b7a2ea8858;
+    public static string DFEA26_cfe863bb19594925f82d6748605b10b7a2ea8858 = string.Empty;
     [NonSerialized]
-    public static string DFEA26_0e1f4694117cc7232faf405dcf42c2d1cdc088bc;
-    [NonSerialized]
-    public static string[] DFEA26_0c00d488121224adf7664ab5f3f8bd53bdeb1c42;
+    public static string DFEA26_0e1f4694117cc7232faf405dcf42c2d1cdc088bc = string.Empty;
     /// <summary>
     /// Returns the cached text, assembling it from five table entries on the first request. All
     /// getters below follow this same pattern and differ only in which entries they join and how

@@ -4,7 +4,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityScript.Lang;
 using System.Security.Cryptography;
-[System.SerializableAttribute()]
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578:UnityEngine.MonoBehaviour
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 
-[Serializable]
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
 {
 	/// <summary>
@@ -409,59 +408,59 @@ public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehav
 	/// these fields as well. Unity does not serialize static fields, so [Serializable] does not
 	/// save these values with the component.
 	/// </summary>
-	protected static string DFEA26_df416590ccc72e1b14f01d5c00aa3c57d5dc1f52;
+	protected static string DFEA26_df416590ccc72e1b14f01d5c00aa3c57d5dc1f52 = string.Empty;
 
-	protected static string DFEA26_c899dc63a3ee6c2ee6394fcc8176cdc6235ed274;
+	protected static string DFEA26_c899dc63a3ee6c2ee6394fcc8176cdc6235ed274 = string.Empty;
 
-	protected static string DFEA26_7fcb2707bb573056f0d138faf4e9e18613163671;
+	protected static string DFEA26_7fcb2707bb573056f0d138faf4e9e18613163671 = string.Empty;
 
-	protected static string DFEA26_f850d523105408f0bb0ab4e0e7aa93d360a75985;
+	protected static string DFEA26_f850d523105408f0bb0ab4e0e7aa93d360a75985 = string.Empty;
 
-	protected static string DFEA26_f4b28551d1d1a913a80c42fa4eefe0d82871ce63;
+	protected static string DFEA26_f4b28551d1d1a913a80c42fa4eefe0d82871ce63 = string.Empty;
 
-	protected static string DFEA26_fb8d921a59e8978f08a9a980fc7f416700dc50c6;
+	protected static string DFEA26_fb8d921a59e8978f08a9a980fc7f416700dc50c6 = string.Empty;
 
-	protected static string DFEA26_c2265c76df0ae3b8b0704e0f894f672cec749122;
+	protected static string DFEA26_c2265c76df0ae3b8b0704e0f894f672cec749122 = string.Empty;
 
-	protected static string DFEA26_4c20628d8218e8c4df9898028d680ea747d658f0;
+	protected static string DFEA26_4c20628d8218e8c4df9898028d680ea747d658f0 = string.Empty;
 
-	protected static string DFEA26_1442e2fd3b07e0abdd34b0314531710755e5d02e;
+	protected static string DFEA26_1442e2fd3b07e0abdd34b0314531710755e5d02e = string.Empty;
 
-	protected static string DFEA26_c8ce2454152a7b66ebb5e580b9e522ab28c45273;
+	protected static string DFEA26_c8ce2454152a7b66ebb5e580b9e522ab28c45273 = string.Empty;
 
-	protected static string DFEA26_941cd39011139f04f5d15830ca69b64c630babca;
+	protected static string DFEA26_941cd39011139f04f5d15830ca69b64c630babca = string.Empty;
 
-	protected static string DFEA26_e6ae82a0e9b1c296afad784256e1141ebd7d4a39;
+	protected static string DFEA26_e6ae82a0e9b1c296afad784256e1141ebd7d4a39 = string.Empty;
 
-	protected static string DFEA26_f921b9b7d66d1dbde7a9a16bceec594cd5643c40;
+	protected static string DFEA26_f921b9b7d66d1dbde7a9a16bceec594cd5643c40 = string.Empty;
 
-	protected static string DFEA26_3e68d06cea7dc26b4a0aca78b9c8bd3832abb2d1;
+	protected static string DFEA26_3e68d06cea7dc26b4a0aca78b9c8bd3832abb2d1 = string.Empty;
 
-	protected static string DFEA26_01b642e150ba752aff24c708640e3362decc5d38;
+	protected static string DFEA26_01b642e150ba752aff24c708640e3362decc5d38 = string.Empty;
 
-	protected static string DFEA26_c35129e2f4c05d80db309201b1fb88d40104d31d;
+	protected static string DFEA26_c35129e2f4c05d80db309201b1fb88d40104d31d = string.Empty;
 
-	protected static string DFEA26_2886744805ef4ed01a4f6226dd9390d650f8477d;
+	protected static string DFEA26_2886744805ef4ed01a4f6226dd9390d650f8477d = string.Empty;
 
-	protected static string DFEA26_4bea3a64a6e0d956a170ac0bda2b52078e391b6c;
+	protected static string DFEA26_4bea3a64a6e0d956a170ac0bda2b52078e391b6c = string.Empty;
 
-	protected static string DFEA26_44b6344ef5577c157663177ffee94f7d3dd238e5;
+	protected static string DFEA26_44b6344ef5577c157663177ffee94f7d3dd238e5 = string.Empty;
 
-	protected static string DFEA26_69b350f944c9dc4acb0293ec78c34eca6a5970f3;
+	protected static string DFEA26_69b350f944c9dc4acb0293ec78c34eca6a5970f3 = string.Empty;
 
-	protected static string DFEA26_c80827b6e92c5d5a8e5295c919cd3cffbd238e15;
+	protected static string DFEA26_c80827b6e92c5d5a8e5295c919cd3cffbd238e15 = string.Empty;
 
-	protected static string DFEA26_cce5198a514d703727340c69cb4abc746fa8f1f5;
+	protected static string DFEA26_cce5198a514d703727340c69cb4abc746fa8f1f5 = string.Empty;
 
-	protected static string DFEA26_5eef886c940192af00a6fc4b8858e6408230450b;
+	protected static string DFEA26_5eef886c940192af00a6fc4b8858e6408230450b = string.Empty;
 
-	protected static string DFEA26_fec697fdbb009623b8d4ba21e38ab90fbb6156f8;
+	protected static string DFEA26_fec697fdbb009623b8d4ba21e38ab90fbb6156f8 = string.Empty;
 
-	protected static string DFEA26_360bf4ca687dc354a39a4a323ae3a5b0e591912c;
+	protected static string DFEA26_360bf4ca687dc354a39a4a323ae3a5b0e591912c = string.Empty;
 
-	protected static string DFEA26_bbf77c0a6dbac40f865dc7b8530def2122fa5ccb;
+	protected static string DFEA26_bbf77c0a6dbac40f865dc7b8530def2122fa5ccb = string.Empty;
 
-	protected static string DFEA26_6ff84e7079172bdf741340a9d6afc9559db392a9;
+	protected static string DFEA26_6ff84e7079172bdf741340a9d6afc9559db392a9 = string.Empty;
 
-	protected static string DFEA26_033f9f04bba037fa7fae6f23cfd2b3f38d999c55;
+	protected static string DFEA26_033f9f04bba037fa7fae6f23cfd2b3f38d999c55 = string.Empty;
 }

@@ -6,20 +6,18 @@ using System;
 /// Shared buffers for joining text pieces, one per piece count from two to seven. NonSerialized
 /// keeps Unity from saving them with the component.
 /// </summary>
-[Serializable]
-public class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
+public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : MonoBehaviour
 {
     /// <summary>
-    /// Each buffer is never assigned here, so it stays null until some other code sets it. Until
-    /// then the first slot write throws NullReferenceException, and a buffer shorter than its
-    /// helper's part count throws IndexOutOfRangeException.
+    /// Each buffer starts with one slot per piece of its helper (two to seven), so the helpers can
+    /// be called before any other code touches the buffers.
     /// </summary>
-    [NonSerialized] public static string[] DFEA26_c160400a30e7161654943dcd94d2dde658fe85e4;
-    [NonSerialized] public static string[] DFEA26_c56f1bb5aa6d8e5021fffb94feea0f9629e5be9c;
-    [NonSerialized] public static string[] DFEA26_9aa7b1f5e59272d1410a892d5495099125927926;
-    [NonSerialized] public static string[] DFEA26_7b5d2ed325b7022f6d6cb595c7c335dd4d00872c;
-    [NonSerialized] public static string[] DFEA26_9ec94f7407e8b7b1c9c30bb7d0330acf89616965;
-    [NonSerialized] public static string[] DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c;
+    [NonSerialized] public static string[] DFEA26_c160400a30e7161654943dcd94d2dde658fe85e4 = new string[2];
+    [NonSerialized] public static string[] DFEA26_c56f1bb5aa6d8e5021fffb94feea0f9629e5be9c = new string[3];
+    [NonSerialized] public static string[] DFEA26_9aa7b1f5e59272d1410a892d5495099125927926 = new string[4];
+    [NonSerialized] public static string[] DFEA26_7b5d2ed325b7022f6d6cb595c7c335dd4d00872c = new string[5];
+    [NonSerialized] public static string[] DFEA26_9ec94f7407e8b7b1c9c30bb7d0330acf89616965 = new string[6];
+    [NonSerialized] public static string[] DFEA26_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
     /// <summary>
     /// Joins two pieces in order. A null piece adds nothing, so ("ab", null) gives "ab".
     /// </summary>

@@ -46,31 +46,31 @@ public partial class StringPool : UnityEngine.MonoBehaviour {
  /// forces a rebuild on the next call. Any other value written here is returned as is, without
  /// rebuilding from Fragments.
  /// </summary>
- public static string Text137_01;
- public static string Text137_02;
- public static string Text137_03;
- public static string Text137_04;
- public static string Text137_05;
- public static string Text137_06;
- public static string Text137_07;
- public static string Text137_08;
- public static string Text137_09;
- public static string Text137_10;
- public static string Text137_11;
- public static string Text137_12;
- public static string Text137_13;
- public static string Text137_14;
- public static string Text137_15;
- public static string Text137_16;
- public static string Text137_17;
- public static string Text137_18;
- public static string Text137_19;
- public static string Text137_20;
- public static string Text137_21;
- public static string Text137_22;
- public static string Text137_23;
- public static string Text137_24;
- public static string Text137_25;
- public static string Text137_26;
- public static string Text137_27;
+ public static string Text137_01 = string.Empty;
+ public static string Text137_02 = string.Empty;
+ public static string Text137_03 = string.Empty;
+ public static string Text137_04 = string.Empty;
+ public static string Text137_05 = string.Empty;
+ public static string Text137_06 = string.Empty;
+ public static string Text137_07 = string.Empty;
+ public static string Text137_08 = string.Empty;
+ public static string Text137_09 = string.Empty;
+ public static string Text137_10 = string.Empty;
+ public static string Text137_11 = string.Empty;
+ public static string Text137_12 = string.Empty;
+ public static string Text137_13 = string.Empty;
+ public static string Text137_14 = string.Empty;
+ public static string Text137_15 = string.Empty;
+ public static string Text137_16 = string.Empty;
+ public static string Text137_17 = string.Empty;
+ public static string Text137_18 = string.Empty;
+ public static string Text137_19 = string.Empty;
+ public static string Text137_20 = string.Empty;
+ public static string Text137_21 = string.Empty;
+ public static string Text137_22 = string.Empty;
+ public static string Text137_23 = string.Empty;
+ public static string Text137_24 = string.Empty;
+ public static string Text137_25 = string.Empty;
+ public static string Text137_26 = string.Empty;
+ public static string Text137_27 = string.Empty;
 }

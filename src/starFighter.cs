@@ -5,19 +5,19 @@ public partial class starFighter : MonoBehaviour {
 
 public virtual void Awake(){
 if((wDbg)){
-if((gameObject.name==EncodedStrings.DFEA26_86ecb25de77dcd54bb4aa703ee926d51d0334b52f())){
+if((gameObject.name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_86ecb25de77dcd54bb4aa703ee926d51d0334b52f())){
 playerNum = 97;
 }
 else{
-if((gameObject.name==EncodedStrings.DFEA26_31f6d6f0a4c9bbe04e70930a237d59b31f24a700f())){
+if((gameObject.name==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_31f6d6f0a4c9bbe04e70930a237d59b31f24a700f())){
 playerNum = 98;
 }}
-DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = EncodedStrings.DFEA26_804e2ebaf0cee4e5b7c3bf7e5af0150d0ecf0a0ef();
+DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_804e2ebaf0cee4e5b7c3bf7e5af0150d0ecf0a0ef();
 }
 // Audio, manifest and multiplayer references are only wired outside the debug mode; code reached
 // in debug mode must not rely on them.
 if(!(wDbg)){
-DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = transform.Find(EncodedStrings.DFEA26_fe2a33ff0c6ea8478fb679e87ebaeac3d06c51f7f()).gameObject;
+DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = transform.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_fe2a33ff0c6ea8478fb679e87ebaeac3d06c51f7f()).gameObject;
 DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950 = DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.gameObject.GetComponent<AudioSource>();
 DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = GameScript.instance.cached_globalPlayerManifest;
 DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0 = GameScript.instance.cached_sfsMultiplayer;
@@ -44,14 +44,14 @@ while((true)){
 yield return new WaitForSeconds(0.2f);
 // Polls every 0.2 s for as long as the object lives; a stored value below 1 (parseInt result)
 // means no start time is saved, so the shared slot 0 is reset and marked as not yet called.
-if((UnityScript.Lang.UnityBuiltins.parseInt(PrefsReader.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(EncodedStrings.DFEA26_ed559654b3152973a83589dfa3dacb354ddd2758f())) < 1)){
+if((UnityScript.Lang.UnityBuiltins.parseInt(PrefsReader.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ed559654b3152973a83589dfa3dacb354ddd2758f())) < 1)){
 sfsStayDataHolder.cr_getMatchStartTime[0] = 0;
 sfsStayDataHolder.cr_frsHasBeenCalled[0] = false;
 }
 else{
 // Slot 0 of the shared holders belongs to the first player, the only one that starts this
 // coroutine.
-sfsStayDataHolder.cr_getMatchStartTime[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(sfsStayDataHolder.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(MatchPrefsReader.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(EncodedStrings.DFEA26_8c37af2905c3ea533ada4564ce739e09e07a59b4f()))));
+sfsStayDataHolder.cr_getMatchStartTime[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(sfsStayDataHolder.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(MatchPrefsReader.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8c37af2905c3ea533ada4564ce739e09e07a59b4f()))));
 sfsStayDataHolder.cr_frsHasBeenCalled[0] = true;
 }
 }
@@ -61,16 +61,16 @@ playerNum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(num);
 // Player 0 gets a fixed model name and starts the match-time polling; other players build the name
 // from their stored entry, or from their number when that entry is empty.
 if((playerNum==0)){
-DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = EncodedStrings.DFEA26_a7c08adb3cc4a92479b6e9faf5fd3da97b64a403f();
+DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a7c08adb3cc4a92479b6e9faf5fd3da97b64a403f();
 StartCoroutine_Auto(pollMatchStartTime());
 }
 else{
 // playerNum indexes the shared array directly, so it must lie inside its bounds.
 if(sfsStayDataHolder.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length!=0){
-DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = EncodedStrings.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(EncodedStrings.DFEA26_986e1b6b8228f212d8c5417ec66cabf68e8e526df(), sfsStayDataHolder.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].ToString(), "_");
+DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_986e1b6b8228f212d8c5417ec66cabf68e8e526df(), sfsStayDataHolder.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].ToString(), "_");
 }
 else{
-DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = EncodedStrings.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(EncodedStrings.DFEA26_47784ff821e737a03f028c9f31369e0d74b32f74f(), playerNum.ToString(), EncodedStrings.DFEA26_67994f4ef8a32afd1403e51cd4ec46a8bf4bafa3f());
+DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_47784ff821e737a03f028c9f31369e0d74b32f74f(), playerNum.ToString(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_67994f4ef8a32afd1403e51cd4ec46a8bf4bafa3f());
 }}
 // The model is loaded only after the name has been chosen above.
 DFEA26_148883e9eba38aafe056e37976b8359c959683fd().DFEA26_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, 0);
