@@ -11,7 +11,7 @@ public partial class ClientMP : UnityEngine.MonoBehaviour
     public bool cCall;
     public float aRad = 1f;
     public float vRad = 1f;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
     [System.NonSerialized]
     public static DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443[] playerScripts = new DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443[99];
     [System.NonSerialized]

@@ -10,7 +10,7 @@ public class DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 : UnityEngine.MonoB
 	public bool cCall;
 	public float aRad;
 	public float vRad;
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 	public UnityEngine.ParticleEmitter vEm;
 	public UnityEngine.Transform animationTorso;
 	[System.NonSerialized]

@@ -45,7 +45,7 @@ public partial class DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBehav
     /// other than 0 the whole death sequence finishes before this method returns. For playerNum 0,
     /// only the part before the 3 second wait runs synchronously.
     /// </summary>
-    public override void DFEA26_346f4674752574a2c3f7dbdad295045cb9e0999a(object pass)
+    public virtual void DFEA26_346f4674752574a2c3f7dbdad295045cb9e0999a(object pass)
     {
         DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb self = this;
 

@@ -114,7 +114,7 @@ public partial class DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBehav
 	}
 	
 	
-	public override void Main(){
+	public virtual void Main(){
 		DFEA26_174bc981f0f07c95aae07552c34aaa3ce8273218 = DFEA26_d59693ab6fa50294ae3d57930eac6c856d1579d0 - DFEA26_a990fd2ec90b21a0d822d6e8d76866bb28c2652e;
 	}
 

@@ -16,7 +16,7 @@ public partial class DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBehav
 
 	public float vRad = 1f;
 
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 
 	public ParticleEmitter vEm;
 

@@ -8,7 +8,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
     /// </summary>
     public float aRad = 1f;
     public float vRad = 1f;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
     public UnityEngine.ParticleEmitter vEm;
     public UnityEngine.Transform animationTorso;
     public UnityEngine.AudioClip arenaAmbient;

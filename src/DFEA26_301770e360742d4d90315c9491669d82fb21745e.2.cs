@@ -15,7 +15,7 @@ public partial class DFEA26_301770e360742d4d90315c9491669d82fb21745e {
         int first = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820;
         return (index - first + 1) * 66;
     }
-    public override void DFEA26_4b4f81467c60b2e2bc1d4eb6ec28453c9bdbd8f1(UnityEngine.Collider other) {
+    public virtual void DFEA26_4b4f81467c60b2e2bc1d4eb6ec28453c9bdbd8f1(UnityEngine.Collider other) {
         DFEA26_301770e360742d4d90315c9491669d82fb21745e self = this;
         self.DFEA26_90a03e6c3e64fdcf4296e3cd87a8130a66ffaa1a();
         DFEA26_f90fdac97f5900b554ecca51ada98a5c77ce0813 = 43 + DFEA26_b0d1812cbb23a249a6416f1ba52486750e730023;
@@ -30,7 +30,7 @@ public partial class DFEA26_301770e360742d4d90315c9491669d82fb21745e {
                     DFEA26_7787e9f866cb4d344aedacf752cf44f755e12264 = (int)114;
                 }
     }
-    public override void DFEA26_6638d2e9b171503e656b80ea35b836cfd5825a31(UnityEngine.Collider other) {
+    public virtual void DFEA26_6638d2e9b171503e656b80ea35b836cfd5825a31(UnityEngine.Collider other) {
         // Only resets the contact when the object leaving maps to the stored contact, so the exit
         // of some other collider leaves it alone.
         if (DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(other.gameObject.name)) DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4d5216b054deff389e05a873df67245809711facf());
@@ -86,7 +86,7 @@ public partial class DFEA26_301770e360742d4d90315c9491669d82fb21745e {
         // a string.
         return double.TryParse(value is string ? (string)value : (string)RuntimeServices.Coerce(value, typeof(string)), out parsed);
     }
-    public override void Main() {
+    public virtual void Main() {
         DFEA26_f90fdac97f5900b554ecca51ada98a5c77ce0813 = 33 - DFEA26_fec788b8acda9b507e6409649658c2a099f44b17;
     }
     [Serializable]

@@ -693,7 +693,7 @@ gameObject.activeSelf
     /// <summary>
     /// Float overload; it forwards to the private scaling helper below.
     /// </summary>
-    public override float DFEA26_3db00988f227973cbdcfd8410195260df471e0eb(float num)
+    public virtual float DFEA26_3db00988f227973cbdcfd8410195260df471e0eb(float num)
     {
         DFEA26_301770e360742d4d90315c9491669d82fb21745e self = this;
         return self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(num);
@@ -703,7 +703,7 @@ gameObject.activeSelf
     /// Int overload; it uses the same helper through the float conversion and the int return of the
     /// base signature.
     /// </summary>
-    public override int DFEA26_3db00988f227973cbdcfd8410195260df471e0eb(int num)
+    public virtual int DFEA26_3db00988f227973cbdcfd8410195260df471e0eb(int num)
     {
         DFEA26_301770e360742d4d90315c9491669d82fb21745e self = this;
         return self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(num);

@@ -70,7 +70,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEngi
         }
     }
 
-    public override void DFEA26_d3ac4afed6f3fb543429baf4002d36cb025eea62()
+    public virtual void DFEA26_d3ac4afed6f3fb543429baf4002d36cb025eea62()
     {
         var e = this;
         e.

@@ -60,7 +60,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
     
     public float vRad;
     
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
     
     public ParticleEmitter vEm;
     
@@ -100,7 +100,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
     
     private DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50;
     
-    private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af;
+    private DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af;
     
     private ParticleEmitter DFEA26_d376247830ec781d5fcc59fde63715118ec6704e;
     

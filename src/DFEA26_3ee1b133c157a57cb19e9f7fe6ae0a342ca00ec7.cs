@@ -14,7 +14,7 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
 
     public float vRad = 1f;
 
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 
     public ParticleEmitter vEm;
 

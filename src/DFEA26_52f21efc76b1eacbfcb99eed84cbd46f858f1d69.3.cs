@@ -13,8 +13,32 @@ public partial class DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 : UnityEngi
 {
     internal sealed partial class hq : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
+        internal DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 bex;
+        public hq(DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 self_) { bex = self_; }
+        public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator() { return new hr(bex); }
         internal sealed partial class hr : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
+            internal float bey;
+            internal int bez;
+            internal int bfa;
+            internal string[] bfb;
+            internal string bfc;
+            internal int bfd;
+            internal int bfe;
+            internal UnityEngine.Vector3 bff;
+            internal float bfg;
+            internal float bfh;
+            internal float bfi;
+            internal UnityEngine.Vector3 bfj;
+            internal int bfk;
+            internal bool bfl;
+            internal DFEA26_70e7810173927cca4b28112355754a621d182903 bfm;
+            internal string bfn;
+            internal float bfo;
+            internal DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 bfp;
+            internal float bfq;
+            internal DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 bfr;
+            public hr(DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 self_) { bfr = self_; }
             /// <summary>
             /// Coroutine body for one explosion. The first pass applies damage to every collected
             /// target and yields one frame. The second pass waits 3 seconds. The third pass

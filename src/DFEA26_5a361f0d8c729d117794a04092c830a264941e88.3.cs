@@ -321,7 +321,7 @@ public partial class DFEA26_5a361f0d8c729d117794a04092c830a264941e88 : MonoBehav
         return double.TryParse((string) b, out a);
     }
 
-    public override void Main()
+    public virtual void Main()
     {
         DFEA26_06d3a47ad05f02045a7d4470f46320029152ea51 =
             DFEA26_97cfa44086259b1ea95a557e22d4aca15e36fa6a + DFEA26_f9138703158b10f3b3aaefe4146c63ad1594fde4;

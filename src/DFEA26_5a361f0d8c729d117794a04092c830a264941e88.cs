@@ -7,7 +7,7 @@ public partial class DFEA26_5a361f0d8c729d117794a04092c830a264941e88 : MonoBehav
 	public bool cCall;
 	public float aRad;
 	public float vRad;
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	[System.NonSerialized]

@@ -23,7 +23,7 @@ public partial class DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBehav
 		DFEA26_a916507de293fa4cd3aa3d25043dcfa0c1e8fe2d = ((int)secondValue);
 	}
 
-	public override void DFEA26_346f4674752574a2c3f7dbdad295045cb9e0999a(object pass)
+	public virtual void DFEA26_346f4674752574a2c3f7dbdad295045cb9e0999a(object pass)
 	{
 		DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c self = this;
 		// The death work runs as a coroutine, so this returns before any of it happens. The

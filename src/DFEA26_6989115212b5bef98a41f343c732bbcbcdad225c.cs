@@ -12,7 +12,7 @@ public partial class DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBehav
 	/// </summary>
 	public float aRad = 1f, vRad = 1f;
 	
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 	public ParticleEmitter vEm;
 	
 	public Transform animationTorso;	// used to point head toward direction move

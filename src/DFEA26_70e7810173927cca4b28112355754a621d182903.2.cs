@@ -284,7 +284,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
                         }
                         if (HasAttribute(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0f858951e7e63aa73b7976423d781854c988ba9df()))
                         {
-                            alu = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.audioSourcePool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.audioSourcePrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_2fc84728d2f2d4729d8f847705afbf39156ccdaa).GetComponent<AudioSource>();
+                            alu = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.audioSourcePool, ObjectPoolManager.instance.audioSourcePrefab, ObjectPoolManager.instance.audioSourcePoolHolder).GetComponent<AudioSource>();
                             alu.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
                             alu.volume = 0.55f;
                             alu.pitch = 0.65f + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
@@ -622,7 +622,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
                             aoy.DFEA26_346f4674752574a2c3f7dbdad295045cb9e0999a(aol, aom, aop);
                             if (aoy.eUniqueAttributes.ContainsKey(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_66575acf1410248b343b6ce96ba8f424a928a3e9f()) && !aoy.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_651fcee59c4367d2fec0e11ac42e501e4871f426(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_520a9d87e8706dfc057d0129031cad0be36e0fdff()) && aoy.eUniqueAttributes[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_66575acf1410248b343b6ce96ba8f424a928a3e9f()] == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d08c0d23b4d7d3971ef7b18471d5a0ff5d2ac131f() && !aoy.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_651fcee59c4367d2fec0e11ac42e501e4871f426(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_97ba40a350e9a9e210e9bb6c217ba8d0a006c8a0f()))
                             {
-                                ami = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.enemyFlameHazardPool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.enemyFlameHazardPrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_532d94b2f9c6be58c0a536ad581d92ae8b4d1245);
+                                ami = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.enemyFlameHazardPool, ObjectPoolManager.instance.enemyFlameHazardPrefab, ObjectPoolManager.instance.enemyFlameHazardPoolHolder);
                                 ami.transform.position = new Vector3(aoy.transform.position.x, aoy.transform.position.y + 0.15f, aoy.transform.position.z);
                                 // The hazard's horizontal size comes from the enemy's own
                                 // attribute. Its height is fixed at 0.4.
@@ -631,7 +631,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
                             }
                             if (HasAttribute(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_cb652c5c99a29948e6705d8b63972e5f49e50620f()) && RuntimeServices.EqualityOperator(GetAttribute(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_cb652c5c99a29948e6705d8b63972e5f49e50620f()), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_65e1919dfc6825e86f05da3b8594088273d9895ff()))
                             {
-                                amk = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.permafrostWeaponEffectPool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.permafrostWeaponEffectPrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_63e9877036fafaa9cb57d09ff1a12c3b93a9d81e);
+                                amk = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.permafrostWeaponEffectPool, ObjectPoolManager.instance.permafrostWeaponEffectPrefab, ObjectPoolManager.instance.permafrostWeaponEffectPoolHolder);
                                 amk.transform.position = new Vector3(aoy.transform.position.x, 0.2f, aoy.transform.position.z);
                                 aml = amk.GetComponent<DFEA26_c56676cdadf68b0c5a08857db6d7bdee109b437a>();
                                 if (aml != null)
@@ -812,7 +812,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
                         aoy.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.SetActive(false);
                         aoy.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = null;
                     }
-                    aoy.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.stunIconPool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.stunIconPrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.stunIconPoolHolder);
+                    aoy.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.stunIconPool, ObjectPoolManager.instance.stunIconPrefab, ObjectPoolManager.instance.stunIconPoolHolder);
                     aoy.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.SetActive(true);
                     aoy.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.transform.SetParent(aoy.transform);
                     aoy.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.transform.position = new Vector3(aoy.transform.position.x, 3f, aoy.transform.position.z);
@@ -881,7 +881,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
                                 anf.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.SetActive(false);
                                 anf.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = null;
                             }
-                            anf.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.stunIconPool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.stunIconPrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.stunIconPoolHolder);
+                            anf.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.stunIconPool, ObjectPoolManager.instance.stunIconPrefab, ObjectPoolManager.instance.stunIconPoolHolder);
                             anf.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.SetActive(true);
                             anf.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.transform.SetParent(anf.transform);
                             anf.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.transform.position = new Vector3(anf.transform.position.x, 3f, anf.transform.position.z);

@@ -41,38 +41,38 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
         // new kind needs all three.
         if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(newProjectileType_tmp, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0fdb2c42a6826aa3acd3d47147cdd7215f10d84ef()))
         {
-            projectileObject = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.flameProjectilePool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.flameProjectilePrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9de221bed4f844e270ce198cd29799ff945188af);
+            projectileObject = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.flameProjectilePool, ObjectPoolManager.instance.flameProjectilePrefab, ObjectPoolManager.instance.flameProjectilePoolHolder);
             DFEA26_bfbdf5b4584eb8571d2114e6300d874c86760810 = (int)(DFEA26_62719ec9854b705a5e6154237a55a1d9da06c7fa + DFEA26_6ec9d1ab92b6018a822ae6ffa69a107995d07ed1);
         }
         else
             if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(newProjectileType_tmp, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4b46ea923472833f23087808bc95d8ce64093f20f()))
             {
-                projectileObject = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.flameDawnProjectilePool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.flameDawnProjectilePrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_ed084e0ed64710fe9e5727e7fff6dd3ab412bd0c);
+                projectileObject = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.flameDawnProjectilePool, ObjectPoolManager.instance.flameDawnProjectilePrefab, ObjectPoolManager.instance.flameDawnProjectilePoolHolder);
                 DFEA26_3eb76f959600e1d3baaca8ac395b9579299a2c24 = DFEA26_5de501ded890e23220d3ddd895abc93f63f72b65 - DFEA26_3eb76f959600e1d3baaca8ac395b9579299a2c24;
             }
             else
                 if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(newProjectileType_tmp, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_22e780ef4cca8c8aa38e99e52089f8fefbdd8960f()))
                 {
-                    projectileObject = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.pierceProjectilePool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.pierceProjectilePrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_5270a79db91cb3466d9930dd695c0b258ab4d715);
+                    projectileObject = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.pierceProjectilePool, ObjectPoolManager.instance.pierceProjectilePrefab, ObjectPoolManager.instance.pierceProjectilePoolHolder);
                     DFEA26_dd1d4bb1510601c8dee80ea090a44c27ccfa0153 = (int)(DFEA26_a6782c69077564b12c9f5c16cefe255026df404d - DFEA26_1aef84a75b79cbca0e55c030d1abc0e1b0b9be46);
                 }
                 else
                     if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(newProjectileType_tmp, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9443b1c73e5d3f05cb80f81fe6fd076338ee9dcf()))
                     {
-                        projectileObject = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.nailProjectilePool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.nailProjectilePrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_1142d6bb5ce35a786064b8d5eeabbc7038e634d6);
+                        projectileObject = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.nailProjectilePool, ObjectPoolManager.instance.nailProjectilePrefab, ObjectPoolManager.instance.nailProjectilePoolHolder);
                         DFEA26_fa304d218e3791ec364f363f921fa19e6edfa1e0 = DFEA26_c243861fd64cab144f9a900e5ecc68e81d0725c3 + DFEA26_6ec9d1ab92b6018a822ae6ffa69a107995d07ed1;
                     }
                     else
                         if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(newProjectileType_tmp, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3c8d464ba92fe101696ac2f0fc703c125a7ac70af()))
                         {
-                            projectileObject = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.sawbladeProjectilePool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.sawbladeProjectilePrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_6d944651386c6ff66ff8e486d49844eda0f64788);
+                            projectileObject = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.sawbladeProjectilePool, ObjectPoolManager.instance.sawbladeProjectilePrefab, ObjectPoolManager.instance.sawbladeProjectilePoolHolder);
                             // The cast truncates toward zero, so 39.25 becomes 39.
                             DFEA26_1aef84a75b79cbca0e55c030d1abc0e1b0b9be46 = (int)firstOffset;
                         }
                         else
                             if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(newProjectileType_tmp, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5e5053ef6027c0a6b139f93971ec066b829ddbbbf()))
                             {
-                                projectileObject = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.seekerProjectilePool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.seekerProjectilePrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_8937b5e393db90f2e2358fd47ec26eb23b67bfb0);
+                                projectileObject = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.seekerProjectilePool, ObjectPoolManager.instance.seekerProjectilePrefab, ObjectPoolManager.instance.seekerProjectilePoolHolder);
                                 DFEA26_62719ec9854b705a5e6154237a55a1d9da06c7fa = DFEA26_9a04b6b127c238659c30c4ea713648eaa6751238 - DFEA26_d3be34e2d17942ed1e9a3da33e9f3f9fd1f551b4;
                             }
         // The override is checked after the requested type, so when it applies its object replaces
@@ -87,38 +87,38 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
                 // comparison used for the requested type.
                 if (overrideType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0fdb2c42a6826aa3acd3d47147cdd7215f10d84ef())
                 {
-                    projectileObject = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.flameProjectilePool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.flameProjectilePrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9de221bed4f844e270ce198cd29799ff945188af);
+                    projectileObject = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.flameProjectilePool, ObjectPoolManager.instance.flameProjectilePrefab, ObjectPoolManager.instance.flameProjectilePoolHolder);
                     DFEA26_bf550a044ae544e43eebaa3fb9e3a2b0051a042d = -36;
                 }
                 else if (overrideType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4b46ea923472833f23087808bc95d8ce64093f20f())
                 {
-                    projectileObject = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.flameDawnProjectilePool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.flameDawnProjectilePrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_ed084e0ed64710fe9e5727e7fff6dd3ab412bd0c);
+                    projectileObject = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.flameDawnProjectilePool, ObjectPoolManager.instance.flameDawnProjectilePrefab, ObjectPoolManager.instance.flameDawnProjectilePoolHolder);
                     DFEA26_53bb9c72476e59d9d8b4c1a9a9cf5298cfe83210 = 108f;
                 }
                 else if (overrideType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_22e780ef4cca8c8aa38e99e52089f8fefbdd8960f())
                 {
-                    projectileObject = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.pierceProjectilePool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.pierceProjectilePrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_5270a79db91cb3466d9930dd695c0b258ab4d715);
+                    projectileObject = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.pierceProjectilePool, ObjectPoolManager.instance.pierceProjectilePrefab, ObjectPoolManager.instance.pierceProjectilePoolHolder);
                     DFEA26_db29ad5f0cf91f9dc53547bd702b2c3427c44637 = 119;
                 }
                 else if (overrideType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f9443b1c73e5d3f05cb80f81fe6fd076338ee9dcf())
                 {
-                    projectileObject = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.nailProjectilePool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.nailProjectilePrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_1142d6bb5ce35a786064b8d5eeabbc7038e634d6);
+                    projectileObject = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.nailProjectilePool, ObjectPoolManager.instance.nailProjectilePrefab, ObjectPoolManager.instance.nailProjectilePoolHolder);
                     // 33.5 minus the field is truncated toward zero, so a field of 10 gives 23.
                     DFEA26_bfbdf5b4584eb8571d2114e6300d874c86760810 = (int)(33.5f - DFEA26_fa304d218e3791ec364f363f921fa19e6edfa1e0);
                 }
                 else if (overrideType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3c8d464ba92fe101696ac2f0fc703c125a7ac70af())
                 {
-                    projectileObject = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.sawbladeProjectilePool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.sawbladeProjectilePrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_6d944651386c6ff66ff8e486d49844eda0f64788);
+                    projectileObject = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.sawbladeProjectilePool, ObjectPoolManager.instance.sawbladeProjectilePrefab, ObjectPoolManager.instance.sawbladeProjectilePoolHolder);
                     DFEA26_62719ec9854b705a5e6154237a55a1d9da06c7fa = 140;
                 }
                 else if (overrideType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5e5053ef6027c0a6b139f93971ec066b829ddbbbf())
                 {
-                    projectileObject = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.seekerProjectilePool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.seekerProjectilePrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_8937b5e393db90f2e2358fd47ec26eb23b67bfb0);
+                    projectileObject = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.seekerProjectilePool, ObjectPoolManager.instance.seekerProjectilePrefab, ObjectPoolManager.instance.seekerProjectilePoolHolder);
                     DFEA26_53bb9c72476e59d9d8b4c1a9a9cf5298cfe83210 = (DFEA26_d3be34e2d17942ed1e9a3da33e9f3f9fd1f551b4 + DFEA26_bfbdf5b4584eb8571d2114e6300d874c86760810);
                 }
                 else if (overrideType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_81bc0e70f2670a6c33beafa0946aaac70eaf1a5cf())
                 {
-                    projectileObject = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.seekerProjectilePool2, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.seekerProjectilePrefab2, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_00de8af11b730c6e2e4a0a59562e91fb3b8f061f);
+                    projectileObject = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.seekerProjectilePool2, ObjectPoolManager.instance.seekerProjectilePrefab2, ObjectPoolManager.instance.seekerProjectilePoolHolder2);
                     // Truncation turns 39.75 into 39, not 40.
                     DFEA26_f01e2ab4c8d8e3265fb89cf5abd81499827b0e8b = (int)secondOffset;
                 }

@@ -69,7 +69,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 		// The rocket comes from the pool call with its pool, prefab and a third argument. Position
 		// and rotation are set after it is fetched, so whatever the pool returns is always moved
 		// into place.
-		if( rocketType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4cc0cd37cae660b69b819014bcd3afacbec77df2f() ) if( !DFEA26_b04a8e001018335fc4ab2dc040335f77347ec4b7 ) { var rocket = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417( DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.leviathanRocketPool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.leviathanRocketPrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_645798ef12d9ef93b3950f64800c58d34e98f5df );DFEA26_3eb76f959600e1d3baaca8ac395b9579299a2c24 = (int)(DFEA26_e7581e4540461436749a3bd29458fbcfef36f4fb - DFEA26_af4df9ed23b7e2b17c86ab7d6ef62cd1e782ee1e);
+		if( rocketType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4cc0cd37cae660b69b819014bcd3afacbec77df2f() ) if( !DFEA26_b04a8e001018335fc4ab2dc040335f77347ec4b7 ) { var rocket = ObjectPoolManager.instance.GetPooledObject( ObjectPoolManager.instance.leviathanRocketPool, ObjectPoolManager.instance.leviathanRocketPrefab, ObjectPoolManager.instance.leviathanRocketPoolHolder );DFEA26_3eb76f959600e1d3baaca8ac395b9579299a2c24 = (int)(DFEA26_e7581e4540461436749a3bd29458fbcfef36f4fb - DFEA26_af4df9ed23b7e2b17c86ab7d6ef62cd1e782ee1e);
 			// The rocket starts 0.38 units along negative world X from the muzzle object, at the
 			// same height and depth. The offset is in world space, so it does not turn with the
 			// weapon.

@@ -151,10 +151,10 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 					// Beam effects are drawn only when the particle transparency setting for this
 					// player is above 0.1.
 					if (this.cub.playerNum == 0) {
-						csz = DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.particleTransparency > 0.1F;
+						csz = GameSettings.instance.particleTransparency > 0.1F;
 						DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.DFEA26_fa304d218e3791ec364f363f921fa19e6edfa1e0 = -71.75F;
 					} else {
-						csz = DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.otherPlayerParticleTransparency > 0.1F;
+						csz = GameSettings.instance.otherPlayerParticleTransparency > 0.1F;
 						DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.DFEA26_fa304d218e3791ec364f363f921fa19e6edfa1e0 = -62.75F;
 					}
 					// A unique weapon attribute, when present, overrides the range of the first

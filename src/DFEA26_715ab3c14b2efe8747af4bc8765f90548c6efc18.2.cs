@@ -22,7 +22,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEngi
         DFEA26_95894bd01d775db7b1e21ce77b2a372ec7c7f4c9 = true;
     }
 
-    public override void DFEA26_635553f5aa3930bd1f081730363b059b5b8884c6(object password, object temp)
+    public virtual void DFEA26_635553f5aa3930bd1f081730363b059b5b8884c6(object password, object temp)
     {
 
         DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 self = this;

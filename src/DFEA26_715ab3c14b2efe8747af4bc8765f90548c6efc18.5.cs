@@ -18,11 +18,11 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 			// Local player (playerNum 0) and other players use separate particle transparency
 			// settings; at 0.1 or below no impact or tracer effects are drawn, but damage is still
 			// applied.
-			showEffects = (DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.particleTransparency > 0.1f);
+			showEffects = (GameSettings.instance.particleTransparency > 0.1f);
 			DFEA26_9a04b6b127c238659c30c4ea713648eaa6751238 = (int)seedA;
 		}
 		else {
-			showEffects = (DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.otherPlayerParticleTransparency > 0.1f);
+			showEffects = (GameSettings.instance.otherPlayerParticleTransparency > 0.1f);
 			DFEA26_f6796682b30a701566a190e3416b4a82dda521bf = DFEA26_df1ad6fae68458b6f02b149e8d43c7d65f3a2d43-DFEA26_8c401e486c4de2b5e48d741a86bb5b9cef07058b ;
 		}
 		var castRadius = 0.1f;

@@ -35,12 +35,12 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
         // one. Effects are drawn only when transparency is above 0.1.
         if (playerNum == 0)
         {
-            showEffects = DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.particleTransparency > 0.1f;
+            showEffects = GameSettings.instance.particleTransparency > 0.1f;
             DFEA26_fa304d218e3791ec364f363f921fa19e6edfa1e0 = -71.75f;
         }
         else
         {
-            showEffects = DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.otherPlayerParticleTransparency > 0.1f;
+            showEffects = GameSettings.instance.otherPlayerParticleTransparency > 0.1f;
             DFEA26_fa304d218e3791ec364f363f921fa19e6edfa1e0 = -62.75f;
         }
 

@@ -3,7 +3,7 @@ using System;
 
 public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour {
 
-    public override void DFEA26_0ab7f2f1b6244698b8bba283a8d2d4b12fe8e56c (object aimDirection, object shotArg1, object shotArg2, object shotArg3, object shotArg4, object range, object shotArg5, object layerMask, object shotArg6) {
+    public virtual void DFEA26_0ab7f2f1b6244698b8bba283a8d2d4b12fe8e56c (object aimDirection, object shotArg1, object shotArg2, object shotArg3, object shotArg4, object range, object shotArg5, object layerMask, object shotArg6) {
 
         float initialValue = 33.5f;
         
@@ -285,7 +285,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
                     if (attributeValue == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9e2db2a3a0ab89f2f644fbbdcf92357846aa5af8f())
                     {
                         
-                        GameObject tracer = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormTracerPool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.cryostormTracerPrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_93ba2de72c3b675b54a754c9d6d32ed7e00b20ac);
+                        GameObject tracer = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.cryostormTracerPool, ObjectPoolManager.instance.cryostormTracerPrefab, ObjectPoolManager.instance.cryostormTracerPoolHolder);
                         
                             
                         DFEA26_34d1e34963ebb03d6793171dd22c609624bcb5d4 = 116f;
@@ -338,7 +338,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
         DFEA26_df1ad6fae68458b6f02b149e8d43c7d65f3a2d43 = 62.75f;
     }
 
-    public override float DFEA26_2de4f0ce73b16a628dbce90c31ba21fc15872073(float baseDamage, int targetCount) {
+    public virtual float DFEA26_2de4f0ce73b16a628dbce90c31ba21fc15872073(float baseDamage, int targetCount) {
         
         // Scaling by the per-hit multiplier table takes priority while currentWeaponHitCount is
         // still an index inside it; once the count reaches the table length, or the table is

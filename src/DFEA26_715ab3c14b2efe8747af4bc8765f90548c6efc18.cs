@@ -16,7 +16,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
     public bool cCall = false;
     public float aRad = 1.0f;
     public float vRad = 1.0f;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx = null;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx = null;
     public ParticleEmitter vEm = null;
     public Transform animationTorso = null;
 

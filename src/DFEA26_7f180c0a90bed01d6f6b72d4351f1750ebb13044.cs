@@ -6,7 +6,7 @@ public partial class DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 : MonoBehav
     public bool cCall;
     public float aRad;
     public float vRad;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
 	private DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72;

@@ -134,7 +134,7 @@ public class DFEA26_809ba0fcf336bdb2d5841b7a37548e04840217b8 : UnityEngine.MonoB
                 if ((UnityEngine.Mathf.Abs(i) + UnityEngine.Mathf.Abs(j)) % 2 != this.flameParity) {
                     continue;
                 }
-                UnityEngine.GameObject newFlameGO = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.islandFlameHazardPool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.islandFlameHazardPrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_2ffac0422c6af577d68dc98655f05a66c000a161);
+                UnityEngine.GameObject newFlameGO = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.islandFlameHazardPool, ObjectPoolManager.instance.islandFlameHazardPrefab, ObjectPoolManager.instance.islandFlameHazardPoolHolder);
                 newFlameGO.transform.localScale = new UnityEngine.Vector3(8.0F, 8.0F, 8.0F);
                 this.flames[this.flameCount] = ((UnityEngine.GameObject)(newFlameGO));
                 this.flameCount = (int)(this.flameCount + 1);

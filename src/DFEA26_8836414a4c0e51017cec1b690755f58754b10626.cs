@@ -6,7 +6,7 @@ public partial class DFEA26_8836414a4c0e51017cec1b690755f58754b10626 : UnityEngi
     /// </summary>
     public float aRad = 1f;
     public float vRad = 1f;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
     public UnityEngine.ParticleEmitter vEm;
     public UnityEngine.Transform animationTorso;
     private DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 ownerComponent;

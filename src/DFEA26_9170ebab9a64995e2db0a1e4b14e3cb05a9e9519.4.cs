@@ -12,7 +12,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
     /// and turns on up to targetCount of them at random. Up to 41 unplaced copies stay inactive in
     /// the reserve, and every other unplaced copy is destroyed.
     /// </summary>
-    public override IEnumerator DFEA26_f88779b7193d4f645aaae9c3796a0788c6307042()
+    public virtual IEnumerator DFEA26_f88779b7193d4f645aaae9c3796a0788c6307042()
     {
         float firstConstant = 77f;
         float secondConstant = -33f;
@@ -209,7 +209,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
         DFEA26_24e9baae74e7991f0644927da389b89bb55d84a3 = 84 + DFEA26_1db4249f10b36d0b52897b7fa3d45bf466d809af;
     }
     
-    public override void DFEA26_0590e907b892edf9d3874413379bcaae493966c8()
+    public virtual void DFEA26_0590e907b892edf9d3874413379bcaae493966c8()
     {
         // FindObjectsOfType skips inactive objects by default, so reserve copies kept inactive are
         // not removed here.
@@ -279,7 +279,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
     /// An object counts as outside when its x or z lies beyond the bounds. A value exactly on a
     /// bound counts as inside, and y is never checked.
     /// </summary>
-    public override bool DFEA26_36d16181dbfc617772eb788d2888752ff443beba(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 box)
+    public virtual bool DFEA26_36d16181dbfc617772eb788d2888752ff443beba(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 box)
     {
         bool outside = box.transform.position.x < DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0;
         // Each test runs only while no earlier one has matched. The first out-of-range axis
@@ -338,7 +338,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
         DFEA26_707ebfdc559b68c05bf851ab6d691ec2a0c8b3e9 = DFEA26_25a97062ee4067a68c3efad7f643f7ff4cfa632d - DFEA26_06a149eb1394ce72a20ecf7f65aa267b6677cb81;
     }
     
-    public override void DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(object x, object y, object arg2, object arg3, object arg4)
+    public virtual void DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(object x, object y, object arg2, object arg3, object arg4)
     {
         var self = this;
         // x and y go through Boo's runtime unboxing before they reach the coroutine, which is
@@ -410,7 +410,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
     /// This orders by world x in ascending order, left to right. Equal x returns 0, so a sort that
     /// uses it may put tied objects in either order.
     /// </summary>
-    public override int DFEA26_18f626d606f54c9f20c3da1009d92c43a1869695(GameObject o1, GameObject o2)
+    public virtual int DFEA26_18f626d606f54c9f20c3da1009d92c43a1869695(GameObject o1, GameObject o2)
     {
         var position = o1.transform.position;
         return position.x.CompareTo(o2.transform.position.x);

@@ -13,7 +13,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 
 	public float vRad;
 
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 
 	public ParticleEmitter vEm;
 

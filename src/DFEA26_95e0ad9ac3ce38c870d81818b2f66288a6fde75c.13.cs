@@ -6,7 +6,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
         // test, so a destroyed object counts as absent. Its amount must be above zero, a settings
         // instance must exist, and that instance must have progress bars switched on. If any check
         // fails, nothing is drawn and GUI.color is left as it was.
-        if ((bool) (UnityEngine.Object) DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b.DFEA26_902f50f1521ae590e8320bfcb9d8b1418246d1bd > 0 && (UnityEngine.Object) DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance != (UnityEngine.Object) null && DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.progressBarsOn)
+        if ((bool) (UnityEngine.Object) DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b.DFEA26_902f50f1521ae590e8320bfcb9d8b1418246d1bd > 0 && (UnityEngine.Object) GameSettings.instance != (UnityEngine.Object) null && GameSettings.instance.progressBarsOn)
         {
             DFEA26_28799a15c04ab8137d5ecfb9884d8fae3493a526();
             int num = 38;
@@ -79,7 +79,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
         float num = 36.5f;
         // Nothing is drawn unless the amount is positive, a settings instance exists and progress
         // bars are switched on. An amount of zero or below draws no track.
-        if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_4095150955649ec586f94405fd2a25d0d8724d26 > 0 && (UnityEngine.Object) DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance != (UnityEngine.Object) null && DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.progressBarsOn)
+        if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_4095150955649ec586f94405fd2a25d0d8724d26 > 0 && (UnityEngine.Object) GameSettings.instance != (UnityEngine.Object) null && GameSettings.instance.progressBarsOn)
         {
             DFEA26_28799a15c04ab8137d5ecfb9884d8fae3493a526();
             DFEA26_1217e6c94e42f8165bc2390cf1668ea66682f741 = (int) ((double) DFEA26_1b66c4c63b4c2efc0be45d59ddda182602917bbd + (double) DFEA26_9665fa867b92a15e1eb8497f4d20770b66550cf3);
@@ -146,7 +146,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
         float num2 = -64.25f;
         // This draws only for a positive amount while a settings instance exists with progress
         // bars switched on.
-        if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_b6730e3daf0f1a7e5f6158b4f8f2ea02536e32df > 0 && (UnityEngine.Object) DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance != (UnityEngine.Object) null && DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.progressBarsOn)
+        if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_b6730e3daf0f1a7e5f6158b4f8f2ea02536e32df > 0 && (UnityEngine.Object) GameSettings.instance != (UnityEngine.Object) null && GameSettings.instance.progressBarsOn)
         {
             DFEA26_28799a15c04ab8137d5ecfb9884d8fae3493a526();
             DFEA26_603078bdbb6c446694afaa0a9b806d9d536b2e7c = (int) ((double) DFEA26_c3a8b986a81bc90e6e940626f8fadde3cea9a18e + (double) DFEA26_5cd8c888974d0fc5c7f8621a4e7312cb2d6b90a4);

@@ -13,7 +13,7 @@ public class DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 	public bool cCall = false;
 	public float aRad = 1;
 	public float vRad = 1;
-				public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+				public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	public Renderer [] additionalObjectsToFade;
@@ -117,9 +117,9 @@ newBoxScript.exemptFromChecks = true;
 			  // fade out.
 			  bodyMaterial.color = new Color (1f, 0.84f, 0, 1f);
 
-if ( DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance != null  )
+if ( ObjectPoolManager.instance != null  )
 				{
-			enemyLootMarker = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_419a9df9d23c3991c10b34306e15349220eea05f();
+			enemyLootMarker = ObjectPoolManager.instance.GetEnemyLootMarker();
 				UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(enemyLootMarker, "gameObject"), "SetActive", new System.Object[] {true}, typeof(UnityEngine.MonoBehaviour));
 				UnityScript.Lang.UnityRuntimeServices.Invoke(enemyLootMarker, "DFEA26_8f690d8aac53cee7b28c3918e19d820bc1a8f4ab", new System.Object[] {bones[ 2 ].transform, this.gameObject.GetComponent("DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251")}, typeof(UnityEngine.MonoBehaviour));
 				}

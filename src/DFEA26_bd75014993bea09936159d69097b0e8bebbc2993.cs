@@ -51,10 +51,10 @@ public class DFEA26_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
     {
     }
 
-    public override void DFEA26_2aad3b93ec4e2695ab3178d962c5de7c9b87fbf1()
+    public virtual void DFEA26_2aad3b93ec4e2695ab3178d962c5de7c9b87fbf1()
 	{}
 
-    public override void DFEA26_8f04fbee9f1e98093676c09f043be7cc28482286(string name)
+    public virtual void DFEA26_8f04fbee9f1e98093676c09f043be7cc28482286(string name)
     {
 		// Null and empty names are ignored and never create an entry.
 		if (string.IsNullOrEmpty(name) || name.Length == 0) return;
@@ -71,7 +71,7 @@ public class DFEA26_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
 		}
     }
 
-    public override void DFEA26_edd900e62d3936241892144edd6c3ab250f1ca25(int enemyId)
+    public virtual void DFEA26_edd900e62d3936241892144edd6c3ab250f1ca25(int enemyId)
     {
 		int key = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(enemyId);
 		if (!_enemies1.ContainsKey(key)) {
@@ -82,7 +82,7 @@ public class DFEA26_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
 		}
     }
 
-    public override void DFEA26_032437fcccf32e412ab6663617dcb891fc9de319(string turretName)
+    public virtual void DFEA26_032437fcccf32e412ab6663617dcb891fc9de319(string turretName)
     {
 		// A null turret name is passed straight to the wrapping call without a check, unlike the
 		// name check in the resting counter.
@@ -93,7 +93,7 @@ public class DFEA26_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
 		}
     }
 
-    public override void DFEA26_c4a2c900faafcf5567644319f8d46f6b8d0adaa6()
+    public virtual void DFEA26_c4a2c900faafcf5567644319f8d46f6b8d0adaa6()
     {
 		int enemyKey = default(int);
 		for(IEnumerator enemyKeys=UnityRuntimeServices.GetEnumerator(_enemies2.Keys);enemyKeys.MoveNext();)
@@ -137,7 +137,7 @@ public class DFEA26_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
 		_charging.Clear();
     }
 
-	public override string DFEA26_77260420bebabbc542ef8f795daa79123177ff6f()
+	public virtual string DFEA26_77260420bebabbc542ef8f795daa79123177ff6f()
 	{
 	    string result = string.Empty;
 		string prefix = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f48c23706ff7e4e8ec38ea1fadebf2c056a3fd35f();
@@ -211,6 +211,6 @@ public class DFEA26_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
 		return result;
 	}
 
-    public override void Main()
+    public virtual void Main()
 	{}
 }

@@ -11,7 +11,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
     public bool cCall;
     public float aRad = 1f;
     public float vRad = 1f;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     [NonSerialized]

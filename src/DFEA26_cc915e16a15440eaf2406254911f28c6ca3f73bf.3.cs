@@ -100,7 +100,7 @@ public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : UnityEngi
         return double.TryParse((string) value, out parsed);
     }
 
-    public override void Main()
+    public virtual void Main()
     {
         DFEA26_1cc7dc10890ea946efd116e3b166e1e8ea6baa0a = 28F;
     }

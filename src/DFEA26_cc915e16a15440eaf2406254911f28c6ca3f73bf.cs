@@ -17,7 +17,7 @@ public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehav
 
 	public float vRad = 1f;
 
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 
 	public ParticleEmitter vEm;
 

@@ -8,7 +8,7 @@ public partial class DFEA26_cd61df24bf799f6eaf3b0488b580ff38ac1db8d2 : MonoBehav
     public bool cCall;
     public float aRad;
     public float vRad;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     private int DFEA26_fd99c77f4604c0940c9aa4b3111e38878c2f03e9;

@@ -8,7 +8,7 @@ public class DFEA26_ce575b9f392145ff9946806ae3066201117bab23 : UnityEngine.MonoB
 
     public float vRad;
 
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 
     public UnityEngine.ParticleEmitter vEm;
 

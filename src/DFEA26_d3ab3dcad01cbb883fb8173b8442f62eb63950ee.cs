@@ -18,7 +18,7 @@ public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehav
 	
 	public float vRad = 1;
 	
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 	
 	public ParticleEmitter vEm;
 	

@@ -16,7 +16,7 @@ public partial class DFEA26_d485a3ba65f28c82f297da01de3b84fd6af3a032 : MonoBehav
     /// </summary>
     public float aRad = 1f;
     public float vRad = 1f;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     /// <summary>

@@ -26,7 +26,7 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEngi
     /// Entry point for a death. It starts the death routine as a coroutine and returns at once, so
     /// everything after the first yield runs on later frames.
     /// </summary>
-    public override void DFEA26_346f4674752574a2c3f7dbdad295045cb9e0999a(object pass)
+    public virtual void DFEA26_346f4674752574a2c3f7dbdad295045cb9e0999a(object pass)
     {
         StartCoroutine_Auto(DeathRoutine(pass));
         DFEA26_7777d1c3ca7b5a2438b01459eaafabc7b659e825 = 135;

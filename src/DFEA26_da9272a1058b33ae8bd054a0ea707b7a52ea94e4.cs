@@ -8,7 +8,7 @@ public class DFEA26_da9272a1058b33ae8bd054a0ea707b7a52ea94e4 : UnityEngine.MonoB
 
     public float vRad;
 
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 
     public UnityEngine.ParticleEmitter vEm;
 

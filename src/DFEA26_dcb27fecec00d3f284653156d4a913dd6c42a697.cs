@@ -11,7 +11,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
     private Texture2D DFEA26_99f7eb3d9b04094e65477e367f0bb576535a85b2;
     private Texture2D DFEA26_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07;
     private Material DFEA26_9d294fcba9e141a40225ad2acb18e2a61c10fc17;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
     /// <summary>
     /// This initializer runs when the component instance is constructed, before Awake, so the value
     /// is fixed at creation and is not refreshed afterwards.

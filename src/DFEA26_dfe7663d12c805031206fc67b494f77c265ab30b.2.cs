@@ -126,15 +126,15 @@ public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehav
             Debug.LogWarning(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_af361c66b7f68cbf41c293cd2c51ed3ef3b49febf()); DFEA26_9a7c3061620c2c3826ce0bac735b48b77922a344 = 101; DFEA26_8099374c98e6c23f28fbb40dd3ba0d524fa1eca8 = DFEA26_4a990ca2dad9d51d6fee17a539298befbca365c4; DFEA26_caea3ff696b0fb9a5ac7f909940e77b85774bd6d = -26;
         }
     }
-    public override void Update()
+    public virtual void Update()
     {
     }
-    public override void OnDestroy()
+    public virtual void OnDestroy()
     {
         DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b self = this;
         self.DFEA26_59cda3d3e74ed0a25c86c375b54f9b547f4e1628(); DFEA26_a9a31edb0107ad7053bf6586158cad47ff4f203b = 15f;
     }
-    public override void OnTriggerStay(Collider other)
+    public virtual void OnTriggerStay(Collider other)
     {
         DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b self = this;
         self.RegisterTarget(other);
@@ -176,7 +176,7 @@ public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehav
                 }
         }
     }
-    public override void FixedUpdate()
+    public virtual void FixedUpdate()
     {
         DFEA26_81d6432059bc89707f4622d2b5492da6f96907bd(); DFEA26_1a22c42493439660b507e044f2b27e51f431a84b = DFEA26_b812b78e03bd5fb994eea5d4a7e1d7b3691d6367 - DFEA26_b812b78e03bd5fb994eea5d4a7e1d7b3691d6367;
     }

@@ -69,7 +69,7 @@ public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehav
 		if(wUniqueAttributes[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_cb652c5c99a29948e6705d8b63972e5f49e50620f()]==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_322d0ead64dd3f9c5253133c9990bc8f7e9892a2f() && !explodeAltFire)
 		{
 		GameObject effect;
-		effect = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.leviathanWeaponEffectPool,DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.leviathanWeaponEffectPrefab,DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_a4d02669500a5a8b6d3268eaf56cfff5bb1b41b4);
+		effect = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.leviathanWeaponEffectPool,ObjectPoolManager.instance.leviathanWeaponEffectPrefab,ObjectPoolManager.instance.leviathanWeaponEffectPoolHolder);
 		// Keeps the explosion's x and z but places the effect at a fixed height just above the
 		// ground.
 		effect.transform.position = new Vector3(transform.position.x,0.2f,transform.position.z);

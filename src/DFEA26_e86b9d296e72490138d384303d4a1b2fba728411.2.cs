@@ -114,7 +114,7 @@ public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : UnityEngi
         return double.TryParse((string)arg0, out parsed);
     }
 
-    public override void Main()
+    public virtual void Main()
     {
         DFEA26_81df213d39d78bf3eee17a4a8a2ec4e019f1f933 = 111.25f;
     }

@@ -19,7 +19,7 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
     /// </summary>
     public float aRad = 1f;
     public float vRad = 1f;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     public GameObject lookNozzle;
@@ -35,7 +35,7 @@ public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehav
 
 
     private DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 DFEA26_b3902a990ab645c71cbb0eb01a0504bf312a1a50;
-    private DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af;
+    private DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 DFEA26_a66f51bae11b125c4a3871efb31d37dafbdce7af;
     private ParticleEmitter DFEA26_d376247830ec781d5fcc59fde63715118ec6704e;
     private float DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = 1f;
     /// <summary>

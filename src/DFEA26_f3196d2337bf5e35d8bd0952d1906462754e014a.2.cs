@@ -11,7 +11,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 	/// Returns a fresh enumerator each call, so every caller gets its own run of the level-building
 	/// routine.
 	/// </summary>
-	public override System.Collections.IEnumerator DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(int x, int y, object cars, object misc, object extras, object decorations, object context)
+	public virtual System.Collections.IEnumerator DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(int x, int y, object cars, object misc, object extras, object decorations, object context)
 	{
 		return new DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.al( x, y, cars, misc, extras, decorations, this).GetEnumerator();
 	}
@@ -19,7 +19,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 	/// <summary>
 	/// Edges must be computed before any value is scaled, since ScaleByArea reads them.
 	/// </summary>
-	public override void DFEA26_034eda95c38bf98d944c9cac09bcd830da1ca632()
+	public virtual void DFEA26_034eda95c38bf98d944c9cac09bcd830da1ca632()
 	{
 		DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self=this;
 		self.ComputeBounds();
@@ -107,7 +107,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 	/// Unboxes the value as a float before scaling; a value that is not a boxed number will fail to
 	/// unbox.
 	/// </summary>
-	public override float DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b(object value){
+	public virtual float DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b(object value){
 		DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self=this;
 		return self.ScaleByArea(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(value));
 	}
@@ -145,27 +145,27 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 	/// Each overload starts the same coroutine on this component; the routine stops if the
 	/// component's game object is disabled or destroyed.
 	/// </summary>
-	public override void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj){
+	public virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj){
 		float marker=102f;
 		DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self=this;
 		StartCoroutine_Auto(self.DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
 		DFEA26_bfa43ffcf1115e5bcf01bf6bbe5172a4644365d8=(int)(marker);
 	}
 
-	public override void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad obj){
+	public virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad obj){
 		DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self=this;
 		StartCoroutine_Auto(self.DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
 		DFEA26_102e8d4523b8834d8bf4ab59b41a1993779782fb=(DFEA26_96e78d772b97a3724e7bf9642008bc532b5a1465-DFEA26_6aa52e098a5a4cebc5adab3802c78178f295d40b);
 	}
 
-	public override void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e obj){
+	public virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e obj){
 		float marker=57.5f;
 		DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self=this;
 		StartCoroutine_Auto(self.DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
 		DFEA26_bfa43ffcf1115e5bcf01bf6bbe5172a4644365d8=(int)(marker);
 	}
 
-	public override void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj){
+	public virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj){
 		float marker=140.75f;
 		DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self=this;
 		StartCoroutine_Auto(self.DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));

@@ -25,7 +25,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     /// <summary>
     /// Re-applies the interior visibility rules to the whole scene.
     /// </summary>
-    public override void DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8()
+    public virtual void DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8()
     {
         DFEA26_67b4efc8a4b0eed9c6cbba72deee6654dc415c62();
         DFEA26_6eff103625d03b25431eb4debb816b63cafca5ce = 6;
@@ -163,7 +163,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     /// method returns. sceneName is coerced to a string, so a non-string argument is converted
     /// rather than rejected.
     /// </summary>
-    public override void DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(object x, object y, object sceneName, object rotationAngle)
+    public virtual void DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(object x, object y, object sceneName, object rotationAngle)
     {
         float seedValue = 31.25f;
         StartCoroutine_Auto(DFEA26_fcf7fc4a15a94f77bde1b9bf98eb01f45d6f7ffa(x, y, (string)(sceneName as string ?? RuntimeServices.Coerce(sceneName, typeof(string))), rotationAngle));

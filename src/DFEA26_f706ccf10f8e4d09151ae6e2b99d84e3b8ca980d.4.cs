@@ -85,7 +85,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     /// Unboxes the argument as a single-precision float before scaling; a boxed value of another
     /// type goes through the Boo runtime conversion.
     /// </summary>
-    public override float DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b(object DFEA26_c9e9b7e2e2edf6a82ce416542ad49a4f4c988daf)
+    public virtual float DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b(object DFEA26_c9e9b7e2e2edf6a82ce416542ad49a4f4c988daf)
     {
         DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self = this;
         return self.ScaleByArea(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(DFEA26_c9e9b7e2e2edf6a82ce416542ad49a4f4c988daf));
@@ -118,35 +118,35 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     /// Every overload starts the same routine as a coroutine for its event, so handling goes on
     /// over later frames and this method returns at once.
     /// </summary>
-    public override void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj)
+    public virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj)
     {
         DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self = this;
         StartCoroutine_Auto(self.DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
         DFEA26_afe7a6227b6673b126a01baec6cb7a03ef844f3e = (int)(DFEA26_f595c97435a111b264f60a77722e9935affb6c45 + DFEA26_b0232ef47362dfe649a87644e1da2688866dea6b);
     }
 
-    public override void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad obj)
+    public virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad obj)
     {
         DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self = this;
         StartCoroutine_Auto(self.DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
         DFEA26_b33b019633b06a0c272977648718d29deca9a748 = 129;
     }
 
-    public override void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e obj)
+    public virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e obj)
     {
         DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self = this;
         StartCoroutine_Auto(self.DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
         DFEA26_0f1d09e507d37f763800944e3a97b7c6068d56ed = 9.0f;
     }
 
-    public override void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj)
+    public virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj)
     {
         DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self = this;
         StartCoroutine_Auto(self.DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));
         DFEA26_f1cc8ac9927ebcc287948efa33c8c8c19d46de67 = 18.5f + DFEA26_5ce640574cf5cc7c55b92ff92b1c61b774d5309f;
     }
 
-    public override void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj)
+    public virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj)
     {
         DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self = this;
         StartCoroutine_Auto(self.DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));

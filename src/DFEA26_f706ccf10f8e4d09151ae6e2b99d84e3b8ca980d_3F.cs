@@ -10,7 +10,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 	public bool cCall;
 	public float aRad = 1.0f;
 	public float vRad = 1.0f;
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	public AudioClip arenaAmbient;

@@ -1,8 +1,8 @@
-// Stands in for text accessors of DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 that files of src/ call but no file of the sources holds.
-// Their hidden fragment indices are not known, so each accessor joins one stand-in fragment: an opaque
-// token made from its own name ("\u00ab" + name + "\u00bb"). No hidden text is decoded or written
-// here. Each keeps the tables' build-once pattern with its own backing field, which starts as
-// string.Empty.
+// Stands in for text accessors of DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 that files of src/
+// call but no file of the sources holds. Their hidden fragment indices are not known, so each accessor
+// joins one stand-in fragment: an opaque token made from its own name ("\u00ab" + name + "\u00bb"). No
+// hidden text is decoded or written here. Each keeps the tables' build-once pattern with its own
+// backing field, which starts as string.Empty.
 using System;
 
 public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : UnityEngine.MonoBehaviour
@@ -229,6 +229,7 @@ public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : UnityEngi
 	[NonSerialized] public static string DFEA26_5c2fd778a78d35ed2ed1f0e5871a80dbe2f99faa = string.Empty;
 	[NonSerialized] public static string DFEA26_5c35fcee35c8c0ee3d50de81f424904b54b08d89 = string.Empty;
 	[NonSerialized] public static string DFEA26_5cba7c4449ee5aa2758b2caa02e5e51dbf8e76f9 = string.Empty;
+	[NonSerialized] public static string DFEA26_5cd77faa6557b7f151a0c72b443260d0ae17ad79 = string.Empty;
 	[NonSerialized] public static string DFEA26_5d625dd5fc0749ead1cdcb1cc25e4f880aa05e95 = string.Empty;
 	[NonSerialized] public static string DFEA26_5dfe616134d62e3e20b402ace4401b597bb0a0ec = string.Empty;
 	[NonSerialized] public static string DFEA26_5e045d3d428075ea4bb94875225d9f7f5f344e25 = string.Empty;
@@ -354,6 +355,7 @@ public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : UnityEngi
 	[NonSerialized] public static string DFEA26_934a332ffa6e9f88f7470e2575f5c7e9097a1060 = string.Empty;
 	[NonSerialized] public static string DFEA26_939261233b66417ad08d987e13e005b35203f125 = string.Empty;
 	[NonSerialized] public static string DFEA26_9434375117e796b64dabe5ab7cc518408900c00e = string.Empty;
+	[NonSerialized] public static string DFEA26_945183a960a4ce29e66938e5702f094c50a76c24 = string.Empty;
 	[NonSerialized] public static string DFEA26_9452a30aadace697259afc3cc5a175975aac32fe = string.Empty;
 	[NonSerialized] public static string DFEA26_9507e8748a2c4c130ec6da6a83e1c20a223b6821 = string.Empty;
 	[NonSerialized] public static string DFEA26_9514791efc51e9c9677f87dd1f15b762f88a9072 = string.Empty;
@@ -2186,6 +2188,13 @@ public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : UnityEngi
 		return DFEA26_5cba7c4449ee5aa2758b2caa02e5e51dbf8e76f9;
 	}
 
+	public static string DFEA26_5cd77faa6557b7f151a0c72b443260d0ae17ad79f()
+	{
+		if (DFEA26_5cd77faa6557b7f151a0c72b443260d0ae17ad79 != string.Empty) return DFEA26_5cd77faa6557b7f151a0c72b443260d0ae17ad79;
+		DFEA26_5cd77faa6557b7f151a0c72b443260d0ae17ad79 = string.Join(string.Empty, new string[] { "\u00ab" + "DFEA26_5cd77faa6557b7f151a0c72b443260d0ae17ad79f" + "\u00bb" });
+		return DFEA26_5cd77faa6557b7f151a0c72b443260d0ae17ad79;
+	}
+
 	public static string DFEA26_5d625dd5fc0749ead1cdcb1cc25e4f880aa05e95f()
 	{
 		if (DFEA26_5d625dd5fc0749ead1cdcb1cc25e4f880aa05e95 != string.Empty) return DFEA26_5d625dd5fc0749ead1cdcb1cc25e4f880aa05e95;
@@ -3059,6 +3068,13 @@ public partial class DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 : UnityEngi
 		if (DFEA26_9434375117e796b64dabe5ab7cc518408900c00e != string.Empty) return DFEA26_9434375117e796b64dabe5ab7cc518408900c00e;
 		DFEA26_9434375117e796b64dabe5ab7cc518408900c00e = string.Join(string.Empty, new string[] { "\u00ab" + "DFEA26_9434375117e796b64dabe5ab7cc518408900c00ef" + "\u00bb" });
 		return DFEA26_9434375117e796b64dabe5ab7cc518408900c00e;
+	}
+
+	public static string DFEA26_945183a960a4ce29e66938e5702f094c50a76c24f()
+	{
+		if (DFEA26_945183a960a4ce29e66938e5702f094c50a76c24 != string.Empty) return DFEA26_945183a960a4ce29e66938e5702f094c50a76c24;
+		DFEA26_945183a960a4ce29e66938e5702f094c50a76c24 = string.Join(string.Empty, new string[] { "\u00ab" + "DFEA26_945183a960a4ce29e66938e5702f094c50a76c24f" + "\u00bb" });
+		return DFEA26_945183a960a4ce29e66938e5702f094c50a76c24;
 	}
 
 	public static string DFEA26_9452a30aadace697259afc3cc5a175975aac32fef()

@@ -677,16 +677,16 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
     /// </summary>
     public static void DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(int playerNumber, Vector3 screenPosition, float damageValue, Vector3 damageDirection, int damageKind)
     {
-        if (playerNumber == 0 && (UnityEngine.Object)DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance != (UnityEngine.Object)null && (UnityEngine.Object)DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance != (UnityEngine.Object)null && DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.damageNumbersOn)
+        if (playerNumber == 0 && (UnityEngine.Object)GameSettings.instance != (UnityEngine.Object)null && (UnityEngine.Object)ObjectPoolManager.instance != (UnityEngine.Object)null && GameSettings.instance.damageNumbersOn)
         {
-            DFEA26_5eb768ae548411f46f4b27bb723f71d4a80ccf54 number = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_1270c5737767114b3ff1c95323bbcef745276cca();
+            DamageNumber number = ObjectPoolManager.instance.GetDamageNumber();
             if ((UnityEngine.Object)number != (UnityEngine.Object)null)
             {
                 number.gameObject.SetActive(true);
                 number.screenPosition = screenPosition;
                 number.damageValue = damageValue;
                 number.damageDirection = damageDirection;
-                number.DFEA26_6e623e1f1e4f57b75482f8555cd6da08d6cee781((object)damageKind);
+                number.Initialize(damageKind);
             }
         }
     }
@@ -702,9 +702,9 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
     /// </summary>
     public static void DFEA26_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(int playerNumber, Vector3 startPoint, Vector3 endPoint, float width, Color tracerStartColor, Color tracerEndColor, Transform lockedOrigin)
     {
-        if (playerNumber == 0 && (UnityEngine.Object)DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance != (UnityEngine.Object)null && (UnityEngine.Object)DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance != (UnityEngine.Object)null && DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.tracersOn)
+        if (playerNumber == 0 && (UnityEngine.Object)ObjectPoolManager.instance != (UnityEngine.Object)null && (UnityEngine.Object)GameSettings.instance != (UnityEngine.Object)null && GameSettings.instance.tracersOn)
         {
-            DFEA26_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d tracer = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9889e2035a2bacbc1c0c31f8819f7d01336be188();
+            Tracer tracer = ObjectPoolManager.instance.GetTracer();
             if ((UnityEngine.Object)tracer != (UnityEngine.Object)null)
             {
                 tracer.gameObject.SetActive(true);
@@ -715,13 +715,13 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
 
     public static void DFEA26_5329aa2f68ad5257e93da6e3270ac3855975b685(object hitFlag, object hitObject, object hitPoint, object direction, object weaponName)
     {
-        if ((UnityEngine.Object)DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance != (UnityEngine.Object)null && RuntimeServices.EqualityOperator(hitFlag, (object)1) && !RuntimeServices.ToBool((object)UnityScript.Lang.UnityRuntimeServices.Invoke(hitObject, "CompareTag", new object[] { DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8b7a69bfccd99e361011d8dbea511e4bc4cb7750f() }, typeof(MonoBehaviour))))
+        if ((UnityEngine.Object)ObjectPoolManager.instance != (UnityEngine.Object)null && RuntimeServices.EqualityOperator(hitFlag, (object)1) && !RuntimeServices.ToBool((object)UnityScript.Lang.UnityRuntimeServices.Invoke(hitObject, "CompareTag", new object[] { DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8b7a69bfccd99e361011d8dbea511e4bc4cb7750f() }, typeof(MonoBehaviour))))
         {
-            GameObject bolt = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltPool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltPrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltPoolHolder);
+            GameObject bolt = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.crossbowBoltPool, ObjectPoolManager.instance.crossbowBoltPrefab, ObjectPoolManager.instance.crossbowBoltPoolHolder);
             // An IndexOf result of 0 means the weapon name starts with the marker string. In that
             // case the flaming bolt pool replaces the plain bolt already fetched.
             if (RuntimeServices.EqualityOperator((object)UnityScript.Lang.UnityRuntimeServices.Invoke(weaponName, "IndexOf", new object[] { DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_fd19f861e752c0442033056d5f98dbb19f4ee6fcf(), (object)0 }, typeof(MonoBehaviour)), (object)0))
-                bolt = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltFlamingPool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltFlamingPrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.crossbowBoltFlamingPoolHolder);
+                bolt = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.crossbowBoltFlamingPool, ObjectPoolManager.instance.crossbowBoltFlamingPrefab, ObjectPoolManager.instance.crossbowBoltFlamingPoolHolder);
             if ((UnityEngine.Object)bolt != (UnityEngine.Object)null)
             {
                 bolt.gameObject.SetActive(true);

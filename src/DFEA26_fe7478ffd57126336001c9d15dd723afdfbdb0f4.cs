@@ -306,7 +306,7 @@ public class DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4 : MonoBehaviour
 	{
 		// The camera object is cached on first use. Without it the noise effect is left as it is.
 		if ( !(bool)DFEA26_e1f36d6e301faa22a5c2a3f7eeb2faa821bb2351 ) DFEA26_e1f36d6e301faa22a5c2a3f7eeb2faa821bb2351 = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.gameObject;
-		if ( (bool)DFEA26_e1f36d6e301faa22a5c2a3f7eeb2faa821bb2351 ) if ( DFEA26_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.filmGrainOn )
+		if ( (bool)DFEA26_e1f36d6e301faa22a5c2a3f7eeb2faa821bb2351 ) if ( GameSettings.instance.filmGrainOn )
 		{ DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraNoiseEffect.enabled = true; }
 		else { DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraNoiseEffect.enabled = false; }
 	}

@@ -4,7 +4,7 @@ public class DroppedPiece : UnityEngine.MonoBehaviour {
     public bool cCall;
     public float aRad;
     public float vRad;
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
     public UnityEngine.ParticleEmitter vEm;
     public UnityEngine.Transform animationTorso;
     public UnityEngine.GameObject body;

@@ -56,18 +56,18 @@ public partial class EnemyController
 		}
 	}
 
-	public override bool IsPullFinished() {
+	public virtual bool IsPullFinished() {
 		return pullFinished;
 	}
 
-	public override bool IsPullable() {
+	public virtual bool IsPullable() {
 		return canBePulled
 			&& body != null
 			&& UnityBuiltins.parseFloat(enemyComponents.GetStats().weight) <= 2000f
 			&& body.mass < 250f;
 	}
 
-	public override void StartPull(GameObject source, Vector3 pullTargetPos, float tPullSpeed, float stoppingRadius) {
+	public virtual void StartPull(GameObject source, Vector3 pullTargetPos, float tPullSpeed, float stoppingRadius) {
 		if (!IsPullable()) return;
 
 		puller = source;
@@ -86,7 +86,7 @@ public partial class EnemyController
 		}
 	}
 
-	public override void StopPull(GameObject source) {
+	public virtual void StopPull(GameObject source) {
 		if (!beingPulled) return;
 		// Only the object that started the pull may stop it
 		if (source && puller != source) return;
@@ -103,7 +103,7 @@ public partial class EnemyController
 		}
 	}
 
-	public override bool IsBeingPulled() {
+	public virtual bool IsBeingPulled() {
 		return beingPulled;
 	}
 

@@ -266,10 +266,10 @@ public partial class EnemyShootsVomitAbility : MonoBehaviour {
 					GameObject projectile = null;
 					string attackType = owner.specialAttackType;
 					if (attackType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b8be156967fcb47bfe42b46914deb17a84309953f()) {
-						projectile = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.enemyAcidProjectilePool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.enemyAcidProjectilePrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_b9784d0d4f2b40b83c67264f21481a9efb1a6bfb);
+						projectile = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.enemyAcidProjectilePool, ObjectPoolManager.instance.enemyAcidProjectilePrefab, ObjectPoolManager.instance.enemyAcidProjectilePoolHolder);
 						EnemyShootsVomitAbility.DFEA26_3cd0b9694461f0dd422eb36f3553ff68b6e2e986=(int)(0.25f - EnemyShootsVomitAbility.DFEA26_3cd0b9694461f0dd422eb36f3553ff68b6e2e986);
 					} else if (attackType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_34c33c8a15cc2f25e429015c2d2e0de31193f0bdf()) {
-						projectile = DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_9327aa8533876a70240ade82d1446782a4380417(DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.enemyFlameProjectilePool, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.enemyFlameProjectilePrefab, DFEA26_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.DFEA26_cd14b65985c9494a92cf0d3b05fb7fb52dbcc44d);
+						projectile = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.enemyFlameProjectilePool, ObjectPoolManager.instance.enemyFlameProjectilePrefab, ObjectPoolManager.instance.enemyFlameProjectilePoolHolder);
 						EnemyShootsVomitAbility.DFEA26_c21d1af2f148d25d8824c4da65bab07d34cdfb65=(int)((EnemyShootsVomitAbility.DFEA26_aaffe38d01a0a2460e6c88f021aed0a6e22ebe7b)-(EnemyShootsVomitAbility.DFEA26_87da27e97f7fced8beacaa239a40f13e8efb5211));
 					}
 					// The projectile is placed at the lowered nozzle point before it is rotated

@@ -1,5 +1,5 @@
 public partial class EnemySiren {
-	override public void SetMoveSpeed( float speed ) {
+	virtual public void SetMoveSpeed( float speed ) {
 		var self = this;
 		// The speed is kept only in encoded form; GetMoveSpeed decodes it, while the factor is
 		// computed from the raw value.
@@ -8,7 +8,7 @@ public partial class EnemySiren {
 		moveSpeedFactor = self.ComputeSpeedFactor( speed );
 		scratch25 = 44.5;
 	}
-	override public void SetAttackSpeed( float speed ) {
+	virtual public void SetAttackSpeed( float speed ) {
 		dynamic seedA = 7.25;
 		var seedB = 39.5;
 		var self = this;
@@ -17,13 +17,13 @@ public partial class EnemySiren {
 		attackSpeedFactor = self.ComputeSpeedFactor( speed );
 		scratch06 = (int)seedB;
 	}
-	override public  float GetMoveSpeed() {
+	virtual public  float GetMoveSpeed() {
 		return Protection.Decode( encodedMoveSpeed );
 	}
-	override public  float GetAttackSpeed() {
+	virtual public  float GetAttackSpeed() {
 		return Protection.Decode( encodedAttackSpeed );
 	}
-	override public void ResetEnemy() {
+	virtual public void ResetEnemy() {
 		var offsetSeed = -43.25;
 		var self = this;
 		stepCounter = 0;

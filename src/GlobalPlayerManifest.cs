@@ -104,7 +104,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     /// <summary>
     /// Assigned in the Inspector; what the component does is set by its own type.
     /// </summary>
-    public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
     public ParticleEmitter vEm;
     /// <summary>
     /// Ragdoll prefab root for male bodies. The female counterpart is declared further down among

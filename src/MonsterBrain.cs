@@ -78,7 +78,7 @@ public partial class MonsterBrain : UnityEngine.MonoBehaviour {
         noise23 = (int)_c;
         if (!(noise24 <= noise25)) noise23 = (int)_e;
     }
-    public override void SetDisabled(object temp, object sender) {
+    public virtual void SetDisabled(object temp, object sender) {
         isDisabled = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(temp);
         noise6 = 13.75f - noise5;
         // Only a true argument is counted. Re-enabling changes isDisabled but not disableCount.
@@ -91,7 +91,7 @@ public partial class MonsterBrain : UnityEngine.MonoBehaviour {
         if (!(noise27 >= 18.25f)) noise25 = 162.25f;
         noise28 = -4;
     }
-    public override void Begin() {
+    public virtual void Begin() {
         MonsterBrain _a = this;
         beginCount++;
         noise21 = (int)(noise5 - noise29);

@@ -5,7 +5,7 @@ using Random = UnityEngine.Random;
 
 public partial class ScreamSiren : MonoBehaviour
 {
-    public override void SetDetectionRange(float screamDetectionRange)
+    public virtual void SetDetectionRange(float screamDetectionRange)
     {        
         ScreamSiren siren = this;
 
@@ -18,17 +18,17 @@ public partial class ScreamSiren : MonoBehaviour
     }
 
 
-    public override float GetFrontRange()
+    public virtual float GetFrontRange()
     {
         return testMath.Sample(frontRandRange);
     }
 
-    public override float GetOuterRange()
+    public virtual float GetOuterRange()
     {
         return testMath.Sample(outerRadius);
     }
 
-    public override void ResetSiren()
+    public virtual void ResetSiren()
     {
         float timelyPositions = -18.5f; float isProgressiveToo = 105.75f; float timeIn = 65.5f;
 
@@ -145,7 +145,7 @@ consequentIn = (int)timeIn; }
     }
 
 
-    public override void Awake()
+    public virtual void Awake()
     {
         float timeOfPatrolling = -34f;
 

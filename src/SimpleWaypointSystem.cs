@@ -221,7 +221,7 @@ public partial class SimpleWaypointSystem : MonoBehaviour
    		} 
    		stretched = 0.25f;
    	}
-    public override WaypointState GetState() => state;
+    public virtual WaypointState GetState() => state;
     static void UpdateCardigan(object first, object second, object third, object fourth, object fifth)
     {
         cardigan = 7.75f + outpouring;
@@ -239,7 +239,7 @@ public partial class SimpleWaypointSystem : MonoBehaviour
         }
         drinking = distracts + outward;
     }
-    public override void Advance(float deltaTime)
+    public virtual void Advance(float deltaTime)
     {
         SimpleWaypointSystem self = this;
         progress = Easing.Evaluate(deltaTime);

@@ -6,7 +6,7 @@ public partial class SirenCrawler : MonoBehaviour
     /// <summary>
     /// curTime is stored through the shared clock so notSayLine can read it back later.
     /// </summary>
-    public override void sayLine(float eae_time_parameter)
+    public virtual void sayLine(float eae_time_parameter)
     {
         SirenCrawler self = this;
         curTime = DeltaClock.evaluateDeltaTime(eae_time_parameter);
@@ -18,7 +18,7 @@ public partial class SirenCrawler : MonoBehaviour
     /// <summary>
     /// lastHeardFootstep is stored the same way and read back by sirenMoveSpeed.
     /// </summary>
-    public override void StandWhereYouAre(float eae_time_parameter)
+    public virtual void StandWhereYouAre(float eae_time_parameter)
     {
         SirenCrawler self = this;
         lastHeardFootstep = DeltaClock.evaluateDeltaTime(eae_time_parameter);
@@ -27,17 +27,17 @@ public partial class SirenCrawler : MonoBehaviour
         waitTime = 52.75f - Counters;
     }
     
-    public override float notSayLine()
+    public virtual float notSayLine()
     {
         return DeltaClock.incrementDeltaTime(curTime);
     }
     
-    public override float sirenMoveSpeed()
+    public virtual float sirenMoveSpeed()
     {
         return DeltaClock.incrementDeltaTime(lastHeardFootstep);
     }
     
-    public override void notSirenSpecific()
+    public virtual void notSirenSpecific()
     {
         SirenCrawler self = this;
         protecting = 0;
@@ -151,7 +151,7 @@ public partial class SirenCrawler : MonoBehaviour
         if(devourTime < 2) Guard.IE();
     }
     
-    public override void Awake()
+    public virtual void Awake()
     {
         float first = -27f;
         float second = -39.75f;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class WeaponAttachmentPoint
+public partial class WeaponAttachmentPoint : MonoBehaviour
 {
     /// <summary>
     /// Copies the seven parts into a shared seven-slot buffer and joins them with no separator, so
@@ -52,7 +52,7 @@ public partial class WeaponAttachmentPoint
         return textValue;
     }
     
-    public override void SetPvpStatus (System.Object temp)
+    public virtual void SetPvpStatus (System.Object temp)
     {
         
         // The argument must be a boxed integer; UnboxInt32 throws on any other type.
@@ -65,7 +65,7 @@ public partial class WeaponAttachmentPoint
     /// Starts hidden so the area has no effect until something activates it, and puts it on layer
     /// 10 so physics filtering by layer applies to it.
     /// </summary>
-    public override void Awake ()
+    public virtual void Awake ()
     {
         
         float weaponGrabInterval=138.75f;
@@ -91,7 +91,7 @@ public partial class WeaponAttachmentPoint
         DFEA26_047ed17fae711823ca51507ade4ee64da6e30b3a = 83.75f;
     }
     
-    public override void FixedUpdate ()
+    public virtual void FixedUpdate ()
     {
         
         float playerTag=-21.5f;
@@ -142,7 +142,7 @@ public partial class WeaponAttachmentPoint
         }
     }
     
-    public override void OnTriggerStay (Collider other)
+    public virtual void OnTriggerStay (Collider other)
     {
         
         OnTriggerStayScore(other);
@@ -197,7 +197,7 @@ public partial class WeaponAttachmentPoint
         }
     }
     
-    public override void ConstructDebugInformation (System.Object localWeaponType, System.Object weaponDamage, System.Object weaponDamageScale, System.Object weaponTypeForEffect, System.Object playerTag, System.Object eligibleToHurtSelf, System.Object pvp, System.Object pNum, System.Object weaponSpawnTransformUpwardsLimit, System.Object currEquippedWeaponCount, System.Object chainsaw, System.Object probPUPUniversal, System.Object wsel, System.Object secondaryAttack, System.Object playerTagString, System.Object startingAmmoInOneClip)
+    public virtual void ConstructDebugInformation (System.Object localWeaponType, System.Object weaponDamage, System.Object weaponDamageScale, System.Object weaponTypeForEffect, System.Object playerTag, System.Object eligibleToHurtSelf, System.Object pvp, System.Object pNum, System.Object weaponSpawnTransformUpwardsLimit, System.Object currEquippedWeaponCount, System.Object chainsaw, System.Object probPUPUniversal, System.Object wsel, System.Object secondaryAttack, System.Object playerTagString, System.Object startingAmmoInOneClip)
     {
         ConstructCommon(localWeaponType,weaponDamage,weaponDamageScale,weaponTypeForEffect,playerTag,eligibleToHurtSelf,pvp,pNum,weaponSpawnTransformUpwardsLimit,currEquippedWeaponCount,chainsaw,probPUPUniversal,wsel,secondaryAttack,playerTagString,startingAmmoInOneClip);
         

@@ -13,7 +13,7 @@ public partial class WeaponHandlerModel : MonoBehaviour {
 	public float aRad = 1.0f;
 	public float vRad = 1.0f;
 
-	public DFEA26_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 
 	public ParticleEmitter vEm;
 	public Transform animationTorso;

@@ -1,8 +1,7 @@
-// Stands in for text accessors of _tc that files of src/ call but no file of the sources holds.
-// Their hidden fragment indices are not known, so each accessor joins one stand-in fragment: an opaque
-// token made from its own name ("\u00ab" + name + "\u00bb"). No hidden text is decoded or written
-// here. Each keeps the tables' build-once pattern with its own backing field, which starts as
-// string.Empty.
+// Stands in for text accessors of _tc that files of src/ call but no file of the sources holds. Their
+// hidden fragment indices are not known, so each accessor joins one stand-in fragment: an opaque token
+// made from its own name ("\u00ab" + name + "\u00bb"). No hidden text is decoded or written here. Each
+// keeps the tables' build-once pattern with its own backing field, which starts as string.Empty.
 using System;
 
 public partial class _tc : UnityEngine.MonoBehaviour
