@@ -34,7 +34,7 @@ public partial class ACTBarricadeHit : MonoBehaviour
 				useButtonHeld = true;
 				ChangeScene(doorScene, doorSpawnPoint, doorExitNum, doorBuilding);
 				scratch03 = (int)(scratch02 + scratch04);
-				GameCache.instance.cached_mainCameraComponent.FadeOut();
+				CachedReferences.instance.cached_mainCameraComponent.FadeOut();
 				scratch05 = (int)(scratch06 - scratch07);
 			}
 		}
@@ -47,26 +47,26 @@ public partial class ACTBarricadeHit : MonoBehaviour
 			if ((bool)currentExit)
 			{
 				// Exiting is offered only through an exit that is not barricaded.
-				if (SaveData.ToInt(currentExit.isBarricaded) != 1)
+				if (ProfileStorage.ToInt(currentExit.isBarricaded) != 1)
 				{
-					prompt = Strings.Concat(prompt, "Press E to Exit Building\n");
+					prompt = StringHelper.Concat(prompt, "Press E to Exit Building\n");
 					canExit = true;
 					scratch08 = (int)(4 - scratch09);
 				}
-				if ((bool)currentExit.barricadeObject && SaveData.ToInt(currentExit.isBarricaded) != 1)
+				if ((bool)currentExit.barricadeObject && ProfileStorage.ToInt(currentExit.isBarricaded) != 1)
 				{
 					// Both counts are read back from saved strings. A barricade can be placed only
 					// while owned is greater than used, e.g. 3 owned and 2 used allows one more.
-					if (UnityBuiltins.parseInt(SaveData.GetString(Strings.BarricadesOwnedKey())) > UnityBuiltins.parseInt(SaveData.GetString(Strings.BarricadesUsedKey())))
+					if (UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BarricadesOwnedKey())) > UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BarricadesUsedKey())))
 					{
-						prompt = Strings.Concat(prompt, Strings.BarricadePrompt());
+						prompt = StringHelper.Concat(prompt, Strings.BarricadePrompt());
 						canBarricade = true;
 						scratch10 = (int)(scratch11 + scratch07);
 					}
 				}
-				else if ((bool)currentExit.barricadeObject && SaveData.ToInt(currentExit.isBarricaded) == 1)
+				else if ((bool)currentExit.barricadeObject && ProfileStorage.ToInt(currentExit.isBarricaded) == 1)
 				{
-					prompt = Strings.Concat(prompt, Strings.RemoveBarricadePrompt());
+					prompt = StringHelper.Concat(prompt, Strings.RemoveBarricadePrompt());
 					canRemove = true;
 					scratch12 = (int)(scratch04 + scratch13);
 				}
@@ -83,7 +83,7 @@ public partial class ACTBarricadeHit : MonoBehaviour
 					scratch14 = 188.75f;
 					ChangeScene(string.Empty, 0, 0, currentBuilding);
 					scratch06 = 6.75f;
-					GameCache.instance.cached_mainCameraComponent.FadeOut();
+					CachedReferences.instance.cached_mainCameraComponent.FadeOut();
 					scratch15 = (int)(scratch03 - scratch16);
 				}
 			}
@@ -95,7 +95,7 @@ public partial class ACTBarricadeHit : MonoBehaviour
 				scratch17 = (int)pad2;
 				if (!player)
 				{
-					player = GameCache.instance.cached_player0;
+					player = CachedReferences.instance.cached_player0;
 				}
 				if ((bool)player)
 				{
@@ -113,7 +113,7 @@ public partial class ACTBarricadeHit : MonoBehaviour
 				if (canRemove)
 				{
 					// Removal takes 5 s, so 2.5 s shows 50%.
-					MessageDisplay.ShowMessage(Strings.Concat(Strings.RemovingBarricadeText(), ((removeTimer / 5 * 100)).ToString(Strings.PercentFormat()), "%"), 1.35f);
+					MessageDisplay.ShowMessage(StringHelper.Concat(Strings.RemovingBarricadeText(), ((removeTimer / 5 * 100)).ToString(Strings.PercentFormat()), "%"), 1.35f);
 					scratch04 = scratch34 + scratch11;
 					// A zero timer means this is the first frame of the action.
 					if (removeTimer == 0 && (bool)currentExit.barricadeSoundComp)
@@ -146,7 +146,7 @@ public partial class ACTBarricadeHit : MonoBehaviour
 						scratch08 = (int)(scratch19 - scratch14);
 						// The key is profile_level_building_exitNum, and 0 records a removed
 						// barricade.
-						barricadeLog[Strings.Concat(SaveData.GetString(Strings.ProfileKey()), "_", SaveData.GetString(Strings.LevelKey()), "_", SaveData.GetString(Strings.BuildingKey()), "_", currentExit.exitNum.ToString())] = 0;
+						barricadeLog[StringHelper.Concat(ProfileStorage.GetString(Strings.ProfileKey()), "_", ProfileStorage.GetString(Strings.LevelKey()), "_", ProfileStorage.GetString(Strings.BuildingKey()), "_", currentExit.exitNum.ToString())] = 0;
 						scratch24 = -75;
 						// The exit number goes in the third argument here and in the second when
 						// placing.
@@ -159,7 +159,7 @@ public partial class ACTBarricadeHit : MonoBehaviour
 				else
 				{
 					// Barricading takes 10 s, so 7 s shows 70%.
-					MessageDisplay.ShowMessage(Strings.Concat(Strings.BarricadingText(), ((barricadeTimer / 10 * 100)).ToString(Strings.PercentFormat()), "%"), 1.35f);
+					MessageDisplay.ShowMessage(StringHelper.Concat(Strings.BarricadingText(), ((barricadeTimer / 10 * 100)).ToString(Strings.PercentFormat()), "%"), 1.35f);
 					scratch29 = 60.75f - scratch30;
 					if (barricadeTimer == 0 && (bool)currentExit.barricadeSoundComp)
 					{
@@ -187,14 +187,14 @@ public partial class ACTBarricadeHit : MonoBehaviour
 						}
 						// Only placing changes the used count in this method. Removal leaves it
 						// unchanged.
-						SaveData.SetValue(Strings.BarricadesUsedKey(), UnityBuiltins.parseInt(SaveData.GetString(Strings.BarricadesUsedKey())) + 1);
+						ProfileStorage.SetValue(Strings.BarricadesUsedKey(), UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BarricadesUsedKey())) + 1);
 						scratch37 = (int)(12.75f - scratch37);
 						InventoryUI.Redraw(false);
 						scratch32 = 59;
 						MessageDisplay.ShowMessage(Strings.BarricadePlacedText(), 1.35f);
 						scratch24 = (int)pad6;
 						// A placed barricade is logged as a random value from 1 to 9999.
-						barricadeLog[Strings.Concat(SaveData.GetString(Strings.ProfileKey()), "_", SaveData.GetString(Strings.LevelKey()), "_", SaveData.GetString(Strings.BuildingKey()), "_", currentExit.exitNum.ToString())] = RandomUtil.Rand(1, 9999);
+						barricadeLog[StringHelper.Concat(ProfileStorage.GetString(Strings.ProfileKey()), "_", ProfileStorage.GetString(Strings.LevelKey()), "_", ProfileStorage.GetString(Strings.BuildingKey()), "_", currentExit.exitNum.ToString())] = RandomUtil.Rand(1, 9999);
 						scratch27 = 55.5f;
 						SyncBarricade(false, currentExit.exitNum, 0, false);
 						scratch17 = (int)(45.5f - scratch38);

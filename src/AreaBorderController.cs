@@ -28,7 +28,7 @@ public partial class AreaBorderController : UnityEngine.MonoBehaviour {
     }
     private static void StoreFlag(bool value) {
         // The pref key is decoded each call, so the stored name never appears in plain text here.
-        Prefs.SetBool(Crypto.Decode(Strings.FlagKey()), value);
+        ProfileStorage.SetValue(Crypto.Decode(Strings.FlagKey()), value);
         fillerM = 77f;
     }
     private static void MixC(object first, object second, object third, object fourth, object fifth) {

@@ -145,7 +145,7 @@ public partial class AttackHitZone : MonoBehaviour
 					{
 						displayMode = 1;
 					}
-					DamageInflictionManager.DisplayDamageState(playerNum, CameraManager.instance.cached_mainCamera.WorldToScreenPoint(this.drawList[step].transform.position), damage * item, this.drawList[step].transform.forward * -1, displayMode);
+					DamageInflictionManager.DisplayDamageState(playerNum, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(this.drawList[step].transform.position), damage * item, this.drawList[step].transform.forward * -1, displayMode);
 				}
 				if (momentum.playerNum == 0 && playerNum != 0 && LocalUIManager.DecodeFloat(LocalUIManager.dmgIndicatorTimeTaskLog) < Time.realtimeSinceStartup)
 				{
@@ -200,7 +200,7 @@ public partial class AttackHitZone : MonoBehaviour
 							LocalUIManager.scoreMultiTaskLog = LocalUIManager.EncodeFloat(LocalUIManager.DecodeFloat(LocalUIManager.scoreMultiTaskLog) + 1);
 						}
 
-						drawList[u].GetComponent<DamageReceiver>().Damage(damage * splitFactor, position, willGrantExp, hitMode, isBackstab, 1, wReliability, true, true, string.Empty, 0f, 0f, wUniqueAttributes, CameraManager.instance.cached_mainCamera.WorldToScreenPoint(drawList[u].transform.position), dep);
+						drawList[u].GetComponent<DamageReceiver>().Damage(damage * splitFactor, position, willGrantExp, hitMode, isBackstab, 1, wReliability, true, true, string.Empty, 0f, 0f, wUniqueAttributes, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(drawList[u].transform.position), dep);
 						if (playerNum == 0)
 						{
 							ScoringPointsManager.IncExp(drawList[u].GetComponent<DamageMessagable>().charID);

@@ -22,16 +22,16 @@ public partial class AttackPrepare : MonoBehaviour
 
         // Reads the attack pattern length once, on the first attack whose decoded length is still
         // 0. A length of 0 means no pattern, so the random choice below is kept.
-        if (SecureValues.Decode(attackPatternLength) == 0 && enemyData != null && enemyData.eUniqueAttributes.ContainsKey(GameStrings.AttackPatternKey()))
+        if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackPatternLength) == 0 && enemyData != null && enemyData.eUniqueAttributes.ContainsKey(GameStrings.AttackPatternKey()))
         {
-            attackPatternLength = SecureValues.Encode(UnityBuiltins.parseInt(enemyData.eUniqueAttributes[GameStrings.AttackPatternKey()]));
+            attackPatternLength = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseInt(enemyData.eUniqueAttributes[GameStrings.AttackPatternKey()]));
         }
 
         int integrityCount = 0;
         // attackStepCounter grows by 5 on every path: the early exits add 1+4, and a full run adds
         // 1 at five points. A run that waited because it was not yet prepared adds 4 more, for 9.
         attackStepCounter = attackStepCounter + 1;
-        if (attackLock || !(SecureValues.Decode(attackDamage) > 0))
+        if (attackLock || !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackDamage) > 0))
         {
             attackStepCounter = attackStepCounter + 4;
             yield break;
@@ -46,7 +46,7 @@ public partial class AttackPrepare : MonoBehaviour
 
         // The target may have changed during the quarter-second wait. If so, the attack is dropped
         // and the lock is released.
-        if (targetPlayer != null && targetName != SecureValues.Encode(targetPlayer.name))
+        if (targetPlayer != null && targetName != DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name))
         {
             attackLock = false;
             attackStepCounter = attackStepCounter + 4;
@@ -91,11 +91,11 @@ public partial class AttackPrepare : MonoBehaviour
         // A pattern replaces the random choice. Steps 1, 2 and 3 give Left, Right and Main, and
         // any later step gives Left. With a length of 3 this cycles L, R, M. With a length of 2 it
         // cycles L, R.
-        if (SecureValues.Decode(attackPatternLength) > 0)
+        if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackPatternLength) > 0)
         {
             // The index is kept encoded between attacks and is only decoded here for the
             // arithmetic.
-            attackPatternIndex = SecureValues.Decode(attackPatternIndex) + 1;
+            attackPatternIndex = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackPatternIndex) + 1;
             int patternStep = attackPatternIndex;
             if (patternStep == 1)
             {
@@ -114,12 +114,12 @@ public partial class AttackPrepare : MonoBehaviour
                 animationName = AnimationNames.LeftAttack;
             }
 
-            if (attackPatternIndex >= SecureValues.Decode(attackPatternLength))
+            if (attackPatternIndex >= DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackPatternLength))
             {
                 attackPatternIndex = 0;
             }
 
-            attackPatternIndex = SecureValues.Encode(attackPatternIndex);
+            attackPatternIndex = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(attackPatternIndex);
         }
 
         // The fade is read once, before any wait. The checks after later waits compare against
@@ -185,7 +185,7 @@ public partial class AttackPrepare : MonoBehaviour
                 // The Frostbite Siren grabs after 15% of the full clip and starts hitting after
                 // another 22%.
                 yield return new WaitForSeconds(waitTime * 0.15f);
-                if (targetPlayer != null && targetName == SecureValues.Encode(targetPlayer.name) && !isStunned && isAlive && hitReactionState == 0 && gameObject.activeSelf && !(fade < 1f))
+                if (targetPlayer != null && targetName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !isStunned && isAlive && hitReactionState == 0 && gameObject.activeSelf && !(fade < 1f))
                 {
                     float obstacleDistance = 9999f;
                     float targetDistance = 9999f;
@@ -242,7 +242,7 @@ public partial class AttackPrepare : MonoBehaviour
         bool hitDuringWindup = false;
         if (targetPlayer != null)
         {
-            if (targetName == SecureValues.Encode(targetPlayer.name) && !isStunned && isAlive && hitReactionState == 0 && gameObject.activeSelf && !(fade < 1f))
+            if (targetName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !isStunned && isAlive && hitReactionState == 0 && gameObject.activeSelf && !(fade < 1f))
             {
                 // Every path through this section adds at least 3 to integrityCount. This path
                 // adds 1 here, 1 for the ray or for a missing nozzle, and 1 for a miss or a hit.
@@ -282,10 +282,10 @@ public partial class AttackPrepare : MonoBehaviour
                     {
                         // totalDamageTaken is added to at most once per realtime instant, so two
                         // hits at the same time count once.
-                        if (!(SecureValues.Decode(SecureValues.lastHitTime) >= Time.realtimeSinceStartup))
+                        if (!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
                         {
-                            SecureValues.lastHitTime = SecureValues.Encode(Time.realtimeSinceStartup);
-                            SecureValues.totalDamageTaken = SecureValues.Encode(SecureValues.Decode(SecureValues.totalDamageTaken) + SecureValues.Decode(attackDamage));
+                            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
+                            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackDamage));
                         }
 
                         if (enemyData.eUniqueAttributes.ContainsKey(GameStrings.UniqueEffectKey()))
@@ -293,17 +293,17 @@ public partial class AttackPrepare : MonoBehaviour
                             target.GetStatus().ApplyUniqueEffect(UnityBuiltins.parseFloat(enemyData.eUniqueAttributes[GameStrings.UniqueEffectKey()]));
                         }
 
-                        if (!(SecureValues.Decode(statusEffectPower) <= 0))
+                        if (!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(statusEffectPower) <= 0))
                         {
-                            target.GetStatus().AddEffect(SecureValues.Decode(statusEffectPower), 0f, false);
-                            target.GetStatus().AddEffectDuration(SecureValues.Decode(statusEffectDuration), 1f, false);
+                            target.GetStatus().AddEffect(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(statusEffectPower), 0f, false);
+                            target.GetStatus().AddEffectDuration(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(statusEffectDuration), 1f, false);
                             target.GetHud().ShowEffect(target.GetStatus().GetEffect());
                             target.GetHud().ShowEffectDuration(target.GetStatus().GetEffectDuration());
                         }
                     }
 
                     integrityCount++;
-                    target.TakeDamage(SecureValues.Decode(attackDamage), 1, true, 0, -1, false);
+                    target.TakeDamage(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackDamage), 1, true, 0, -1, false);
                     // The Siren adds three more hits, at +30%, +3% and +24% of the clip. Each one
                     // re-checks the target, whether the enemy is alive and active, and the fade
                     // read earlier.
@@ -311,24 +311,24 @@ public partial class AttackPrepare : MonoBehaviour
                     {
                         hitDuringWindup = true;
                         yield return new WaitForSeconds(waitTime * 0.3f);
-                        if (targetName == SecureValues.Encode(targetPlayer.name) && isAlive && gameObject.activeSelf && !(fade < 1f))
+                        if (targetName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && isAlive && gameObject.activeSelf && !(fade < 1f))
                         {
                             target.damageCheck = 0;
-                            target.TakeDamage(SecureValues.Decode(attackDamage), 1, true, 0, -1, false);
+                            target.TakeDamage(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackDamage), 1, true, 0, -1, false);
                         }
 
                         yield return new WaitForSeconds(waitTime * 0.03f);
-                        if (targetName == SecureValues.Encode(targetPlayer.name) && isAlive && gameObject.activeSelf && !(fade < 1f))
+                        if (targetName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && isAlive && gameObject.activeSelf && !(fade < 1f))
                         {
                             target.damageCheck = 0;
-                            target.TakeDamage(SecureValues.Decode(attackDamage), 1, true, 0, -1, false);
+                            target.TakeDamage(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackDamage), 1, true, 0, -1, false);
                         }
 
                         yield return new WaitForSeconds(waitTime * 0.24f);
-                        if (targetName == SecureValues.Encode(targetPlayer.name) && isAlive && gameObject.activeSelf && !(fade < 1f))
+                        if (targetName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && isAlive && gameObject.activeSelf && !(fade < 1f))
                         {
                             target.damageCheck = 0;
-                            target.TakeDamage(SecureValues.Decode(attackDamage), 1, true, 0, -1, false);
+                            target.TakeDamage(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackDamage), 1, true, 0, -1, false);
                         }
                     }
 

@@ -155,9 +155,9 @@ public class Bandit : MonoBehaviour {
 		// the current lowest, are ignored, so one stale or zero value cannot kill or heal the
 		// enemy.
 		float lowestHealth = CachedSFS.DecryptFloat(banditHP);
-		if(CachedHUD.instance.cached_sfsMultiplayer.isConnected) {
-			string[] memberNames = CachedHUD.instance.cached_sfsHandler.partyMemberNames;
-			string[] memberBanditHealths = CachedHUD.instance.cached_sfsHandler.partyBanditHealths;
+		if(CachedReferences.instance.cached_sfsMultiplayer.isConnected) {
+			string[] memberNames = CachedReferences.instance.cached_sfsHandler.partyMemberNames;
+			string[] memberBanditHealths = CachedReferences.instance.cached_sfsHandler.partyBanditHealths;
 			for(int i = 0; i < memberBanditHealths.Length; i++) {
 				if(memberNames[i] != null && memberNames[i].Length > 0 && memberBanditHealths != null && memberBanditHealths[i] != null && CachedSFS.DecryptString(memberBanditHealths[i]) != string.Empty) {
 					// Each member's string holds one health per registry slot, separated by 'A'.
@@ -389,7 +389,7 @@ public class Bandit : MonoBehaviour {
 		BanditLoot.partyParticipationPercentage = CachedSFS.EncryptFloat(CachedSFS.DecryptFloat(BanditLoot.partyDamageDone) / BanditLoot.partyTotalBanditHP * 100);
 		
 		// The window is refreshed only from 1.5 s after loading.
-		if(Time.realtimeSinceStartup >= CachedHUD.instance.cached_loadingObject.loadTime + 1.5f) {
+		if(Time.realtimeSinceStartup >= CachedReferences.instance.cached_loadingObject.loadTime + 1.5f) {
 			if(CachedSFS.DecryptFloat(killParticipationPercentage) >= individualLootEligibityAFKThreshold || CachedSFS.DecryptFloat(BanditLoot.partyParticipationPercentage) >= BanditLoot.partyLootEligibityAFKThreshold)
 				lootEligibityAFKThresholdTimer = 20f;
 		}
@@ -397,17 +397,17 @@ public class Bandit : MonoBehaviour {
 	
 	void OnGUI () {
 		if(!HUDSettings.hideHud) {
-			Vector3 screenPos = CachedHUD.instance.cached_mainCamera.WorldToScreenPoint(transform.position + new Vector3(0, 3f, 0));
+			Vector3 screenPos = CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(transform.position + new Vector3(0, 3f, 0));
 			
 			GUI.color = Color.black;
-			GUI.DrawTexture(new Rect(screenPos.x - 40, Screen.height - screenPos.y + 32, 65, 6f), CachedHUD.instance.uiBarTexture);
+			GUI.DrawTexture(new Rect(screenPos.x - 40, Screen.height - screenPos.y + 32, 65, 6f), CachedReferences.instance.uiBarTexture);
 			GUI.color = Color.red;
 			// The bar width is the health fraction times 62.5 px, so full health nearly fills the
 			// 65 px black backing.
-			GUI.DrawTexture(new Rect(screenPos.x - 39, Screen.height - screenPos.y + 34, banditHP / banditStartingHP * 100 / 1.6f, 2f), CachedHUD.instance.uiBarTexture);
+			GUI.DrawTexture(new Rect(screenPos.x - 39, Screen.height - screenPos.y + 34, banditHP / banditStartingHP * 100 / 1.6f, 2f), CachedReferences.instance.uiBarTexture);
 			
 			GUI.color = Color.black;
-			GUI.DrawTexture(new Rect(screenPos.x + 27, Screen.height - screenPos.y + 32, 13, 6f), CachedHUD.instance.uiBarTexture);
+			GUI.DrawTexture(new Rect(screenPos.x + 27, Screen.height - screenPos.y + 32, 13, 6f), CachedReferences.instance.uiBarTexture);
 			GUI.color = Color.red;
 			// The small box is red below the loot threshold and yellow at or above it. It turns
 			// green while the AFK window is running and the higher AFK threshold is met.
@@ -416,14 +416,14 @@ public class Bandit : MonoBehaviour {
 			if(CachedSFS.DecryptFloat(killParticipationPercentage) >= individualLootEligibityAFKThreshold && lootEligibityAFKThresholdTimer > 0 || 
 				CachedSFS.DecryptFloat(BanditLoot.partyParticipationPercentage) >= BanditLoot.partyLootEligibityAFKThreshold && lootEligibityAFKThresholdTimer > 0)
 				GUI.color = Color.green;
-			GUI.DrawTexture(new Rect(screenPos.x + 29, Screen.height - screenPos.y + 34, 10, 2f), CachedHUD.instance.uiBarTexture);
+			GUI.DrawTexture(new Rect(screenPos.x + 29, Screen.height - screenPos.y + 34, 10, 2f), CachedReferences.instance.uiBarTexture);
 			
 			if(lootEligibityAFKThresholdTimer > 0) {
 				GUI.color = Color.black;
-				GUI.DrawTexture(new Rect(screenPos.x - 40, Screen.height - screenPos.y + 39, 80, 5f), CachedHUD.instance.uiBarTexture);
+				GUI.DrawTexture(new Rect(screenPos.x - 40, Screen.height - screenPos.y + 39, 80, 5f), CachedReferences.instance.uiBarTexture);
 				GUI.color = Color.white;
 				// 100 / 1.2821 is about 78 px at a full 20 s timer, which fits the 80 px backing.
-				GUI.DrawTexture(new Rect(screenPos.x - 39, Screen.height - screenPos.y + 41, lootEligibityAFKThresholdTimer / 20f * 100 / 1.2821f, 1f), CachedHUD.instance.uiBarTexture);
+				GUI.DrawTexture(new Rect(screenPos.x - 39, Screen.height - screenPos.y + 41, lootEligibityAFKThresholdTimer / 20f * 100 / 1.2821f, 1f), CachedReferences.instance.uiBarTexture);
 			}
 		}
 	}

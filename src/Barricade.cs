@@ -14,7 +14,7 @@ public partial class Barricade : MonoBehaviour {
 		// current prefix_level_ pair.
 		if(barricadeLog.Keys.Count > 10){
 			foreach(DictionaryEntry e in barricadeLog){
-				if(e.Key.ToString().IndexOf(Strings.Concat(GameUtil.ToText(Strings.KeyPrefix()), "_", GameUtil.ToText(Strings.KeyLevel()), "_"))>-1){
+				if(e.Key.ToString().IndexOf(StringHelper.Concat(GameUtil.ToText(Strings.KeyPrefix()), "_", GameUtil.ToText(Strings.KeyLevel()), "_"))>-1){
 					tempsave[e.Key] = e.Value;
 				}
 			}
@@ -37,7 +37,7 @@ public partial class Barricade : MonoBehaviour {
 		
 		string tempBarricades = string.Join(",", useBarricades);
 		
-		Prefs.SetString(Strings.BarricadesKey(), tempBarricades, true);
+		ProfileStorage.SetValue(Strings.BarricadesKey(), tempBarricades, true);
 	}
 	
 	public static void LoadBarricades () {
@@ -45,7 +45,7 @@ public partial class Barricade : MonoBehaviour {
 	}
 	
 	private static void LoadBarricadeLog () {
-		string saved = Prefs.GetString(Strings.BarricadesKey(), true);
+		string saved = ProfileStorage.GetString(Strings.BarricadesKey(), true);
 		if(saved != Strings.NoneValue() && saved.Length > 0){
 			string[] parts = saved.Split(',');
 			for(int i = 0; i < parts.Length; i++){
@@ -127,7 +127,7 @@ public partial class Barricade : MonoBehaviour {
 		}
 		
 		if(Waves.enemiesLeft <= 0 && activeRushes == 0 && pendingSpawns == 0 && pendingAttacks == 0){
-			GameState.ShowMessage(Strings.AllBarricadedMessage(), 1.35f);
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(Strings.AllBarricadedMessage(), 1.35f);
 			// This relies on allBarricaded having been set before this call. It is cleared on
 			// every path, so the finish runs at most once per setting.
 			if(allBarricaded){
@@ -136,9 +136,9 @@ public partial class Barricade : MonoBehaviour {
 				Waves.rushSize = 0;
 				Waves.StopWaves(true);
 				StoreResult();
-				Prefs.Refresh();
-				Prefs.SetString(Strings.ProgressKey(), "0", false);
-				Prefs.Save();
+				ProfileStorage.CheckHash();
+				ProfileStorage.SetValue(Strings.ProgressKey(), "0", false);
+				ProfileStorage.UpdateHash();
 				GameUtil.OnLevelCleared();
 				// A nonzero levelCleared makes the guard above return early from now on.
 				levelCleared = 1;

@@ -61,7 +61,7 @@ public partial class Block : MonoBehaviour
 				// Trimming runs only once the log holds more than 10 keys. It keeps the entries
 				// whose key contains the current level and map joined with "_" and drops every
 				// other stage.
-				if(UnityRuntimeServices.GetProperty(item, "Key").ToString().IndexOf(GameStrings.JoinKey(Util.ToText(GameStrings.CurrentLevel()), "_", Util.ToText(GameStrings.CurrentMap()), "_")) > -1) {
+				if(UnityRuntimeServices.GetProperty(item, "Key").ToString().IndexOf(StringHelper.Concat(Util.ToText(GameStrings.CurrentLevel()), "_", Util.ToText(GameStrings.CurrentMap()), "_")) > -1) {
 					filtered[UnityRuntimeServices.GetProperty(item, "Key")] = UnityRuntimeServices.GetProperty(item, "Value");
 					UnityRuntimeServices.Update(it, item);
 				}

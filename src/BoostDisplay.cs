@@ -38,7 +38,7 @@ public class BoostDisplay : MonoBehaviour {
 			// Colour and sign both come from the rounded percent, so they always agree with the
 			// displayed number.
 			boostText.color = GetBoostColour(percent);
-			boostText.text = Strings.FormatBoost(GetSign(percent), percent.ToString(), label);
+			boostText.text = StringHelper.Concat(GetSign(percent), percent.ToString(), label);
 			boostText.gameObject.SetActive(true);
 		} else boostText.gameObject.SetActive(false);
 	}

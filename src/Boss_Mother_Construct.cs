@@ -27,13 +27,13 @@ public partial class Boss_Mother_Construct : MonoBehaviour
 			scriptFetched = this.GetComponent<enemyDeath_Halloween> ();
 
 		//store the protected values
-		securedHealth = SecureValue.Encode (1000f);
+		securedHealth = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d (1000f);
 		// Each encoded value is stored next to a second value made by encodeValue from the same
 		// number. Keep the two in step, since they are written as a pair.
 		healthCheck = this.encodeValue (1000f);
 		// The shield starts at zero, so the countdown in Update is skipped until something raises
 		// securedShield above zero.
-		securedShield = SecureValue.Encode (0f);
+		securedShield = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d (0f);
 		shieldCheck = this.encodeValue (0f);
 
 		//check to see if we have a particle and if so, set as not emitting
@@ -135,9 +135,9 @@ public partial class Boss_Mother_Construct : MonoBehaviour
 			fadeDirection = fadeComp.fadeDirection;
 		}
 
-		// Unless wDbg is set, the boss can act only while GameState.mode is 1.
+		// Unless wDbg is set, the boss can act only while the global ready flag is 1.
 		if (!wDbg)
-			canAct = GameState.mode == 1;
+			canAct = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1;
 	}
 	
 	public virtual void Update ()
@@ -156,7 +156,7 @@ public partial class Boss_Mother_Construct : MonoBehaviour
 		updateFade ();
 
 		//while we have a shield and its timer runs, count it down
-		if (SecureValue.Decode (securedShield) > 0 && shieldTimer > 0)
+		if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1 (securedShield) > 0 && shieldTimer > 0)
 			shieldTimer -= Time.deltaTime;
 	}
 }

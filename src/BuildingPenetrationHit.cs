@@ -12,7 +12,7 @@ public class BuildingPenetrationHit : MonoBehaviour
         SpawnedBuilding building = null;
         // Anything not registered as a spawned building is ignored: no popup, stats or damage.
         if (!newsSpawnManagerClass.buildingsByInstanceId.TryGetValue(go.GetInstanceID(), out building)) return;
-        DamagePopup.Spawn(Convert.ToInt32(hitOwner), mainGameController.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Convert.ToSingle(damage), (Vector3)direction, Convert.ToInt32(hitMode));
+        DamagePopup.Spawn(Convert.ToInt32(hitOwner), CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Convert.ToSingle(damage), (Vector3)direction, Convert.ToInt32(hitMode));
         if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(hitMode, 1) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(hitOwner, 0))
         {
             // The hit count is stored encoded, so it must be decoded, incremented and re-encoded,

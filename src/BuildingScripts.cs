@@ -9,7 +9,7 @@ public class BuildingScript
 	{
 		if (!noDist)
 		{
-			StartCoroutine_Auto(GameController.instance.cached_distanceChecker.CheckDistance(base.gameObject, (int)(1)));
+			StartCoroutine_Auto(CachedReferences.instance.cached_distanceChecker.CheckDistance(base.gameObject, (int)(1)));
 		}
 	}
 	/// <summary>

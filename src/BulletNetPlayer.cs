@@ -40,7 +40,7 @@ public partial class BulletNetPlayer : MonoBehaviour
 					// Sync for this player is suspended around the teleport and resumed after it,
 					// so the clamped position is applied as one jump; every clamp branch keeps
 					// this suspend, move, resume order.
-					PlayerRegistry.SuspendSync(playerNum, (object)wDbg);
+					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object)wDbg);
 					maxX = 192;
 					posMaxX = ((Component)this).gameObject.transform.position;
 					float 
@@ -54,11 +54,11 @@ public partial class BulletNetPlayer : MonoBehaviour
 					// The transform and the rigidbody are both set, so physics does not pull the
 					// object back to its old position on the next step.
 					body.MovePosition(((Component)this).transform.position);
-					PlayerRegistry.ResumeSync(playerNum, (object)wDbg);
+					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object)wDbg);
 				}
 				if (!(((Component)this).gameObject.transform.position.z <= 192))
 				{
-					PlayerRegistry.SuspendSync(playerNum, (object)wDbg);
+					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object)wDbg);
 					maxZ = 192;
 					posMaxZ = ((Component)this).gameObject.transform.position;
 					float 
@@ -68,13 +68,13 @@ public partial class BulletNetPlayer : MonoBehaviour
 						newPosMaxZ;
 					((Component)this).gameObject.transform.position = (newPosMaxZ = posMaxZ);
 					body.MovePosition(((Component)this).transform.position);
-					PlayerRegistry.ResumeSync(playerNum, (object)wDbg);
+					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object)wDbg);
 				}
 				// The lower bounds are checked after the upper ones, but since 10 < 192 at most
 				// one clamp per axis ever applies.
 				if (!(((Component)this).gameObject.transform.position.x >= 10))
 				{
-					PlayerRegistry.SuspendSync(playerNum, (object)wDbg);
+					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object)wDbg);
 					minX = 10;
 					posMinX = ((Component)this).gameObject.transform.position;
 					float 
@@ -84,11 +84,11 @@ public partial class BulletNetPlayer : MonoBehaviour
 						newPosMinX;
 					((Component)this).gameObject.transform.position = (newPosMinX = posMinX);
 					body.MovePosition(((Component)this).transform.position);
-					PlayerRegistry.ResumeSync(playerNum, (object)wDbg);
+					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object)wDbg);
 				}
 				if (!(((Component)this).gameObject.transform.position.z >= 10))
 				{
-					PlayerRegistry.SuspendSync(playerNum, (object)wDbg);
+					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, (object)wDbg);
 					minZ = 10;
 					posMinZ = ((Component)this).gameObject.transform.position;
 					float 
@@ -98,7 +98,7 @@ public partial class BulletNetPlayer : MonoBehaviour
 						newPosMinZ;
 					((Component)this).gameObject.transform.position = (newPosMinZ = posMinZ);
 					body.MovePosition(((Component)this).transform.position);
-					PlayerRegistry.ResumeSync(playerNum, (object)wDbg);
+					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, (object)wDbg);
 				}
 			}
 		self.PreBoundsUpdate();
@@ -106,17 +106,17 @@ public partial class BulletNetPlayer : MonoBehaviour
 		// Only player 0 reports its position to GameManager and the map display.
 		if (playerNum == 0)
 		{
-			GameManager.hasMainPlayer = true;
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
 			// The stored encoded position is compared with the live one, so the quantized, encoded
 			// and map values are rewritten only when the player has actually moved on X or Z.
-			if (SecureStore.Decode(GameManager.encodedPlayerX) != ((Component)this).gameObject.transform.position.x || SecureStore.Decode(GameManager.encodedPlayerZ) != ((Component)this).gameObject.transform.position.z)
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_805927ed8d8cbc21c5d25cf0ebed616b535433bf) != ((Component)this).gameObject.transform.position.x || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_baca133837ed2717b715b5e778e2b584d10a73da) != ((Component)this).gameObject.transform.position.z)
 			{
-				GameManager.playerX = RuntimeServices.UnboxSingle(GameManager.QuantizePosition(((Component)this).gameObject.transform.position.x));
-				GameManager.playerZ = RuntimeServices.UnboxSingle(GameManager.QuantizePosition(((Component)this).gameObject.transform.position.z));
+				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_824ccb49871cf7a6096a9fb0f2170d6431babe5e = RuntimeServices.UnboxSingle(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(((Component)this).gameObject.transform.position.x));
+				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_653cea9efdd80ebee9f6bacabead8fd10d6096c2 = RuntimeServices.UnboxSingle(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(((Component)this).gameObject.transform.position.z));
 				scratch2 = (int)(scratch3 - scratch4);
-				GameManager.encodedPlayerX = SecureStore.Encode(((Component)this).gameObject.transform.position.x);
+				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_805927ed8d8cbc21c5d25cf0ebed616b535433bf = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(((Component)this).gameObject.transform.position.x);
 				scratch5 = 73.75f + scratch6;
-				GameManager.encodedPlayerZ = SecureStore.Encode(((Component)this).gameObject.transform.position.z);
+				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_baca133837ed2717b715b5e778e2b584d10a73da = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(((Component)this).gameObject.transform.position.z);
 				scratch1 = 3 + scratch6;
 				RuntimeServices.SetProperty(mapDisplay, "mainPlayerX", ((Component)this).gameObject.transform.position.x);
 				scratch7 = scratch8 + scratch9;
@@ -126,7 +126,7 @@ public partial class BulletNetPlayer : MonoBehaviour
 		}
 		// A player object that is not the registered object for its slot destroys itself, which
 		// leaves only one live object per playerNum; skipped when wDbg is set.
-		if (!wDbg && (UnityEngine.Object)PlayerRegistry.players[playerNum] != (UnityEngine.Object)((Component)this).gameObject)
+		if (!wDbg && (UnityEngine.Object)DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum] != (UnityEngine.Object)((Component)this).gameObject)
 			UnityEngine.Object.Destroy((UnityEngine.Object)((Component)this).gameObject);
 		self.PostBoundsUpdate();
 		scratch8 = scratch11 + scratch9;
@@ -177,20 +177,20 @@ public partial class BulletNetPlayer : MonoBehaviour
 		if (isInvincible)
 		{
 			if (playerNum == 0)
-				SecureStore.reserveValue = SecureStore.Encode(999999f);
+				DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(999999f);
 			stepCounter = 4;
 		}
-		else if (playerNum == 0 && UnityBuiltins.parseInt(SecureStore.ReadString(NameBuilder.ExtraLifeKey())) > 0)
+		else if (playerNum == 0 && UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NameBuilder.ExtraLifeKey())) > 0)
 		{
-			SecureStore.ConsumeExtraLife();
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
 			stepCounter = 4;
 		}
 		else
 		{
-			// GameManager.stepCounter is zeroed before the damage call, so the flash check below
+			// DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 is zeroed before the damage call, so the flash check below
 			// depends on what ApplyDamage leaves in it; the screen flashes only if it ends below
 			// 8.
-			GameManager.stepCounter = 0;
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 			scratch13 = 105.25f;
 			stepCounter++;
 			scratch30 = 88.25f;
@@ -210,21 +210,21 @@ public partial class BulletNetPlayer : MonoBehaviour
 					targetSource;
 				object 
 					loadedClip;
-				(targetSource = voiceSource).clip = (AudioClip)RuntimeServices.Coerce((loadedClip = UnityRuntimeServices.Invoke(soundLibrary, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{NameBuilder.SoundName(gender, NameBuilder.HurtSoundPrefix(), Randomizer.Rand(1, 2).ToString())}, typeof(MonoBehaviour))) is AudioClip ? loadedClip : RuntimeServices.Coerce(loadedClip, typeof(AudioClip)), typeof(AudioClip));
+				(targetSource = voiceSource).clip = (AudioClip)RuntimeServices.Coerce((loadedClip = UnityRuntimeServices.Invoke(soundLibrary, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{StringHelper.Concat(gender, NameBuilder.HurtSoundPrefix(), Randomizer.Rand(1, 2).ToString())}, typeof(MonoBehaviour))) is AudioClip ? loadedClip : RuntimeServices.Coerce(loadedClip, typeof(AudioClip)), typeof(AudioClip));
 				scratch14 = 55 + scratch32;
 				voiceSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
 				scratch20 = (int)valueC;
 				// Volume comes from the player's position at the moment of the hit.
-				voiceSource.volume = GameManager.VolumeAt(((Component)this).transform.position);
+				voiceSource.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(((Component)this).transform.position);
 				scratch18 = (int)(scratch33 - scratch16);
 				voiceSource.Play();
 				scratch30 = 63 - scratch15;
 			}
 			stepCounter++;
 			scratch34 = (int)(scratch13 - scratch35);
-			GameManager.ApplyDamage(damage, false, damageSource, playerNum, ((UnityEngine.Object)((Component)this).gameObject).name);
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(damage, false, damageSource, playerNum, ((UnityEngine.Object)((Component)this).gameObject).name);
 			scratch34 = (int)(scratch11 - scratch18);
-			if (GameManager.stepCounter < 8)
+			if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
 				ScreenEffects.FlashDamage();
 			stepCounter++;
 			scratch5 = 82.75f;
@@ -258,17 +258,17 @@ public partial class BulletNetPlayer : MonoBehaviour
 		if (isInvincible)
 		{
 			if (playerNum == 0)
-				SecureStore.reserveValue = SecureStore.Encode(999999f);
+				DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(999999f);
 			stepCounter = 4;
 		}
-		else if (playerNum == 0 && UnityBuiltins.parseInt(SecureStore.ReadString(NameBuilder.ExtraLifeKey())) > 0)
+		else if (playerNum == 0 && UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NameBuilder.ExtraLifeKey())) > 0)
 		{
-			SecureStore.ConsumeExtraLife();
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
 			stepCounter = 4;
 		}
 		else
 		{
-			GameManager.stepCounter = 0;
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 			scratch23 = (int)valueE;
 			stepCounter++;
 			scratch7 = scratch10 + scratch28;
@@ -285,11 +285,11 @@ public partial class BulletNetPlayer : MonoBehaviour
 					targetSource;
 				object 
 					loadedClip;
-				(targetSource = voiceSource).clip = (AudioClip)RuntimeServices.Coerce((loadedClip = UnityRuntimeServices.Invoke(soundLibrary, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{NameBuilder.SoundName(gender, NameBuilder.HurtSoundPrefix(), Randomizer.Rand(1, 2).ToString())}, typeof(MonoBehaviour))) is AudioClip ? loadedClip : RuntimeServices.Coerce(loadedClip, typeof(AudioClip)), typeof(AudioClip));
+				(targetSource = voiceSource).clip = (AudioClip)RuntimeServices.Coerce((loadedClip = UnityRuntimeServices.Invoke(soundLibrary, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{StringHelper.Concat(gender, NameBuilder.HurtSoundPrefix(), Randomizer.Rand(1, 2).ToString())}, typeof(MonoBehaviour))) is AudioClip ? loadedClip : RuntimeServices.Coerce(loadedClip, typeof(AudioClip)), typeof(AudioClip));
 				scratch39 = -32;
 				voiceSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
 				scratch8 = 69.25f;
-				voiceSource.volume = GameManager.VolumeAt(((Component)this).transform.position);
+				voiceSource.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(((Component)this).transform.position);
 				scratch28 = 51 + scratch8;
 				voiceSource.Play();
 				scratch24 = 41f + scratch19;
@@ -309,16 +309,16 @@ public partial class BulletNetPlayer : MonoBehaviour
 				// damage is still applied.
 				try
 				{
-					lastHitByPlayerGO = PlayerRegistry.players[attackerNum];
+					lastHitByPlayerGO = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[attackerNum];
 					scratch9 = (int)(59 + scratch11);
 				}
 				catch (Exception)
 				{
 				}
-				GameManager.ApplyHitFromPlayer(damage, isCritical, damageSource, playerNum, ((UnityEngine.Object)((Component)this).gameObject).name);
+				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(damage, isCritical, damageSource, playerNum, ((UnityEngine.Object)((Component)this).gameObject).name);
 				scratch4 = 168.5f;
 			}
-			if (GameManager.stepCounter < 8)
+			if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
 				ScreenEffects.FlashDamage();
 			stepCounter++;
 			scratch29 = 21f + scratch36;

@@ -45,7 +45,7 @@ public partial class CSPlayerAvatar : MonoBehaviour
 		if (!manifest_controller)
 		{
 			manifest_controller = gameObject.GetComponent<CSManifestController>();
-			globalManifest = GlobalCache.instance.cached_globalPlayerManifest;
+			globalManifest = CachedReferences.instance.cached_globalPlayerManifest;
 			hair_label = 68.75f;
 		}	// End of if
 		string determinedName = networkPlayer.getString (player_key + AvatarStrings.displayNameKey ());
@@ -93,27 +93,27 @@ public partial class CSPlayerAvatar : MonoBehaviour
 		fadeColor.a = 0;
 		fade_material.color = fadeColor;
 		cloth_label_mod = feet_scale + head_scale;
-		var skinName = AvatarStrings.combine (gender, AvatarStrings.skin ());
+		var skinName = StringHelper.Concat (gender, AvatarStrings.skin ());
 		hair_label = 172.25f;
-		var assostSkinName = AvatarStrings.combine (gender, AvatarStrings.assostSkin ());
+		var assostSkinName = StringHelper.Concat (gender, AvatarStrings.assostSkin ());
 		head_label_mod = name_label_mod + body_label_mod;
-		var eyesName = AvatarStrings.combine (gender, AvatarStrings.eyes ());
+		var eyesName = StringHelper.Concat (gender, AvatarStrings.eyes ());
 		hands_label = torso_mod - torso_mod;
-		var skinLayersName = AvatarStrings.combine (gender, AvatarStrings.skinLayers ());
+		var skinLayersName = StringHelper.Concat (gender, AvatarStrings.skinLayers ());
 		hair_label = 54.25f - hands_label;
-		var hairName = AvatarStrings.combine (gender, AvatarStrings.hair ());
+		var hairName = StringHelper.Concat (gender, AvatarStrings.hair ());
 		head_scale = 38.25f + eyelids_height;
-		var beardName = AvatarStrings.combine (gender, AvatarStrings.beard ());
+		var beardName = StringHelper.Concat (gender, AvatarStrings.beard ());
 		feet_scale = torso_mod - head_cloth_label_mod;
-		var eyebrowsName = AvatarStrings.combine (gender, AvatarStrings.eyebrows ());
+		var eyebrowsName = StringHelper.Concat (gender, AvatarStrings.eyebrows ());
 		body_label_mod = -5f;
-		var hatsName = AvatarStrings.combine (gender, AvatarStrings.hats ());
+		var hatsName = StringHelper.Concat (gender, AvatarStrings.hats ());
 		body_scale = (int)label_offset;
-		var torsoLayerName = AvatarStrings.combine (gender, AvatarStrings.torsoLayer ());
+		var torsoLayerName = StringHelper.Concat (gender, AvatarStrings.torsoLayer ());
 		hands_label = 98f + body_mod;
-		var hairBackName = AvatarStrings.combine (gender, AvatarStrings.hairBack ());
+		var hairBackName = StringHelper.Concat (gender, AvatarStrings.hairBack ());
 		eyelids_height = -84;
-		var beardBackName = AvatarStrings.combine (gender, AvatarStrings.beardBack ());
+		var beardBackName = StringHelper.Concat (gender, AvatarStrings.beardBack ());
 		app_label = 75 - face_label;
 		var torsoName = gender + AvatarStrings.torso ();
 		var mVarsName = gender + AvatarStrings.mVars ();
@@ -168,7 +168,7 @@ public partial class CSPlayerAvatar : MonoBehaviour
 		bracelet_label = body_mod + body_mod;
 		visibleRenderers.Add (rend_assost);
 		eyelids_height = (int)renderer_offset;
-		var js_body_arms_left = manifest_controller.getChild (AvatarStrings.combine (gender, AvatarStrings.bodyArmLeft ()));
+		var js_body_arms_left = manifest_controller.getChild (StringHelper.Concat (gender, AvatarStrings.bodyArmLeft ()));
 		bracelet_label = app_label - eye_brows_label;
 		// Reading .material gives this renderer its own material instance, so the shader and alpha
 		// changes below touch only this avatar, not others sharing the asset.
@@ -188,7 +188,7 @@ public partial class CSPlayerAvatar : MonoBehaviour
 		length_scale = head_mod - eye_brows_mod;
 		// Once .material has been read, sharedMaterial is that same per-avatar instance, so the
 		// detail is added to this avatar's copy.
-		GlobalCache.instance.cached_addDetail.addDetail (rend_skin.sharedMaterial);
+		CachedReferences.instance.cached_addDetail.addDetail (rend_skin.sharedMaterial);
 		head_cloth_label_mod = 50.5f + body_scale;
 		// Undergarment layers are applied before the body and clothing parts.
 		setAvatar (AvatarStrings.undies ());
@@ -209,9 +209,9 @@ public partial class CSPlayerAvatar : MonoBehaviour
 		hands_cand = -50.25f;
 		setAvatarPart (AvatarStrings.additional ());
 		curr_band = (int)(hair_label - torso_mod);
-		// The coroutine runs on GlobalCache, not on this component, so the wait does not depend on
+		// The coroutine runs on CachedReferences, not on this component, so the wait does not depend on
 		// this object staying active.
-		if (use_cached_hydration) GlobalCache.instance.StartCoroutine (AvatarHydrator.instance.waitThenHydrate (this, curr_cloth));
+		if (use_cached_hydration) CachedReferences.instance.StartCoroutine (AvatarHydrator.instance.waitThenHydrate (this, curr_cloth));
 		else
 		Init2 (true);
 		// The flag is cleared after each run, so a later Init starts without cached hydration

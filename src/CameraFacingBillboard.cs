@@ -11,6 +11,6 @@ public class CameraFacingBillboard : MonoBehaviour
 	{
 		// Turns the object toward the camera's back direction, using the camera's up vector, so it
 		// faces the viewer without rolling.
-		transform.LookAt(transform.position + (DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera).transform.rotation * Vector3.back, (DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera).transform.rotation * Vector3.up);
+		transform.LookAt(transform.position + (CachedReferences.instance.cached_mainCamera).transform.rotation * Vector3.back, (CachedReferences.instance.cached_mainCamera).transform.rotation * Vector3.up);
 	}
 }

@@ -42,10 +42,10 @@ public partial class CarUserControl : UnityEngine.MonoBehaviour
 		// Cleared every frame so that an index of -1 or a missing message leaves the dictionary
 		// empty rather than stale.
 		fencePVPInfo.Clear ();
-		int fenceIndex = FenceIndexLookup.GetIndex(SharedValueStore.Read(StringTable.Concat(fenceinfoMsgHolderName, StringTable.FenceIndexKeySuffix())));
+		int fenceIndex = FenceIndexLookup.GetIndex(SharedValueStore.Read(StringHelper.Concat(fenceinfoMsgHolderName, StringTable.FenceIndexKeySuffix())));
 		if (fenceIndex == -1)
 			return;
-		string fenceinfoMessageHolder = SharedValueStore.Read(StringTable.Concat(StringTable.FenceInfoKeyPrefix(), fenceIndex.ToString(), StringTable.FenceInfoKeySuffix()));
+		string fenceinfoMessageHolder = SharedValueStore.Read(StringHelper.Concat(StringTable.FenceInfoKeyPrefix(), fenceIndex.ToString(), StringTable.FenceInfoKeySuffix()));
 		if( fenceinfoMessageHolder != StringTable.MissingValue())
 		{	
 			string[] fenceInfoPairs = fenceinfoMessageHolder.Split(',');

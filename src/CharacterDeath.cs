@@ -15,7 +15,7 @@ public partial class CharacterDeath : UnityEngine.MonoBehaviour
         GetBody().isKinematic = true;
         UnityEngine.AudioSource audio = soundObject.GetComponent<UnityEngine.AudioSource>();
         audio.Stop();
-        object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(assetLibrary, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{Strings.Concat(gender, Strings.DeathSoundSuffix())}, typeof(UnityEngine.MonoBehaviour));
+        object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(assetLibrary, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{StringHelper.Concat(gender, Strings.DeathSoundSuffix())}, typeof(UnityEngine.MonoBehaviour));
         if (!(clip is UnityEngine.AudioClip))
         clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(UnityEngine.AudioClip));
         audio.clip = (UnityEngine.AudioClip)clip;
@@ -27,7 +27,7 @@ public partial class CharacterDeath : UnityEngine.MonoBehaviour
         {
             model = GetModels().mainMale;
         }
-        object prefab = UnityScript.Lang.UnityRuntimeServices.Invoke(assetLibrary, "DFEA26_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]{Strings.Concat(gender, Strings.CorpseSuffix())}, typeof(UnityEngine.MonoBehaviour));
+        object prefab = UnityScript.Lang.UnityRuntimeServices.Invoke(assetLibrary, "DFEA26_c4c01286ead4116ac7fc9967f9b93f1a7c99966f", new object[]{StringHelper.Concat(gender, Strings.CorpseSuffix())}, typeof(UnityEngine.MonoBehaviour));
         if (!(prefab is UnityEngine.Object))
         prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
         object spawned = UnityEngine.Object.Instantiate((UnityEngine.Object)prefab, model.position, model.rotation);
@@ -42,10 +42,10 @@ public partial class CharacterDeath : UnityEngine.MonoBehaviour
             // party share is not below the party threshold.
             if (Secure.Decode(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(Secure.Decode(LootSettings.PartyShare) < LootSettings.PartyShareThreshold))
             if (DeathUtility.RollLoot(999, lootInfo) && ragdoll != null)
-            ragdoll.DropItem(Strings.Concat(Strings.LootPrefix(), Strings.LootSuffix()));
+            ragdoll.DropItem(StringHelper.Concat(Strings.LootPrefix(), Strings.LootSuffix()));
             audio = dead.gameObject.AddComponent<UnityEngine.AudioSource>();
             audio.Stop();
-            object lootClip = UnityScript.Lang.UnityRuntimeServices.Invoke(assetLibrary, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{Strings.Concat(gender, Strings.DeathSoundSuffix())}, typeof(UnityEngine.MonoBehaviour));
+            object lootClip = UnityScript.Lang.UnityRuntimeServices.Invoke(assetLibrary, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{StringHelper.Concat(gender, Strings.DeathSoundSuffix())}, typeof(UnityEngine.MonoBehaviour));
             if (!(lootClip is UnityEngine.AudioClip))
             lootClip = Boo.Lang.Runtime.RuntimeServices.Coerce(lootClip, typeof(UnityEngine.AudioClip));
             audio.clip = (UnityEngine.AudioClip)lootClip;
@@ -98,7 +98,7 @@ public partial class CharacterDeath : UnityEngine.MonoBehaviour
         }
         else
         if (playerNum < 20 && playerNum > 0)
-        NetworkManager.instance.cached_sfsHandler.SetPlayerDead(playerNum, true);
+        CachedReferences.instance.cached_sfsHandler.SetPlayerDead(playerNum, true);
     }
 
     private void CheckScoreIntegrity()
@@ -110,8 +110,8 @@ public partial class CharacterDeath : UnityEngine.MonoBehaviour
         mismatch = 1;
         if (mismatch > 0)
         {
-            Log.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 ", (object)mismatch), string.Empty);
-            Log.Report(Strings.TamperReason());
+            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 ", (object)mismatch), string.Empty);
+            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(Strings.TamperReason());
         }
     }
 

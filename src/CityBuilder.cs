@@ -1,6 +1,53 @@
 public partial class CityBuilder : UnityEngine.MonoBehaviour {
 	internal sealed partial class BuildDistrictGenerator : Boo.Lang.GenericGenerator<UnityEngine.Coroutine> {
+		internal int gridX;
+		internal int gridY;
+		internal string startScene;
+		internal object startRotation;
+		internal CityBuilder mapBuilder;
+
+		public BuildDistrictGenerator(int x, int y, string startScene, object startRotation, CityBuilder self_) {
+			gridX = x;
+			gridY = y;
+			this.startScene = startScene;
+			this.startRotation = startRotation;
+			mapBuilder = self_;
+		}
+
+		public override System.Collections.Generic.IEnumerator<UnityEngine.Coroutine> GetEnumerator() {
+			return new BuildDistrictEnumerator(gridX, gridY, startScene, startRotation, mapBuilder);
+		}
+
 		internal sealed partial class BuildDistrictEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.Coroutine>, System.Collections.IEnumerator {
+			internal UnityEngine.Vector3 origin;
+			internal int remainingSlots;
+			internal UnityScript.Lang.Array loadedBlocks;
+			internal GlobalExteriorManifest manifest;
+			internal int blockX;
+			internal int blockY;
+			internal string blockName;
+			internal string blockScene;
+			internal int blockSize;
+			internal string blockIndexText;
+			internal int blockIndex;
+			internal UnityEngine.Vector3 blockPosition;
+			internal int blockRotation;
+			internal UnityEngine.Vector3 pivot;
+			internal UnityEngine.GameObject blockObject;
+			internal int gridX;
+			internal int gridY;
+			internal string startScene;
+			internal object startRotation;
+			internal CityBuilder mapBuilder;
+
+			public BuildDistrictEnumerator(int x, int y, string startScene, object startRotation, CityBuilder self_) {
+				gridX = x;
+				gridY = y;
+				this.startScene = startScene;
+				this.startRotation = startRotation;
+				mapBuilder = self_;
+			}
+
 			/// <summary>
 			/// Each state that loads a scene returns here in the same state until
 			/// Application.isLoadingLevel clears, because LoadLevelAdditive only finishes on a
@@ -119,7 +166,7 @@ public partial class CityBuilder : UnityEngine.MonoBehaviour {
 								// "_", Substring throws.
 								blockIndexText = blockName.Substring(0, blockName.IndexOf("_"));
 								blockIndex = UnityScript.Lang.UnityBuiltins.parseInt(blockIndexText);
-								manifest = GlobalCache.instance.cached_globalExteriorManifest;
+								manifest = CachedReferences.instance.cached_globalExteriorManifest;
 								if (blockName.IndexOf(SceneNames.SuburbanKey()) > -1) {
 									blockScene = manifest.suburbanBlocks[blockIndex];
 									blockSize = manifest.suburbanBlocksSize[blockIndex];

@@ -36,7 +36,7 @@ public partial class CityGen03 : MonoBehaviour {
                     Array BlockQueueCount = new Array();
                     int[] blocksize = null;
                     string blocknamei = ExteriorBlockScript.FileName_Misc();
-                    GlobalExteriorManifest cachedEM = ExteriorManifestManager.instance.cached_globalExteriorManifest;
+                    GlobalExteriorManifest cachedEM = CachedReferences.instance.cached_globalExteriorManifest;
                     int PreferLG = 0;
                     DowntownEdge7X = 31;
                     int PreferMD = 0;

@@ -37,32 +37,32 @@ public partial class Combat : MonoBehaviour
         gunResist = 62.5f;
 		// Early progress multiplies the hit for enemies with index above 0. Enemy index 0 is never
 		// scaled.
-		if (SaveData.progress < 20 && enemyIndex > 0)
+		if (ProfileStorage.progress < 20 && enemyIndex > 0)
 		{
 			hitFactor *= 1.5f;
 			bonusCounter = 22;
 		}
-		else if (SaveData.progress < 12 && enemyIndex > 0)
+		else if (ProfileStorage.progress < 12 && enemyIndex > 0)
 		{
 			hitFactor *= 2;
 			knockback = -51f;
 		}
-		else if (SaveData.progress < 6 && enemyIndex > 0)
+		else if (ProfileStorage.progress < 6 && enemyIndex > 0)
 		{
 			hitFactor *= 4;
 			dmgResist = 36 - targetDmgResistMod;
 		}
-		else if (SaveData.progress < 3 && enemyIndex > 0)
+		else if (ProfileStorage.progress < 3 && enemyIndex > 0)
 		{
 			hitFactor *= 8;
 			hitPoseIndex = 62;
 		}
-		else if (SaveData.progress < 2 && enemyIndex > 0)
+		else if (ProfileStorage.progress < 2 && enemyIndex > 0)
 		{
 			hitFactor *= 16;
 			starRotateAmount = 110f;
 		}
-		else if (SaveData.progress < 1 && enemyIndex > 0)
+		else if (ProfileStorage.progress < 1 && enemyIndex > 0)
 		{
 			hitFactor *= 32;
 			healMod = 23.25f;
@@ -70,10 +70,10 @@ public partial class Combat : MonoBehaviour
 
 		// A difficulty setting that is not None is parsed as a float multiplier. A setting of
 		// "1.5" turns a factor of 10 into 15.
-		if (GameSettings.GetValue(StatKeys.Difficulty()) != StatKeys.None())
+		if (ProfileStorage.GetString(StatKeys.Difficulty()) != StatKeys.None())
 		if (playerNum == 0)
         {
-			float gameHandlerDifficultyModifier = UnityBuiltins.parseFloat(GameSettings.GetValue(StatKeys.Difficulty()));
+			float gameHandlerDifficultyModifier = UnityBuiltins.parseFloat(ProfileStorage.GetString(StatKeys.Difficulty()));
             hitFactor *= gameHandlerDifficultyModifier;
         }
 
@@ -120,7 +120,7 @@ public partial class Combat : MonoBehaviour
 		}
 
 		// The handler may be null. Guard, evasion and shield-break reduction then never apply.
-		PlayerHandler handler = PlayerRegistry.instance.cached_player0Handler;
+		PlayerHandler handler = CachedReferences.instance.cached_player0Handler;
 		int startingHP = UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.HPCur()));
 		int startingShield = UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.Shield()));
 		bool guarded = false;
@@ -129,7 +129,7 @@ public partial class Combat : MonoBehaviour
 		// GuardActive.
 		if (!forceEnemyToAct && handler != null && handler.GetStatusEffects().ContainsKey(guardKey) && startingShield > 0 && PlayerStats.Decode(handler.GetStatusEffects()[guardKey]) == StatKeys.GuardActive())
 		{
-			float guardMinShield = UnityBuiltins.parseFloat(GameSettings.GetValue(StatKeys.GuardMinShield()));
+			float guardMinShield = UnityBuiltins.parseFloat(ProfileStorage.GetString(StatKeys.GuardMinShield()));
 			// Guard also needs a positive minimum, and the current shield must be at least that
 			// minimum.
 			if (!(guardMinShield <= 0) && !(startingShield < guardMinShield))
@@ -261,7 +261,7 @@ public partial class Combat : MonoBehaviour
 
 		if (newHP <= 0)
 		{
-			string lastStand = GameSettings.GetValue(StatKeys.LastStand());
+			string lastStand = ProfileStorage.GetString(StatKeys.LastStand());
 			if (lastStand != StatKeys.None())
 			{
 				// The last-stand setting minus 1 is clamped to 0–1. A setting of "1.25" gives a
@@ -397,11 +397,11 @@ public partial class Combat : MonoBehaviour
 			// 25% clears it.
 			if (!(percentOfHPAfterHit >= 0.25f))
 			{
-				if (PlayerRegistry.instance.cached_player0Handler.GetLowHealthIndicator() != null)
-					PlayerRegistry.instance.cached_player0Handler.GetLowHealthIndicator().SetWarning(true);
+				if (CachedReferences.instance.cached_player0Handler.GetLowHealthIndicator() != null)
+					CachedReferences.instance.cached_player0Handler.GetLowHealthIndicator().SetWarning(true);
 			}
-			else if (PlayerRegistry.instance.cached_player0Handler.GetLowHealthIndicator() != null)
-				PlayerRegistry.instance.cached_player0Handler.GetLowHealthIndicator().SetWarning(false);
+			else if (CachedReferences.instance.cached_player0Handler.GetLowHealthIndicator() != null)
+				CachedReferences.instance.cached_player0Handler.GetLowHealthIndicator().SetWarning(false);
 
 			turnCounter++;
 			musicStartTime = 154;

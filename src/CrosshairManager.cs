@@ -421,19 +421,19 @@ public class CrosshairManager : MonoBehaviour {
 		string keyBase = KeyHash.Compute(TweaksManager.PrefsPrefix()).ToString();
 		
 		//save our texture path
-		PlayerPrefs.SetString(TweaksManager.JoinKey("$", keyBase, "$", TweaksManager.PrefsCrosshairOffset()), crosshairFilePath);
+		PlayerPrefs.SetString(StringHelper.Concat("$", keyBase, "$", TweaksManager.PrefsCrosshairOffset()), crosshairFilePath);
 		// Colours and size are saved from the slider values, not the text fields; the two are only
 		// equal after a sync.
-		PlayerPrefs.SetString(TweaksManager.JoinKey("$", keyBase, "$", TweaksManager.PrefsRedColorOffset()), redSlider.ToString());
-		PlayerPrefs.SetString(TweaksManager.JoinKey("$", keyBase, "$", TweaksManager.PrefsGreenColorOffset()), greenSlider.ToString());
-		PlayerPrefs.SetString(TweaksManager.JoinKey("$", keyBase, "$", TweaksManager.PrefsBlueColorOffset()), blueSlider.ToString());
-		PlayerPrefs.SetString(TweaksManager.JoinKey("$", keyBase, "$", TweaksManager.PrefsAlphaColorOffset()), alphaSlider.ToString());
-		PlayerPrefs.SetString(TweaksManager.JoinKey("$", keyBase, "$", TweaksManager.PrefsSizeOffset()), sizeSlider.ToString());
-		PlayerPrefs.SetInt(TweaksManager.JoinKey("$", keyBase, "$", TweaksManager.PrefsWeaponSelectionColorToggle()), BoolToInt(weaponSelectionColorToggle));
-		PlayerPrefs.SetInt(TweaksManager.JoinKey("$", keyBase, "$", TweaksManager.PrefsCrosshairColorToggle()), BoolToInt(rainbowColorOverideToggle));
+		PlayerPrefs.SetString(StringHelper.Concat("$", keyBase, "$", TweaksManager.PrefsRedColorOffset()), redSlider.ToString());
+		PlayerPrefs.SetString(StringHelper.Concat("$", keyBase, "$", TweaksManager.PrefsGreenColorOffset()), greenSlider.ToString());
+		PlayerPrefs.SetString(StringHelper.Concat("$", keyBase, "$", TweaksManager.PrefsBlueColorOffset()), blueSlider.ToString());
+		PlayerPrefs.SetString(StringHelper.Concat("$", keyBase, "$", TweaksManager.PrefsAlphaColorOffset()), alphaSlider.ToString());
+		PlayerPrefs.SetString(StringHelper.Concat("$", keyBase, "$", TweaksManager.PrefsSizeOffset()), sizeSlider.ToString());
+		PlayerPrefs.SetInt(StringHelper.Concat("$", keyBase, "$", TweaksManager.PrefsWeaponSelectionColorToggle()), BoolToInt(weaponSelectionColorToggle));
+		PlayerPrefs.SetInt(StringHelper.Concat("$", keyBase, "$", TweaksManager.PrefsCrosshairColorToggle()), BoolToInt(rainbowColorOverideToggle));
 		// The counter is saved as an index into crosshairImages; LoadCrosshairTexture resets it to
 		// 0 if the array has shrunk since.
-		PlayerPrefs.SetInt(TweaksManager.JoinKey("$", keyBase, "$", TweaksManager.PrefsCrosshairTextureCounter()), crosshairCounter);
+		PlayerPrefs.SetInt(StringHelper.Concat("$", keyBase, "$", TweaksManager.PrefsCrosshairTextureCounter()), crosshairCounter);
 	}
 	
 	//load our players options	
@@ -443,23 +443,23 @@ public class CrosshairManager : MonoBehaviour {
 		string keyBase = KeyHash.Compute(TweaksManager.PrefsPrefix()).ToString();
 		
 		//load our texture filepath
-		crosshairFilePath = PlayerPrefs.GetString(TweaksManager.JoinKey("$", keyBase, "$", TweaksManager.PrefsCrosshairOffset()), string.Empty);
+		crosshairFilePath = PlayerPrefs.GetString(StringHelper.Concat("$", keyBase, "$", TweaksManager.PrefsCrosshairOffset()), string.Empty);
 		
 		//load our options
-		redColor   = PlayerPrefs.GetString(TweaksManager.JoinKey("$", keyBase, "$", TweaksManager.PrefsRedColorOffset()), TweaksManager.DefaultColorValue());
-		greenColor = PlayerPrefs.GetString(TweaksManager.JoinKey("$", keyBase, "$", TweaksManager.PrefsGreenColorOffset()), TweaksManager.DefaultColorValue());
-		blueColor  = PlayerPrefs.GetString(TweaksManager.JoinKey("$", keyBase, "$", TweaksManager.PrefsBlueColorOffset()), TweaksManager.DefaultColorValue());
-		alphaColor = PlayerPrefs.GetString(TweaksManager.JoinKey("$", keyBase, "$", TweaksManager.PrefsAlphaColorOffset()), TweaksManager.DefaultColorValue());
+		redColor   = PlayerPrefs.GetString(StringHelper.Concat("$", keyBase, "$", TweaksManager.PrefsRedColorOffset()), TweaksManager.DefaultColorValue());
+		greenColor = PlayerPrefs.GetString(StringHelper.Concat("$", keyBase, "$", TweaksManager.PrefsGreenColorOffset()), TweaksManager.DefaultColorValue());
+		blueColor  = PlayerPrefs.GetString(StringHelper.Concat("$", keyBase, "$", TweaksManager.PrefsBlueColorOffset()), TweaksManager.DefaultColorValue());
+		alphaColor = PlayerPrefs.GetString(StringHelper.Concat("$", keyBase, "$", TweaksManager.PrefsAlphaColorOffset()), TweaksManager.DefaultColorValue());
 		
 		//load our scaling
-		sizeMultiplier = PlayerPrefs.GetString(TweaksManager.JoinKey("$", keyBase, "$", TweaksManager.PrefsSizeOffset()), TweaksManager.DefaultSizeValue());
+		sizeMultiplier = PlayerPrefs.GetString(StringHelper.Concat("$", keyBase, "$", TweaksManager.PrefsSizeOffset()), TweaksManager.DefaultSizeValue());
 
 		//load our toggles
-		weaponSelectionColorToggle = IntToBool(PlayerPrefs.GetInt(TweaksManager.JoinKey("$", keyBase, "$", TweaksManager.PrefsWeaponSelectionColorToggle()), 0));
-		rainbowColorOverideToggle = IntToBool(PlayerPrefs.GetInt(TweaksManager.JoinKey("$", keyBase, "$", TweaksManager.PrefsCrosshairColorToggle()), 0));
+		weaponSelectionColorToggle = IntToBool(PlayerPrefs.GetInt(StringHelper.Concat("$", keyBase, "$", TweaksManager.PrefsWeaponSelectionColorToggle()), 0));
+		rainbowColorOverideToggle = IntToBool(PlayerPrefs.GetInt(StringHelper.Concat("$", keyBase, "$", TweaksManager.PrefsCrosshairColorToggle()), 0));
 
 		//load our crosshair counter
-		crosshairCounter = PlayerPrefs.GetInt(TweaksManager.JoinKey("$", keyBase, "$", TweaksManager.PrefsCrosshairTextureCounter()), 0);
+		crosshairCounter = PlayerPrefs.GetInt(StringHelper.Concat("$", keyBase, "$", TweaksManager.PrefsCrosshairTextureCounter()), 0);
 		
 		//set our crosshair color and size
 		crosshairColor = new Color32(byte.Parse(redColor), byte.Parse(greenColor), byte.Parse(blueColor), byte.Parse(alphaColor));

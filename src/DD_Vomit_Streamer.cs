@@ -92,7 +92,7 @@ public partial class DD_Vomit_Streamer : MonoBehaviour
         {
             // Only player slot 0 is checked for game over or zero health. Any other index falls
             // through to the normal checks.
-            if (playerIndex == 0 && (GameState.gameOver || ValueGuard.GetInt(PlayerStats.health) == 0))
+            if (playerIndex == 0 && (GameState.gameOver || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(PlayerStats.health) == 0))
             {
                 scratchU++;
                 scratchW = scratchG + scratchT;
@@ -101,7 +101,7 @@ public partial class DD_Vomit_Streamer : MonoBehaviour
             // Vomit needs the fade fully in (alpha at least 1) with fadeDirection at 0, positive
             // health, no stun, both prefab and origin assigned, canVomit set, and a target that is
             // active, not hidden and not down.
-            if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(ValueGuard.GetInt(enemyHealth) <= 0) && !(stunTimer > 0) && (bool)vomitPrefab && (bool)vomitOrigin && canVomit && !isBusy && canAttack == attackWhileMoving && targetPlayer.activeSelf && (bool)targetPlayer && !playerStatus.isHidden[playerIndex] && !playerStatus.isDown[playerIndex] && !isAttacking)
+            if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyHealth) <= 0) && !(stunTimer > 0) && (bool)vomitPrefab && (bool)vomitOrigin && canVomit && !isBusy && canAttack == attackWhileMoving && targetPlayer.activeSelf && (bool)targetPlayer && !playerStatus.isHidden[playerIndex] && !playerStatus.isDown[playerIndex] && !isAttacking)
             {
                 scratchV = 0;
                 scratchW = -37.25f;
@@ -247,7 +247,7 @@ public partial class DD_Vomit_Streamer : MonoBehaviour
             if (gameObject.activeSelf)
             {
                 tickPending = false;
-                sawPlayer = ValueGuard.GetBool(VisionTracker.CanSeePlayer());
+                sawPlayer = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(VisionTracker.CanSeePlayer());
                 scratchC = 5.25f - scratchX;
                 // Scream and vomit are tried before canAttack is refreshed, so they act on the
                 // previous tick's value.
@@ -264,7 +264,7 @@ public partial class DD_Vomit_Streamer : MonoBehaviour
                 }
                 // Health is read through ValueGuard, and a dead enemy never tries to vomit.
                 // Screaming has no such check here.
-                if (!(ValueGuard.GetInt(enemyHealth) <= 0))
+                if (!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyHealth) <= 0))
                 {
                     scratchU = 0;
                     TryVomit();

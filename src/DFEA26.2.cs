@@ -2,7 +2,6 @@ using System;
 using Boo.Lang;
 using Boo.Lang.Runtime;
 
-[Serializable]
 public partial class DFEA26 : UnityEngine.MonoBehaviour
 {
     /// <summary>

@@ -1,4 +1,3 @@
-[System.Serializable()]
 public partial class DFEA26 : UnityEngine.MonoBehaviour
 {
     /// <summary>

@@ -214,7 +214,7 @@ public class DFEA26_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
 		if (!(retargetTimer > 0))
 			DFEA26_881bffc011f1799b4344af43e1a34ef778e75ea5(isBandit);
 		if (!(bool)mainPlayer)
-			mainPlayer = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+			mainPlayer = CachedReferences.instance.cached_player0;
 		float destX = wanderX;
 		float destZ = wanderZ;
 		// A civilian chases its target only if the target is within a 5-unit square around the
@@ -717,10 +717,10 @@ public class DFEA26_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
 			}
 		}
 		// The global flag is true only when the chosen target is the cached first player.
-		if ((bool)DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0)
+		if ((bool)CachedReferences.instance.cached_player0)
 		{
 			DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_f9d3169a4aa3eab6b35a59c5548037d68fad4e81 = false;
-			if ((bool)target && target == DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0)
+			if ((bool)target && target == CachedReferences.instance.cached_player0)
 				DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_f9d3169a4aa3eab6b35a59c5548037d68fad4e81 = true;
 		}
 	}

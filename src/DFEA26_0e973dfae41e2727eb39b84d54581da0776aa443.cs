@@ -86,7 +86,7 @@ public class DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 : UnityEngine.MonoB
 		DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45 = ((UnityEngine.Component)this).GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
 		DFEA26_5cb112090dc165ad91980874f5754b6b5bbd94e0 = ((UnityEngine.Component)this).GetComponent<DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697>();
 		DFEA26_482fd6606a265e9e7b4fd27ffafaef80d4023dc0 = ((UnityEngine.Component)this).GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-		MPScript = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
+		MPScript = CachedReferences.instance.cached_sfsHandler;
 		UnityEngine.Object.Destroy ((UnityEngine.Object) DFEA26_482fd6606a265e9e7b4fd27ffafaef80d4023dc0.sL);
 		UnityEngine.Object.Destroy ((UnityEngine.Object) DFEA26_482fd6606a265e9e7b4fd27ffafaef80d4023dc0.mL);
 		// Layer 12 is used only when the checked value is exactly 3. Every other value gives layer

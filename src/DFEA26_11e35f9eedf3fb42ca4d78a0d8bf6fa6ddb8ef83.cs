@@ -23,15 +23,15 @@ public class DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBehaviour
     public virtual void ResetBarricade(object barricaded, object moo)
     {
         // Passing true always stores 1, which RefreshBarricade reads as barricaded.
-        isBarricaded = (!RuntimeServices.ToBool(barricaded)) ? ((int)ValueGuard.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(GameRandom.Rand(100, 0x3e8))) : ValueGuard.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+        isBarricaded = (!RuntimeServices.ToBool(barricaded)) ? ((int)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(GameRandom.Rand(100, 0x3e8))) : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
         RefreshBarricade();
     }
 
     public virtual void SetBarricadeHealth(object hp, object moo)
     {
-        barricadeHealth = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(ValueGuard), "DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d", new object[] { hp }, typeof(MonoBehaviour)));
+        barricadeHealth = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7), "DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d", new object[] { hp }, typeof(MonoBehaviour)));
         // Health at or below zero removes the barricade at once, which also redraws it.
-        if (ValueGuard.Decode(barricadeHealth) <= 0)
+        if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(barricadeHealth) <= 0)
         {
             ResetBarricade(false, 0);
         }
@@ -52,7 +52,7 @@ public class DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBehaviour
             }
             // The stored value is decoded before comparing, so only a decoded 1 counts as
             // barricaded.
-            if (ValueGuard.Decode(isBarricaded) == 1)
+            if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(isBarricaded) == 1)
             {
                 barricadeObject.SetActive(true);
                 IEnumerator enumerator = UnityRuntimeServices.GetEnumerator(barricadeObject.transform);
@@ -92,8 +92,8 @@ public class DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBehaviour
         base.gameObject.tag = TagNames.ExitTag();
         // Health starts at zero, so the first SetBarricadeHealth call with a value of zero or less
         // clears the barricade.
-        isBarricaded = (int)ValueGuard.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(GameRandom.Rand(100, 0x3e8));
-        barricadeHealth = ValueGuard.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((float)0);
+        isBarricaded = (int)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(GameRandom.Rand(100, 0x3e8));
+        barricadeHealth = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((float)0);
         RefreshBarricade();
         ExitRegistry.Register(this);
     }

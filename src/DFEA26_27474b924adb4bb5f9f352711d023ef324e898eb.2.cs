@@ -59,7 +59,7 @@ public partial class DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBehav
         int markerIndex;
         for (slotIndex = 1; slotIndex <= 3; slotIndex++)
         {
-            item = SaveData.GetString(Strings.SlotEntryKey(keyPrefix, Strings.SlotKey(), slotIndex.ToString(), Strings.ItemNameKey()));
+            item = ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.SlotKey(), slotIndex.ToString(), Strings.ItemNameKey()));
             filler10 = filler11 - filler12;
             // Only roster characters pick from a comma list; for anyone else a value with commas
             // is kept whole as one item name.
@@ -109,7 +109,7 @@ public partial class DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBehav
                 }
                 else
                 {
-                    loadout.itemLabels[filled] = SaveData.GetString(Strings.SlotEntryKey(keyPrefix, Strings.SlotKey(), slotIndex.ToString(), Strings.ItemLabelKey()));
+                    loadout.itemLabels[filled] = ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.SlotKey(), slotIndex.ToString(), Strings.ItemLabelKey()));
                     filler01 = (int)spare4;
                 }
                 loadout.itemDescriptions[filled] = ItemCatalog.GetDescription(item);
@@ -125,10 +125,10 @@ public partial class DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBehav
             gameObject.layer = UnityEngine.LayerMask.NameToLayer(Strings.BanditLayer());
             filler24 = 180.75f;
             // The first argument is read with the max health key while the others use look keys.
-            GetAppearance().Apply(SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.MaxHealthKey())), SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.LookKey2())), SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.LookKey3())), SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.LookKey4())), SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.LookKey5())), SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.LookKey6())), SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.LookKey7())));
+            GetAppearance().Apply(ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.MaxHealthKey())), ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.LookKey2())), ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.LookKey3())), ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.LookKey4())), ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.LookKey5())), ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.LookKey6())), ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.LookKey7())));
             filler11 = (int)(filler25 + filler18);
         }
-        string accessory = SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.AccessoryKey()));
+        string accessory = ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.AccessoryKey()));
         if (accessory.IndexOf(Strings.BonusMarker(), 0) > -1)
         {
             markerIndex = accessory.IndexOf(Strings.BonusMarker(), 0);
@@ -139,23 +139,23 @@ public partial class DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBehav
             enduranceBonus += UnityScript.Lang.UnityBuiltins.parseInt(accessory.Substring(markerIndex + 6 + 2, 2));
             filler07 = 150.75f;
         }
-        int extraHealth = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.ExtraHealthKey())));
+        int extraHealth = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.ExtraHealthKey())));
         // Extra health is clamped only at zero; it feeds the health pool below.
         if (extraHealth < 0) extraHealth = 0;
-        int endurance = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.EnduranceKey()))) + enduranceBonus;
-        int agility = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.AgilityKey()))) + agilityBonus;
-        int dexterity = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.DexterityKey()))) + dexterityBonus;
-        int steadiness = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.SteadinessKey()))) + steadinessBonus;
-        int accuracy = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.AccuracyKey()))) + accuracyBonus;
-        int resistance = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.ResistanceKey())));
-        int perception = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.PerceptionKey())));
-        int health = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.HealthKey())));
+        int endurance = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.EnduranceKey()))) + enduranceBonus;
+        int agility = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.AgilityKey()))) + agilityBonus;
+        int dexterity = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.DexterityKey()))) + dexterityBonus;
+        int steadiness = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.SteadinessKey()))) + steadinessBonus;
+        int accuracy = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.AccuracyKey()))) + accuracyBonus;
+        int resistance = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.ResistanceKey())));
+        int perception = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.PerceptionKey())));
+        int health = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.HealthKey())));
         // The local player's current health comes from the player store, not from per-character
         // save data.
         if (playerNum == 0) health = UnityScript.Lang.UnityBuiltins.parseInt(PlayerStore.GetString(Strings.LocalHealthKey()));
-        int maxHealth = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.MaxHealthKey())));
-        int maxStamina = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.MaxStaminaKey())));
-        int rank = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.RankKey())));
+        int maxHealth = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.MaxHealthKey())));
+        int maxStamina = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.MaxStaminaKey())));
+        int rank = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.RankKey())));
         // Injured means health below a quarter of max health, rounded. With max health 90 the
         // threshold is Round(22.5), which is 22 under Unity's round-half-to-even, so health 21 is
         // injured and 22 is not.
@@ -191,9 +191,9 @@ public partial class DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBehav
         filler07 = 68;
         // The speed factor is kept in protected form and read back with Reveal at each use.
         float speedFactor = PlayerStore.Protect(1f);
-        if (SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.SpeedFactorKey())).ToString() != Strings.UnsetValue())
+        if (ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.SpeedFactorKey())).ToString() != Strings.UnsetValue())
         {
-            speedFactor = PlayerStore.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(SaveData.GetString(Strings.EntryKey(keyPrefix, Strings.SpeedFactorKey()))));
+            speedFactor = PlayerStore.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(ProfileStorage.GetString(StringHelper.Concat(keyPrefix, Strings.SpeedFactorKey()))));
             filler11 = 71;
         }
         // Walk and run share the agility term; agility 50 gives 2.3 × 1.3 × 1.35 × factor, about
@@ -234,25 +234,25 @@ public partial class DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBehav
             PlayerStore.sprintSpeed = PlayerStore.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(4.5f * (1f + 0.005f * agility) * 1.2f * PlayerStore.Reveal(speedFactor)));
             filler21 = (int)spare7;
         }
-        PlayerStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.EntryKey(keyPrefix, Strings.HealthRatioKey()), healthRatio);
+        PlayerStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(keyPrefix, Strings.HealthRatioKey()), healthRatio);
         filler23 = (int)(97 + filler10);
-        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(PlayerStore), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { Strings.EntryKey(keyPrefix, Strings.CurrentRankKey()), rank }, typeof(UnityEngine.MonoBehaviour));
+        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(PlayerStore), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { StringHelper.Concat(keyPrefix, Strings.CurrentRankKey()), rank }, typeof(UnityEngine.MonoBehaviour));
         filler02 = (int)spare8;
-        PlayerStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.EntryKey(keyPrefix, Strings.WalkSpeedKey()), walkSpeed);
+        PlayerStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(keyPrefix, Strings.WalkSpeedKey()), walkSpeed);
         filler20 = 56f;
-        PlayerStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.EntryKey(keyPrefix, Strings.RunSpeedKey()), runSpeed);
+        PlayerStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(keyPrefix, Strings.RunSpeedKey()), runSpeed);
         filler31 = (int)(filler32 + filler19);
-        PlayerStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.EntryKey(keyPrefix, Strings.SwayKey()), sway);
+        PlayerStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(keyPrefix, Strings.SwayKey()), sway);
         filler15 = 36.75f;
-        PlayerStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.EntryKey(keyPrefix, Strings.AimSkillKey()), aimSkill);
+        PlayerStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(keyPrefix, Strings.AimSkillKey()), aimSkill);
         filler07 = filler33 - filler01;
-        PlayerStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.EntryKey(keyPrefix, Strings.RecoilKey()), recoil);
+        PlayerStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(keyPrefix, Strings.RecoilKey()), recoil);
         filler05 = 58.75f;
-        PlayerStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.EntryKey(keyPrefix, Strings.DamageResistanceKey()), damageResistance);
+        PlayerStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(keyPrefix, Strings.DamageResistanceKey()), damageResistance);
         filler08 = (int)(48 - filler13);
-        PlayerStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.EntryKey(keyPrefix, Strings.AwarenessKey()), awareness);
+        PlayerStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(keyPrefix, Strings.AwarenessKey()), awareness);
         filler34 += filler11;
-        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(PlayerStore), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { Strings.EntryKey(keyPrefix, Strings.CurrentMaxHealthKey()), maxHealth }, typeof(UnityEngine.MonoBehaviour));
+        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(PlayerStore), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { StringHelper.Concat(keyPrefix, Strings.CurrentMaxHealthKey()), maxHealth }, typeof(UnityEngine.MonoBehaviour));
         filler06 = filler35 + filler14;
         // Saves once, after every value above has been stored.
         PlayerStore.Save();

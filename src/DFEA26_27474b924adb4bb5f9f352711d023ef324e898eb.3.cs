@@ -389,7 +389,7 @@ public partial class DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBehav
             DFEA26_682f10d2ecf8db19bba4976a37f19a5d0619b026 = (int)epsilon;
         }
         else if (playerNum < 20 && playerNum > 0)
-            DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(
+            CachedReferences.instance.cached_sfsHandler.DestroyPlayerMarker(
                 playerNum,
                 true);
     }

@@ -176,6 +176,20 @@ public partial class DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBehav
 				state = pass;
 				owner = self_;
 			}
+			
+			internal System.Collections.IEnumerator routine;
+			
+			/// <summary>
+			/// Runs the death sequence, whose body stands as the iterator DFEA26_130888b8….
+			/// </summary>
+			public override bool MoveNext(){
+				if (routine == null)
+					routine = owner.DFEA26_130888b88ebfe7026982d5e99f8096c6a97bc61e(state);
+				if (!routine.MoveNext())
+					return false;
+				_current = (UnityEngine.WaitForSeconds)routine.Current;
+				return true;
+			}
 		}
 	}
 }

@@ -82,7 +82,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
 							// a key starting "3_" gives blockIndex 3.
 							string indexText = (blockKey.Substring( 0,blockKey.IndexOf( "_" ) ));
 							int blockIndex = UnityScript.Lang.UnityBuiltins.parseInt( indexText );
-							manifest = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest;
+							manifest = CachedReferences.instance.cached_globalExteriorManifest;
 							// The checks are not exclusive; from the third check on, a later match
 							// overwrites an earlier one, so the last marker found wins. If none
 							// match, levelName stays null.

@@ -11,7 +11,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 		yield return StartCoroutine(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
 		DFEA26_787cd5d7103c14d4e1f2a14aeceeeb077f4e5e53 -= DFEA26_b625027e2621b844e6b2d7272f6ac864bde3e1e9;
 		
-		GameObject cached_player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+		GameObject cached_player = CachedReferences.instance.cached_player0;
 		if(cached_player != null)
 		{
 			DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, cached_player, 1.0f);

@@ -57,6 +57,19 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
                 this.atx = data;
                 this.aty = self_;
             }
+            internal System.Collections.IEnumerator atz;
+            /// <summary>
+            /// Runs the map-cell load, whose body stands as the iterator DFEA26_6185e204….
+            /// </summary>
+            public override bool MoveNext()
+            {
+                if (this.atz == null)
+                    this.atz = this.aty.DFEA26_6185e2049d54592bf52506509f754c774f9e9c71(this.atu, this.atv, this.atw, this.atx);
+                if (!this.atz.MoveNext())
+                    return false;
+                this._current = (UnityEngine.Coroutine)this.atz.Current;
+                return true;
+            }
         }
     }
 }

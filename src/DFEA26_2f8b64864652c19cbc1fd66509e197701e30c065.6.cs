@@ -225,7 +225,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
                         DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065.DFEA26_ad5dbba2e3cabd5a6b0d2e4c8c28edfdef8cbc2b = 94;
                         // cached_player0 must already be set when the coroutine first runs, since
                         // every step reads player.
-                        player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+                        player = CachedReferences.instance.cached_player0;
                         startPosition = player.transform.position;
                         // The clamped copy is the fallback spot for later scene changes once the
                         // default spot has been used, so the player is never returned below y =
@@ -259,6 +259,14 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
                 }
             }
         }
+    }
+    /// <summary>
+    /// Fills tile (x, y) as a coroutine; cars, misc, first and second switch the vehicle, misc,
+    /// body and interior-misc stages on. The last argument is not used.
+    /// </summary>
+    public virtual IEnumerator DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(int x, int y, object cars, object misc, object first, object second, object context)
+    {
+        return new gg(x, y, cars, misc, first, second, this).GetEnumerator();
     }
     [Serializable]
     internal sealed partial class gg : Boo.Lang.GenericGenerator<WaitForSeconds>
@@ -350,6 +358,20 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
                 bad = first;
                 bae = second;
                 baf = self_;
+            }
+            internal IEnumerator bag;
+            /// <summary>
+            /// Runs the tile fill, whose body stands as the iterator GenerateExterior; the four
+            /// flags say which stages (vehicles, misc, bodies, interior misc) start switched on.
+            /// </summary>
+            public override bool MoveNext ()
+            {
+                if (bag == null)
+                    bag = baf.GenerateExterior(azz, baa, Boo.Lang.Runtime.RuntimeServices.ToBool(bab), Boo.Lang.Runtime.RuntimeServices.ToBool(bac), Boo.Lang.Runtime.RuntimeServices.ToBool(bad), Boo.Lang.Runtime.RuntimeServices.ToBool(bae));
+                if (!bag.MoveNext())
+                    return false;
+                _current = (WaitForSeconds)bag.Current;
+                return true;
             }
         }
     }

@@ -3,7 +3,7 @@ using System.Collections;
 using Spawner = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416;
 using Rng = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b;
 using LevelData = DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c;
-using ManifestHolder = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c;
+using ManifestHolder = CachedReferences;
 using Biomes = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
 
 public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehaviour
@@ -14,7 +14,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 	/// props, then the region scenery, then clutter and bodies. The counts of clutter and bodies
 	/// grow with distance from the centre.
 	/// </summary>
-	public IEnumerator GenerateExterior (int xPos, int zPos)
+	public IEnumerator GenerateExterior (int xPos, int zPos, bool spawnVehicles, bool spawnMisc, bool spawnBodies, bool spawnInteriorMisc)
 	{
 		float offsetA = 42f;
 		float offsetB = 52.75f;
@@ -24,17 +24,13 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 		float offsetF = 27.75f;
 		float offsetG = 92.75f;
 		float offsetH = 34.5f;
-		bool spawnVehicles = false;
-		bool spawnMisc = false;
-		bool spawnBodies = false;
-		bool spawnInteriorMisc = false;
 		int i;
 		int j;
 
 		DFEA26_034eda95c38bf98d944c9cac09bcd830da1ca632();
 		DFEA26_787cd5d7103c14d4e1f2a14aeceeeb077f4e5e53 = 139;
 
-		var Picker_Ashwoods = ManifestHolder.instance.cached_globalExteriorManifest;
+		var Picker_Ashwoods = CachedReferences.instance.cached_globalExteriorManifest;
 		int Var_DistanceRandomness;
 		// Distance uses Manhattan form around the point (0, 20) and is clamped to 30..70. For
 		// example, tile (10, 45) gives 10 + 25 = 35, and tile (60, 60) gives 100, which is clamped

@@ -346,7 +346,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
     /// </summary>
     public static void DFEA26_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(object hash)
     {
-        DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb(
+        ProfileStorage.SaveProfileValue(
             DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d0072a8974da4a518dd187d704fc48ed15912294f(), rushSize, RuntimeServices.UnboxBoolean(hash));
         DFEA26_a6cee3648edbfe8c0f1d8171236b81e97b462695 = DFEA26_841f737264f993a1968c9444c86f665371b718a4
                                                             + DFEA26_fc977f416d182af65ca9bd26c523af944d56e465;
@@ -383,7 +383,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
     {
         // Must use the same key as the save method so that a saved value is the one read back.
         rushSize =
-            DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_0932cccb3b1e1e50db2d929838e00a2411456280(
+            ProfileStorage.LoadProfileInt(
                 DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d0072a8974da4a518dd187d704fc48ed15912294f(), true);
         DFEA26_a6cee3648edbfe8c0f1d8171236b81e97b462695 = 179.75f;
     }

@@ -183,7 +183,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
         // The manifest is fetched from the shared instance only when the field is not already a
         // live object. Unity's bool conversion also treats a destroyed object as unset.
         if (!(bool)DFEA26_e41a5a10ca932acb069e86740f534880efce30e7)
-            DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalEnemyManifest;
+            DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = CachedReferences.instance.cached_globalEnemyManifest;
         int prefabIndex;
         GameObject[] instances;
         DFEA26_691fae3234a772cc84addbce07dc33943c804958[] enemies;

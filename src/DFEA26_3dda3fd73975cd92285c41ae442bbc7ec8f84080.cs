@@ -32,7 +32,7 @@ public class DFEA26_3dda3fd73975cd92285c41ae442bbc7ec8f84080 : MonoBehaviour
             }
         }
 
-        GlobalExteriorManifest manifest = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest;
+        GlobalExteriorManifest manifest = CachedReferences.instance.cached_globalExteriorManifest;
         Component[] renderers = this.gameObject.GetComponentsInChildren(typeof(Renderer));
         for (int index = 0; index < renderers.Length; index++)
         {

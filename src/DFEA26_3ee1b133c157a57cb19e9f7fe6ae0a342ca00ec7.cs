@@ -192,7 +192,7 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
         secondSoundObject = transform.Find((string)DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5175a057fe0557d830bab696e87274d6c0d6c2b3f()).gameObject;
         secondAudioSource = (AudioSource)secondSoundObject.GetComponent(typeof(AudioSource));
         // Needs the shared instance to exist before this Awake runs; a null instance throws here.
-        globalManifest = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest;
+        globalManifest = CachedReferences.instance.cached_globalPlayerManifest;
         // Until this line runs, configValueB keeps its field default of 6.
         configValueB = UnityBuiltins.parseFloat(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f1f602fa552aaa0768f08f99785997f5e610f7adf()));
         // Both lookups come after the sound and settings steps, so a failure above leaves these

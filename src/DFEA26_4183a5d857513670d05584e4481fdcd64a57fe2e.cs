@@ -1,4 +1,4 @@
-public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEngine.MonoBehaviour 
+public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf 
 {
 	public static void DFEA26_f40fe1ccfa4589b9c6a7764a1a6fbb96b72a00d8()
 	{

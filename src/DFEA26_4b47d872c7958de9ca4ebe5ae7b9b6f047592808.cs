@@ -57,9 +57,9 @@ public class DFEA26_4b47d872c7958de9ca4ebe5ae7b9b6f047592808 : MonoBehaviour
 
             // The first pass only picks up the player's transform. The timer is not reset, so the
             // volume is computed on the next frame.
-            if (!((listenerPlayerTransform)) && ((DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.transform)))
+            if (!((listenerPlayerTransform)) && ((CachedReferences.instance.cached_player0.transform)))
             {
-                listenerPlayerTransform = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.transform;
+                listenerPlayerTransform = CachedReferences.instance.cached_player0.transform;
             }
             else
             {

@@ -202,7 +202,7 @@ void ExecuteAttack (){
 					hitType=1;
 						DFEA26_55e59f82d2cf3c643cb817b155723f15174d77d9 = (int)seedA;
 				}
-				DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum,DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[hitIndex].transform.position),
+				DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum,CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[hitIndex].transform.position),
 				DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137*damageFactor,
 				DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[hitIndex].transform.forward*-1,hitType);
 					DFEA26_d8c260db07294df0e004bd89ea202a99d384fba6 = (int)seedB;
@@ -273,7 +273,7 @@ void ExecuteAttack (){
 						((DFEA26_70e7810173927cca4b28112355754a621d182903)targets[j].GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903))).DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137*damageScale,
 						DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc , (float)willGrantExp , DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53,DFEA26_173450901646f3b415a04da5abefa37679a65c3e ,1,
 							DFEA26_67541015dcf8f671e8229041f43030a5ebea239f,true,true,string.Empty,0f,0f,wUniqueAttributes,
-							DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(targets[j].transform.position),
+							CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(targets[j].transform.position),
 							DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
 							DFEA26_4e12429ef08bca643dacac972205d32debc12e05 = (int)seedC;
 						if(playerNum==0){

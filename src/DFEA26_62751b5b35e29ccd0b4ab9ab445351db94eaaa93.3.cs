@@ -6,10 +6,39 @@ using UnityScript.Lang;
 
 public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehaviour
 {
+    /// <summary>
+    /// Startup sequence; the server object starts it as a coroutine. Its body is bu's enumerator.
+    /// </summary>
+    public virtual System.Collections.IEnumerator StartGame()
+    {
+        return new bu(this).GetEnumerator();
+    }
+
     internal sealed partial class bu : GenericGenerator<object>
     {
+        internal DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 adk;
+
+        public bu(DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 self_)
+        {
+            adk = self_;
+        }
+
+        public override System.Collections.Generic.IEnumerator<object> GetEnumerator() => new bv(adk);
+
         internal sealed partial class bv : GenericGeneratorEnumerator<object>, System.Collections.IEnumerator
         {
+            internal DFEA26_8319611091c4606f789ba35b80525fc8f4e04cd4 adl;
+            internal DFEA26_3ea952523af1b2d694e758644786d1f4e340fa95 adm;
+            internal float adn;
+            internal float ado;
+            internal int adp;
+            internal DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 adq;
+
+            public bv(DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 self_)
+            {
+                adq = self_;
+            }
+
             /// <summary>
             /// Resumable startup sequence driven as a coroutine. _state 0 is a fresh start, 2 to 5
             /// are the wait points below, and 1 means finished. Each later block is guarded by
@@ -48,8 +77,8 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
                         .DFEA26_c8d931c26a486e3fa20e8e364ad7bbe9c693a960f()).AddComponent<DFEA26_3ea952523af1b2d694e758644786d1f4e340fa95>()
                         ;
 
-                    DFEA26_6261e6d1502001cf8ab911b945222a14e85046af
-                        .DFEA26_666458fcc7b86319c77663b3416cb3720ccc5592((DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd
+                    ProfileStorage
+                        .SelectProfile((DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd
                             .DFEA26_fd70e1969c09080d4d0bf9f9b5041439c5876187).ToString());
 
                     DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
@@ -92,20 +121,20 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
                     // therefore depends on the same value whose string was passed on during
                     // first-time setup. The default is false when nothing is stored.
                     DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
-                        .DFEA26_15c0e1e6865580a8b06d057fcba1f311d69f0ed9 = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af
-                        .DFEA26_9438f51e175fa12abf8be6437ba17cf58b606e08(RuntimeServices.op_Addition((object)(DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd
+                        .DFEA26_15c0e1e6865580a8b06d057fcba1f311d69f0ed9 = ProfileStorage
+                        .LoadGlobalBool(RuntimeServices.op_Addition((object)(DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd
                             .DFEA26_fd70e1969c09080d4d0bf9f9b5041439c5876187), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
                             .DFEA26_8d2a77a51480f7bb96ac68e126b05e97253f1af2f()), false);
 
                     DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
                         .DFEA26_6ae614773dea9be8436d5738a827c87e0174726a = 5.75f;
                     DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
-                        .DFEA26_624fb216e240ba67d4fee1737cf02fcbe74f610c = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af
-                        .DFEA26_f4e42939f1cc6b3184e7a24442efa01ede0bc1c9(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
+                        .DFEA26_624fb216e240ba67d4fee1737cf02fcbe74f610c = ProfileStorage
+                        .LoadGlobalString(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
                             .DFEA26_ae9e31b6e6698d7376b6baca19cf3a2f1f1179f7f(), string.Empty);
                     DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
                         .DFEA26_6ae614773dea9be8436d5738a827c87e0174726a = 93f;
-                    DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c
+                    CachedReferences
                         .instance
                         .cached_sfsMultiplayer
                         .privateInstanceKeyword = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
@@ -142,15 +171,15 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
                     }
 
                     DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
-                        .DFEA26_f0f91b5e2346f2a7e2410711d82589c73d97c7ce = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af
-                        .DFEA26_9438f51e175fa12abf8be6437ba17cf58b606e08(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
+                        .DFEA26_f0f91b5e2346f2a7e2410711d82589c73d97c7ce = ProfileStorage
+                        .LoadGlobalBool(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
                             .DFEA26_50451686ec69d0a67afc660db35b5629cd8e9dfaf(), false);
                     DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
                         .DFEA26_f744e8941f17f39b4067dddebd2db25b5a567d95 = 95.5f - DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
                         .DFEA26_97a5f79d6b342ec1b28d36909e7a52bcf1d90f57;
                     DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
-                        .DFEA26_31c08faf72d352f9bb727bf6e3e8155451187c2c = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af
-                        .DFEA26_9438f51e175fa12abf8be6437ba17cf58b606e08(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
+                        .DFEA26_31c08faf72d352f9bb727bf6e3e8155451187c2c = ProfileStorage
+                        .LoadGlobalBool(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
                             .DFEA26_f59a0c8a7d55c97e881bd3918cdbdac64133b642f(), false);
                     DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
                         .DFEA26_cc297eda96dfb4699dfe8336361b826ec8f259b9 = ((int)(DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
@@ -158,8 +187,8 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
                         .DFEA26_f744e8941f17f39b4067dddebd2db25b5a567d95));
 
                     DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
-                        .DFEA26_88dcd519eaecc8b086e83916ff72b5c55ab031d2 = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af
-                        .DFEA26_9438f51e175fa12abf8be6437ba17cf58b606e08(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
+                        .DFEA26_88dcd519eaecc8b086e83916ff72b5c55ab031d2 = ProfileStorage
+                        .LoadGlobalBool(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
                             .DFEA26_a979b28b8870a8f45dac0bf6b96461a2bd0c3dc4f(), false);
                     DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
                         .DFEA26_10f555ed176bf4ac6eae631c84e01fe72ba5720e = ((int)(65 - DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
@@ -167,21 +196,21 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
                     // This read falls back to 100 when nothing is stored, unlike the boolean reads
                     // around it, which fall back to false or true.
                     DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
-                        .DFEA26_04aeffc715b6330a589f08ed1ee184fb127bce9b = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af
-                        .DFEA26_0ddec88c479b0abf5f1c6e937d319f9a8b23f94a(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
+                        .DFEA26_04aeffc715b6330a589f08ed1ee184fb127bce9b = ProfileStorage
+                        .LoadGlobalFloat(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
                             .DFEA26_e67e68fd74754823917670df5c2ff1723c1f73c5f(), 100f);
                     DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
                         .DFEA26_40f63a7089995750cc64c0b2ed51445c03f07918 = 9 +
                         DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
                             .DFEA26_ecf8ca4dbcc96e9be90f1a3c0e29c2f943b47ad9;
                     DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
-                        .DFEA26_c4d0485a68789de76a7869278992055b1b335524 = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af
-                        .DFEA26_9438f51e175fa12abf8be6437ba17cf58b606e08(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
+                        .DFEA26_c4d0485a68789de76a7869278992055b1b335524 = ProfileStorage
+                        .LoadGlobalBool(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
                             .DFEA26_4cf14e9d2fde4f5f4564c8cddb6b053bff8f7caaf(), true);
                     DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
                         .DFEA26_dea01c35299b75d652c97b3ec09edba745bd8604 = -65.75f;
-                    adn = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af
-                        .DFEA26_0ddec88c479b0abf5f1c6e937d319f9a8b23f94a(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
+                    adn = ProfileStorage
+                        .LoadGlobalFloat(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
                             .DFEA26_a077502364ad56c7e1bd35330f1eaa6a528f953df());
                     DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
                         .DFEA26_3b813f3baf3cdf1c14b25f798517aa00f84fb3c9 = -1;
@@ -198,15 +227,15 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
                             .DFEA26_f0f4e28dea64d38c619caba4d009de0510a1dd9f(((object)1f));
 
                     DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
-                        .DFEA26_9752222c320555ddb82938faaf8c0e857fbb627b = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af
-                        .DFEA26_9438f51e175fa12abf8be6437ba17cf58b606e08(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
+                        .DFEA26_9752222c320555ddb82938faaf8c0e857fbb627b = ProfileStorage
+                        .LoadGlobalBool(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
                             .DFEA26_e208ab9ead10cd8b6c3101cd84272011d9092ee4f(), true);
                     DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
                         .DFEA26_cc297eda96dfb4699dfe8336361b826ec8f259b9 = 88 +
                         DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
                             .DFEA26_1b2e014be8b38ccf7f5cdb972ccafa0b94d0bc33;
-                    adn = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af
-                        .DFEA26_6ce581348009f83f90c17c6bbf3848ba931b3c4e(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
+                    adn = ProfileStorage
+                        .LoadGlobalInt(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
                             .DFEA26_0b668cbe26d5b4974c7439825a01dbf9ff1c60e2f());
                     DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
                         .DFEA26_5bc46c0c2b386b1e35b26075afe938f893cad23b = ((int)(52 +
@@ -224,8 +253,8 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
                     // The stored boolean is passed straight through, with true as the default when
                     // the key is absent.
                     DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
-                        .DFEA26_76974591ac922265696cc3c5aa37572ef0e672b9((DFEA26_6261e6d1502001cf8ab911b945222a14e85046af
-                            .DFEA26_9438f51e175fa12abf8be6437ba17cf58b606e08(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
+                        .DFEA26_76974591ac922265696cc3c5aa37572ef0e672b9((ProfileStorage
+                            .LoadGlobalBool(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
                                 .DFEA26_a9c3119c0781237ab7f5bb7c383395c71f2157a7f(), true))
                         );
                     DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
@@ -235,8 +264,8 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
                             .DFEA26_7b3a2e36e6d635daaa40096c3a5ec38ddd800ffb))
                         ;
 
-                    adn = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af
-                        .DFEA26_0ddec88c479b0abf5f1c6e937d319f9a8b23f94a(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
+                    adn = ProfileStorage
+                        .LoadGlobalFloat(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
                             .DFEA26_d8beeb7aa815662694a7093349eed755f90bfa1ff());
                     DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
                         .DFEA26_7b3a2e36e6d635daaa40096c3a5ec38ddd800ffb = ((int)thirdValue);
@@ -255,7 +284,7 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
 
                     // This runs only after all the reads above, so anything it does sees the
                     // values they just applied.
-                    DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c
+                    CachedReferences
                         .instance
                         .cached_musicAI
                         .DFEA26_8cea64eb0ef9e699a7f284303bbde83c3f3206e7();

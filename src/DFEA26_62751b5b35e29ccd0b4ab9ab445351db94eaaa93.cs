@@ -149,7 +149,7 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
         DFEA26_1a8857cceaf782e9691fea7eca758585643af2a6 = 25.5f + DFEA26_66b9f18c18dec54813aaec6df0fc0c4cd556358f;
         // The multiplayer reference comes from the shared instance's cached field. The server
         // calls below also go through that instance's cached server object.
-        MPScript = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
+        MPScript = CachedReferences.instance.cached_sfsMultiplayer;
         DFEA26_a8ffc1f37118f14de11296b07bfb985c24d840e1 = DFEA26_b1583541f1ccafb74967c8252fb7c2b9392d8320 + DFEA26_a072f345a948bbacac0b7936145461bb50a76f17;
         DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_11bc5e92eb4e019a988ae49cc7181796e903158d();
         DFEA26_a072f345a948bbacac0b7936145461bb50a76f17 = 28 + DFEA26_5cb0355b5198909c9592a53801b90fd57e2b532d;
@@ -184,7 +184,7 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
                 // encoded session and password. parts[1] is read unconditionally, so the argument
                 // must contain at least one space after the user id.
                 string[] parts = args[1].Split(" "[0]);
-                DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_dfServerObject.SendUserID(parts[0]);
+                CachedReferences.instance.cached_dfServerObject.SendUserID(parts[0]);
                 DFEA26_a3cd19fea29a668ec45568b02f010adbb4a2be31 = 39.25f;
                 // The decoded text holds the session and password with their characters
                 // interleaved. Each pass of the loop below moves one character.
@@ -223,12 +223,12 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
                 }
                 // The server object receives the user id, then the password, then the session.
                 // StartGame is sent only after all three.
-                DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_dfServerObject.SendPassword(password);
+                CachedReferences.instance.cached_dfServerObject.SendPassword(password);
                 DFEA26_b1583541f1ccafb74967c8252fb7c2b9392d8320 = (int)ninthOffset;
-                DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_dfServerObject.SendSession(session);
+                CachedReferences.instance.cached_dfServerObject.SendSession(session);
                 DFEA26_b6622b78df53a28acdff7d9907255c0323cffc51 = (int)tenthOffset;
                 // StartGame is given an empty string.
-                DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_dfServerObject.StartGame(string.Empty);
+                CachedReferences.instance.cached_dfServerObject.StartGame(string.Empty);
                 DFEA26_31a98d0b118310ab5dc1f5088070f5cf8fd588a1 = (int)(DFEA26_e39076598d333555ec3c4802cfb1094e8a48c7a4 - DFEA26_4211a5b2fea01746ebd4553a8f6c97278c686080);
             } else {
                 // With no launch argument, a page from the string table is opened and the

@@ -211,7 +211,7 @@ public partial class DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBehav
 			// Other players are reported only for slots 1 to 19. Values of 20 or more, and
 			// negatives, send no notice.
 			if (playerNum < 20 && playerNum > 0)
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(playerNum, true);
+				CachedReferences.instance.cached_sfsHandler.DestroyPlayerMarker(playerNum, true);
 		}
 	}
 

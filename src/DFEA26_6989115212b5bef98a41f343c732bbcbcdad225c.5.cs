@@ -265,7 +265,7 @@ public partial class DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBehav
                     // Only numbers from 1 to 19 are reported through the handler; other nonzero
                     // numbers are still recorded above but not sent.
                     if (self_.playerNum < 20 && self_.playerNum > 0)
-                        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(self_.playerNum, true);
+                        CachedReferences.instance.cached_sfsHandler.DestroyPlayerMarker(self_.playerNum, true);
                     YieldDefault(1);
                     return false;
                 }

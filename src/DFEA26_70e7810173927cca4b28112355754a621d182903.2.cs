@@ -7,8 +7,130 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
 {
     internal sealed partial class et : Boo.Lang.GenericGenerator<object>
     {
+        internal float akt;
+        internal Vector3 aku;
+        internal int akv;
+        internal object akw;
+        internal object akx;
+        internal int aky;
+        internal object akz;
+        internal object ala;
+        internal object alb;
+        internal object alc;
+        internal object ald;
+        internal object ale;
+        internal Vector3 alf;
+        internal float alg;
+        internal DFEA26_70e7810173927cca4b28112355754a621d182903 alh;
+
+        public et(float multiplier, Vector3 force, int pierce, object crit, object damageType, int effect, object hitEffect, object overridePrefab, object prefabPool, object prefabHolder, object id, object extraData, Vector3 bulletOriginPosition, float triggerTime, DFEA26_70e7810173927cca4b28112355754a621d182903 self_)
+        {
+            akt = multiplier;
+            aku = force;
+            akv = pierce;
+            akw = crit;
+            akx = damageType;
+            aky = effect;
+            akz = hitEffect;
+            ala = overridePrefab;
+            alb = prefabPool;
+            alc = prefabHolder;
+            ald = id;
+            ale = extraData;
+            alf = bulletOriginPosition;
+            alg = triggerTime;
+            alh = self_;
+        }
+
+        public override System.Collections.Generic.IEnumerator<object> GetEnumerator()
+        {
+            return new eu(akt, aku, akv, akw, akx, aky, akz, ala, alb, alc, ald, ale, alf, alg, alh);
+        }
+
         internal sealed partial class eu : Boo.Lang.GenericGeneratorEnumerator<object>, IEnumerator
         {
+            internal float ali;
+            internal float alj;
+            internal float alk;
+            internal float all;
+            internal float alm;
+            internal float aln;
+            internal float alo;
+            internal float alp;
+            internal float alq;
+            internal float alr;
+            internal object als;
+            internal int alt;
+            internal AudioSource alu;
+            internal float alv;
+            internal bool alw;
+            internal int alx;
+            internal float aly;
+            internal object alz;
+            internal int ama;
+            internal int amb;
+            internal DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a amc;
+            internal int amd;
+            internal string ame;
+            internal DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a amf;
+            internal Rigidbody amg;
+            internal int amh;
+            internal GameObject ami;
+            internal float amj;
+            internal GameObject amk;
+            internal DFEA26_c56676cdadf68b0c5a08857db6d7bdee109b437a aml;
+            internal float amm;
+            internal int amn;
+            internal Collider[] amo;
+            internal DFEA26_70e7810173927cca4b28112355754a621d182903 amq;
+            internal string amr;
+            internal float ams;
+            internal float amt;
+            internal int amu;
+            internal int amv;
+            internal string amw;
+            internal float amx;
+            internal string amy;
+            internal float amz;
+            internal float ana;
+            internal int anb;
+            internal Collider[] anc;
+            internal DFEA26_70e7810173927cca4b28112355754a621d182903 anf;
+            internal float aok;
+            internal Vector3 aol;
+            internal int aom;
+            internal object aon;
+            internal object aoo;
+            internal int aop;
+            internal object aoq;
+            internal object aor;
+            internal object aos;
+            internal object aot;
+            internal object aou;
+            internal object aov;
+            internal Vector3 aow;
+            internal float aox;
+            internal DFEA26_70e7810173927cca4b28112355754a621d182903 aoy;
+
+            public eu(float multiplier, Vector3 force, int pierce, object crit, object damageType, int effect, object hitEffect, object overridePrefab, object prefabPool, object prefabHolder, object id, object extraData, Vector3 bulletOriginPosition, float triggerTime, DFEA26_70e7810173927cca4b28112355754a621d182903 self_)
+            {
+                aok = multiplier;
+                aol = force;
+                aom = pierce;
+                aon = crit;
+                aoo = damageType;
+                aop = effect;
+                aoq = hitEffect;
+                aor = overridePrefab;
+                aos = prefabPool;
+                aot = prefabHolder;
+                aou = id;
+                aov = extraData;
+                aow = bulletOriginPosition;
+                aox = triggerTime;
+                aoy = self_;
+            }
+
             /// <summary>
             /// Resumes the hit routine. State 1 means it has finished. States 2, 3 and 4 are the
             /// points after each yield. Any other state runs the hit from the start.
@@ -288,7 +410,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
                             alu.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
                             alu.volume = 0.55f;
                             alu.pitch = 0.65f + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
-                            alu.clip = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest.DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f(GetAttributeString(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0f858951e7e63aa73b7976423d781854c988ba9df()));
+                            alu.clip = CachedReferences.instance.cached_globalPlayerManifest.DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f(GetAttributeString(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0f858951e7e63aa73b7976423d781854c988ba9df()));
                             alu.Play();
                         }
                         // The current target and state are saved before the hit can stun, so they

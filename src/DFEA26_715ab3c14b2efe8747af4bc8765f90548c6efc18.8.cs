@@ -53,7 +53,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 		if (hitList[i].collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_061839839d9ac50dc64ffec304294b2ca24e587ef()) && hitList[i].collider.name != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b5b5f345620d56ced67bdef4b9152435ca733f52f())
 		{
 		    DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum,
-									      DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hitList[i].point), dmg, direction, (int) crit);
+									      CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(hitList[i].point), dmg, direction, (int) crit);
 
 		    // The critical tally only rises for player 0's critical shots.
 		    if (crit == 1 && playerNum==0)
@@ -93,7 +93,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 		    if (target.isABandit && playerNum == 0)
 		    {
 			DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum,
-									      DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hitList[i].point), dmg, direction, (int) crit);
+									      CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(hitList[i].point), dmg, direction, (int) crit);
 		    }		  
 
 		    // Unless the flag here is set, a target the match rule check rejects takes no damage,

@@ -55,7 +55,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 				}
 				if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(sortedHits[i], "collider"), "CompareTag", new object[1] { DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_061839839d9ac50dc64ffec304294b2ca24e587ef() }, typeof(MonoBehaviour))))
 				{
-					DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[i], "point")), hitDamage, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
+					DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[i], "point")), hitDamage, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
 					DFEA26_476a0742b60da664a0ca42623bcbf4aca6d33df8 = (int)(98.25f - DFEA26_e7581e4540461436749a3bd29458fbcfef36f4fb);
 					// Crits are counted only when crit is exactly 1 and playerNum is 0.
 					if (RuntimeServices.EqualityOperator(crit, 1) && playerNum == 0)
@@ -106,7 +106,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 					// 0. It does not affect whether damage is dealt.
 					if (RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(target, "isABandit")) && playerNum == 0)
 					{
-						DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[i], "point")), hitDamage, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
+						DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint((Vector3)UnityRuntimeServices.GetProperty(sortedHits[i], "point")), hitDamage, (Vector3)direction, RuntimeServices.UnboxInt32(crit));
 						DFEA26_bf550a044ae544e43eebaa3fb9e3a2b0051a042d = (int)banditTrack;
 					}
 					// The versus check runs only when this isABandit flag is false. When the flag

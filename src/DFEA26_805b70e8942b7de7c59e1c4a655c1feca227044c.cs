@@ -237,7 +237,7 @@ public partial class DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c : UnityEngi
         float value = 76.5f;
         // The call before the write and the call after it both run only when hash is truthy, so
         // they stay paired around the save.
-        if ( Boo.Lang.Runtime.RuntimeServices.ToBool ( hash ) ) DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_67045ef1f9fca8b7dc621a1af619ac5aacd51b61 (  );
+        if ( Boo.Lang.Runtime.RuntimeServices.ToBool ( hash ) ) ProfileStorage.CheckHash (  );
         // A fresh builder is assigned to the static field on every save, so text from an earlier
         // call never leaks into this one.
         DFEA26_1fb1c8649a370a52106a2276161d5fe694a811e1 = new System.Text.StringBuilder (  );
@@ -267,9 +267,9 @@ public partial class DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c : UnityEngi
         // Closes the array. With no task written the result is "[]".
         json = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0 ( json, "]" );
         
-        DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb ( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_db5a6bb4bb81f2dc0efba918b6244cc96d4d95c2f (  ), json, false );
+        ProfileStorage.SaveProfileValue ( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_db5a6bb4bb81f2dc0efba918b6244cc96d4d95c2f (  ), json, false );
         DFEA26_3b07da43657a2069dbd0501a4a0e580676bbeb3c = 88 - DFEA26_faefa30d4f1809f3c8d1fdde2967ae96090c591b;
-        if ( Boo.Lang.Runtime.RuntimeServices.ToBool ( hash ) ) DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_6607dda022be0efede3153ffc69556b1e36d3434 (  );
+        if ( Boo.Lang.Runtime.RuntimeServices.ToBool ( hash ) ) ProfileStorage.UpdateHash (  );
     }
     private static void DFEA26_99375d2b190d6de1ae0ae39c74a81a6b7c55969c ( System.Object arg0, System.Object arg1, System.Object arg2, System.Object arg3, System.Object arg4 )
     {

@@ -44,7 +44,7 @@ public class DFEA26_8588a3e7ee543b3ab74bbfa8bef1d10641cdf615 : MonoBehaviour
     {
         // Cached once in Awake, so Update never looks up the camera itself; the singleton must
         // exist before this object wakes.
-        mainCamera = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera;
+        mainCamera = CachedReferences.instance.cached_mainCamera;
     }
 
     void OnEnable()

@@ -84,11 +84,11 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : UnityEngine.MonoB
 		// cached instance. They are taken on the first call, and again whenever the stored
 		// reference is lost, for example after a scene unload destroys it.
 		if (!(bool)(UnityEngine.Object)sun)
-			sun = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sun;
+			sun = CachedReferences.instance.cached_sun;
 		if (!Boo.Lang.Runtime.RuntimeServices.ToBool(DFEA26_61e78b38a35369d8b6982f0f9a0f42d3ad2ebd0c))
-			DFEA26_61e78b38a35369d8b6982f0f9a0f42d3ad2ebd0c = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_musicAI;
+			DFEA26_61e78b38a35369d8b6982f0f9a0f42d3ad2ebd0c = CachedReferences.instance.cached_musicAI;
 		if (!Boo.Lang.Runtime.RuntimeServices.ToBool(DFEA26_bb2af2878e0882e9b60b944f419bc38cb607123d))
-			DFEA26_bb2af2878e0882e9b60b944f419bc38cb607123d = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject;
+			DFEA26_bb2af2878e0882e9b60b944f419bc38cb607123d = CachedReferences.instance.cached_loadingObject;
 		bool changed = false;
 		// The base fog density and fog colour are reset before the time-of-day setup runs. Any
 		// time value that matches no branch therefore leaves zero density and black fog, not the
@@ -154,7 +154,7 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : UnityEngine.MonoB
 			int index = 0;
 			UnityEngine.Light[] sceneLights = lights;
 			for (int count = ((System.Array)sceneLights).Length; index < count; index++)
-				if ((UnityEngine.Object)sceneLights[index] != (UnityEngine.Object)DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight && ((UnityEngine.Component)((UnityEngine.Component)sceneLights[index]).gameObject.transform.root).gameObject.tag != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8af36dad8ef21d1cbac5e7f976073a224a9135e8f() && ((UnityEngine.Object)((UnityEngine.Component)sceneLights[index]).gameObject).name != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_47d03940ac7809e1624e175d03f5e81188fcd6e6f() && ((UnityEngine.Object)((UnityEngine.Component)((UnityEngine.Component)sceneLights[index]).gameObject.transform.root).gameObject).name != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_cda82901413e79161c953a315732b7e4b862ea7ef() && ((UnityEngine.Object)((UnityEngine.Component)((UnityEngine.Component)sceneLights[index]).gameObject.transform.root).gameObject).name != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ddeebd0b2e1bc49047269e2252daeafd232e5583f())
+				if ((UnityEngine.Object)sceneLights[index] != (UnityEngine.Object)CachedReferences.instance.cached_sunLight && ((UnityEngine.Component)((UnityEngine.Component)sceneLights[index]).gameObject.transform.root).gameObject.tag != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8af36dad8ef21d1cbac5e7f976073a224a9135e8f() && ((UnityEngine.Object)((UnityEngine.Component)sceneLights[index]).gameObject).name != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_47d03940ac7809e1624e175d03f5e81188fcd6e6f() && ((UnityEngine.Object)((UnityEngine.Component)((UnityEngine.Component)sceneLights[index]).gameObject.transform.root).gameObject).name != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_cda82901413e79161c953a315732b7e4b862ea7ef() && ((UnityEngine.Object)((UnityEngine.Component)((UnityEngine.Component)sceneLights[index]).gameObject.transform.root).gameObject).name != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ddeebd0b2e1bc49047269e2252daeafd232e5583f())
 					((UnityEngine.Behaviour)sceneLights[index]).enabled = false;
 			DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_00d6560b95155f99e9bfcf0ab76a84b3e9be2a1c = false;
 		}
@@ -232,9 +232,9 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : UnityEngine.MonoB
 	/// </summary>
 	public static void DFEA26_f383e63523ae6b5d5f443defb8dc6121093776ee()
 	{
-		if (!(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.intensity <= 1f))
+		if (!(CachedReferences.instance.cached_sunLight.intensity <= 1f))
 		{
-			DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.intensity = 1f;
+			CachedReferences.instance.cached_sunLight.intensity = 1f;
 		}
 		if (!(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_6d8976b44306ddc511c859140c4ee046ea85774d <= 1.8f))
 		{
@@ -295,13 +295,13 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : UnityEngine.MonoB
 	{
 		DFEA26_fc376319b576a8dac5a2df301b5edce458e174ec = false;
 		DFEA26_f9e759e28a73e8848eabd6e8aeb094e29606a39e = false;
-		DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadowStrength = 0.8f;
+		CachedReferences.instance.cached_sunLight.shadowStrength = 0.8f;
 		string current = timeOfDay;
 		if (current == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7d46fec36ccf5bb5877d1ad576c0600b3408c163f())
 		{
 			DFEA26_fc376319b576a8dac5a2df301b5edce458e174ec = true;
 			DFEA26_f9e759e28a73e8848eabd6e8aeb094e29606a39e = false;
-			((UnityEngine.Component)DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight).gameObject.SetActive(true);
+			((UnityEngine.Component)CachedReferences.instance.cached_sunLight).gameObject.SetActive(true);
 			DFEA26_e853fb454218c867fee962fc7adfcdc3ce817958 = new UnityEngine.Color(1f, 0.79f, 0.1f, 1f);
 			DFEA26_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0.9f;
 			// At the matching quality setting, and outside interiors, the base sun intensity drops
@@ -329,7 +329,7 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : UnityEngine.MonoB
 			if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				DFEA26_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadowStrength = (float)0;
+				CachedReferences.instance.cached_sunLight.shadowStrength = (float)0;
 				DFEA26_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.1f;
 				DFEA26_2615c0f8a2e58c5d379558855578bf24f1aca6c9 = 0.1f;
 				DFEA26_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e = 0.1f;
@@ -339,7 +339,7 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : UnityEngine.MonoB
 		{
 			DFEA26_fc376319b576a8dac5a2df301b5edce458e174ec = true;
 			DFEA26_f9e759e28a73e8848eabd6e8aeb094e29606a39e = false;
-			((UnityEngine.Component)DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight).gameObject.SetActive(true);
+			((UnityEngine.Component)CachedReferences.instance.cached_sunLight).gameObject.SetActive(true);
 			DFEA26_e853fb454218c867fee962fc7adfcdc3ce817958 = new UnityEngine.Color(1f, 1f, 0.7f, 1f);
 			DFEA26_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0.9f;
 			if (DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8c442c2c54efeed3c7a1fcf1b394e11cf2ccc7bdf()) == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_401429e809f6339a0c776d8e5e15fbb1b1728be2f() && !DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
@@ -363,7 +363,7 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : UnityEngine.MonoB
 			if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				DFEA26_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadowStrength = (float)0;
+				CachedReferences.instance.cached_sunLight.shadowStrength = (float)0;
 				// The interior clip here is read from the same afternoon property as the outdoor
 				// one.
 				object interiorClip = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFEA26_bb2af2878e0882e9b60b944f419bc38cb607123d, "afternoonAmbient");
@@ -379,7 +379,7 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : UnityEngine.MonoB
 		{
 			DFEA26_fc376319b576a8dac5a2df301b5edce458e174ec = true;
 			DFEA26_f9e759e28a73e8848eabd6e8aeb094e29606a39e = false;
-			((UnityEngine.Component)DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight).gameObject.SetActive(true);
+			((UnityEngine.Component)CachedReferences.instance.cached_sunLight).gameObject.SetActive(true);
 			DFEA26_e853fb454218c867fee962fc7adfcdc3ce817958 = new UnityEngine.Color(1f, 0.37f, (float)0, 1f);
 			DFEA26_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0.9f;
 			if (DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8c442c2c54efeed3c7a1fcf1b394e11cf2ccc7bdf()) == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_401429e809f6339a0c776d8e5e15fbb1b1728be2f() && !DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
@@ -403,7 +403,7 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : UnityEngine.MonoB
 			if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				DFEA26_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadowStrength = (float)0;
+				CachedReferences.instance.cached_sunLight.shadowStrength = (float)0;
 				DFEA26_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 = 0.1f;
 				DFEA26_2615c0f8a2e58c5d379558855578bf24f1aca6c9 = 0.1f;
 				DFEA26_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e = 0.1f;
@@ -596,18 +596,18 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : UnityEngine.MonoB
 		sun.transform.rotation = UnityEngine.Quaternion.Lerp(sun.transform.rotation, targetRotation, lightLerp / 2);
 		UnityEngine.RenderSettings.fogDensity = UnityEngine.Mathf.Lerp(UnityEngine.RenderSettings.fogDensity, DFEA26_a78c19fcb7c55438727aee3b7bc3e1a247067623, fogLerp);
 		UnityEngine.RenderSettings.fogColor = UnityEngine.Color.Lerp(UnityEngine.RenderSettings.fogColor, DFEA26_eedf574da4792d942f3a9ac42d0194ec2071b2ce, fogLerp);
-		DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.intensity = UnityEngine.Mathf.Lerp(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.intensity, DFEA26_b2e8e129c12c5686b96b9cdb4ba351703b592280, lightLerp * 2);
-		DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.color = UnityEngine.Color.Lerp(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.color, DFEA26_448efb72cb8d8e8eab3347ce8b8fb06b77d124bc, lightLerp);
+		CachedReferences.instance.cached_sunLight.intensity = UnityEngine.Mathf.Lerp(CachedReferences.instance.cached_sunLight.intensity, DFEA26_b2e8e129c12c5686b96b9cdb4ba351703b592280, lightLerp * 2);
+		CachedReferences.instance.cached_sunLight.color = UnityEngine.Color.Lerp(CachedReferences.instance.cached_sunLight.color, DFEA26_448efb72cb8d8e8eab3347ce8b8fb06b77d124bc, lightLerp);
 		float sunAngle = UnityEngine.Quaternion.Angle(sun.transform.rotation, targetRotation);
 		float fogColorDistance = UnityEngine.Vector4.Distance((UnityEngine.Vector4)UnityEngine.RenderSettings.fogColor, (UnityEngine.Vector4)DFEA26_eedf574da4792d942f3a9ac42d0194ec2071b2ce);
-		float sunColorDistance = UnityEngine.Vector4.Distance((UnityEngine.Vector4)DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.color, (UnityEngine.Vector4)DFEA26_448efb72cb8d8e8eab3347ce8b8fb06b77d124bc);
+		float sunColorDistance = UnityEngine.Vector4.Distance((UnityEngine.Vector4)CachedReferences.instance.cached_sunLight.color, (UnityEngine.Vector4)DFEA26_448efb72cb8d8e8eab3347ce8b8fb06b77d124bc);
 		DFEA26_414d8e0916b57bc0e7e7814b0b075c75b2f04301.r = UnityEngine.Mathf.Lerp(DFEA26_414d8e0916b57bc0e7e7814b0b075c75b2f04301.r, DFEA26_a5919f18348a49169ae8d1a6c4b6b723ce8f9879, lightLerp);
 		DFEA26_414d8e0916b57bc0e7e7814b0b075c75b2f04301.g = UnityEngine.Mathf.Lerp(DFEA26_414d8e0916b57bc0e7e7814b0b075c75b2f04301.g, DFEA26_2615c0f8a2e58c5d379558855578bf24f1aca6c9, lightLerp);
 		DFEA26_414d8e0916b57bc0e7e7814b0b075c75b2f04301.b = UnityEngine.Mathf.Lerp(DFEA26_414d8e0916b57bc0e7e7814b0b075c75b2f04301.b, DFEA26_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e, lightLerp);
 		// Easing stops only when every channel is within its tolerance: 0.01 for the values and
 		// colours, and 0.5 degrees for the sun angle. The fog check covers density and colour, not
 		// the fog mode.
-		if (!(UnityEngine.Mathf.Abs(DFEA26_a78c19fcb7c55438727aee3b7bc3e1a247067623 - UnityEngine.RenderSettings.fogDensity) >= 0.01f) && !(UnityEngine.Mathf.Abs(DFEA26_b2e8e129c12c5686b96b9cdb4ba351703b592280 - DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.intensity) >= 0.01f) && !(UnityEngine.Mathf.Abs(DFEA26_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 - DFEA26_414d8e0916b57bc0e7e7814b0b075c75b2f04301.r) >= 0.01f) && !(UnityEngine.Mathf.Abs(DFEA26_2615c0f8a2e58c5d379558855578bf24f1aca6c9 - DFEA26_414d8e0916b57bc0e7e7814b0b075c75b2f04301.g) >= 0.01f) && !(UnityEngine.Mathf.Abs(DFEA26_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e - DFEA26_414d8e0916b57bc0e7e7814b0b075c75b2f04301.b) >= 0.01f) && !(fogColorDistance >= 0.01f) && !(sunColorDistance >= 0.01f) && !(sunAngle >= 0.5f))
+		if (!(UnityEngine.Mathf.Abs(DFEA26_a78c19fcb7c55438727aee3b7bc3e1a247067623 - UnityEngine.RenderSettings.fogDensity) >= 0.01f) && !(UnityEngine.Mathf.Abs(DFEA26_b2e8e129c12c5686b96b9cdb4ba351703b592280 - CachedReferences.instance.cached_sunLight.intensity) >= 0.01f) && !(UnityEngine.Mathf.Abs(DFEA26_a5919f18348a49169ae8d1a6c4b6b723ce8f9879 - DFEA26_414d8e0916b57bc0e7e7814b0b075c75b2f04301.r) >= 0.01f) && !(UnityEngine.Mathf.Abs(DFEA26_2615c0f8a2e58c5d379558855578bf24f1aca6c9 - DFEA26_414d8e0916b57bc0e7e7814b0b075c75b2f04301.g) >= 0.01f) && !(UnityEngine.Mathf.Abs(DFEA26_9eb5d07cd1e6dee4d7b77cbabe8bd5943d23a97e - DFEA26_414d8e0916b57bc0e7e7814b0b075c75b2f04301.b) >= 0.01f) && !(fogColorDistance >= 0.01f) && !(sunColorDistance >= 0.01f) && !(sunAngle >= 0.5f))
 		{
 			DFEA26_2aef976919eb72b5040fc372122ca882875a0f56 = false;
 		}
@@ -624,7 +624,7 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : UnityEngine.MonoB
 			return;
 		if (map == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6374cd4942c640351e629dfebed0706369f1d01df())
 		{
-			((UnityEngine.Component)DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight).gameObject.SetActive(true);
+			((UnityEngine.Component)CachedReferences.instance.cached_sunLight).gameObject.SetActive(true);
 			DFEA26_dc52e9f5fd0b51b7c3a4e5bda4e131b83ab5011b = 0;
 			if (DFEA26_0f2d827a921fa34af7e790d096dece1a8acf6221 == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7d46fec36ccf5bb5877d1ad576c0600b3408c163f() || DFEA26_0f2d827a921fa34af7e790d096dece1a8acf6221 == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_47e84bcda1c6655c0673ee30782fe04471f615c2f())
 			{
@@ -667,7 +667,7 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : UnityEngine.MonoB
 			}
 			else if (map == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_bb6be67910cc846a56fa8579e0e6e1e8611b2abcf())
 			{
-				DFEA26_e853fb454218c867fee962fc7adfcdc3ce817958 = new UnityEngine.Color(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.color.r, 1f, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.color.b, 1f);
+				DFEA26_e853fb454218c867fee962fc7adfcdc3ce817958 = new UnityEngine.Color(CachedReferences.instance.cached_sunLight.color.r, 1f, CachedReferences.instance.cached_sunLight.color.b, 1f);
 				float density = DFEA26_c502b19424dc9241bd52ee9914b24dda5489e812;
 				DFEA26_c502b19424dc9241bd52ee9914b24dda5489e812 = density + 0.015f;
 				DFEA26_f0c7d43467666152e4f98b69e6b64ac86f2d21a0 = new UnityEngine.Color(0.3f, 0.25f, 0.2f, (float)0);
@@ -708,13 +708,13 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : UnityEngine.MonoB
 	/// </summary>
 	public static void DFEA26_2612e3b5864b425bd12ee8740ede889ccb9144fe(UnityEngine.AudioClip clip)
 	{
-		if ((UnityEngine.Object)DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraAudioSource.clip != (UnityEngine.Object)clip || (UnityEngine.Object)DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraAudioSource.clip == (UnityEngine.Object)null)
+		if ((UnityEngine.Object)CachedReferences.instance.cached_mainCameraAudioSource.clip != (UnityEngine.Object)clip || (UnityEngine.Object)CachedReferences.instance.cached_mainCameraAudioSource.clip == (UnityEngine.Object)null)
 		{
-			DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraAudioSource.Stop();
-			DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraAudioSource.clip = clip;
-			if ((UnityEngine.Object)DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraAudioSource.clip != (UnityEngine.Object)null)
+			CachedReferences.instance.cached_mainCameraAudioSource.Stop();
+			CachedReferences.instance.cached_mainCameraAudioSource.clip = clip;
+			if ((UnityEngine.Object)CachedReferences.instance.cached_mainCameraAudioSource.clip != (UnityEngine.Object)null)
 			{
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraAudioSource.Play();
+				CachedReferences.instance.cached_mainCameraAudioSource.Play();
 			}
 		}
 	}

@@ -286,7 +286,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 
                         DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_0aac08055aed950037c9f3abd13ca7e5bffdaacd = -21.75f;
 
-                        player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance
+                        player = CachedReferences.instance
                             .cached_player0;
                         previousPosition = player.transform.position;
                         // Clamp the restore point to a height of at least 0.2, so the fallback in

@@ -99,7 +99,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
                             // IndexOf return -1 and Substring throw.
                             string indexText = blockName.Substring(0,blockName.IndexOf("_"));
                             int blockIndex = UnityScript.Lang.UnityBuiltins.parseInt(indexText);
-                            manifest = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest;
+                            manifest = CachedReferences.instance.cached_globalExteriorManifest;
                             // The category is picked by a marker inside the name. The later ifs
                             // are not else-branches, so if a name holds several markers the last
                             // matching category wins. If none match, sceneName stays null.

@@ -66,11 +66,11 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
         
         GameObject prefab = null;
         // An unknown key stops the run before anything spawns, so the counter stays at 0.
-        if (!DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(exteriorKey))
+        if (!CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(exteriorKey))
         {
             yield break;
         }
-        prefab = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[exteriorKey];
+        prefab = CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[exteriorKey];
         
         DFEA26_b345426e9bc8edf7d73e75a0507eebd6ce5149ce = 141f;
         
@@ -134,14 +134,14 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
             // The prefab must carry this component on itself or a child. If it is missing, box is
             // null, the next line throws, and the coroutine stops partway with some objects
             // already placed.
-            DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 box = 
-                candidates[pick].GetComponentInChildren<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+            SearchBoxCollider box = 
+                candidates[pick].GetComponentInChildren<SearchBoxCollider>();
             
             box.eventBox = true;
             box.exemptFromChecks = true;
             
             DFEA26_d08f2c4beb0e055dfde54755750cec18d558e785 = (int)secondConstant;
-            box.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+            box.Init();
             
             DFEA26_f340b4134fa5e8d4cf49111cd07325eabb8f46fd = 58;
             // Only placed objects go into this list. Reserve copies and destroyed copies are never
@@ -213,7 +213,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
     {
         // FindObjectsOfType skips inactive objects by default, so reserve copies kept inactive are
         // not removed here.
-        var boxes = UnityEngine.Object.FindObjectsOfType<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+        var boxes = UnityEngine.Object.FindObjectsOfType<SearchBoxCollider>();
         for (int index = 0; 
              index < boxes.Length; 
              index++) 
@@ -279,7 +279,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
     /// An object counts as outside when its x or z lies beyond the bounds. A value exactly on a
     /// bound counts as inside, and y is never checked.
     /// </summary>
-    public virtual bool DFEA26_36d16181dbfc617772eb788d2888752ff443beba(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 box)
+    public virtual bool DFEA26_36d16181dbfc617772eb788d2888752ff443beba(SearchBoxCollider box)
     {
         bool outside = box.transform.position.x < DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0;
         // Each test runs only while no earlier one has matched. The first out-of-range axis

@@ -35,7 +35,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 	{
 	}
 
-	internal int SortByPositionX(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 o1, DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 o2)
+	internal int SortByPositionX(SearchBoxCollider o1, SearchBoxCollider o2)
 	{
 		int result;
 		// Nulls sort before any object, and two nulls compare equal, so sorting a list with gaps
@@ -54,7 +54,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 		return result;
 	}
 
-	internal int SortByPositionXAlt(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 o1, DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 o2)
+	internal int SortByPositionXAlt(SearchBoxCollider o1, SearchBoxCollider o2)
 	{
 		int result;
 		if (o1 == null && o2 == null)

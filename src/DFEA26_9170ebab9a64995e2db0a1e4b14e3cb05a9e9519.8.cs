@@ -281,7 +281,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 
 			internal int pick;
 
-			internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 box;
+			internal SearchBoxCollider box;
 
 			internal int leftoverIndex;
 
@@ -318,11 +318,11 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 					spawnCount = UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1b0a277c4a07a25668abec17afe98727b4e96d33f()));
 					candidates = new List<GameObject>();
 					prefab = null;
-					if (!DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(exteriorKey))
+					if (!CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(exteriorKey))
 					{
 						return false;
 					}
-					prefab = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[exteriorKey];
+					prefab = CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[exteriorKey];
 					DFEA26_b345426e9bc8edf7d73e75a0507eebd6ce5149ce = 141f;
 					copyIndex = 1;
 					// Always makes 700 copies. Copies that come back null are dropped when the
@@ -370,11 +370,11 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 						DFEA26_1852285a05051e29f072255f4dbc7a8b2730e543 = DFEA26_25ce083c7fc39d9a81cbf3f6419f3fcab9f61e1d - DFEA26_2719d4ccfea65a4e190f22e21bfbda7ad63a4213;
 						// This expects a component of this type somewhere under each copy. The
 						// event flags are set before the call on the next lines.
-						box = pool[pick].GetComponentInChildren<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+						box = pool[pick].GetComponentInChildren<SearchBoxCollider>();
 						box.eventBox = true;
 						box.exemptFromChecks = true;
 						DFEA26_d08f2c4beb0e055dfde54755750cec18d558e785 = (int)boxValue;
-						box.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+						box.Init();
 						DFEA26_f340b4134fa5e8d4cf49111cd07325eabb8f46fd = 58;
 						owner.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Add(pool[pick]);
 						DFEA26_8cc3fc4089d04f7cb67e7e23e9a13fc3252b706c = DFEA26_73d24c6d9a41ad38a8b6fae964822641c6836731 + DFEA26_f340b4134fa5e8d4cf49111cd07325eabb8f46fd;

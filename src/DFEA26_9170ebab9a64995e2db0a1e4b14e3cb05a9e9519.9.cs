@@ -42,12 +42,12 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 			internal int bjz;
 			internal int bka;
 			internal int bkb;
-			internal List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87> bkc;
-			internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[] bkd;
-			internal List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87> bke;
-			internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 bkf;
+			internal List<SearchBoxCollider> bkc;
+			internal SearchBoxCollider[] bkd;
+			internal List<SearchBoxCollider> bke;
+			internal SearchBoxCollider bkf;
 			internal float bkg;
-			internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 bkh;
+			internal SearchBoxCollider bkh;
 			internal bool bki;
 			internal bool bkj;
 			internal float bkk;
@@ -56,7 +56,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 			internal int bkn;
 			internal bool bko;
 			internal string bkp;
-			internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 bkq;
+			internal SearchBoxCollider bkq;
 			internal IEnumerator bkr;
 			internal int bks;
 			internal float bkt;
@@ -69,7 +69,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 			internal int bla;
 			internal int blb;
 			internal int blc;
-			internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[] bld;
+			internal SearchBoxCollider[] bld;
 			internal int ble;
 			internal int blf;
 			internal int blg;

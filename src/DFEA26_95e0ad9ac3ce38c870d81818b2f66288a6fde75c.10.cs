@@ -72,7 +72,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
 		DFEA26_243658ea30bdcf2b2c49095e3249db6d68ebc589 = new UnityEngine.GameObject();
 		DFEA26_243658ea30bdcf2b2c49095e3249db6d68ebc589.name = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9f43d3070ccbdb7dbc9703940ed6b3388b9a4829f();
 		DFEA26_70f1de7d0be2d676d63d812e5c96e49a96c75e5c = (int)dde;
-		HUD hud = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud;
+		HUD hud = CachedReferences.instance.cached_hud;
 		DFEA26_c3a8b986a81bc90e6e940626f8fadde3cea9a18e = 67f;
 		// Colours indexed by depth, which is the Manhattan distance from (row 1, column 20)
 		// divided by 10. Index 7 is the last entry and also the clamp for any greater distance.

@@ -70,7 +70,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
         // true inside the block, so later calls do nothing.
         if ((DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 != true))
         {
-            UnityEngine.GameObject gameObject1 = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+            UnityEngine.GameObject gameObject1 = CachedReferences.instance.cached_player0;
             // A very large mass makes the player's body effectively immovable while the map is
             // open; both the object and its Rigidbody are checked because either may be missing.
             if (((bool)(((UnityEngine.Object)(gameObject1)))) && ((bool)(((UnityEngine.Object)(gameObject1.GetComponent<UnityEngine.Rigidbody>()))))) {gameObject1.GetComponent<UnityEngine.Rigidbody>().mass = ((float)(99999));}

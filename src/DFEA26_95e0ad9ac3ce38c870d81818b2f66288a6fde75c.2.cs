@@ -90,7 +90,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
                     if(DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0==0 && DFEA26_4bdd50f5a25da2773248f1cab721f317c0eb344a==0 ) {
                         DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0aca9fe481da73f0e97b7878baf3017afed791e8();
                         DFEA26_c4623ef7c9eaed67214014d288a7ba496a32f1d9=-6;
-                        DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_241c1c4e646921c72164d35287df3c3f2fd16527f(),"0",true);
+                        ProfileStorage.SaveProfileValue(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_241c1c4e646921c72164d35287df3c3f2fd16527f(),"0",true);
                         DFEA26_1217e6c94e42f8165bc2390cf1668ea66682f741=44;
                         DFEA26_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                         DFEA26_9665fa867b92a15e1eb8497f4d20770b66550cf3=22;
@@ -295,7 +295,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
     public static void DFEA26_11bc5e92eb4e019a988ae49cc7181796e903158d() {
         float seed = 103.75f;
         if(!DFEA26_469ac1119d18b0f04add46da7613162ad34acc98) {
-            GameObject cached_player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+            GameObject cached_player = CachedReferences.instance.cached_player0;
             // The bool casts use Unity's object test, so a destroyed player or body counts as
             // absent. In that case the mass change is skipped, but the rest still runs.
             if((bool) cached_player && (bool) cached_player.GetComponent<Rigidbody>()) {

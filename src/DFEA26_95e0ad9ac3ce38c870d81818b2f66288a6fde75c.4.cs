@@ -304,11 +304,11 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 			// entries or this throws IndexOutOfRangeException.
 			for (var i=0; i<20; i++) //For every single console line buffer we have... 20
 				if(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] != null && object.Equals(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_8d148d3f4decb9cc491a003701cdf621f9c3ef78, name)){ //If the console name line has the appropriate name...
-					flag = (int)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.DFEA26_fbf1df7799c41f32d9591c810276d330667eddf3[i]);
+					flag = (int)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CachedReferences.instance.cached_sfsHandler.DFEA26_fbf1df7799c41f32d9591c810276d330667eddf3[i]);
 					DFEA26_603078bdbb6c446694afaa0a9b806d9d536b2e7c = (int)(DFEA26_23f5eab73862a34d2c15e75c2c427e7c132b4281 + DFEA26_5cd8c888974d0fc5c7f8621a4e7312cb2d6b90a4);
 					DFEA26_344422a364ca2c286f270980d1f510b2c9f8fc2e( i , (string)message ); //Print the message in the same place as the player name line
 					DFEA26_d05c677b567a1ef8fda345d073f997a80519fa10 = DFEA26_cb757551052619c102790a418baf3f9905426869 - DFEA26_6835d67b50e662387f8e059f49578aa54db1609b;
-					prefixFlag = (int)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.DFEA26_b4d0e6c1c2f0a088f2f281fe20132d9523700005[i]);
+					prefixFlag = (int)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CachedReferences.instance.cached_sfsHandler.DFEA26_b4d0e6c1c2f0a088f2f281fe20132d9523700005[i]);
 					DFEA26_cb757551052619c102790a418baf3f9905426869 = -37.75f;
 					playerFlag = 1; //Set our player flag
 					DFEA26_70f1de7d0be2d676d63d812e5c96e49a96c75e5c = (int)(DFEA26_cb757551052619c102790a418baf3f9905426869 + DFEA26_73c836aa6d36480d0190642e487b9c4748dcd15c);

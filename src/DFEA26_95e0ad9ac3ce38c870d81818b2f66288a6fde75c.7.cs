@@ -154,7 +154,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 		if(percent > 100) percent = 100;
 		// The width is percent times 1.09, so 100 percent gives 109 pixels, which fits inside the
 		// 112-pixel box. 50 percent gives 54.5.
-		GUI.DrawTexture(new Rect(position.x + 44,position.y + 16, percent * 1.09f, 4), DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.uiBarTexture);
+		GUI.DrawTexture(new Rect(position.x + 44,position.y + 16, percent * 1.09f, 4), CachedReferences.instance.uiBarTexture);
 		DFEA26_cb757551052619c102790a418baf3f9905426869 -= -DFEA26_cb757551052619c102790a418baf3f9905426869;
 		GUI.color = Colour_white100;
 		DFEA26_d05c677b567a1ef8fda345d073f997a80519fa10 = 7.25f;

@@ -52,8 +52,8 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
         // page again.
         if (hasQuit)
             yield break;
-        if (DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_smartFoxObject && (object) DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.smartFox != null)
-            DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.DisconnectFromMP();
+        if (CachedReferences.instance.cached_smartFoxObject && (object) CachedReferences.instance.cached_sfsMultiplayer.smartFox != null)
+            CachedReferences.instance.cached_sfsMultiplayer.DisconnectFromMP();
         // In a browser build the page is opened again every 4 seconds until the page actually
         // navigates away. Desktop builds quit after the first open, and the editor stops after one
         // try.
@@ -149,8 +149,8 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
                     // level.
                     if (RuntimeServices.EqualityOperator(failMode, 0) || failCount > 5)
                     {
-                        if ((object) DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.smartFox != null)
-                            DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.DisconnectFromMP();
+                        if ((object) CachedReferences.instance.cached_sfsMultiplayer.smartFox != null)
+                            CachedReferences.instance.cached_sfsMultiplayer.DisconnectFromMP();
                         // The cleanup below runs before yield break because this path skips the
                         // shared cleanup after the loop. Without it, the queue head would block
                         // every later request.
@@ -166,7 +166,7 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
                     {
                         if (!RuntimeServices.EqualityOperator(context, null))
                         {
-                            DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 contextObject = context as DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87;
+                            SearchBoxCollider contextObject = context as SearchBoxCollider;
                             contextObject.DFEA26_3e8f1bad24e8741a364f0abd9cc2d9742efb8c7b = true;
                             contextObject.DFEA26_034aa25700a260a08a47cc9f017df4542f7f36be = true;
                         }
@@ -182,7 +182,7 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
                     // For this request type the context is unboxed as an int, so the caller must
                     // pass a boxed int here.
                     if (RuntimeServices.EqualityOperator(requestType, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b945de95a817384efe9e95eeeac8d892cd902ca3f()))
-                        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.DFEA26_f4d7165c9d3cd13ae5cd35cf6e143f9e4b94c68f(RuntimeServices.UnboxInt32(context));
+                        CachedReferences.instance.cached_sfsHandler.DFEA26_f4d7165c9d3cd13ae5cd35cf6e143f9e4b94c68f(RuntimeServices.UnboxInt32(context));
                     break;
                 }
             }
@@ -402,11 +402,11 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
                 // failure handling below.
                 if (failMode == 2 && !RuntimeServices.EqualityOperator(context, null))
                 {
-                    DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 contextObject = context as DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87;
+                    SearchBoxCollider contextObject = context as SearchBoxCollider;
                     contextObject.DFEA26_3e8f1bad24e8741a364f0abd9cc2d9742efb8c7b = true;
                     contextObject.DFEA26_034aa25700a260a08a47cc9f017df4542f7f36be = true;
-                    if ((bool) DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler)
-                        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.SystemMessage(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1e0dccd7f5c11a4928e8b930a8ec44dbfc53c923f());
+                    if ((bool) CachedReferences.instance.cached_sfsHandler)
+                        CachedReferences.instance.cached_sfsHandler.SystemMessage(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1e0dccd7f5c11a4928e8b930a8ec44dbfc53c923f());
                     break;
                 }
                 failCount++;
@@ -421,10 +421,10 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
                 if (requestType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b945de95a817384efe9e95eeeac8d892cd902ca3f())
                 {
                     // For this request type the context must be a boxed int.
-                    DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.DFEA26_f4d7165c9d3cd13ae5cd35cf6e143f9e4b94c68f(RuntimeServices.UnboxInt32(context));
-                    if ((bool) DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler)
+                    CachedReferences.instance.cached_sfsHandler.DFEA26_f4d7165c9d3cd13ae5cd35cf6e143f9e4b94c68f(RuntimeServices.UnboxInt32(context));
+                    if ((bool) CachedReferences.instance.cached_sfsHandler)
                     {
-                        SmartFoxHandler handler = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
+                        SmartFoxHandler handler = CachedReferences.instance.cached_sfsHandler;
                         object message = RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Addition", DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_47784ff821e737a03f028c9f31369e0d74b32f74f(), context), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2c6d6e44ac6c73fb9092af7594fde0690435950ef());
                         if (!(message is string))
                             message = RuntimeServices.Coerce(message, typeof (string));
@@ -494,8 +494,8 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
             if (!(Time.realtimeSinceStartup - startTime < timeout))
             {
                 Debug.Log((object) DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_795ca5f8eff15657402e6d9199a20effb5fa4ac6f());
-                if ((bool) DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler)
-                    DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.SystemMessage(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_00d452012dfa0806070c63273a0684203086ee47f());
+                if ((bool) CachedReferences.instance.cached_sfsHandler)
+                    CachedReferences.instance.cached_sfsHandler.SystemMessage(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_00d452012dfa0806070c63273a0684203086ee47f());
                 if ((object) download != null)
                     download.Dispose();
                 request.DFEA26_bf1008f1c587e6ac08b2714545c587280d4f9be7(-2);
@@ -602,7 +602,7 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
     /// </summary>
     public virtual void UnpauseRender(string temp)
     {
-        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.rect = new Rect((float) 0, (float) 0, (float) 1, (float) 1);
+        CachedReferences.instance.cached_mainCamera.rect = new Rect((float) 0, (float) 0, (float) 1, (float) 1);
         DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_06b667e37ec5ea0048a99956c41416f8ed43218f = false;
     }
 
@@ -612,7 +612,7 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
     /// </summary>
     public virtual void PauseRender(string temp)
     {
-        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.pixelRect = new Rect((float) 0, (float) 0, (float) 1, (float) 1);
+        CachedReferences.instance.cached_mainCamera.pixelRect = new Rect((float) 0, (float) 0, (float) 1, (float) 1);
         DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_06b667e37ec5ea0048a99956c41416f8ed43218f = true;
     }
 
@@ -638,8 +638,8 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
         {
             if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 == 0)
             {
-                if ((object) DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.smartFox != null)
-                    DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer.DisconnectFromMP();
+                if ((object) CachedReferences.instance.cached_sfsMultiplayer.smartFox != null)
+                    CachedReferences.instance.cached_sfsMultiplayer.DisconnectFromMP();
                 DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 1;
                 string url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_addd6ac5123b434b0eaa4be30ab85c22b0a17456f(), DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_53b47554e2b77b32bcbe24a925b5e4b6fd2ad985), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_cdb495415dc9643a4a9bf2e02a49cc7d64a72aa3f());
                 StartCoroutine(DFEA26_d9fc6fbb57b5697122754d788a6f8a02657685af(url));

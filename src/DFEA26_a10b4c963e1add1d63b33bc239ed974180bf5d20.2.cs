@@ -251,7 +251,7 @@ public partial class DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBehav
 						hitValue = 1;
 						DFEA26_ad0d86f969dc666e47c274b524a7f9e17416c7e9 = DFEA26_5b7eaca952a1ba5c4a8ece3c708a14055d52892c + DFEA26_588540e3ba8267f9271bfae892b151f3e4f72f47;
 					}
-					DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[closestIndex].transform.position), DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[closestIndex].transform.forward * -1, hitValue);
+					DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[closestIndex].transform.position), DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[closestIndex].transform.forward * -1, hitValue);
 					DFEA26_2bce8b50b2f97eb98e9d4064479a51b3be866dd6 = DFEA26_ad0d86f969dc666e47c274b524a7f9e17416c7e9 - DFEA26_480534927762d9bf196efdf521728a8f6a325bf7;
 				}
 				// Applies only when a nonzero player hits player 0, and only once the stored time
@@ -327,7 +327,7 @@ public partial class DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBehav
 							DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
 							DFEA26_7a9a5912c16b12de7b70fbb4628465fdbc6ee1f6 = (int)valueF;
 						}
-						((DFEA26_70e7810173927cca4b28112355754a621d182903)targets[j].GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903))).DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * falloff, DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, 1, DFEA26_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, wUniqueAttributes, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(targets[j].transform.position), DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
+						((DFEA26_70e7810173927cca4b28112355754a621d182903)targets[j].GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903))).DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * falloff, DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, (float)willGrantExp, DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, 1, DFEA26_67541015dcf8f671e8229041f43030a5ebea239f, true, true, string.Empty, 0f, 0f, wUniqueAttributes, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(targets[j].transform.position), DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
 						DFEA26_90a8449ba4c83eac9014651f2c50c17609d615f5 = (int)(DFEA26_588540e3ba8267f9271bfae892b151f3e4f72f47 + DFEA26_2bce8b50b2f97eb98e9d4064479a51b3be866dd6);
 						if (playerNum == 0)
 						{

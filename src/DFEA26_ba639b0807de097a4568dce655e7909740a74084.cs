@@ -114,7 +114,7 @@ public class DFEA26_ba639b0807de097a4568dce655e7909740a74084 : UnityEngine.MonoB
         // Tampering is reported if any one of three conditions holds: the stored flag does not
         // parse to 1, the cached checker is null or destroyed (Unity's object equality), or no
         // GameObject with the expected name exists.
-        if (UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3f187bf46319246e9da7e3c8d45784bee9533c85f())) != 1 || ((UnityEngine.Object)DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_securityChecker) == null || UnityEngine.GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_52b62d5b34aa183138545a26f509e8aeb6a61bfcf()) == null) {
+        if (UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3f187bf46319246e9da7e3c8d45784bee9533c85f())) != 1 || ((UnityEngine.Object)CachedReferences.instance.cached_securityChecker) == null || UnityEngine.GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_52b62d5b34aa183138545a26f509e8aeb6a61bfcf()) == null) {
             DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_314416f7c62ac793c6b38a68b08bd26799406357f(), string.Empty);
             DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5dfe616134d62e3e20b402ace4401b597bb0a0ecf());
         }

@@ -104,13 +104,13 @@ yield return new WaitForSeconds (1.5f) ;
 			// checks, so a lootable ragdoll needs at least three bones.
 			if ( 		DFEA26_e1474f9b35ad377c4f787314444e50025e2fe386.Length > 0  )
 			{ GameObject newBox = ( GameObject ) Instantiate ( DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.enemySearchBox, new Vector3 ( bones [ 0 ].transform.position.x, 0, bones [ 0 ].transform.position.z ), Quaternion.identity );
-DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 newBoxScript = (DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87)newBox.GetComponent(typeof(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87));
+SearchBoxCollider newBoxScript = (SearchBoxCollider)newBox.GetComponent(typeof(SearchBoxCollider));
  
 newBox.transform.localScale = new Vector3 ( 2.0f, 1.0f, 4.0f);
 newBox.transform.parent = transform;
 				newBox.transform.position = transform.position;
-newBoxScript.DFEA26_b9ca6474921518f6cd9fbd368cd9e6948ef31736 = bones [ 0 ].transform;
-newBoxScript.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(true, gameObject, DFEA26_e1474f9b35ad377c4f787314444e50025e2fe386);
+newBoxScript.followTarget = bones [ 0 ].transform;
+newBoxScript.Init(true, gameObject, DFEA26_e1474f9b35ad377c4f787314444e50025e2fe386);
 newBoxScript.exemptFromChecks = true;
 
 			  // Lootable bodies are tinted gold at full alpha to set them apart from bodies that

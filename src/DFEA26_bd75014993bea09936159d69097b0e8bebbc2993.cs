@@ -174,7 +174,7 @@ public class DFEA26_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
 				// count and a trailing caret, for example prefix + name + ":3^".
 				result = RuntimeServices.op_Addition(result,
 						DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(prefix,
-								DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalEnemyManifest.DFEA26_9d9399d1c9717260730a13ed552dc378cb91267f[enemyId], ":",
+								CachedReferences.instance.cached_globalEnemyManifest.DFEA26_9d9399d1c9717260730a13ed552dc378cb91267f[enemyId], ":",
 								enemyCount.ToString(), "^"));
 			}
 		}

@@ -14,9 +14,9 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
         DFEA26_5c6f40451adcecbe687a571902fe99abed9f7e0a = -23;
         // Entries are blanked in place, so the array keeps its length.
         for (int i = 0; i < DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06.Length; i++) DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06[i] = string.Empty;
-        DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6ddf1aaf0072515b3a126a1359b1a286c0989d8ef(), string.Empty, true);
+        ProfileStorage.SaveProfileValue(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6ddf1aaf0072515b3a126a1359b1a286c0989d8ef(), string.Empty, true);
         DFEA26_a2bfc2bd75c5e1bfc835cc4759943ae9ad35c4c0 = -19.25f;
-        DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c8544b2b5d3b51518de643a86a721111e3495ab8f(), 0, true);
+        ProfileStorage.SaveProfileValue(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c8544b2b5d3b51518de643a86a721111e3495ab8f(), 0, true);
         DFEA26_da22e60d5a42866f44675ae00f6de87f9e24b247 = 73.5f;
     }
 
@@ -28,11 +28,11 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
 
     private static void LoadSearchedObjects()
     {
-        int storedCount = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_0932cccb3b1e1e50db2d929838e00a2411456280(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c8544b2b5d3b51518de643a86a721111e3495ab8f(), true);
+        int storedCount = ProfileStorage.LoadProfileInt(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c8544b2b5d3b51518de643a86a721111e3495ab8f(), true);
         // The count is restored only when it is positive, so a stored zero or negative keeps the
         // current value.
         if (storedCount > 0) DFEA26_6edf6027c5019e2cb626478517ea7cbc63fe5396 = storedCount;
-        string storedList = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_98130993034e785e4a578ee013618f596b85d8d5(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6ddf1aaf0072515b3a126a1359b1a286c0989d8ef(), true);
+        string storedList = ProfileStorage.LoadProfileString(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6ddf1aaf0072515b3a126a1359b1a286c0989d8ef(), true);
         // An empty list, or one equal to the value that method returns, leaves the lookup as it
         // was rather than clearing it.
         if (storedList != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_efdca6709645d9cbcd6893e8b8d8abf6c0074f34f() && storedList.Length > 0)

@@ -15,7 +15,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
         float marker = 10.75f;
         // FindObjectsOfType scans the loaded scene on every call, which makes this a whole-scene
         // pass rather than a cached lookup.
-        DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[] objects = ((object)UnityEngine.Object.FindObjectsOfType(typeof(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87)) as DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[]);
+        SearchBoxCollider[] objects = ((object)UnityEngine.Object.FindObjectsOfType(typeof(SearchBoxCollider)) as SearchBoxCollider[]);
         int count = 0;
         for (int i = 0, length = objects.Length; i < length; i++)
             if (!objects[i].exemptFromChecks) count++;

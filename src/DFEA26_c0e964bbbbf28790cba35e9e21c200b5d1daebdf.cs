@@ -87,9 +87,9 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
     [NonSerialized]
     public static GameObject DFEA26_5ab90dfe9fafe45f66e3508089195bbdf83ced99;
     [NonSerialized]
-    public static DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b;
+    public static SearchBoxCollider DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b;
     [NonSerialized]
-    public static DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 DFEA26_90e49e4442b6eb3afe1c281c7348476997105893;
+    public static SearchBoxCollider DFEA26_90e49e4442b6eb3afe1c281c7348476997105893;
     [NonSerialized]
     public static float DFEA26_bf8cc413772de1584adbd51732065da6b4008938;
     [NonSerialized]
@@ -323,9 +323,9 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
     [NonSerialized]
     public static string DFEA26_85bac50b915e597b8a2d4d1c6d734565c23a5f99 = string.Empty;
     [NonSerialized]
-    public static System.Collections.Generic.Dictionary<string, DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87> DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca = new System.Collections.Generic.Dictionary<string, DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+    public static System.Collections.Generic.Dictionary<string, SearchBoxCollider> DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca = new System.Collections.Generic.Dictionary<string, SearchBoxCollider>();
     [NonSerialized]
-    public static System.Collections.Generic.List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87> DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8 = new System.Collections.Generic.List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+    public static System.Collections.Generic.List<SearchBoxCollider> DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8 = new System.Collections.Generic.List<SearchBoxCollider>();
     [NonSerialized]
     public static float DFEA26_fe0e728f7050e032e23e985adde7cfba607f3084 = 0.3f;
     [NonSerialized]

@@ -104,7 +104,7 @@ public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehav
                     }
                     // The hit is reported in screen space. The direction passed is the reverse of
                     // the target's facing.
-                    DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(
+                    DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(
                         DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.position), DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[targetIndex].transform.forward * (float)(-1), 
                         hitType);
                     DFEA26_34414d58a0b6e8c3795aa0cbdadc037a39434aef = 144;
@@ -189,7 +189,7 @@ public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehav
                         }
                         hitTargets[hitIndex].GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().
                         DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(DFEA26_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageMultiplier, DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, willGrantExp, DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53, DFEA26_173450901646f3b415a04da5abefa37679a65c3e, 1, DFEA26_67541015dcf8f671e8229041f43030a5ebea239f, true, true, 
-                            string.Empty, 0f, 0f, wUniqueAttributes, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hitTargets[hitIndex].transform.position), 
+                            string.Empty, 0f, 0f, wUniqueAttributes, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(hitTargets[hitIndex].transform.position), 
                             DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
                         DFEA26_8759b13a8b66ad3547cbf8fe9a0651d59525abd9 = 152.75f;
                         if (playerNum == 0)

@@ -96,9 +96,9 @@ public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehav
 	
 	public static GameObject stateObject02;
 	
-	public static DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 stateEntry01;
+	public static SearchBoxCollider stateEntry01;
 	
-	public static DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 stateEntry02;
+	public static SearchBoxCollider stateEntry02;
 	
 	public static float stateFloat05;
 	
@@ -332,9 +332,9 @@ public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehav
 	/// Dictionary indexing with a missing name throws. Use TryGetValue or ContainsKey when an entry
 	/// may be absent. Adding a duplicate name with Add also throws.
 	/// </summary>
-	public static Dictionary<string, DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87> entriesByName = new Dictionary<string, DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+	public static Dictionary<string, SearchBoxCollider> entriesByName = new Dictionary<string, SearchBoxCollider>();
 	
-	public static List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87> entryList = new List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+	public static List<SearchBoxCollider> entryList = new List<SearchBoxCollider>();
 	
 	public static float stateFloat15 = 0.3f;
 	

@@ -194,7 +194,7 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEngi
             DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
             DFEA26_40158bfe7fbeccffc38f4b90e6c9534bb7675c83 = (int)-49.75f;
         }
-        else if (playerNum < 20 && playerNum > 0) DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(playerNum, true);
+        else if (playerNum < 20 && playerNum > 0) CachedReferences.instance.cached_sfsHandler.DestroyPlayerMarker(playerNum, true);
     }
     private static void ShuffleStateC(object first, object second, object third, object fourth, object fifth)
     {

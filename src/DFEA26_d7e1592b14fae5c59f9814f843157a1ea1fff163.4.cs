@@ -137,6 +137,21 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEngi
                 this.cul = pass;
                 this.cum = self_;
             }
+            
+            internal System.Collections.IEnumerator cun;
+            
+            /// <summary>
+            /// Runs the death routine, whose body stands as the iterator DeathRoutine.
+            /// </summary>
+            public override bool MoveNext()
+            {
+                if (this.cun == null)
+                    this.cun = this.cum.DeathRoutine(this.cul);
+                if (!this.cun.MoveNext())
+                    return false;
+                this._current = (UnityEngine.WaitForSeconds)this.cun.Current;
+                return true;
+            }
         }
     }
 }

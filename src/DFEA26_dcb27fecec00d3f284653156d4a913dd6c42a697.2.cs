@@ -253,7 +253,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 
                             if (GlobalPlayerManifest.DFEA26_1078d488c34535b4fa5cf943e6faab98f92fa0c1(visibleRenderers[i].material.shader))
                             {
-                                if (GlobalPlayerManifest.DFEA26_f4d23ee84fe17809c4015469a7a00867c402470c())
+                                if (GlobalPlayerManifest.areShadersSupported())
                                 {
                                     // The detail hook applies only when the manifest accepts the
                                     // new shader, the manifest's parameterless check passes, and
@@ -264,8 +264,8 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
                                         // converts to false under UnityScript truth rules, so a
                                         // later instance does not replace it.
                                         if (!RuntimeServices.ToBool(DFEA26_64a9190359c0d9eb69016df58fac844fd5954d6c))
-                                            DFEA26_64a9190359c0d9eb69016df58fac844fd5954d6c = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_addDetail;
-                                        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_addDetail.DFEA26_5ba83e7b3b5f701a9022b3055046ee8e494088f9(visibleRenderers[i].material);
+                                            DFEA26_64a9190359c0d9eb69016df58fac844fd5954d6c = CachedReferences.instance.cached_addDetail;
+                                        CachedReferences.instance.cached_addDetail.DFEA26_5ba83e7b3b5f701a9022b3055046ee8e494088f9(visibleRenderers[i].material);
                                         DFEA26_8612af735c6a0eea8d04ef66336449e179b01505 = 142.25f;
                                     }
                                 }

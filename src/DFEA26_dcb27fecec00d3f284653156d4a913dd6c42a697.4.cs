@@ -101,7 +101,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
         }
         else
         {
-            if (!GlobalPlayerManifest.DFEA26_f4d23ee84fe17809c4015469a7a00867c402470c() || !DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634)
+            if (!GlobalPlayerManifest.areShadersSupported() || !DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634)
             {
                 shader = shaderMain;
             }
@@ -121,7 +121,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
         color.a = alpha;
         itemRenderer.material.color = color;
         // Registers the renderer's material as it stands after the shader and alpha changes.
-        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_addDetail.DFEA26_5ba83e7b3b5f701a9022b3055046ee8e494088f9(itemRenderer.sharedMaterial);
+        CachedReferences.instance.cached_addDetail.DFEA26_5ba83e7b3b5f701a9022b3055046ee8e494088f9(itemRenderer.sharedMaterial);
     }
 
     public virtual void OnDisable()

@@ -545,6 +545,19 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
 			{
 				this.owner = owner;
 			}
+			internal IEnumerator routine;
+			/// <summary>
+			/// Runs the attack routine, whose body stands as the iterator DFEA26_aa07d214….
+			/// </summary>
+			public override bool MoveNext()
+			{
+				if (routine == null)
+					routine = owner.DFEA26_aa07d2140a8d5a6040b6b67862afa4d1f4c899d8();
+				if (!routine.MoveNext())
+					return false;
+				_current = (WaitForSeconds)routine.Current;
+				return true;
+			}
 		}
 	}
 }

@@ -154,7 +154,7 @@ public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBehav
 					bvn *= 5;
 					bvn *= bux;
 					DFEA26_e86b9d296e72490138d384303d4a1b2fba728411.DFEA26_6f4c8c35e999c4398db675f93514dd38142369b2 = 29 - DFEA26_e86b9d296e72490138d384303d4a1b2fba728411.DFEA26_685b686d048ede3b0bcd3a4d83d26cac889dd22c;
-					bvl.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(bvn, bvi, bvj, 0, false, 1, 1f, bvk, false, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_22d1c82cce4e6674d5b967166740f95699f36ee1f(), bvq.wElementalDuration, bvq.wElementalAmount, bvq.wUniqueAttributes, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bvd].transform.position), 0);
+					bvl.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(bvn, bvi, bvj, 0, false, 1, 1f, bvk, false, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_22d1c82cce4e6674d5b967166740f95699f36ee1f(), bvq.wElementalDuration, bvq.wElementalAmount, bvq.wUniqueAttributes, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bvd].transform.position), 0);
 					DFEA26_e86b9d296e72490138d384303d4a1b2fba728411.DFEA26_cf35d0753ac584ee5562130941e6a5db21a31ff5 = 73.25f;
 				} else {
 					bvo = bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bvd].GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163)) as DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163;
@@ -176,7 +176,7 @@ public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBehav
 						// share gives 35.
 						bvo.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(bvq.explosionDamage * 5 * bux * bvp, 0, false, bvq.memberID, bvq.playerNum, false);
 						DFEA26_e86b9d296e72490138d384303d4a1b2fba728411.DFEA26_9eceb6c38bc682efeed8e5e11bc9d4d03341d3f6 = 36.75f - DFEA26_e86b9d296e72490138d384303d4a1b2fba728411.DFEA26_658a6db6f6f616d03f30d0750c054b2a375189ed;
-						DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(bvq.playerNum, DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bvd].transform.position), bvq.explosionDamage * 5 * bux * bvp, bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bvd].transform.forward * (float) (-1), 0);
+						DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(bvq.playerNum, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bvd].transform.position), bvq.explosionDamage * 5 * bux * bvp, bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bvd].transform.forward * (float) (-1), 0);
 						DFEA26_e86b9d296e72490138d384303d4a1b2fba728411.DFEA26_757ae02d12de7d32d45ee7a4dfc840ead5e73143 = (int) secondPad;
 					} else {
 						// Other players take explosionDamage / 5 × 0.5, independent of the share,

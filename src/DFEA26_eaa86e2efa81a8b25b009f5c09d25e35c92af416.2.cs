@@ -1,4 +1,3 @@
-[System.Serializable()]
 public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngine.MonoBehaviour {
 	private static void DFEA26_cbdc245727e0ee44bf795b1aae5f1fb4694d098a(object value1, object value2, object value3, object value4, object value5) {
 		float offset = -8.75f;
@@ -304,7 +303,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngi
 		float first = 45.5f;
 		float second = 7.75f;
 		float third = -44.75f;
-		GlobalExteriorManifest manifest = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest;
+		GlobalExteriorManifest manifest = CachedReferences.instance.cached_globalExteriorManifest;
 		int index = 0;
 		for (;
 			(index < UnityScript.Lang.Extensions.get_length(manifest.randomVehiclesUrban)); index++) {

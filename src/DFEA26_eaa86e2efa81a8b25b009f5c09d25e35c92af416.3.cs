@@ -51,11 +51,11 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngi
             UnityEngine.Object.Destroy((UnityEngine.Object)found);
         // The distance checker is reached through the shared instance, which must already be set
         // up before this coroutine runs.
-        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_distanceChecker.DFEA26_89d468bab6643c6ef9457e4b9c2c7587e01ead8f();
+        CachedReferences.instance.cached_distanceChecker.DFEA26_89d468bab6643c6ef9457e4b9c2c7587e01ead8f();
         DFEA26_8fd5c14b0ac45845e0fd3199685c51af8e212a40 = 10.5f;
         // An empty array simply skips the loop; FindObjectsOfType returns only active objects, so
         // inactive markers are left in place.
-        DFEA26_988aaf3f646a81b52cd73020378386b72a4b0fe2[] markers = UnityEngine.Object.FindObjectsOfType(typeof(DFEA26_988aaf3f646a81b52cd73020378386b72a4b0fe2)) as DFEA26_988aaf3f646a81b52cd73020378386b72a4b0fe2 [];
+        PlacementController[] markers = UnityEngine.Object.FindObjectsOfType(typeof(PlacementController)) as PlacementController [];
         int index = 0;
         while (index < markers.Length)
         {

@@ -125,7 +125,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
         // Counts every copy actually created. The null returns above never reach this line.
         DFEA26_46ec1561249ec903945712f4f9e3e38539d0b676++;
         DFEA26_fe2daee01896ffe45b6a0981dcbc435cf3dd8446 = 92.5f;
-        var StaticNoCollider = (DFEA26_988aaf3f646a81b52cd73020378386b72a4b0fe2)NewObj.GetComponentInChildren( typeof( DFEA26_988aaf3f646a81b52cd73020378386b72a4b0fe2));
+        var StaticNoCollider = (PlacementController)NewObj.GetComponentInChildren( typeof( PlacementController));
         // isPlacementObject arrives untyped and is converted with Boo's truthiness rules. The flag
         // is set only when the component exists.
         if( ( StaticNoCollider && Boo.Lang.Runtime.RuntimeServices.ToBool( isPlacementObject))) {
@@ -133,7 +133,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
             DFEA26_0cf13a1ccd358e399849fca9270cb3b0c1535efa++;
         }
         if( Boo.Lang.Runtime.RuntimeServices.ToBool( isPlacementObject)) {
-            var placedMarker = (DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87)NewObj.GetComponentInChildren( typeof( DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87));
+            var placedMarker = (SearchBoxCollider)NewObj.GetComponentInChildren( typeof( SearchBoxCollider));
             if( ( placedMarker)) placedMarker.wasPlaced = true;
         }
         // Sent to every component on the copy and its children after the flags above are set, so
@@ -200,7 +200,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
     /// manifest or its marker is absent.
     /// </summary>
     private static GameObject DFEA26_4637ac14d524617439b85cf141394c09dda36090(int id, string type, string chatScript, int eventId, string name, string newData, float centerX, float centerZ, float spread) {
-        var manifest = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest;
+        var manifest = CachedReferences.instance.cached_globalExteriorManifest;
         GameObject marker = null;
         if( manifest) marker = manifest.npcMarker;
         if( !( ( marker))) {
@@ -278,11 +278,23 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
             internal GameObject rd;
             internal GameObject[] re;
             internal int rf;
-            internal DFEA26_988aaf3f646a81b52cd73020378386b72a4b0fe2[] rg;
+            internal PlacementController[] rg;
             internal int rh;
             internal DecalPlacementCollider[] ri;
             internal AsyncOperation rj;
             public n() {}
+            internal System.Collections.IEnumerator rk;
+            /// <summary>
+            /// Runs the session teardown, whose body stands as the iterator DFEA26_ec951477….
+            /// </summary>
+            public override bool MoveNext() {
+                if (rk == null)
+                    rk = DFEA26_ec951477760e2b2aab4839b4f4cde830eda58772();
+                if (!rk.MoveNext())
+                    return false;
+                _current = rk.Current;
+                return true;
+            }
         }
 
     }

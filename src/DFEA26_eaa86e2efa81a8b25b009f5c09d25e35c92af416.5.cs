@@ -1,5 +1,4 @@
-[System.Serializable]
-public class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngine.MonoBehaviour {
+public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngine.MonoBehaviour {
     [System.Serializable]
     internal sealed class q : Boo.Lang.GenericGenerator<UnityEngine.Coroutine> {
         internal int column;
@@ -15,7 +14,7 @@ public class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngine.MonoB
 
         [System.Serializable]
         internal sealed class Enumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.Coroutine>, System.Collections.IEnumerator {
-            internal DFEA26_d079af03533dc9ab4cc88fd7e82046fac6f6c44a loader;
+            internal CoroutineWithData loader;
             /// <summary>
             /// Neighbour flags use 1 for occupied and 0 for empty. They are reset at the start of
             /// each placement so values from a previous cell cannot leak in.
@@ -61,7 +60,7 @@ public class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngine.MonoB
                         // The first MoveNext call starts the setup coroutine and yields it with
                         // state 2. Unity resumes this enumerator only after that coroutine
                         // finishes, so placement never runs against unfinished setup.
-                        loader = new DFEA26_d079af03533dc9ab4cc88fd7e82046fac6f6c44a(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainLoop, DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_ec951477760e2b2aab4839b4f4cde830eda58772());
+                        loader = new CoroutineWithData(CachedReferences.instance.cached_mainLoop, DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_ec951477760e2b2aab4839b4f4cde830eda58772());
                         return Yield(2, loader.coroutineObject);
                 }
                 // Runs after the setup wait and before the cell is seeded and placed. Moving it
@@ -90,7 +89,7 @@ public class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngine.MonoB
                 DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5aea587dc289fcaea206cd327b61b726a99b6d61 = 60;
                 // Applied before the random seed is set, so any randomness used in this call does
                 // not consume the cell's seeded sequence.
-                DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_seasonalMaterialEdits.DFEA26_340fbbd8371c520b9ddf24ca2c350177e891d0d6(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47);
+                CachedReferences.instance.cached_seasonalMaterialEdits.DFEA26_340fbbd8371c520b9ddf24ca2c350177e891d0d6(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47);
                 DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_d3753b3e69c4988d1843ef0650674d292c6462de = ((int)(paddingB));
                 // Seed is ((column - 1) * 49 + row) * 350 plus a parsed number, so the same cell
                 // with the same parsed value always gets the same random sequence. Example: column
@@ -261,10 +260,10 @@ public class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngine.MonoB
                         DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_36baf26d0548c8b21d6ed064c243c6f7b1394dbd = 113;
                     }
                     // Places the chosen piece at the clamped grid position, not the raw input.
-                    DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.DFEA26_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(column, row, tileName, rotation);
+                    CachedReferences.instance.cached_loadingObject.DFEA26_a47f4f5d80a1c5ebe0150f9e314bdf289d1a0b03(column, row, tileName, rotation);
                     DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_4faba35f2c2225d963af43c0be05d9c325628bf6 = ((int)(58.25f + DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_a1bc7913b0c739f93171289cd8217083e95f47f3));
                 } else {
-                    DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(column, row, DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb, DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_c1e0ac54b5135d30c6a3a8c6a9de95e863e1d058);
+                    CachedReferences.instance.cached_loadingObject.DFEA26_a5a8f60a85bd844d683cc0cd34ca2c0727a4380e(column, row, DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_d8e45ed81daac1d1ce7a9caae6e2839dd03fb6cb, DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_c1e0ac54b5135d30c6a3a8c6a9de95e863e1d058);
                     DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_8ca1343f09ff2001f46f22fbacaa271731b40545 = 0f - 72.5f;
                 }
                 // Marks the enumerator finished (state 1) so a later MoveNext returns false

@@ -195,7 +195,7 @@ public partial class DFEA26_f2d0a12d55e5111179a73d761ed31d160f803e50 : UnityEngi
                 // Only player numbers 1 to 19 are reported to the server handler. Negative numbers
                 // or 20 and above are not reported.
                 if (bxs.playerNum < 20 && bxs.playerNum > 0)
-                    DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.DFEA26_d80aed151a5c44ecac951dcc045757ba04645604(bxs.playerNum, true);
+                    CachedReferences.instance.cached_sfsHandler.DestroyPlayerMarker(bxs.playerNum, true);
                 // Remote deaths end here after a single pass.
                 YieldDefault(1);
                 return false;

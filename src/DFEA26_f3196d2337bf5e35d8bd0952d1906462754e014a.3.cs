@@ -9,7 +9,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
         // The view transition finishes before the player is placed, so the player never jumps in
         // ahead of the view.
         yield return StartCoroutine(TransitionTo(obj.transform));
-        GameObject player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+        GameObject player = CachedReferences.instance.cached_player0;
         if (player)
         {
             PositionPlayer(obj, player, 1f);
@@ -21,7 +21,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
     private System.Collections.IEnumerator MovePlayerTo(DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj)
     {
         yield return StartCoroutine(TransitionTo(obj.transform));
-        GameObject player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+        GameObject player = CachedReferences.instance.cached_player0;
         if (player)
         {
             PositionPlayer(obj, player, 1f);
@@ -42,7 +42,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
         for (; ; )
         {
             yield return null;
-            if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.readyFlag == 1)
+            if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1)
             {
                 break;
             }
@@ -52,7 +52,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
         if (player) ((Rigidbody)player.GetComponent(typeof(Rigidbody))).isKinematic = false;
         // Set after physics is re-enabled, so anything watching releaseFlag sees a player that can
         // already move.
-        DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.releaseFlag = 1;
+        DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
     }
     public virtual void ApplyMaterials(object interiorOnly)
     {

@@ -133,7 +133,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
               // Substring throws; a non-numeric prefix makes int.Parse throw.
               string indexText = blockName.Substring(0, blockName.IndexOf("_"));
               int blockIndex = int.Parse(indexText);
-              manifest = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest;
+              manifest = CachedReferences.instance.cached_globalExteriorManifest;
 
               // The category checks are not exclusive. A name matching several category markers
               // takes the last matching one in this order, and a name matching none leaves
@@ -407,7 +407,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
     {
       lowered = true;
       DFEA26_a1c4951600ffa430ccfc4d9f94e77927a602fcbf = DFEA26_b6c290ed53b94f5fe77cce6a444332f133a7d032 + DFEA26_a1c4951600ffa430ccfc4d9f94e77927a602fcbf;
-      DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.bottomWorldCollider.transform.position = new Vector3(100f, -52f, 100f);
+      CachedReferences.instance.bottomWorldCollider.transform.position = new Vector3(100f, -52f, 100f);
       DFEA26_96e78d772b97a3724e7bf9642008bc532b5a1465 = (int) valueQ;
     }
 

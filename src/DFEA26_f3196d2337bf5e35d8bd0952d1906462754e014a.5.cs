@@ -285,7 +285,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
             internal int j;
             internal int placed;
             internal int pick;
-            internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 box;
+            internal SearchBoxCollider box;
             internal int k;
             internal DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self;
             public ag(DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
@@ -344,9 +344,9 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
                             prefab = null;
                             // A key missing from the manifest ends the coroutine here, with
                             // nothing spawned.
-                            if (DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(exteriorKey))
+                            if (CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(exteriorKey))
                             {
-                                prefab = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[exteriorKey];
+                                prefab = CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[exteriorKey];
                                 DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_102e8d4523b8834d8bf4ab59b41a1993779782fb = -5.75F;
                                 // The range is inclusive, giving exactly 700 copies of the same
                                 // prefab.
@@ -404,11 +404,11 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
                             DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_adbaf86e1d99a16698ff4d8c262899fb80344f09 = 106.25F;
                             // The component is assumed to be on the copy or one of its children.
                             // The flags are set before the call on the next lines.
-                            box = candidates[pick].GetComponentInChildren<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+                            box = candidates[pick].GetComponentInChildren<SearchBoxCollider>();
                             box.eventBox = true;
                             box.exemptFromChecks = true;
                             DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_a4c438f431d4d3e90258fc2406ac748ed2374714 = (int) e;
-                            box.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+                            box.Init();
                             DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_c93ae699fabb0dc6d38f0073dd3d32d1d6a579f8 = 71 - DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_c93ae699fabb0dc6d38f0073dd3d32d1d6a579f8;
                             self.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Add(candidates[pick]);
                             DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_d8b4003301e5f307209cc9f61e6dadb0a0c76828 = -50.25F;
@@ -494,12 +494,12 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
             internal int wb;
             internal int wc;
             internal int wd;
-            internal List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87> we;
-            internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[] wf;
-            internal List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87> wg;
-            internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 wh;
+            internal List<SearchBoxCollider> we;
+            internal SearchBoxCollider[] wf;
+            internal List<SearchBoxCollider> wg;
+            internal SearchBoxCollider wh;
             internal float wi;
-            internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 wj;
+            internal SearchBoxCollider wj;
             internal bool wk;
             internal bool wl;
             internal float wm;
@@ -508,7 +508,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
             internal int wp;
             internal bool wq;
             internal string wr;
-            internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 ws;
+            internal SearchBoxCollider ws;
             internal IEnumerator wt;
             internal int wu;
             internal float wv;
@@ -525,7 +525,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
             internal int xg;
             internal string xh;
             internal int xi;
-            internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[] xj;
+            internal SearchBoxCollider[] xj;
             internal int xk;
             internal int xl;
             internal int xm;

@@ -56,7 +56,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 					DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_dc0cc90a16b1767cfbbb51ae1a420025af6f1f89 = (int)value;
 					// Read after the movement routine has finished rather than when the flow
 					// starts, so this sees whichever player is cached at that moment.
-					player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+					player = CachedReferences.instance.cached_player0;
 					// The bool cast uses Unity's object truth test, which is false for null and
 					// also for a GameObject that has been destroyed, so linking is skipped in both
 					// cases.
@@ -131,7 +131,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 					// the fourth flow sets to -63 when it finds a player; in that case the result
 					// is 18 - (-63) = 81.
 					DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_a4c438f431d4d3e90258fc2406ac748ed2374714 = 18 - DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_edd67a2ec12810e72aad3d45e00b734c2620ba35;
-					player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+					player = CachedReferences.instance.cached_player0;
 					if ((bool)player)
 					{
 						owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
@@ -196,7 +196,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 					return false;
 				case 2:
 					DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_a4c438f431d4d3e90258fc2406ac748ed2374714 = (int)(DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_102e8d4523b8834d8bf4ab59b41a1993779782fb - DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_ea9f0c75ec40bf6344cd72733aaa99831c8844dd);
-					player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+					player = CachedReferences.instance.cached_player0;
 					if ((bool)player)
 					{
 						owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
@@ -262,7 +262,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 				case 2:
 					// Written as a float, so unlike the other counters no truncation happens here.
 					DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_d8b4003301e5f307209cc9f61e6dadb0a0c76828 = 8.25f;
-					player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+					player = CachedReferences.instance.cached_player0;
 					if ((bool)player)
 					{
 						owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
@@ -325,7 +325,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 					return false;
 				case 2:
 					DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_b6c290ed53b94f5fe77cce6a444332f133a7d032 = (int)firstValue;
-					player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+					player = CachedReferences.instance.cached_player0;
 					if ((bool)player)
 					{
 						owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);

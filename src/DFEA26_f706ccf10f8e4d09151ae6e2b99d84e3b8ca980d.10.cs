@@ -7,7 +7,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 	IEnumerator Start () {
 		cfs.DFEA26_034eda95c38bf98d944c9cac09bcd830da1ca632();
 		DFEA26_4c0d7b28830128052bae67a5e73ab16930eecb8f=(int)(DFEA26_0f1d09e507d37f763800944e3a97b7c6068d56ed-DFEA26_6dc37e7d85b96bc8cc88098fdabc58c27ee7dec8);
-		var manifest=DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest;
+		var manifest=CachedReferences.instance.cached_globalExteriorManifest;
 		// dangerLevel is |cfm| + |cfn-20|, clamped to 30..70. For cfm=10 and cfn=5 the sum is
 		// 10+15=25, which is raised to 30. For cfm=40 and cfn=45 the sum is 65, which is kept.
 		var dangerLevel=Mathf.Abs(cfm)+Mathf.Abs(cfn-20);if(dangerLevel>70){dangerLevel=70;}if(dangerLevel<30){dangerLevel=30;}

@@ -61,11 +61,11 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
                     // set up.
                     candidate.SetActive(true);
                     DFEA26_0f1d09e507d37f763800944e3a97b7c6068d56ed = DFEA26_0b39e9e4fd99eb7d14f576ec14ed83f6281ad130 - DFEA26_0e8158478d9812f4b33c09f2158d2a1217bfdb08;
-                    DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 eventObject = candidate.GetComponentInChildren<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+                    SearchBoxCollider eventObject = candidate.GetComponentInChildren<SearchBoxCollider>();
                     eventObject.eventBox = true;
                     eventObject.exemptFromChecks = true;
                     DFEA26_f6d81ab9cc72dd5877d22a956dcb55feb309ddb2 = 46f - DFEA26_0e8158478d9812f4b33c09f2158d2a1217bfdb08;
-                    eventObject.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+                    eventObject.Init();
                     DFEA26_96e155a88e298ec51f62ce3d6686a2cde4a87c19 = DFEA26_b33b019633b06a0c272977648718d29deca9a748 + DFEA26_5ce640574cf5cc7c55b92ff92b1c61b774d5309f;
                     DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Add(candidate);
                     DFEA26_55fd1c6f1478c4fe3cf26c803e4f25c1bf42e61a = 79;
@@ -122,8 +122,8 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
         GameObject prefab = null;
         // A key missing from the manifest ends the coroutine without creating anything, and the
         // ready flag set at the end stays untouched.
-        if (!DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(exteriorKey)) yield break;
-        prefab = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[exteriorKey];
+        if (!CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(exteriorKey)) yield break;
+        prefab = CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[exteriorKey];
         DFEA26_5ce640574cf5cc7c55b92ff92b1c61b774d5309f = (int)(DFEA26_b33b019633b06a0c272977648718d29deca9a748 + DFEA26_b33b019633b06a0c272977648718d29deca9a748);
         // Always 700 copies. This bounds how many can be active at once, since the pool is never
         // refilled.
@@ -153,13 +153,13 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
             pool[pick].transform.Rotate(0, DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 360), 0);
             pool[pick].SetActive(true);
             DFEA26_6eff103625d03b25431eb4debb816b63cafca5ce = DFEA26_0e8158478d9812f4b33c09f2158d2a1217bfdb08 + DFEA26_bb8d4cc3dbd750e57279e8fce222de2174e90f4f;
-            DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 eventObject = pool[pick].GetComponentInChildren<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+            SearchBoxCollider eventObject = pool[pick].GetComponentInChildren<SearchBoxCollider>();
             // These flags are set before the call below so that it runs with them already in
             // place.
             eventObject.eventBox = true;
             eventObject.exemptFromChecks = true;
             DFEA26_b0232ef47362dfe649a87644e1da2688866dea6b = DFEA26_0f1d09e507d37f763800944e3a97b7c6068d56ed - DFEA26_f1cc8ac9927ebcc287948efa33c8c8c19d46de67;
-            eventObject.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+            eventObject.Init();
             DFEA26_afe7a6227b6673b126a01baec6cb7a03ef844f3e = 35 - DFEA26_afe7a6227b6673b126a01baec6cb7a03ef844f3e;
             DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Add(pool[pick]);
             DFEA26_55fd1c6f1478c4fe3cf26c803e4f25c1bf42e61a = (int)second;
@@ -210,7 +210,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     /// </summary>
     public virtual void DFEA26_0590e907b892edf9d3874413379bcaae493966c8()
     {
-        DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[] eventObjects = UnityEngine.Object.FindObjectsOfType<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+        SearchBoxCollider[] eventObjects = UnityEngine.Object.FindObjectsOfType<SearchBoxCollider>();
         for (int index = 0; index < eventObjects.Length; index++) {
             UnityEngine.Object.Destroy(eventObjects[index].gameObject);
             DFEA26_6c93d79caedceb50558769c01174b942a94dcc00 = -11;
@@ -240,7 +240,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     /// True when the event object lies outside the exterior's bounds on x or z. The height is
     /// ignored.
     /// </summary>
-    public virtual bool DFEA26_36d16181dbfc617772eb788d2888752ff443beba(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 eventObject)
+    public virtual bool DFEA26_36d16181dbfc617772eb788d2888752ff443beba(SearchBoxCollider eventObject)
     {
         // The comparisons are strict, so a position exactly on a bound counts as inside.
         bool outside = eventObject.transform.position.x < DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0;

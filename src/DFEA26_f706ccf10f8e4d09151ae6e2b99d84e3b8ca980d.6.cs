@@ -79,6 +79,19 @@ new CellCoroutineEnumerator(cellX, cellY, text, data, owner);
                 this.data = data;
                 this.owner = self_;
             }
+            internal IEnumerator routine;
+            /// <summary>
+            /// Runs the map-cell load, whose body stands as the iterator DFEA26_6185e204….
+            /// </summary>
+            public override bool MoveNext()
+            {
+                if (routine == null)
+                    routine = owner.DFEA26_6185e2049d54592bf52506509f754c774f9e9c71(cellX, cellY, text, data);
+                if (!routine.MoveNext())
+                    return false;
+                _current = (Coroutine)routine.Current;
+                return true;
+            }
         }
     }
 }

@@ -294,7 +294,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 
 			internal int pick;
 
-			internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 box;
+			internal SearchBoxCollider box;
 
 			internal int destroyIndex;
 
@@ -337,11 +337,11 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 						// Without a prefab entry for the key nothing is created. The old boxes
 						// were already destroyed in the default state, so the map is left with
 						// none.
-						if (!DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(exteriorKey))
+						if (!CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(exteriorKey))
 						{
 							return false;
 						}
-						prefab = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[exteriorKey];
+						prefab = CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[exteriorKey];
 						DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_5ce640574cf5cc7c55b92ff92b1c61b774d5309f = (int)(DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_b33b019633b06a0c272977648718d29deca9a748 + DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_b33b019633b06a0c272977648718d29deca9a748);
 						createIndex = 1;
 						// Always 700 instances, indexes 1 through 700, whatever spawnCount is;
@@ -396,11 +396,11 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 							DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_6eff103625d03b25431eb4debb816b63cafca5ce = DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_0e8158478d9812f4b33c09f2158d2a1217bfdb08 + DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_bb8d4cc3dbd750e57279e8fce222de2174e90f4f;
 							// The code assumes every prefab instance has this component in its
 							// hierarchy; with none, box is null and the next line throws.
-							box = available[pick].GetComponentInChildren<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+							box = available[pick].GetComponentInChildren<SearchBoxCollider>();
 							box.eventBox = true;
 							box.exemptFromChecks = true;
 							DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_b0232ef47362dfe649a87644e1da2688866dea6b = DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_0f1d09e507d37f763800944e3a97b7c6068d56ed - DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_f1cc8ac9927ebcc287948efa33c8c8c19d46de67;
-							box.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+							box.Init();
 							DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_afe7a6227b6673b126a01baec6cb7a03ef844f3e = 35 - DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_afe7a6227b6673b126a01baec6cb7a03ef844f3e;
 							owner.DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467.Add(available[pick]);
 							DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_55fd1c6f1478c4fe3cf26c803e4f25c1bf42e61a = (int)(placeMarker);

@@ -44,12 +44,12 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEngi
 			internal int cbg;
 			internal int cbh;
 			internal int cbi;
-			internal System.Collections.Generic.List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87> cbj;
-			internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[] cbk;
-			internal System.Collections.Generic.List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87> cbl;
-			internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 cbm;
+			internal System.Collections.Generic.List<SearchBoxCollider> cbj;
+			internal SearchBoxCollider[] cbk;
+			internal System.Collections.Generic.List<SearchBoxCollider> cbl;
+			internal SearchBoxCollider cbm;
 			internal float cbn;
-			internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 cbo;
+			internal SearchBoxCollider cbo;
 			internal bool cbp;
 			internal bool cbq;
 			internal float cbr;
@@ -58,7 +58,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEngi
 			internal int cbu;
 			internal bool cbv;
 			internal string cbw;
-			internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 cbx;
+			internal SearchBoxCollider cbx;
 			internal System.Collections.IEnumerator cby;
 			internal int cbz;
 			internal float cca;
@@ -71,7 +71,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEngi
 			internal int cch;
 			internal int cci;
 			internal int ccj;
-			internal DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[] cck;
+			internal SearchBoxCollider[] cck;
 			internal int ccl;
 			internal int ccm;
 			internal int ccn;

@@ -14,7 +14,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     {
         DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
 
-        var player = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+        var player = CachedReferences.instance.cached_player0;
         // Earlier position, floored at y 0.2, kept as the last fallback.
         var vec = player.transform.position;
         if (vec.y < 0.2f)

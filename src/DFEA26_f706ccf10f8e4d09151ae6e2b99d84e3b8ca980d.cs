@@ -110,7 +110,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
               // then throws.
               string indexText = blockName.Substring(0, blockName.IndexOf("_"));
               int blockIndex = global::UnityScript.Lang.UnityBuiltins.parseInt(indexText);
-              manifest = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest;
+              manifest = CachedReferences.instance.cached_globalExteriorManifest;
               // The category is found by substring match. The first two tests form an if/else
               // pair, but the later ones are separate ifs, so when a name matches several keys the
               // last matching category wins.

@@ -15,7 +15,7 @@ public class DFEA26_f951bcc72f892cfac011f7d994370c732bd904b3 : UnityEngine.MonoB
    // later in the URL (index above 0) or not at all (-1) still marks it foreign.
    if (UnityEngine.Application.absoluteURL.IndexOf (DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_030de8721ff0354c77dadb356015bd4ac3dd4a84f ()) != 0 && UnityEngine.Application.absoluteURL.IndexOf (DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_47fd3bacff625f65b9f604b49c05fd0ccd784c8cf ()) != 0 && UnityEngine.Application.absoluteURL.IndexOf (DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8bdcc70c4c26c152b1d7d0c375b7a6682f96f566f ()) != 0) isForeignHost = true;
    if (isForeignHost) {
-    SFSMultiplayer multiplayer = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
+    SFSMultiplayer multiplayer = CachedReferences.instance.cached_sfsMultiplayer;
     // The Unity object test is false for a missing or destroyed component, and the smartFox check
     // skips the disconnect when no connection was made.
     if ((UnityEngine.Object)multiplayer && ! Boo.Lang.Runtime.RuntimeServices.EqualityOperator (multiplayer.smartFox, null)) multiplayer.DisconnectFromMP ();

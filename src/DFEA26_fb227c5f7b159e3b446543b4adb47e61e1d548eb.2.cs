@@ -13,7 +13,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBehav
 		float fallback = 65f;
 		// FindObjectsOfType returns only active objects, so disabled instances never add to the
 		// count; an empty scene gives a count of zero, which never exceeds a non-negative limit.
-		DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[] objects = UnityEngine.Object.FindObjectsOfType(typeof(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87)) as DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87[];
+		SearchBoxCollider[] objects = UnityEngine.Object.FindObjectsOfType(typeof(SearchBoxCollider)) as SearchBoxCollider[];
 		int count = 0;
 		for (int index = 0; index < objects.Length; index++)
 		{

@@ -15,7 +15,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBehav
 	{
 		// The cached player can be missing or destroyed; Unity's bool conversion treats a
 		// destroyed object as false, so both checks are needed before calling into it.
-		GameObject gameObject = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+		GameObject gameObject = CachedReferences.instance.cached_player0;
 		DFEA26_29567e8ea510730a544922db23192dc37cb4ec78 playerScript = null;
 		if ((bool)gameObject)
 		{

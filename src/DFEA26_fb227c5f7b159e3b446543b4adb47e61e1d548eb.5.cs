@@ -391,7 +391,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBehav
 		// Keys are joined with ",", so a key that contained a comma would split into two when read
 		// back.
 		string saveString = string . Join( "," ,savedKeys);
-		DFEA26_6261e6d1502001cf8ab911b945222a14e85046af . DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb ( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 . DFEA26_f9191142eecf72645b5239b316a8d728d5847f61f (  ) , saveString , true ) ;
+		ProfileStorage . SaveProfileValue ( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578 . DFEA26_f9191142eecf72645b5239b316a8d728d5847f61f (  ) , saveString , true ) ;
 		DFEA26_9d8e17af1c9b3d0856c161f084a6697abba81520 = ( int ) ( 77 + DFEA26_13e0e15fe5019ad686a58e4c46dadbf72ea41575 ) ;
 	}
 }

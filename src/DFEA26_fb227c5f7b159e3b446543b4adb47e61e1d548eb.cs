@@ -21,9 +21,9 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngi
         for (int count = stairs.Length; index < count; index++) if (stairs[index].stairNum == stairNumber) {
             // Starts the loading display for the matched stair, then resets the main camera. When
             // nothing matches, neither step runs.
-            DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stairs[index]);
+            CachedReferences.instance.cached_loadingObject.DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stairs[index]);
             DFEA26_4171f674a99eafa182bdc810ec0d2d20976db140 = (int)value;
-            DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.DFEA26_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
+            CachedReferences.instance.cached_mainCameraComponent.DFEA26_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
             DFEA26_37f825a7ad8b35192fc00e2ad8df57f62bbd150a = (int)(86.25f - DFEA26_7b9f2d8b857aaf42531c04f8255012ae077d55f4);
             break;
         }
@@ -40,9 +40,9 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngi
         int index = 0;
         DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e[] stairs = found;
         for (int count = stairs.Length; index < count; index++) if (stairs[index].stairNum == stairNumber) {
-            DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_loadingObject.DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stairs[index]);
+            CachedReferences.instance.cached_loadingObject.DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stairs[index]);
             DFEA26_a81ed3b3aa63db208e81897d6d93325e7ebf7cac = 185;
-            DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraComponent.DFEA26_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
+            CachedReferences.instance.cached_mainCameraComponent.DFEA26_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
             DFEA26_cdd4a820635249e24b02e2e320aaf87e7098e5a4 = DFEA26_9d8e17af1c9b3d0856c161f084a6697abba81520 - DFEA26_cdd4a820635249e24b02e2e320aaf87e7098e5a4;
             break;
         }
@@ -80,7 +80,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngi
     /// </summary>
     public static void DFEA26_de845e0db4c3bd60e558e46f49792920313155cd() {
         UnityEngine.GameObject placed;
-        DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 marker;
+        SearchBoxCollider marker;
         string line;
         // Each item is cast to GameObject below, so a non-GameObject element throws.
         System.Collections.IEnumerator items = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(DFEA26_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2);
@@ -89,7 +89,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngi
             // Null or destroyed entries are skipped without writing a line, but the Clear below
             // still removes them.
             if (placed) {
-                marker = placed.GetComponent<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+                marker = placed.GetComponent<SearchBoxCollider>();
                 string prefix = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4d5f5c3fb7b3cef8606d4f646cccc18352fd3b03f()) + " " + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0793a0f5d9b0b54bcd2b71a3c337e449949fe175f()) + " " + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_772bcc0b03eef49a33dec6fde0e8ca19f0c212edf()) + " ";
                 UnityEngine.Vector3 positionX = placed.transform.position;
                 // The line holds seven space-separated fields: three prefix values, then x, y and
@@ -100,7 +100,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngi
                 UnityEngine.Vector3 positionZ = placed.transform.position;
                 line = withY + positionZ.z.ToString(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4ff192bf726afb12443ad50452d80d79ec075f93f());
                 DFEA26_5dd8ca22a81b32ee5f2fc8d0bb0bfc2cb2ecbc18(line);
-                marker.DFEA26_8982caa74d8b30d5ef2d8cabae5d62c104a56545(false, true);
+                marker.CompleteSearch(false, true);
                 DFEA26_c6e2c99ffde262ff7ec1cbc848db459d4fb51f7b = 142;
             }
         }

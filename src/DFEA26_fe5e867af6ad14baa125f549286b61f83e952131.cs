@@ -72,7 +72,7 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
         // The manifest is cached in a static and fetched only on the first call, so later calls
         // reuse the same reference.
         if (!RuntimeServices.ToBool(DFEA26_e0e64f3677941178e04026a52dc413831431872a))
-            DFEA26_e0e64f3677941178e04026a52dc413831431872a = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalEffectManifest;
+            DFEA26_e0e64f3677941178e04026a52dc413831431872a = CachedReferences.instance.cached_globalEffectManifest;
         // The pool sizes here set how many effects can be live at once: 30 blood emitters and 50
         // decals. The ring indices wrap at these lengths and reuse the oldest entry.
         DFEA26_8353bc9e6e6229f3a76a5395b0037e0915f97db2 = new GameObject[30];
@@ -196,7 +196,7 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
             return;
         // The player is fetched lazily and the method returns quietly until one exists.
         if (!(bool)(UnityEngine.Object)mainPlayer)
-            mainPlayer = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+            mainPlayer = CachedReferences.instance.cached_player0;
         if (!(bool)(UnityEngine.Object)mainPlayer)
             return;
         float x = mainPlayer.transform.position.x + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(-9, 9);
@@ -238,7 +238,7 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
         if (DFEA26_f4632f14159e9c451135ef3c551e254b3948613e == 0 || !DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_f4632f14159e9c451135ef3c551e254b3948613e)
             return;
         if (!(bool)(UnityEngine.Object)mainPlayer)
-            mainPlayer = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+            mainPlayer = CachedReferences.instance.cached_player0;
         if (!(bool)(UnityEngine.Object)mainPlayer)
             return;
         float x = mainPlayer.transform.position.x + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(-9, 9);

@@ -117,7 +117,7 @@ public class DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4 : MonoBehaviour
 		{
 			// fastest, this is very very fast
 			DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = false;     	// off (performance gain)
-			DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_addDetail.DFEA26_f17538b00d164dda534f6d74644d7fd01b8bcda9();
+			CachedReferences.instance.cached_addDetail.DFEA26_f17538b00d164dda534f6d74644d7fd01b8bcda9();
 			DFEA26_5b44358a6328be364cb16637150e71cb710d95e5 = false;        // off (performance gain)
 			DFEA26_00d6560b95155f99e9bfcf0ab76a84b3e9be2a1c = false;      	// off (performance gain)
 			DFEA26_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc = false;     	// off (performance gain)
@@ -149,17 +149,17 @@ public class DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4 : MonoBehaviour
 			DFEA26_2969c1012b1d1483c0dc2f92cac612d1e234edcf( isRuntime );
 			// The level and the auto-quality flag are stored together. Only a level change writes
 			// them.
-			DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_929fc5be33b09ddcc70e5a58be36caa7824219da(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a4b9598d35e3d6f9d1878aac1ea90d87ff4ee4d4f(), DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8);
-			DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_929fc5be33b09ddcc70e5a58be36caa7824219da(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d7a92262e39fa655fff83b21af4081215fb211a4f(), DFEA26_6d9473e5db4e3ca2b0077be410f1e84caa30d2c1);
+			ProfileStorage.SaveGlobal(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a4b9598d35e3d6f9d1878aac1ea90d87ff4ee4d4f(), DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8);
+			ProfileStorage.SaveGlobal(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d7a92262e39fa655fff83b21af4081215fb211a4f(), DFEA26_6d9473e5db4e3ca2b0077be410f1e84caa30d2c1);
 		}
 	}
 	
 	public static void DFEA26_a4e2529e32d40a46e1bccf81055acba5e0c4fb6a()
 	{
 		// A missing HDR entry reads as false, and a missing auto-quality entry reads as true.
-		DFEA26_b4da3bd2dcb2cd1ab39872af6fbbb3ca6f2e21ac = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_9438f51e175fa12abf8be6437ba17cf58b606e08(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8a33ea604cc07fef1e4d652914b9d72b9faaf46df(), false);	// hdr mode?
-		int level = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_6ce581348009f83f90c17c6bbf3848ba931b3c4e(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a4b9598d35e3d6f9d1878aac1ea90d87ff4ee4d4f());	// scene base level
-		DFEA26_6d9473e5db4e3ca2b0077be410f1e84caa30d2c1 = DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_9438f51e175fa12abf8be6437ba17cf58b606e08(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d7a92262e39fa655fff83b21af4081215fb211a4f(), true);	// scene auto quality?
+		DFEA26_b4da3bd2dcb2cd1ab39872af6fbbb3ca6f2e21ac = ProfileStorage.LoadGlobalBool(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8a33ea604cc07fef1e4d652914b9d72b9faaf46df(), false);	// hdr mode?
+		int level = ProfileStorage.LoadGlobalInt(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a4b9598d35e3d6f9d1878aac1ea90d87ff4ee4d4f());	// scene base level
+		DFEA26_6d9473e5db4e3ca2b0077be410f1e84caa30d2c1 = ProfileStorage.LoadGlobalBool(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d7a92262e39fa655fff83b21af4081215fb211a4f(), true);	// scene auto quality?
 		// A stored -1 maps to the top level, 4.
 		if ( level == -1 ) level = 4;
 		DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0( level, false );
@@ -173,9 +173,9 @@ public class DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4 : MonoBehaviour
 	{
 		// The player light is looked up once and then cached. The bool cast also treats destroyed
 		// objects as absent.
-		if ( !(bool)DFEA26_fb36901079f275097dcc21539cece07a09649cae && (bool)DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler )
+		if ( !(bool)DFEA26_fb36901079f275097dcc21539cece07a09649cae && (bool)CachedReferences.instance.cached_player0Handler )
 		{
-			DFEA26_fb36901079f275097dcc21539cece07a09649cae = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.sL;
+			DFEA26_fb36901079f275097dcc21539cece07a09649cae = CachedReferences.instance.cached_player0Handler.sL;
 			if ( (bool)DFEA26_fb36901079f275097dcc21539cece07a09649cae ) DFEA26_5274c0ebcd46c907929f9d60fd5275b4c046bb8a = DFEA26_fb36901079f275097dcc21539cece07a09649cae.GetComponent<Light>();
 		}
 		
@@ -185,12 +185,12 @@ public class DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4 : MonoBehaviour
 		{ DFEA26_5274c0ebcd46c907929f9d60fd5275b4c046bb8a.shadows = LightShadows.None; }
 		else { DFEA26_5274c0ebcd46c907929f9d60fd5275b4c046bb8a.shadows = LightShadows.Hard; }
 		
-		if ( !(bool)sun ) sun = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sun;
+		if ( !(bool)sun ) sun = CachedReferences.instance.cached_sun;
 		// The same nesting applies here. Without ambient, the sun also drops to vertex lighting,
 		// and it returns to per-pixel when ambient is on.
 		if ( (bool)sun ) if ( !DFEA26_5b44358a6328be364cb16637150e71cb710d95e5 )
-		{ DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadows = LightShadows.None; DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.renderMode = LightRenderMode.ForceVertex; }
-		else { DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.shadows = LightShadows.Hard; DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.renderMode = LightRenderMode.ForcePixel; }
+		{ CachedReferences.instance.cached_sunLight.shadows = LightShadows.None; CachedReferences.instance.cached_sunLight.renderMode = LightRenderMode.ForceVertex; }
+		else { CachedReferences.instance.cached_sunLight.shadows = LightShadows.Hard; CachedReferences.instance.cached_sunLight.renderMode = LightRenderMode.ForcePixel; }
 
 		DFEA26_2459c14aa89a8e7150f734cc4d460d2769b0a373();
 		
@@ -204,7 +204,7 @@ public class DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4 : MonoBehaviour
 				for ( int index = 0, count = lights.Length; index < count; index++ )
 				{
 					Light light = (Light) lights[index];
-					if ( (UnityEngine.Object)light != (UnityEngine.Object)DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight )
+					if ( (UnityEngine.Object)light != (UnityEngine.Object)CachedReferences.instance.cached_sunLight )
 					{
 						// Every light except the sun goes off unless its root tag, its own name or
 						// its root name matches one of the excluded values. Nothing in this class
@@ -305,9 +305,9 @@ public class DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4 : MonoBehaviour
 	public static void DFEA26_2459c14aa89a8e7150f734cc4d460d2769b0a373()
 	{
 		// The camera object is cached on first use. Without it the noise effect is left as it is.
-		if ( !(bool)DFEA26_e1f36d6e301faa22a5c2a3f7eeb2faa821bb2351 ) DFEA26_e1f36d6e301faa22a5c2a3f7eeb2faa821bb2351 = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.gameObject;
+		if ( !(bool)DFEA26_e1f36d6e301faa22a5c2a3f7eeb2faa821bb2351 ) DFEA26_e1f36d6e301faa22a5c2a3f7eeb2faa821bb2351 = CachedReferences.instance.cached_mainCamera.gameObject;
 		if ( (bool)DFEA26_e1f36d6e301faa22a5c2a3f7eeb2faa821bb2351 ) if ( GameSettings.instance.filmGrainOn )
-		{ DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraNoiseEffect.enabled = true; }
-		else { DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraNoiseEffect.enabled = false; }
+		{ CachedReferences.instance.cached_mainCameraNoiseEffect.enabled = true; }
+		else { CachedReferences.instance.cached_mainCameraNoiseEffect.enabled = false; }
 	}
 }

@@ -115,8 +115,8 @@ public partial class DFEA26_rulesOfEngagement : MonoBehaviour {
 			GameObject patch = null;
 		
 			
-			if(DFEA26_globalWorldManifest.instance.cached_globalExteriorManifest.DFEA26_exteriors.ContainsKey(sceneMat)){
-				patch = DFEA26_globalWorldManifest.instance.cached_globalExteriorManifest.DFEA26_exteriors[sceneMat];
+			if(CachedReferences.instance.cached_globalExteriorManifest.DFEA26_exteriors.ContainsKey(sceneMat)){
+				patch = CachedReferences.instance.cached_globalExteriorManifest.DFEA26_exteriors[sceneMat];
 			} else { yield break; }
 				
 				

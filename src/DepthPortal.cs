@@ -7,7 +7,7 @@ public partial class DepthPortal : MonoBehaviour
     IEnumerator PlaceAfterLoad(object force)
     {
         PhysicsPause.Pause(0);
-        GameObject player = GameController.instance.cached_player0;
+        GameObject player = CachedReferences.instance.cached_player0;
         Vector3 lastPosition = player.transform.position;
         // Clamp so a return to the old spot never puts the player below y=0.2.
         if (lastPosition.y < 0.2f)

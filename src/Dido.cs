@@ -138,7 +138,7 @@ public partial class Dido : MonoBehaviour
 	/// Orders objects left to right by world X; nulls sort first, and two nulls count as equal,
 	/// which keeps the order consistent for sorting.
 	/// </summary>
-	internal int CompareByPositionX(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 first, DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 second)
+	internal int CompareByPositionX(SearchBoxCollider first, SearchBoxCollider second)
 	{
 		if (first == null && second == null)
 		{
@@ -158,7 +158,7 @@ public partial class Dido : MonoBehaviour
 		return position.x.CompareTo(second.gameObject.transform.position.x);
 	}
 
-	internal int CompareByPositionXOther(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 first, DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 second)
+	internal int CompareByPositionXOther(SearchBoxCollider first, SearchBoxCollider second)
 	{
 		if (first == null && second == null)
 		{

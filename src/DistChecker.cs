@@ -97,7 +97,7 @@ public class DistChecker : UnityEngine.MonoBehaviour
             // Until the game manager exposes a player, each tick only retries the lookup; distance
             // checks start on the tick after a player is found.
             if (player==null) {
-                player = GameManager.instance.cached_player0;
+                player = CachedReferences.instance.cached_player0;
                 if (player) 
                     playerTransform = player.transform;
             } else {

@@ -30,7 +30,7 @@ public class DistanceCulling : MonoBehaviour
     {
         // Fall back to the cached player whenever the stored one is null or destroyed, since a
         // destroyed Unity object tests false.
-        if (!RuntimeServices.ToBool(player)) player = GameController.instance.cached_player0;
+        if (!RuntimeServices.ToBool(player)) player = CachedReferences.instance.cached_player0;
         for (int count = 0; count < culledObjects.length; count++)
         {
             object item = culledObjects[count];

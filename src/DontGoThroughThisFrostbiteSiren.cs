@@ -91,7 +91,7 @@ public partial class DontGoThroughThisFrostbiteSiren : MonoBehaviour {
 				// farther.
 				if (distanceBasicFishX > distanceRayFishX &&
 				    distanceRayFishX < theVomitRadius * 2.5f)
-				    	damageDealer.DealDamage ( SafeValue.Read(vomitRadiusDamage), 0 );
+				    	damageDealer.DealDamage ( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(vomitRadiusDamage), 0 );
 			}
 			
 			attackCounter ++;
@@ -181,20 +181,20 @@ public partial class DontGoThroughThisFrostbiteSiren : MonoBehaviour {
 				
 				yield return new WaitForSeconds ( 0.15f );
 				
-				if (SafeValue.Read(bossStats.explodeDamage) > 0)
+				if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bossStats.explodeDamage) > 0)
 					Tk2dDamageText.ShowText( transform.position, 
 										 		0,
-										 		SafeValue.Read(bossStats.explodeDamage),
+										 		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bossStats.explodeDamage),
 										 		4f,
 										 		true,
 										 		myPlayerDetection);
 				
 				for (int i = 0; i < 4; i ++)
 				{
-					if (SafeValue.Read(bossStats.explodeDamage) > 0)
+					if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bossStats.explodeDamage) > 0)
 						Tk2dDamageText.ShowText( transform.position, 
 										 			0,
-										 			SafeValue.Read(bossStats.explodeDamage),
+										 			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bossStats.explodeDamage),
 										 			4f,
 										 			true,
 										 			myPlayerDetection);

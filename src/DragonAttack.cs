@@ -59,11 +59,11 @@ public partial class DragonAttack : MonoBehaviour
 			}
 			// The camera's height is used as the depth, so ScreenToWorldPoint lands on the ground
 			// plane below a top-down camera.
-			Vector3 vector3 = new Vector3(x, y, cMainCamera.instance.cached_mainCamera.transform.position.y);
-			Vector3 vector31 = cMainCamera.instance.cached_mainCamera.ScreenToWorldPoint(vector3);
+			Vector3 vector3 = new Vector3(x, y, CachedReferences.instance.cached_mainCamera.transform.position.y);
+			Vector3 vector31 = CachedReferences.instance.cached_mainCamera.ScreenToWorldPoint(vector3);
 			// Scatter is uniform in plus or minus accuracy, scaled by 0.125. With accuracy 8 the
 			// aim moves by up to 1 unit on x and on z.
-			Vector3 vector32 = new Vector3(vector31.x + (GameScript.Rand(0, SafeValue.Read(this.fAccuracy) * 2) - SafeValue.Read(this.fAccuracy)) * 0.125f, 1f, vector31.z + (GameScript.Rand(0, SafeValue.Read(this.fAccuracy) * 2) - SafeValue.Read(this.fAccuracy)) * 0.125f);
+			Vector3 vector32 = new Vector3(vector31.x + (GameScript.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.fAccuracy) * 2) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.fAccuracy)) * 0.125f, 1f, vector31.z + (GameScript.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.fAccuracy) * 2) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.fAccuracy)) * 0.125f);
 			this.wReservedInt2 = (int)(this.iCurrency + this.wReservedInt4);
 			float single4 = 13f;
 			Vector3 vector33 = vector32 - base.transform.position;
@@ -91,22 +91,22 @@ public partial class DragonAttack : MonoBehaviour
 		}
 		// A non-positive first shot explode delay falls back to 0.01.
 		float single6 = 0.01f;
-		if (SafeValue.Read(this.wFirstShotExplodeDelay) > 0)
+		if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.wFirstShotExplodeDelay) > 0)
 		{
-			single6 = SafeValue.Read(this.wFirstShotExplodeDelay);
+			single6 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.wFirstShotExplodeDelay);
 		}
-		ProjectileManager.ShootProjectile(vector35, single6, currentWeaponObject, pFiredByWho, UnityBuiltins.parseFloat(SafeValue.Read(this.wShotSize)) / 40f, this.playerNum, this.memberID, this.pvpStatus, SafeValue.weaponDamage, this.wProcChance, this.wProcDuration, this, _frecursion.isABandit, SafeValue.Read(this.wElementalType), SafeValue.Read(this.wElementalAmount), SafeValue.Read(this.wElementalDuration), this.wUniqueAttributes, flag, Vector3.zero, 1f);
+		ProjectileManager.ShootProjectile(vector35, single6, currentWeaponObject, pFiredByWho, UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.wShotSize)) / 40f, this.playerNum, this.memberID, this.pvpStatus, SafeValue.weaponDamage, this.wProcChance, this.wProcDuration, this, _frecursion.isABandit, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.wElementalType), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.wElementalAmount), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.wElementalDuration), this.wUniqueAttributes, flag, Vector3.zero, 1f);
 		this.iPoints = (int)single3;
 		// Starts at 2 because the first shot has already been fired. A wShotsFired of 1 or less
 		// fires nothing more.
-		for (int i = 2; i <= SafeValue.Read(this.wShotsFired); i++)
+		for (int i = 2; i <= DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.wShotsFired); i++)
 		{
 			// Each extra shot is offset from the last one, not from the original aim, so spread
 			// adds up with the shot count. The range is from minus accuracy to plus six times
 			// accuracy, so the drift leans towards positive x and z.
-			vector35 = new Vector3(vector35.x + (GameScript.Rand(0, SafeValue.Read(this.fAccuracy) * 7) - SafeValue.Read(this.fAccuracy)) * 0.12f, 1f, vector35.z + (GameScript.Rand(0, SafeValue.Read(this.fAccuracy) * 7) - SafeValue.Read(this.fAccuracy)) * 0.12f);
+			vector35 = new Vector3(vector35.x + (GameScript.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.fAccuracy) * 7) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.fAccuracy)) * 0.12f, 1f, vector35.z + (GameScript.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.fAccuracy) * 7) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.fAccuracy)) * 0.12f);
 			this.fBuffDelay = 33.25f;
-			ProjectileManager.ShootProjectile(vector35, single6, currentWeaponObject, pFiredByWho, UnityBuiltins.parseFloat(SafeValue.Read(this.wShotSize)) / 40f, this.playerNum, this.memberID, this.pvpStatus, SafeValue.weaponDamage, this.wProcChance, this.wProcDuration, this, _frecursion.isABandit, SafeValue.Read(this.wElementalType), SafeValue.Read(this.wElementalAmount), SafeValue.Read(this.wElementalDuration), this.wUniqueAttributes, flag, Vector3.zero, 1f);
+			ProjectileManager.ShootProjectile(vector35, single6, currentWeaponObject, pFiredByWho, UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.wShotSize)) / 40f, this.playerNum, this.memberID, this.pvpStatus, SafeValue.weaponDamage, this.wProcChance, this.wProcDuration, this, _frecursion.isABandit, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.wElementalType), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.wElementalAmount), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.wElementalDuration), this.wUniqueAttributes, flag, Vector3.zero, 1f);
 			this.fSpirit = 25.25f - this.wResist;
 		}
 	}
@@ -137,7 +137,7 @@ public partial class DragonAttack : MonoBehaviour
 		object obj = aShot;
 		if (!RuntimeServices.EqualityOperator(raycastHitArray, null))
 		{
-			for (int i = 0; i < raycastHitArray.Length && this.currentWeaponHitCount < SafeValue.Read(this.weaponHitAmount); i++)
+			for (int i = 0; i < raycastHitArray.Length && this.currentWeaponHitCount < DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.weaponHitAmount); i++)
 			{
 				// Hits whose collider no longer exists are skipped.
 				if (!raycastHitArray[i].collider)

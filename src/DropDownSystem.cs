@@ -132,7 +132,7 @@ public partial class DropDownSystem : MonoBehaviour
         }else{
             // Outside home base the stored player level is parsed with int.Parse, which throws if
             // the stored string is not an integer.
-            yield return StartCoroutine(PlaceAt(System.Convert.ToInt32(x), System.Convert.ToInt32(y), false, false, true, true, int.Parse(SecureStore.GetString(GameStrings.PlayerLevelKey()))));
+            yield return StartCoroutine(PlaceAt(System.Convert.ToInt32(x), System.Convert.ToInt32(y), false, false, true, true, int.Parse(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameStrings.PlayerLevelKey()))));
         }
         if (GameState.inHomeBase){
             // Home base allows a larger frame step (0.33 s) than other areas (0.1 s).
@@ -141,9 +141,9 @@ public partial class DropDownSystem : MonoBehaviour
             // Home base forces level 1 and scale 0.1, each stored with a checksum of the same
             // value so they stay consistent.
             PlayerState.level = System.Convert.ToInt32(PlayerState.Protect(1));
-            PlayerState.levelChecksum = SecureStore.Checksum(1);
+            PlayerState.levelChecksum = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
             PlayerState.scale = System.Convert.ToSingle(PlayerState.Protect(0.1f));
-            PlayerState.scaleChecksum = SecureStore.Checksum(0.1f);
+            PlayerState.scaleChecksum = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
             FinishPlacement(x, y, false, false, true);
         }else{
     	    Time.maximumDeltaTime = .1f;

@@ -40,7 +40,7 @@ public partial class EnemyAnimationScript : MonoBehaviour {
             isChasing = true;
             if (canMove) {
                 if (state == EnemyStrings.DefaultState()) {
-                    speed = ValueGuard.Read(hidden_walkSpeed) * GetSpeedMultiplier();
+                    speed = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_walkSpeed) * GetSpeedMultiplier();
                     if (!animationMesh[EnemyStrings.WalkAltClip()]) {
                         walkVariant = 0;
                     }
@@ -55,10 +55,10 @@ public partial class EnemyAnimationScript : MonoBehaviour {
                 if (state == EnemyStrings.JogState()) {
                     if (transitionToARun) {
                         runTransitionProgress = 0;
-                        speed = ValueGuard.Read(hidden_jogSpeed) * GetSpeedMultiplier();
+                        speed = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_jogSpeed) * GetSpeedMultiplier();
                         state = EnemyStrings.RunTransitionState();
                     }
-                    speed = ValueGuard.Read(hidden_jogSpeed) * GetSpeedMultiplier();
+                    speed = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_jogSpeed) * GetSpeedMultiplier();
                     if (animationMesh[EnemyStrings.JogClip()]) {
                         if (!animationMesh.IsPlaying(EnemyStrings.JogClip())) animationMesh.CrossFade(EnemyStrings.JogClip(), crossFadeSpeed);
                     } else {
@@ -71,7 +71,7 @@ public partial class EnemyAnimationScript : MonoBehaviour {
                     slowed = true;
                 }
                 if ((state == EnemyStrings.RunTransitionState() || state == EnemyStrings.RunState()) && slowed) {
-                    speed = ValueGuard.Read(hidden_walkSpeed) * GetSpeedMultiplier();
+                    speed = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_walkSpeed) * GetSpeedMultiplier();
                     if (!animationMesh[EnemyStrings.WalkAltClip()]) {
                         walkVariant = 0;
                     }
@@ -90,8 +90,8 @@ public partial class EnemyAnimationScript : MonoBehaviour {
                     speed = runTransitionProgress * GetSpeedMultiplier();
                     // The ramp value is compared to the raw run speed before the multiplier is
                     // applied, so the switch point does not depend on GetSpeedMultiplier.
-                    if (!(speed < ValueGuard.Read(hidden_runSpeed))) {
-                        speed = ValueGuard.Read(hidden_runSpeed) * GetSpeedMultiplier();
+                    if (!(speed < DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_runSpeed))) {
+                        speed = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_runSpeed) * GetSpeedMultiplier();
                         runTransitionProgress = 0;
                         state = EnemyStrings.RunState();
                     }
@@ -105,7 +105,7 @@ public partial class EnemyAnimationScript : MonoBehaviour {
                 }
                 if (state == EnemyStrings.RunState() && !slowed) {
                     if (transitionToARun) runTransitionProgress = 0;
-                    speed = ValueGuard.Read(hidden_runSpeed) * GetSpeedMultiplier();
+                    speed = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_runSpeed) * GetSpeedMultiplier();
                     if (animationMesh[EnemyStrings.RunState()]) {
                         if (!animationMesh.IsPlaying(EnemyStrings.RunState())) animationMesh.CrossFade(EnemyStrings.RunState(), crossFadeSpeed);
                     } else if (animationMesh[EnemyStrings.JogClip()]) {
@@ -223,16 +223,16 @@ public partial class EnemyAnimationScript : MonoBehaviour {
         // frame feeds the stuck check.
         if (CheckObstacle(probe, 0.2f) != 1) {
             body.MovePosition(next);
-            ValueGuard.Verify(next, body.position);
-            ValueGuard.Verify(body.position, next);
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_b480c5ffbbcb1211aced789bb6d3f20e04a9ab60(next, body.position);
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_b480c5ffbbcb1211aced789bb6d3f20e04a9ab60(body.position, next);
         } else {
             next = position + move * GameClock.delta * 0.5f;
             probe = next;
             probe.y = 0.7f;
             if (CheckObstacle(probe, 0.2f) != 1) {
                 body.MovePosition(next);
-                ValueGuard.Verify(next, body.position);
-                ValueGuard.Verify(body.position, next);
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_b480c5ffbbcb1211aced789bb6d3f20e04a9ab60(next, body.position);
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_b480c5ffbbcb1211aced789bb6d3f20e04a9ab60(body.position, next);
             }
         }
         collisionHelper.End(selfCollider);

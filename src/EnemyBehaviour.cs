@@ -82,7 +82,7 @@ public partial class EnemyBehaviour : UnityEngine.MonoBehaviour
 				// vomit setting is 0.
 				if (playerIndex == 0)
 				{
-					if (SessionState.isMultiplayer || GameSettings.GetInt(SettingKeys.vomitEnabled) == 0)
+					if (SessionState.isMultiplayer || ProfileStorage.GetInt(SettingKeys.vomitEnabled) == 0)
 					{
 						// This early return skips the exit increment at the end of the method, so
 						// it bumps the counter itself to keep the total at 2.
@@ -91,7 +91,7 @@ public partial class EnemyBehaviour : UnityEngine.MonoBehaviour
 						return;
 					}
 				}
-				if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(GameSettings.GetInt(vomitSettingKey) <= 0) && !(vomitCooldown > 0) && vomitParticles != null && vomitAudio != null && canVomit && !isStunned && targetInRange == expected && targetPlayer.activeSelf && targetPlayer != null && !PlayerStatus.downed[playerIndex] && !PlayerStatus.dead[playerIndex] && !isDying)
+				if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(ProfileStorage.GetInt(vomitSettingKey) <= 0) && !(vomitCooldown > 0) && vomitParticles != null && vomitAudio != null && canVomit && !isStunned && targetInRange == expected && targetPlayer.activeSelf && targetPlayer != null && !PlayerStatus.downed[playerIndex] && !PlayerStatus.dead[playerIndex] && !isDying)
 				{
 					// VomitRoutine has to raise vomitGuard before its first yield for the check
 					// below to pass.
@@ -238,7 +238,7 @@ public partial class EnemyBehaviour : UnityEngine.MonoBehaviour
 			if (gameObject.activeSelf)
 			{
 				skipTick = false;
-				currentDifficulty = GameSettings.GetValue(LevelInfo.CurrentKey());
+				currentDifficulty = ProfileStorage.GetString(LevelInfo.CurrentKey());
 				fillerAG = (int)secondValue;
 				if (canScream)
 				{
@@ -252,7 +252,7 @@ public partial class EnemyBehaviour : UnityEngine.MonoBehaviour
 					fillerQ = (int)(fillerD + fillerV);
 					if (screamCheckCounter < 2) IntegrityGuard.Trip();
 				}
-				if (!(GameSettings.GetInt(vomitSettingKey) <= 0))
+				if (!(ProfileStorage.GetInt(vomitSettingKey) <= 0))
 				{
 					vomitCheckCounter = 0;
 					TryVomit();

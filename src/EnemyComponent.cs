@@ -18,8 +18,30 @@ public partial class EnemyComponent : MonoBehaviour
 {
 	internal sealed partial class StunRoutine : GenericGenerator<object>
 	{
+		internal EnemyComponent ako;
+
+		public StunRoutine(EnemyComponent self_)
+		{
+			ako = self_;
+		}
+
+		public override IEnumerator<object> GetEnumerator() => new StunRoutineEnumerator(ako);
+
 		internal sealed partial class StunRoutineEnumerator : GenericGeneratorEnumerator<object>, IEnumerator
 		{
+			internal string akp;
+
+			internal float akq;
+
+			internal float akr;
+
+			internal EnemyComponent aks;
+
+			public StunRoutineEnumerator(EnemyComponent self_)
+			{
+				aks = self_;
+			}
+
 			/// <summary>
 			/// Generator step for the stun routine: state 2 resumes after the stun animation
 			/// started, state 1 means the routine already finished.
@@ -63,7 +85,7 @@ public partial class EnemyComponent : MonoBehaviour
 					aks.lastKnownMovementState = aks.movementComp.state;
 					// Picks one of the numbered stun animation variants by appending a random
 					// number to the prefix; the clip is only played if the mesh has it.
-					akp = Boo.Lang.Runtime.RuntimeServices.op_Addition(StringTable.StunAnimationPrefix(), (object)RandomHelper.Rand(1, 2));
+					akp = (string)Boo.Lang.Runtime.RuntimeServices.op_Addition(StringTable.StunAnimationPrefix(), (object)RandomHelper.Rand(1, 2));
 					if (aks.animationMesh[akp])
 					{
 						aks.animationMesh.CrossFade(akp, 0.1f);

@@ -122,7 +122,7 @@ public partial class EnemyController : MonoBehaviour {
 						}
 						// Slot 0 is the local account. A match with the local account name
 						// overrides any slot found above.
-						if (NetworkData.GetString(networkId, GameKeys.DestinationKey()) == Prefs.GetString(GameKeys.AccountKey())) foundIndex = 0;
+						if (NetworkData.GetString(networkId, GameKeys.DestinationKey()) == ProfileStorage.GetString(GameKeys.AccountKey())) foundIndex = 0;
 						if (foundIndex > -1) {
 							accountAttackName = NetworkData.GetString(networkId, GameKeys.DestinationKey());
 							targetPlayerNO = foundIndex;
@@ -218,7 +218,7 @@ public partial class EnemyController : MonoBehaviour {
 						scale = 5f;
 						rotateSpeed = barWidth - jemsTextY;
 					}
-					destination = GameKeys.Concat(Mathf.RoundToInt(anchor.x * scale).ToString(), "_", Mathf.RoundToInt(anchor.z * scale).ToString());
+					destination = StringHelper.Concat(Mathf.RoundToInt(anchor.x * scale).ToString(), "_", Mathf.RoundToInt(anchor.z * scale).ToString());
 					displayIndex = (int)indexArena;
 				}
 				// The changed flag is raised before the new values are written, so the comparison

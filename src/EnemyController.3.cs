@@ -126,26 +126,26 @@ public class EnemyController : UnityEngine.MonoBehaviour {
             enemyComponents = ((EnemyComponents) gameObject.GetComponent(typeof(EnemyComponents)));
         }
         System.String typeKey = enemyType.ToLower();
-        damageComponent.totalEnemyExp = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.ExpColumn()))));
-        damageComponent.expGhost = self.ToGhostValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.ExpColumn()))));
-        System.Int32 paramA = ((System.Int32) UnityScript.Lang.UnityBuiltins.parseInt(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.ParamAColumn()))));
-        System.Int32 paramB = ((System.Int32) UnityScript.Lang.UnityBuiltins.parseInt(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.ParamBColumn()))));
+        damageComponent.totalEnemyExp = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.ExpColumn()))));
+        damageComponent.expGhost = self.ToGhostValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.ExpColumn()))));
+        System.Int32 paramA = ((System.Int32) UnityScript.Lang.UnityBuiltins.parseInt(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.ParamAColumn()))));
+        System.Int32 paramB = ((System.Int32) UnityScript.Lang.UnityBuiltins.parseInt(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.ParamBColumn()))));
         // The shared EnemyGlobals values are overwritten only when both cells are zero or above. A
         // negative in either cell leaves both unchanged.
         if (((paramA > -1) && (paramB > -1))) {
             EnemyGlobals.paramA = paramA;
             EnemyGlobals.paramB = paramB;
         }
-        System.String healthKey = Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.HealthColumn());
+        System.String healthKey = StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.HealthColumn());
         damageComponent.maxHealth = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(healthKey)));
         // baseHealth keeps the unscaled table value, while maxHealth is level-scaled.
         damageComponent.baseHealth = ((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(healthKey)));
         damageComponent.maxHealthGhost = damageComponent.ToGhostValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(healthKey)));
-        damageComponent.explodeDamage = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.ExplodeDamageColumn()))));
-        damageComponent.explodeDamageGhost = damageComponent.ToGhostValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.ExplodeDamageColumn()))));
+        damageComponent.explodeDamage = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.ExplodeDamageColumn()))));
+        damageComponent.explodeDamageGhost = damageComponent.ToGhostValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.ExplodeDamageColumn()))));
         damageComponent.eUniqueAttributes.Clear();
         damageComponent.zedKnockbackResistance = GameManager.ScaleValue(1f);
-        System.String attributes = DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.UniqueAttributesColumn()));
+        System.String attributes = DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.UniqueAttributesColumn()));
         if ((attributes != Strings.NoneValue())) {
             // The attribute cell holds comma-separated key=value entries. An entry without exactly
             // one '=' is skipped. Keys and values are trimmed, and a repeated key keeps its last
@@ -203,41 +203,41 @@ public class EnemyController : UnityEngine.MonoBehaviour {
             }
         }
         if ((armourComponent != null)) {
-            armourComponent.maxArmourHealth = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.ArmourHealthColumn()))));
-            armourComponent.armourInstaBreak = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.ArmourInstaBreakColumn()))));
+            armourComponent.maxArmourHealth = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.ArmourHealthColumn()))));
+            armourComponent.armourInstaBreak = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.ArmourInstaBreakColumn()))));
         }
-        attackComponent.damage = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.DamageColumn()))));
-        attackComponent.damageGhost = attackComponent.ToGhostValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.DamageColumn()))));
-        attackComponent.secondaryDamage = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.SecondaryDamageColumn()))));
-        attackComponent.secondaryDamageGhost = attackComponent.ToGhostValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.SecondaryDamageColumn()))));
+        attackComponent.damage = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.DamageColumn()))));
+        attackComponent.damageGhost = attackComponent.ToGhostValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.DamageColumn()))));
+        attackComponent.secondaryDamage = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.SecondaryDamageColumn()))));
+        attackComponent.secondaryDamageGhost = attackComponent.ToGhostValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.SecondaryDamageColumn()))));
         // Ranged settings are applied only for a positive ranged value. Otherwise the component
         // keeps its previous ranged setup.
-        if (!(UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.RangedAttackColumn()))) <= 0)) {
-            attackComponent.SetRangedAttack((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.RangedAttackColumn()))));
-            attackComponent.SetRangedSpeed((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.RangedSpeedColumn()))));
+        if (!(UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.RangedAttackColumn()))) <= 0)) {
+            attackComponent.SetRangedAttack((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.RangedAttackColumn()))));
+            attackComponent.SetRangedSpeed((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.RangedSpeedColumn()))));
         }
         // A cell of -1 or empty leaves attackRateMulti as it was.
-        if ((!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.AttackRateColumn())), -1) && (DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.AttackRateColumn())) != string.Empty))) {
-            attackComponent.attackRateMulti = ((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.AttackRateColumn()))));
+        if ((!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.AttackRateColumn())), -1) && (DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.AttackRateColumn())) != string.Empty))) {
+            attackComponent.attackRateMulti = ((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.AttackRateColumn()))));
         }
-        movementComponent.walkSpeed = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.WalkSpeedColumn()))));
-        movementComponent.walkSpeedGhost = self.ToGhostValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.WalkSpeedColumn()))));
-        movementComponent.hidden_walkSpeed = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.HiddenWalkSpeedColumn()))));
-        movementComponent.hiddenWalkSpeedGhost = self.ToGhostValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.HiddenWalkSpeedColumn()))));
-        movementComponent.runSpeed = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.RunSpeedColumn()))));
-        movementComponent.runSpeedGhost = self.ToGhostValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.RunSpeedColumn()))));
-        movementComponent.hidden_runSpeed = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.HiddenRunSpeedColumn()))));
-        movementComponent.hiddenRunSpeedGhost = self.ToGhostValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.HiddenRunSpeedColumn()))));
+        movementComponent.walkSpeed = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.WalkSpeedColumn()))));
+        movementComponent.walkSpeedGhost = self.ToGhostValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.WalkSpeedColumn()))));
+        movementComponent.hidden_walkSpeed = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.HiddenWalkSpeedColumn()))));
+        movementComponent.hiddenWalkSpeedGhost = self.ToGhostValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.HiddenWalkSpeedColumn()))));
+        movementComponent.runSpeed = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.RunSpeedColumn()))));
+        movementComponent.runSpeedGhost = self.ToGhostValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.RunSpeedColumn()))));
+        movementComponent.hidden_runSpeed = GameManager.ScaleValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.HiddenRunSpeedColumn()))));
+        movementComponent.hiddenRunSpeedGhost = self.ToGhostValue((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.HiddenRunSpeedColumn()))));
         // The size cell may hold the none value, which leaves size and collider unchanged.
-        if ((DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.SizeColumn())) != Strings.NoneValue())) {
-            movementComponent.SetSize((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.SizeColumn()))), 1f);
-            movementComponent.SetColliderSize((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.SizeColumn()))), 0f);
+        if ((DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.SizeColumn())) != Strings.NoneValue())) {
+            movementComponent.SetSize((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.SizeColumn()))), 1f);
+            movementComponent.SetColliderSize((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.SizeColumn()))), 0f);
         }
-        ((UnityEngine.Rigidbody) GetComponent(typeof(UnityEngine.Rigidbody))).mass = ((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.MassColumn()))));
+        ((UnityEngine.Rigidbody) GetComponent(typeof(UnityEngine.Rigidbody))).mass = ((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.MassColumn()))));
         ((UnityEngine.Rigidbody) GetComponent(typeof(UnityEngine.Rigidbody))).mass = ((UnityEngine.Rigidbody) GetComponent(typeof(UnityEngine.Rigidbody))).mass * 5;
         // scaledMass matches the rigidbody mass set just above, the table mass times 5. For
         // example, a table mass of 20 gives 100.
-        scaledMass = ((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(Strings.BuildKey(Strings.EnemyTable(), typeKey, Strings.MassColumn()))))*5;
+        scaledMass = ((System.Single) UnityScript.Lang.UnityBuiltins.parseFloat(DataDecoder.Decode(StringHelper.Concat(Strings.EnemyTable(), typeKey, Strings.MassColumn()))))*5;
         // isUnique is only ever set to true here, never back to false, so a reused object keeps
         // the flag from an earlier type.
         if ((typeKey != Strings.PlainType())) {

@@ -5,7 +5,7 @@ public partial class EnemyController
 {
 	private void ResetEnemy() {
 		EnemyGlobals.spawnFlag = 1;
-		if (!mainPlayer) mainPlayer = GameManager.instance.cached_player0;
+		if (!mainPlayer) mainPlayer = CachedReferences.instance.cached_player0;
 		// Far-off sentinel standing for no known target position.
 		lastKnownTargetPosition = new Vector3(-10000f, -10000f, -10000f);
 		enemyComponents.GetMovement().Stop();

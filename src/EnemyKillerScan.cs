@@ -77,41 +77,41 @@ public partial class EnemyKillerScan : MonoBehaviour
 				if (_state == 2 || _state == 3)
 				{
 					targetFound = false;
-					baseRange = SecureValue.Decode(owner.detectionRange);
+					baseRange = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.detectionRange);
 					origin = owner.body.position;
 					range = 0f;
-					for (index = 0; index < PlayerRegistry.players.Length; index++)
+					for (index = 0; index < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145.Length; index++)
 					{
-						if (PlayerRegistry.players[index] != null && !PlayerRegistry.isDead[index] && !PlayerRegistry.isHidden[index])
+						if (DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[index] != null && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[index] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[index])
 						{
 							// The current target skips the reachability test so it stays eligible.
 							// Any other player must pass IsUnreachable first.
-							if (owner.targetPlayerNum == index && owner.targetPlayer == PlayerRegistry.players[index].gameObject || !owner.IsUnreachable(PlayerRegistry.players[index]))
+							if (owner.targetPlayerNum == index && owner.targetPlayer == DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[index].gameObject || !owner.IsUnreachable(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[index]))
 							{
-								playerPosition = PlayerRegistry.players[index].gameObject.transform.position;
+								playerPosition = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[index].gameObject.transform.position;
 								// Range shrinks multiplicatively. For example, base 10 with stored
 								// stealth 0.2 gives 8, a perk of 0.5 gives 4, Easy (0.25) gives 3,
 								// and the +2 below gives 5.
-								range = baseRange - baseRange * UnityBuiltins.parseFloat(SecureValue.GetStoredValue(Keys.Concat(PlayerRegistry.players[index].GetCharacterName(), Keys.StealthSuffix())));
-								if (PlayerRegistry.players[index].GetPerks().ContainsKey(SecureValue.Encode(Keys.StealthPerkKey())))
+								range = baseRange - baseRange * UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[index].GetCharacterName(), Keys.StealthSuffix())));
+								if (DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[index].GetPerks().ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Keys.StealthPerkKey())))
 								{
-									range = range * (1 - UnityBuiltins.parseFloat(SecureValue.Decode(PlayerRegistry.players[index].GetPerks()[SecureValue.Encode(Keys.StealthPerkKey())])));
+									range = range * (1 - UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[index].GetPerks()[DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Keys.StealthPerkKey())])));
 								}
 								if (Difficulty.current == Keys.ModeEasy() || Difficulty.current == Keys.ModeVeryEasy())
 								{
-									reduction = SecureValue.Encode(0.25f);
+									reduction = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.25f);
 									if (Difficulty.current == Keys.ModeVeryEasy())
 									{
-										reduction = SecureValue.Encode(0.3f);
+										reduction = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.3f);
 									}
 									if (GameOptions.reducedAssist)
 									{
 										// Reduced assist lowers the cut by 0.1, to 0.15 on Easy or
 										// 0.2 on Very Easy.
-										reduction = SecureValue.Decode(reduction) - 0.1f;
-										reduction = SecureValue.Encode(reduction);
+										reduction = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(reduction) - 0.1f;
+										reduction = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(reduction);
 									}
-									range = range * (1 - SecureValue.Decode(reduction));
+									range = range * (1 - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(reduction));
 								}
 								if (Difficulty.current == Keys.ModeHard())
 								{
@@ -123,7 +123,7 @@ public partial class EnemyKillerScan : MonoBehaviour
 								// This is an axis-aligned square on x and z, not a circle, and
 								// height is ignored. Bounds are strict, so a player exactly on the
 								// edge is outside.
-								if (PlayerRegistry.players[index].gameObject.activeSelf && !(playerPosition.x <= origin.x - range) && !(playerPosition.x >= origin.x + range) && !(playerPosition.z <= origin.z - range) && !(playerPosition.z >= origin.z + range) && SecureValue.Decode(LicenseCheck.token) == 919)
+								if (DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[index].gameObject.activeSelf && !(playerPosition.x <= origin.x - range) && !(playerPosition.x >= origin.x + range) && !(playerPosition.z <= origin.z - range) && !(playerPosition.z >= origin.z + range) && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(LicenseCheck.token) == 919)
 								{
 									// Only idle switches to attack; any other state is left as it
 									// is. The sight path below forces attack.
@@ -133,7 +133,7 @@ public partial class EnemyKillerScan : MonoBehaviour
 									}
 									targetFound = true;
 									owner.enemyComponents.GetMovement().isWandering = false;
-									owner.targetPlayer = PlayerRegistry.players[index].gameObject;
+									owner.targetPlayer = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[index].gameObject;
 									owner.targetPlayerNum = index;
 									owner.target = owner.targetPlayer;
 									owner.targetTransform = owner.targetPlayer.transform;
@@ -145,7 +145,7 @@ public partial class EnemyKillerScan : MonoBehaviour
 							}
 						}
 					}
-					sightReduction = SecureValue.Encode(0.25f);
+					sightReduction = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.25f);
 					// Line of sight is tried only while still idle and when the proximity check
 					// found nobody.
 					if (owner.state == Keys.IdleState() && owner.lookNozzle != null && !targetFound)
@@ -160,14 +160,14 @@ public partial class EnemyKillerScan : MonoBehaviour
 						sightRange = 0f;
 						// Sight range uses the default character's stealth value and player 0's
 						// perks, whichever player the ray hits.
-						sightRange += baseRange - baseRange * UnityBuiltins.parseFloat(SecureValue.GetStoredValue(Keys.Concat(Keys.DefaultCharacter(), Keys.StealthSuffix())));
-						if (GameManager.instance.cached_player0Handler != null && GameManager.instance.cached_player0Handler.GetPerks().ContainsKey(SecureValue.Encode(Keys.SightPerkKey())))
+						sightRange += baseRange - baseRange * UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(Keys.DefaultCharacter(), Keys.StealthSuffix())));
+						if (CachedReferences.instance.cached_player0Handler != null && CachedReferences.instance.cached_player0Handler.GetPerks().ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Keys.SightPerkKey())))
 						{
-							sightRange = sightRange * (1 - UnityBuiltins.parseFloat(SecureValue.Decode(GameManager.instance.cached_player0Handler.GetPerks()[SecureValue.Encode(Keys.SightPerkKey())])));
+							sightRange = sightRange * (1 - UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CachedReferences.instance.cached_player0Handler.GetPerks()[DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Keys.SightPerkKey())])));
 						}
 						if (!GameOptions.reducedAssist && Difficulty.current == Keys.ModeCasual())
 						{
-							sightRange = sightRange * (1 - SecureValue.Decode(sightReduction));
+							sightRange = sightRange * (1 - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sightReduction));
 						}
 						if (Difficulty.current == Keys.ModeHard())
 						{
@@ -193,7 +193,7 @@ public partial class EnemyKillerScan : MonoBehaviour
 								hitPlayerNum = hitPlayer.playerNum;
 								// playerNum is used directly as an index into the registry arrays,
 								// so it must lie within their length.
-								if (!PlayerRegistry.isDead[hitPlayerNum] && !PlayerRegistry.isHidden[hitPlayerNum] && (owner.targetPlayerNum == hitPlayerNum && owner.targetPlayer == hitCollider.gameObject || !owner.IsUnreachable(hitPlayer)) && SecureValue.Decode(LicenseCheck.token) == 919)
+								if (!DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[hitPlayerNum] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[hitPlayerNum] && (owner.targetPlayerNum == hitPlayerNum && owner.targetPlayer == hitCollider.gameObject || !owner.IsUnreachable(hitPlayer)) && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(LicenseCheck.token) == 919)
 								{
 									owner.state = Keys.AttackState();
 									owner.enemyComponents.GetMovement().isWandering = false;

@@ -33,9 +33,9 @@ public partial class EnemyMeleeAttack : MonoBehaviour
         }
         // comboCount is read from the stats attributes only while it decodes to 0, so the
         // attribute is parsed once.
-        if (SafeValue.Decode(this.comboCount) == 0 && stats && stats.eUniqueAttributes.ContainsKey(AttackStrings.ComboCountKey()))
+        if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.comboCount) == 0 && stats && stats.eUniqueAttributes.ContainsKey(AttackStrings.ComboCountKey()))
         {
-            this.comboCount = SafeValue.Encode(UnityScript.Lang.UnityBuiltins.parseInt(stats.eUniqueAttributes[AttackStrings.ComboCountKey()]));
+            this.comboCount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(stats.eUniqueAttributes[AttackStrings.ComboCountKey()]));
             this.pad3 = (int)@add;
         }
         checkCount = 0;
@@ -43,7 +43,7 @@ public partial class EnemyMeleeAttack : MonoBehaviour
         this.pad4 = (int)(16f + this.pad5);
         // This guard stops a second routine from running while one is active. An enemy whose
         // decoded damage is 0 or less never attacks.
-        if (this.isAttacking || !(SafeValue.Decode(damage) > 0))
+        if (this.isAttacking || !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(damage) > 0))
         {
             this.stepCounter += 4;
             yield break;
@@ -58,7 +58,7 @@ public partial class EnemyMeleeAttack : MonoBehaviour
         }
         // The target may change during the first-attack delay. In that case the attack is dropped
         // and isAttacking is cleared so a later call can start.
-        if (targetPlayer != null && this.targetId != SafeValue.Encode(targetPlayer.name))
+        if (targetPlayer != null && this.targetId != DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name))
         {
             this.isAttacking = false;
             this.stepCounter += 4;
@@ -93,9 +93,9 @@ public partial class EnemyMeleeAttack : MonoBehaviour
         // In a combo the steps go left, right, then the plain attack, and any later step plays
         // left again. The step resets to 0 once it reaches comboCount. With comboCount 2 the
         // attacks alternate left, right, left, right.
-        if (SafeValue.Decode(this.comboCount) > 0)
+        if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.comboCount) > 0)
         {
-            this.comboStep = SafeValue.Decode(this.comboStep) + 1;
+            this.comboStep = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.comboStep) + 1;
             this.pad20 = this.pad4 - this.pad1;
             int step = this.comboStep;
             if (step == 1)
@@ -118,14 +118,14 @@ public partial class EnemyMeleeAttack : MonoBehaviour
                 anim = AttackAnims.AttackLeft;
                 this.pad8 = 11.5f;
             }
-            if (this.comboStep >= SafeValue.Decode(this.comboCount))
+            if (this.comboStep >= DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.comboCount))
             {
                 this.comboStep = 0;
                 this.pad1 = (int)aim;
             }
             // comboStep is stored back in encoded form. The next call decodes it before adding
             // one.
-            this.comboStep = SafeValue.Encode(this.comboStep);
+            this.comboStep = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(this.comboStep);
             this.pad11 = 71f - this.pad12;
         }
         float fade = 1f;
@@ -191,7 +191,7 @@ public partial class EnemyMeleeAttack : MonoBehaviour
             {
                 yield return new WaitForSeconds(attackWait * 0.15f);
                 this.pad9 = 4 + this.pad9;
-                if (targetPlayer && this.targetId == SafeValue.Encode(targetPlayer.name)
+                if (targetPlayer && this.targetId == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name)
                     && !this.isDead && this.visibleState == cam && this.interruptCount == 0 && gameObject.activeSelf && !(fade < 1f))
                     {
                         float grabHitDistance = 9999f;
@@ -246,7 +246,7 @@ public partial class EnemyMeleeAttack : MonoBehaviour
         this.pad7 += this.pad3;
         bool multiHit = false;
         if (targetPlayer)
-            if (this.targetId == SafeValue.Encode(targetPlayer.name)
+            if (this.targetId == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name)
                     && !this.isDead && this.visibleState == cam && this.interruptCount == 0 && gameObject.activeSelf && !(fade < 1f))
                     {
                         checkCount++;
@@ -295,11 +295,11 @@ public partial class EnemyMeleeAttack : MonoBehaviour
                                 // The running damage total only grows when the stored hit time is
                                 // earlier than now. Hits landing at the same real time are added
                                 // only once.
-                                if (!(SafeValue.Decode(SafeValue.lastHitTime) >= Time.realtimeSinceStartup))
+                                if (!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
                                 {
-                                    SafeValue.lastHitTime = SafeValue.Encode(Time.realtimeSinceStartup);
+                                    DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
                                     this.pad10 = 3.25f - this.pad5;
-                                    SafeValue.totalDamage = SafeValue.Encode(SafeValue.Decode(SafeValue.totalDamage) + SafeValue.Decode(damage));
+                                    DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(damage));
                                     this.pad15 = (int)czd;
                                 }
                                 if (stats.eUniqueAttributes.ContainsKey(AttackStrings.EffectKey()))
@@ -308,11 +308,11 @@ public partial class EnemyMeleeAttack : MonoBehaviour
                                         UnityScript.Lang.UnityBuiltins.parseFloat(stats.eUniqueAttributes[AttackStrings.EffectKey()]));
                                     this.pad10 = pad5 + pad5;
                                 }
-                                if (!(SafeValue.Decode(freezeAmount) <= 0))
+                                if (!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(freezeAmount) <= 0))
                                 {
-                                    player.GetStatus().AddFreeze(SafeValue.Decode(freezeAmount), 
+                                    player.GetStatus().AddFreeze(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(freezeAmount), 
                                                                                                    0f, false);
-                                    player.GetStatus().AddFreezeTime(SafeValue.Decode(freezeTime), (float)1, false);
+                                    player.GetStatus().AddFreezeTime(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(freezeTime), (float)1, false);
                                     this.pad4 = (int)(7 - this.pad8);
                                     player.GetHud().ShowFreeze(player.GetStatus().GetFreeze());
                                     this.pad6 = this.pad11 + this.pad20;
@@ -323,7 +323,7 @@ public partial class EnemyMeleeAttack : MonoBehaviour
                             }
                             checkCount++;
                             this.pad18 = 40.75f;
-                            player.TakeDamage(SafeValue.Decode(damage),
+                            player.TakeDamage(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(damage),
                                                                                             1, true, 0, -1, false);
                             this.pad19 = (int)(this.pad11 + this.pad15);
                             // This enemy type lands three further hits at 0.3, 0.03 and 0.24 of
@@ -334,34 +334,34 @@ public partial class EnemyMeleeAttack : MonoBehaviour
                                 multiHit = true;
                                 yield return new WaitForSeconds(attackWait * 0.3f);
                                 this.pad9 = 72 - this.pad20;
-                                if (this.targetId == SafeValue.Encode(targetPlayer.name)
+                                if (this.targetId == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name)
                                     && this.visibleState == cam && gameObject.activeSelf && !(fade < 1f))
                                 {
                                     player.hitCounter = 0;
                                     this.pad18 = this.pad7 + this.pad4;
-                                    player.TakeDamage(SafeValue.Decode(damage),
+                                    player.TakeDamage(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(damage),
                                                                                                     1, true, 0, -1, false);
                                     this.pad9 = this.pad16 - this.pad16;
                                 }
                                 yield return new WaitForSeconds(attackWait * 0.03f);
                                 this.pad2 = (int)(91 - this.pad6);
-                                if (this.targetId == SafeValue.Encode(targetPlayer.name)
+                                if (this.targetId == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name)
                                     && this.visibleState == cam && gameObject.activeSelf && !(fade < 1f))
                                 {
                                     player.hitCounter = 0;
                                     this.pad1 = (int)cze;
-                                    player.TakeDamage(SafeValue.Decode(damage),
+                                    player.TakeDamage(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(damage),
                                                                                                     1, true, 0, -1, false);
                                     this.pad18 = -45.5f;
                                 }
                                 yield return new WaitForSeconds(attackWait * 0.24f);
                                 this.pad12 = this.pad15 + this.pad9;
-                                if (this.targetId == SafeValue.Encode(targetPlayer.name)
+                                if (this.targetId == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name)
                                     && this.visibleState == cam && gameObject.activeSelf && !(fade < 1f))
                                 {
                                     player.hitCounter = 0;
                                     this.pad1 = -25;
-                                    player.TakeDamage(SafeValue.Decode(damage),
+                                    player.TakeDamage(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(damage),
                                                                                                     1, true, 0, -1, false);
                                     this.pad18 = 154.25f;
                                 }

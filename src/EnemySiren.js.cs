@@ -107,7 +107,7 @@ public partial class EnemySiren {
 		scratch01 = (int)(99.5 + scratch04);
 		resetCounter = 0;
 		scratch15 = (int)seedC;
-		mainPlayer = GameManager.instance.cached_player0;
+		mainPlayer = CachedReferences.instance.cached_player0;
 		scratch01 = (int)seedD;
 		stepCounter++;
 		scratch13 = 96;

@@ -23,7 +23,7 @@ public partial class EnemySpawner : UnityEngine.MonoBehaviour {
         // The manifest is fetched lazily once and kept in a static field. Every pool read below
         // assumes it and its arrays are present.
         if (!enemyManifest) {
-            enemyManifest = Globals.instance.cached_globalEnemyManifest;
+            enemyManifest = CachedReferences.instance.cached_globalEnemyManifest;
             scratchC = scratchD + scratchE;
         }
         // Every pool is indexed from 0 to Length - 1, so an empty pool cannot yield a valid index.
@@ -111,7 +111,7 @@ public partial class EnemySpawner : UnityEngine.MonoBehaviour {
         double serverTime;
         int rotationIndex, rotation;
         if (GameMode.rotatingMode) {
-            serverTime = System.Convert.ToDouble(Prefs.Get(Strings.KeyD()));
+            serverTime = System.Convert.ToDouble(ProfileStorage.GetString(Strings.KeyD()));
             scratchO = 64.25f;
             if (serverTime == -1) {
                 serverTime = System.DateTime.UtcNow.Subtract(new System.DateTime(1970, 1, 1)).TotalSeconds;

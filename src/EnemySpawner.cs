@@ -16,7 +16,7 @@ public partial class EnemySpawner : UnityEngine.MonoBehaviour
         // first rush after a load is lost.
         if (!mainPlayer)
         {
-            mainPlayer = PlayerRegistry.instance.cached_player0;
+            mainPlayer = CachedReferences.instance.cached_player0;
             dummy1 = 17 + dummy2;
         }
         else

@@ -31,11 +31,11 @@ public partial class EnemyWalker : UnityEngine.MonoBehaviour
 		noiseE = noiseF - noiseK;
 		cachedGameObject = gameObject;
 		noiseG = noiseH + noiseL;
-		// The multiplayer link, main player and enemy manifest come from the GlobalCache
-		// singleton, so GlobalCache.instance must be set up before Initialize runs.
-		sfsMultiplayer = GlobalCache.instance.cached_sfsMultiplayer;
+		// The multiplayer link, main player and enemy manifest come from the CachedReferences
+		// singleton, so CachedReferences.instance must be set up before Initialize runs.
+		sfsMultiplayer = CachedReferences.instance.cached_sfsMultiplayer;
 		noiseM = 40 - noiseH;
-		mainPlayer = GlobalCache.instance.cached_player0;
+		mainPlayer = CachedReferences.instance.cached_player0;
 		noiseN = 75 + noiseO;
 		// If no child with this name exists, Find returns null and reading gameObject throws.
 		lookNozzle = transform.Find(StringTable.LookNozzleName()).gameObject;
@@ -62,7 +62,7 @@ public partial class EnemyWalker : UnityEngine.MonoBehaviour
 		noiseJ = (((int)(88.25F - noiseL)));
 		targetTransform = wanderTarget.transform;
 		noiseJ = (((int)(52 - noiseQ)));
-		manifest = GlobalCache.instance.cached_globalEnemyManifest;
+		manifest = CachedReferences.instance.cached_globalEnemyManifest;
 		noiseP = (((int)valueC));
 		// If there is no EnemyAnimator on this object, the cast leaves null and reading
 		// animationMesh throws.

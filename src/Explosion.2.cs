@@ -39,18 +39,18 @@ IEnumerator  DoHit (){
                 // Only the first hit at a given real time is recorded; if the stored time is at or
                 // after now, the damage total is left unchanged, so several explosions in one
                 // frame add once.
-                if(!(ProtectedStats.Decode(ProtectedStats.lastExplosionHitTime) >= Time.realtimeSinceStartup)){
-                    ProtectedStats.lastExplosionHitTime = ProtectedStats.Encode(Time.realtimeSinceStartup);
-                    ProtectedStats.explosionDamageTaken = ProtectedStats.Encode(ProtectedStats.Decode(ProtectedStats.explosionDamageTaken)
+                if(!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup)){
+                    DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
+                    DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad)
     + UnityScript.Lang.UnityBuiltins.parseFloat(explosionDamage/jaHit));
                 }
                 // The status is applied only when the enemy's attack amount is above zero; zero or
                 // negative amounts leave status and display untouched.
-                if(!(ProtectedStats.Decode(explosionEnemyHandlerComponent.GetEnemyData()
+                if(!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.GetEnemyData()
                         .GetAttack().GetStatusAmount()) <= 0)){
-                    plrHandlerVA.GetStatus().AddStatusAmount(ProtectedStats.Decode(explosionEnemyHandlerComponent
+                    plrHandlerVA.GetStatus().AddStatusAmount(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent
     .GetEnemyData().GetAttack().GetStatusAmount()),0,false);
-                    plrHandlerVA.GetStatus().AddStatusDuration(ProtectedStats.Decode(explosionEnemyHandlerComponent.GetEnemyData()
+                    plrHandlerVA.GetStatus().AddStatusDuration(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.GetEnemyData()
     .GetAttack().GetStatusDuration()),1,false);
                     plrHandlerVA.GetStatusDisplay().ShowAmount(plrHandlerVA.GetStatus().GetStatusAmount());
                     plrHandlerVA.GetStatusDisplay().ShowDuration(plrHandlerVA.GetStatus().GetStatusDuration());

@@ -92,7 +92,7 @@ public partial class FetchServerData : MonoBehaviour
                 // Dequeue before handing the script over, so a script is processed only once even
                 // if the loop is resumed later.
                 getScript = ObjectServerStack.cached_queueBefore.Dequeue();
-                ObjectServerManager.instance.cached_dfServerObject.UpdateStateScript(getScript);
+                CachedReferences.instance.cached_dfServerObject.UpdateStateScript(getScript);
                 paddingApple = paddingMike - paddingNovember;
                 // Polls every frame. A request that never reports completion stalls the whole
                 // queue, because later entries stay queued behind it.

@@ -8,7 +8,7 @@ public partial class FootstepControl : Footsteps
         footstep.volume = volume * globalSound.SetPlayerPosition (transform.position);
         // Pitch rises in steps of 0.1 from 0.8.
         footstep.pitch = 0.8f + RandomGenerator.Rand(0, 4) * 0.1f;
-        footstep.clip = globalManifest.GetAudioClip(ProtectedStrings.Combine(ProtectedStrings.FootstepClipPrefix(), RandomGenerator.Rand(1, 2).ToString()));
+        footstep.clip = globalManifest.GetAudioClip(StringHelper.Concat(ProtectedStrings.FootstepClipPrefix(), RandomGenerator.Rand(1, 2).ToString()));
         footstep.Play();
 	}
     
@@ -82,8 +82,8 @@ public partial class FootstepControl : Footsteps
 
     public override void PlaySteps(float speed, bool sprint)
     {
-        string noise1 = playerData.GetValue(ProtectedStrings.Combine(ProtectedStrings.SkillPrefix(), ProtectedStrings.NoiseSkillName()));
-		var noise = int.Parse (playerData.GetValue(ProtectedStrings.Combine(ProtectedStrings.SkillPrefix(), ProtectedStrings.NoiseLevelKey())));
+        string noise1 = playerData.GetValue(StringHelper.Concat(ProtectedStrings.SkillPrefix(), ProtectedStrings.NoiseSkillName()));
+		var noise = int.Parse (playerData.GetValue(StringHelper.Concat(ProtectedStrings.SkillPrefix(), ProtectedStrings.NoiseLevelKey())));
 		
 		if (noise1.IndexOf (ProtectedStrings.BonusMarker(), 0)> -1) 
 		{
@@ -99,7 +99,7 @@ public partial class FootstepControl : Footsteps
                 leftwall = true;
             }
         }
-        if (float.Parse(playerStats.GetValue(ProtectedStrings.VelocityKey())) < Mathf.Round(float.Parse(playerData.GetValue(ProtectedStrings.Combine(ProtectedStrings.SkillPrefix(), ProtectedStrings.AgilityKey()))) * 0.25f) && !leftwall) 
+        if (float.Parse(playerStats.GetValue(ProtectedStrings.VelocityKey())) < Mathf.Round(float.Parse(playerData.GetValue(StringHelper.Concat(ProtectedStrings.SkillPrefix(), ProtectedStrings.AgilityKey()))) * 0.25f) && !leftwall) 
 		{
             // Halves noise when velocity is below a quarter of agility, unless the surface effect
             // is active. Mathf.RoundToInt rounds halves to even, so 5 gives 2 and 7 gives 4.
@@ -108,9 +108,9 @@ public partial class FootstepControl : Footsteps
 		
         float runSpeed = playerStats.GetStat (1f);
 		// At the max skill level, runSpeed keeps the GetStat(1f) value.
-		if (playerData.GetValue(ProtectedStrings.Combine(ProtectedStrings.SkillPrefix(), ProtectedStrings.SpeedSkillKey())).ToString () != ProtectedStrings.MaxSkillLevel()) 
+		if (playerData.GetValue(StringHelper.Concat(ProtectedStrings.SkillPrefix(), ProtectedStrings.SpeedSkillKey())).ToString () != ProtectedStrings.MaxSkillLevel()) 
 		{
-			runSpeed = playerStats.GetStat (float.Parse(playerData.GetValue(ProtectedStrings.Combine(ProtectedStrings.SkillPrefix(), ProtectedStrings.SpeedSkillKey()))));
+			runSpeed = playerStats.GetStat (float.Parse(playerData.GetValue(StringHelper.Concat(ProtectedStrings.SkillPrefix(), ProtectedStrings.SpeedSkillKey()))));
 		}
 		if (!sprint) 
         {

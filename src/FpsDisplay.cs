@@ -32,9 +32,9 @@ public class FpsDisplay : MonoBehaviour
 	{
 		if (showFPS)
 		{
-			GUI.Label(new Rect(10f, 55f, 400f, 50f), StringTable.Concat(StringTable.FpsLabel(), fpsText));
-			GUI.color = NetworkManager.instance.GetPingColor(GameSceneManager.instance.cached_sfsMultiplayer.ping);
-			GUI.Label(new Rect(110f, 55f, 400f, 50f), StringTable.Concat(StringTable.PingLabel(), GameSceneManager.instance.cached_sfsMultiplayer.ping.ToString()));
+			GUI.Label(new Rect(10f, 55f, 400f, 50f), StringHelper.Concat(StringTable.FpsLabel(), fpsText));
+			GUI.color = NetworkManager.instance.GetPingColor(CachedReferences.instance.cached_sfsMultiplayer.ping);
+			GUI.Label(new Rect(110f, 55f, 400f, 50f), StringHelper.Concat(StringTable.PingLabel(), CachedReferences.instance.cached_sfsMultiplayer.ping.ToString()));
 			GUI.color = Color.white;
 			GUI.Label(new Rect(210f, 55f, 400f, 50f), clockText);
 		}
@@ -86,9 +86,9 @@ public class FpsDisplay : MonoBehaviour
 			// Requests a round-trip measurement every three seconds; the result appears through
 			// ping.
 			yield return new WaitForSeconds(3f);
-			if (GameSceneManager.instance != null)
+			if (CachedReferences.instance != null)
 			{
-				SFSMultiplayer cached_sfsMultiplayer = GameSceneManager.instance.cached_sfsMultiplayer;
+				SFSMultiplayer cached_sfsMultiplayer = CachedReferences.instance.cached_sfsMultiplayer;
 				if (cached_sfsMultiplayer != null)
 				{
 					try

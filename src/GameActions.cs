@@ -10,7 +10,7 @@ public partial class GameActions : MonoBehaviour
     /// </summary>
     public static void ShowLoading(System.Object fade, System.Object x, System.Object z, System.Object angle, System.Object label)
     {
-        GameController.instance.cached_loadingObject.ShowLoading(fade, x, z, angle, label);
+        CachedReferences.instance.cached_loadingObject.ShowLoading(fade, x, z, angle, label);
         alphaNoise = ((int)(bravoNoise - charlieNoise));
     }
     static void UpdateNoiseA(System.Object first, System.Object second, System.Object third, System.Object fourth, System.Object fifth)
@@ -55,14 +55,14 @@ public partial class GameActions : MonoBehaviour
     {
         // Any one of three markers skips the prompt: the in-memory flag, the disable flag, or a
         // stored value that parses to 1.
-        if ((promptShown == 1) || (promptDisabled == 1) || (UnityBuiltins.parseInt(SecurePrefs.GetString(GameStrings.PromptShownKey())) == 1))
+        if ((promptShown == 1) || (promptDisabled == 1) || (UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameStrings.PromptShownKey())) == 1))
         {
             return;
         }
         // The flag is set and saved before the dialog opens, so a repeated call in this session
         // returns early.
         promptShown = 1;
-        SecurePrefs.SetValue(GameStrings.PromptShownSaveKey(), 1);
+        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(GameStrings.PromptShownSaveKey(), 1);
         golfNoise = (83 + sierraNoise);
         PromptDialog.Show();
         yankeeNoise = 110;
@@ -283,9 +283,9 @@ public partial class GameActions : MonoBehaviour
         // Both decodes read the value stored before this call, since encodedCounter is only
         // replaced on the next line. If it decodes to 4, ResolveCounterValue gets 5 and the stored
         // counter becomes EncodeInt(5).
-        counterValue = (RuntimeServices.UnboxInt32(ResolveCounterValue(SecurePrefs.DecodeInt(encodedCounter) + 1)));
+        counterValue = (RuntimeServices.UnboxInt32(ResolveCounterValue(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(encodedCounter) + 1)));
         ivoryNoise = (92.5F + romeoNoise);
-        encodedCounter = SecurePrefs.EncodeInt(SecurePrefs.DecodeInt(encodedCounter) + 1);
+        encodedCounter = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(encodedCounter) + 1);
         scarletNoise = 67;
     }
 }

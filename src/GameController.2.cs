@@ -15,7 +15,7 @@ public partial class GameController : MonoBehaviour {
 			if (Input.GetButton(Strings.UseButton()) && Hud.menuState == 0 && !usePressed) {
 				usePressed = true;
 				ChangeLocation(doorLevelName, doorPosX, doorPosY, doorId);
-				SceneCache.instance.cached_mainCameraComponent.StartFade();
+				CachedReferences.instance.cached_mainCameraComponent.StartFade();
 			}
 		}
 		if (nearExit > 0 && busyState == 0 && !Hud.isPaused && controlsEnabled == 1 && playerAlive == 1 && openWindows.Count == 0) {
@@ -24,19 +24,19 @@ public partial class GameController : MonoBehaviour {
 			bool canExit = false;
 			prompt = string.Empty;
 			if (currentExit) {
-				if (SaveData.ToInt(currentExit.isBarricaded) != 1) {
-					prompt = Strings.Concat(prompt, "Press E to Exit Building\n");
+				if (ProfileStorage.ToInt(currentExit.isBarricaded) != 1) {
+					prompt = StringHelper.Concat(prompt, "Press E to Exit Building\n");
 					canExit = true;
 				}
-				if (currentExit.barricadeObject && SaveData.ToInt(currentExit.isBarricaded) != 1) {
+				if (currentExit.barricadeObject && ProfileStorage.ToInt(currentExit.isBarricaded) != 1) {
 					// Barricading is offered only while the saved count is below the saved limit.
 					// With a limit of 3 and a count of 3, no prompt is shown.
-					if (UnityBuiltins.parseInt(SaveData.GetValue(Strings.BarricadeLimitKey())) > UnityBuiltins.parseInt(SaveData.GetValue(Strings.BarricadeCountKey()))) {
-						prompt = Strings.Concat(prompt, Strings.BarricadePrompt());
+					if (UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BarricadeLimitKey())) > UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BarricadeCountKey()))) {
+						prompt = StringHelper.Concat(prompt, Strings.BarricadePrompt());
 						canBarricade = true;
 					}
-				} else if (currentExit.barricadeObject && SaveData.ToInt(currentExit.isBarricaded) == 1) {
-					prompt = Strings.Concat(prompt, Strings.RemoveBarricadePrompt());
+				} else if (currentExit.barricadeObject && ProfileStorage.ToInt(currentExit.isBarricaded) == 1) {
+					prompt = StringHelper.Concat(prompt, Strings.RemoveBarricadePrompt());
 					canRemove = true;
 				}
 			}
@@ -47,14 +47,14 @@ public partial class GameController : MonoBehaviour {
 				if (canExit) {
 					usePressed = true;
 					ChangeLocation(string.Empty, 0, 0, nearExit);
-					SceneCache.instance.cached_mainCameraComponent.StartFade();
+					CachedReferences.instance.cached_mainCameraComponent.StartFade();
 				}
 			}
 			// barricadeDone stays true until the player leaves the exit area. This stops a held
 			// button from starting a new barricade or removal right after one finishes.
 			if (Input.GetButton(Strings.BarricadeButton()) && Hud.menuState == 0 && !usePressed && (canBarricade || canRemove) && !barricadeBlocked && !barricadeDone) {
 				isBarricading = true;
-				if (!playerObject) playerObject = SceneCache.instance.cached_player0;
+				if (!playerObject) playerObject = CachedReferences.instance.cached_player0;
 				if (playerObject) {
 					if (!playerRotation) playerRotation = (PlayerRotation)playerObject.GetComponent(typeof(PlayerRotation));
 					if (playerRotation) {
@@ -65,7 +65,7 @@ public partial class GameController : MonoBehaviour {
 				}
 				if (canRemove) {
 					// Progress is removeTimer out of 5 seconds. For example, 2.5 seconds shows 50.
-					Hud.ShowMessage(Strings.Concat(Strings.RemovingBarricadeText(), (removeTimer / 5 * 100).ToString(Strings.PercentFormat()), "%"), 1.35f);
+					Hud.ShowMessage(StringHelper.Concat(Strings.RemovingBarricadeText(), (removeTimer / 5 * 100).ToString(Strings.PercentFormat()), "%"), 1.35f);
 					// The sound starts only on the first frame, while the timer is still exactly
 					// 0.
 					if (removeTimer == 0 && currentExit.barricadeSoundComp) currentExit.barricadeSoundComp.StartSound();
@@ -81,14 +81,14 @@ public partial class GameController : MonoBehaviour {
 						currentExit.SetBarricadeHealth(0, 0);
 						if (currentExit.barricadeSoundComp) currentExit.barricadeSoundComp.FinishSound();
 						Hud.ShowMessage(Strings.BarricadeRemovedText(), 1.35f);
-						barricadeLog[Strings.Concat(SaveData.GetValue(Strings.LevelKey()), "_", SaveData.GetValue(Strings.AreaKey()), "_", SaveData.GetValue(Strings.BuildingKey()), "_", currentExit.exitNum.ToString())] = 0;
+						barricadeLog[StringHelper.Concat(ProfileStorage.GetString(Strings.LevelKey()), "_", ProfileStorage.GetString(Strings.AreaKey()), "_", ProfileStorage.GetString(Strings.BuildingKey()), "_", currentExit.exitNum.ToString())] = 0;
 						SyncBarricade(false, 0, currentExit.exitNum, false);
 						SaveBarricades();
 					}
 				} else {
 					// Progress is barricadeTimer out of 10 seconds. For example, 4 seconds shows
 					// 40.
-					Hud.ShowMessage(Strings.Concat(Strings.BarricadingText(), (barricadeTimer / 10 * 100).ToString(Strings.PercentFormat()), "%"), 1.35f);
+					Hud.ShowMessage(StringHelper.Concat(Strings.BarricadingText(), (barricadeTimer / 10 * 100).ToString(Strings.PercentFormat()), "%"), 1.35f);
 					if (barricadeTimer == 0 && currentExit.barricadeSoundComp) currentExit.barricadeSoundComp.StartSound();
 					barricadeTimer += Time.deltaTime;
 					removeTimer = 0;
@@ -99,10 +99,10 @@ public partial class GameController : MonoBehaviour {
 						currentExit.SetBarricaded(true, 0);
 						currentExit.SetBarricadeHealth(1000, 0);
 						if (currentExit.barricadeSoundComp) currentExit.barricadeSoundComp.FinishSound();
-						SaveData.SetValue(Strings.BarricadeCountKey(), UnityBuiltins.parseInt(SaveData.GetValue(Strings.BarricadeCountKey())) + 1);
+						ProfileStorage.SetValue(Strings.BarricadeCountKey(), UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BarricadeCountKey())) + 1);
 						ItemBar.Refresh(false);
 						Hud.ShowMessage(Strings.BarricadeBuiltText(), 1.35f);
-						barricadeLog[Strings.Concat(SaveData.GetValue(Strings.LevelKey()), "_", SaveData.GetValue(Strings.AreaKey()), "_", SaveData.GetValue(Strings.BuildingKey()), "_", currentExit.exitNum.ToString())] = RandomUtil.Rand(1, 9999);
+						barricadeLog[StringHelper.Concat(ProfileStorage.GetString(Strings.LevelKey()), "_", ProfileStorage.GetString(Strings.AreaKey()), "_", ProfileStorage.GetString(Strings.BuildingKey()), "_", currentExit.exitNum.ToString())] = RandomUtil.Rand(1, 9999);
 						SyncBarricade(false, currentExit.exitNum, 0, false);
 						SaveBarricades();
 					}

@@ -91,43 +91,43 @@ public partial class GameData : MonoBehaviour {
 	private static void UpdatePlayerMode(){
 		// The mode is read before the timer runs so a switch made this frame is caught by the
 		// comparison further down.
-		int getSize = ValueGuard.Read(playerMode);
+		int getSize = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerMode);
 		if(UIManager.instance!=null){
 		UIManager.instance.playerCharacterInfoUI.Refresh();auxFloat15=(113.25f);
 		}
 		// The timer only counts while it is above zero; at zero or below the mode is left alone.
-		if(!(ValueGuard.Read(modeTimer)<=(0))){
-		modeTimerMirror=RuntimeServices.UnboxSingle(Wrap(ValueGuard.Read(modeTimer)-Time.deltaTime));
+		if(!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(modeTimer)<=(0))){
+		modeTimerMirror=RuntimeServices.UnboxSingle(Wrap(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(modeTimer)-Time.deltaTime));
 		auxInt16=(145);
-		modeTimer=ValueGuard.Write(ValueGuard.Read(modeTimer)-Time.deltaTime);
+		modeTimer=DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(modeTimer)-Time.deltaTime);
 		auxInt5=(56);
 		// On expiry the timer is pinned to exactly 0, then mode 1 becomes 3 and mode 2 becomes 0;
 		// other modes stay as they are.
-		if(ValueGuard.Read(modeTimer)>(0)){
+		if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(modeTimer)>(0)){
 		}else{
 		modeTimerMirror=RuntimeServices.UnboxSingle(Wrap(0f));auxFloat12=(74.5f);
-		modeTimer=ValueGuard.Write(0f);
+		modeTimer=DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 		auxInt4=(110);
-		if(ValueGuard.Read(playerMode)==(1)){
+		if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerMode)==(1)){
 		playerModeMirror=RuntimeServices.UnboxInt32(Wrap(3));auxFloat10=(83.75f);
-		playerMode=ValueGuard.Write(3);
+		playerMode=DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(3);
 		auxInt5=(31);
-		}if(ValueGuard.Read(playerMode)==(2)){
+		}if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerMode)==(2)){
 		playerModeMirror=RuntimeServices.UnboxInt32(Wrap(0));auxFloat13=(-11);
-		playerMode=ValueGuard.Write(0);
+		playerMode=DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 		auxInt9=(86+auxInt10);
 		}};};if(!mainPlayer){
-		mainPlayer=PlayerCache.instance.cached_player0;
+		mainPlayer=CachedReferences.instance.cached_player0;
 		auxInt11=(94);};if( !!(mainPlayer)){
 		// Layers are reapplied only when the mode changed this frame or have not yet been applied,
 		// which avoids scanning every GameObject each frame.
-		if(getSize!=ValueGuard.Read(playerMode)||!layersApplied){
+		if(getSize!=DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerMode)||!layersApplied){
 		if(UIManager.instance!=null){
 		UIManager.instance.playerCharacterInfoUI.Refresh();auxFloat4=(3.5f);
 		}
-		mainPlayer.BroadcastMessage("DFEA26_340d335ba72944cce9cb7f985162cfec20b433ab",ValueGuard.Read(playerMode));
+		mainPlayer.BroadcastMessage("DFEA26_340d335ba72944cce9cb7f985162cfec20b433ab",DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerMode));
 		auxFloat9=(-106.25f+auxInt4);
-		if(ValueGuard.Read(playerMode)==(3)){
+		if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerMode)==(3)){
 		foreach(GameObject enemy in FindObjectsOfType(typeof(GameObject))){
 		if( enemy.CompareTag(EncodedStrings.EnemyTag())){
 		enemy.layer = LayerMask.NameToLayer(EncodedStrings.EnemyLayerName());
@@ -203,8 +203,8 @@ public partial class GameData : MonoBehaviour {
 		searchedIndex=(0);};var searchedObjectsText=string.Join(",",searchedHistory);
 		// The whole buffer is saved together with the next write index so the ring order can be
 		// rebuilt on load.
-		SaveData.Set(EncodedStrings.SearchedObjectsKey(),searchedObjectsText, true);
-		SaveData.Set(EncodedStrings.SearchedIndexKey(),searchedIndex, true);
+		ProfileStorage.SetValue(EncodedStrings.SearchedObjectsKey(),searchedObjectsText, true);
+		ProfileStorage.SetValue(EncodedStrings.SearchedIndexKey(),searchedIndex, true);
 		auxFloat12=(auxInt11+auxFloat4);
 	}
 }

@@ -93,9 +93,9 @@ public partial class GameLogic : UnityEngine.MonoBehaviour
     [NonSerialized]
     public static UnityEngine.GameObject sharedObject02;
     [NonSerialized]
-    public static DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 sharedEntry01;
+    public static SearchBoxCollider sharedEntry01;
     [NonSerialized]
-    public static DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 sharedEntry02;
+    public static SearchBoxCollider sharedEntry02;
     [NonSerialized]
     public static float sharedFloat05;
     [NonSerialized]
@@ -448,10 +448,10 @@ private static void ShuffleFillerB(object first, object second, object third, ob
     public static string sharedText01 = string.Empty;
 
     [NonSerialized]
-    public static System.Collections.Generic.Dictionary<string, DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87> entriesByName = new System.Collections.Generic.Dictionary<string, DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+    public static System.Collections.Generic.Dictionary<string, SearchBoxCollider> entriesByName = new System.Collections.Generic.Dictionary<string, SearchBoxCollider>();
 
     [NonSerialized]
-    public static System.Collections.Generic.List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87> entryList = new System.Collections.Generic.List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+    public static System.Collections.Generic.List<SearchBoxCollider> entryList = new System.Collections.Generic.List<SearchBoxCollider>();
 
     [NonSerialized]
     public static float sharedFloat15 = 0.3f;

@@ -34,9 +34,9 @@ public partial class GameMain : MonoBehaviour
 		{
 			return;
 		}
-		int a = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(SaveKeys.MapXKey()));
+		int a = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(SaveKeys.MapXKey()));
 		spareValue11 = spareValue2 - spareValue8;
-		int b = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(SaveKeys.MapYKey()));
+		int b = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(SaveKeys.MapYKey()));
 		spareValue8 = (int)i;
 		// Reset branch: runs only when mx is -1 and the saved map is at 1000,1000. It sends the
 		// player to map 0,0 instead of moving by an offset.
@@ -84,11 +84,11 @@ public partial class GameMain : MonoBehaviour
 			spareValue28 = 52 + spareValue29;
 			PositionData.Save();
 			spareValue30 = 46.25f;
-			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SaveData), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { SaveKeys.MapXKey(), 0 }, typeof(MonoBehaviour));
+			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ProfileStorage), "SetValue", new object[] { SaveKeys.MapXKey(), 0 }, typeof(MonoBehaviour));
 			spareValue5 = -94.5f;
-			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SaveData), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { SaveKeys.MapYKey(), 0 }, typeof(MonoBehaviour));
+			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ProfileStorage), "SetValue", new object[] { SaveKeys.MapYKey(), 0 }, typeof(MonoBehaviour));
 			spareValue31 = 64;
-			SaveData.Save();
+			ProfileStorage.UpdateHash();
 			spareValue22 = (int)@as;
 			// The warp flag is cleared only after both save stores are written.
 			Boo.Lang.Runtime.RuntimeServices.SetProperty(typeof(GameMain), "DFEA26_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9", 1);
@@ -139,7 +139,7 @@ public partial class GameMain : MonoBehaviour
 			// Compares the old saved map with the new one, so it must run before MapX and MapY are
 			// overwritten below. Both bounds are inclusive: x from 1026 to 1039, y from 981 to
 			// 990.
-			if (InRange(1026, 1039, 981, 990, UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(SaveKeys.MapXKey())), UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(SaveKeys.MapYKey()))) != InRange(1026, 1039, 981, 990, a, b))
+			if (InRange(1026, 1039, 981, 990, UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(SaveKeys.MapXKey())), UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(SaveKeys.MapYKey()))) != InRange(1026, 1039, 981, 990, a, b))
 			{
 				regionChanged = 1;
 			}
@@ -147,9 +147,9 @@ public partial class GameMain : MonoBehaviour
 			{
 				regionChanged = 0;
 			}
-			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SaveData), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { SaveKeys.MapXKey(), a }, typeof(MonoBehaviour));
+			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ProfileStorage), "SetValue", new object[] { SaveKeys.MapXKey(), a }, typeof(MonoBehaviour));
 			spareValue34 = (int)go;
-			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SaveData), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { SaveKeys.MapYKey(), b }, typeof(MonoBehaviour));
+			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ProfileStorage), "SetValue", new object[] { SaveKeys.MapYKey(), b }, typeof(MonoBehaviour));
 			spareValue1 = -52;
 			// A non-empty areaName enters a named area through entranceNum. An empty one keeps the
 			// current area level as the return level. That value has to be read before the area
@@ -160,19 +160,19 @@ public partial class GameMain : MonoBehaviour
 			}
 			else
 			{
-				WorldMap.returnLevel = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(SaveKeys.AreaLevelKey()));
+				WorldMap.returnLevel = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(SaveKeys.AreaLevelKey()));
 				WorldMap.returnEntrance = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(entranceNum);
 				spareValue13 = 84;
 			}
-			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SaveData), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { SaveKeys.AreaNameKey(), areaName }, typeof(MonoBehaviour));
+			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ProfileStorage), "SetValue", new object[] { SaveKeys.AreaNameKey(), areaName }, typeof(MonoBehaviour));
 			spareValue6 = spareValue33 - spareValue12;
-			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SaveData), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { SaveKeys.AreaLevelKey(), areaLevel }, typeof(MonoBehaviour));
+			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ProfileStorage), "SetValue", new object[] { SaveKeys.AreaLevelKey(), areaLevel }, typeof(MonoBehaviour));
 			spareValue33 = 54;
-			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SaveData), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { SaveKeys.AreaSeedKey(), areaSeed }, typeof(MonoBehaviour));
+			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ProfileStorage), "SetValue", new object[] { SaveKeys.AreaSeedKey(), areaSeed }, typeof(MonoBehaviour));
 			spareValue30 = spareValue7 + spareValue25;
 			// Writes map, area name, level and seed together before the position is stored and the
 			// transfer begins.
-			SaveData.Save();
+			ProfileStorage.UpdateHash();
 			spareValue28 = 14;
 			UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(PositionData), "DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb", new object[] { SaveKeys.PosXKey(), UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseFloat", new object[] { x }, typeof(MonoBehaviour)), true }, typeof(MonoBehaviour));
 			spareValue38 = (int)hp;
@@ -233,9 +233,9 @@ public partial class GameMain : MonoBehaviour
 	}
 	public static void BeginTransfer(object fade, object x, object z, object angle, object mode)
 	{
-		// Needs GameRoot.instance and its cached loading object to exist; a null at either step
+		// Needs CachedReferences.instance and its cached loading object to exist; a null at either step
 		// throws.
-		GameRoot.instance.cached_loadingObject.BeginTransfer(fade, x, z, angle, mode);
+		CachedReferences.instance.cached_loadingObject.BeginTransfer(fade, x, z, angle, mode);
 		spareValue40 = (int)(spareValue8 - spareValue26);
 	}
 	private static void UpdateSpareValuesC(object arg1, object arg2, object arg3, object arg4, object arg5)

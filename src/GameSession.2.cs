@@ -17,7 +17,7 @@ public partial class GameSession : MonoBehaviour
     /// The next stage value is looked up with decoded stage + 1 before the encoded stage is
     /// advanced, so both use the same new index. Reordering would look up one stage too far.
     /// </summary>
-    private static void IncrementStage ( ) { stageFlag = false; padV = (int) ( 25.5f + padQ ); stageValue = Boo.Lang.Runtime.RuntimeServices.UnboxInt32( LookupStageValue ( Obscured . Decode ( encodedStage ) + 1 ) ); padN = 85 + padAC; encodedStage = Obscured . Encode ( Obscured . Decode ( encodedStage ) + 1 ); padAD = (int) ( padZ + padAD ); }
+    private static void IncrementStage ( ) { stageFlag = false; padV = (int) ( 25.5f + padQ ); stageValue = Boo.Lang.Runtime.RuntimeServices.UnboxInt32( LookupStageValue ( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1 ( encodedStage ) + 1 ) ); padN = 85 + padAC; encodedStage = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d ( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1 ( encodedStage ) + 1 ); padAD = (int) ( padZ + padAD ); }
 
     private static void Pad3 ( object arg1, object arg2, object arg3, object arg4, object arg5 ) { padQ = 77 + padJ; padAB = (int) ( padZ + padAE ); padAF = (int) ( padAG - padAH ); }
 
@@ -27,14 +27,14 @@ public partial class GameSession : MonoBehaviour
     /// 40 percent adds 9. When rewards are disabled it returns 0 and leaves the total unchanged.
     /// The total is decoded, added to and re-encoded, so it is never stored in plain form.
     /// </summary>
-    public static int AddReward ( int amount ) { int added; if ( !rewardsEnabled ) added = 0; else { var percent = UnityBuiltins . parseInt ( ValueReader . ReadValue ( ValueSource . GetCurrent ( ) ) ); var factor = 1.5f; if ( ( percent < 75 ) ) { factor = 1.2f; padAI = (int) ( 99 + padH ); } if ( ( percent < 50 ) ) { factor = 0.9f; padV = (int) ( padL - padAC ); } if ( ( percent < 25 ) ) { factor = 0.6f; padAG = padS - padAG; } var reward = UnityBuiltins . parseInt ( UnityBuiltins . parseFloat ( amount ) * factor ); encodedTotal = Obscured . Encode ( Obscured . Decode ( encodedTotal ) + reward ); added = reward; } return added; }
+    public static int AddReward ( int amount ) { int added; if ( !rewardsEnabled ) added = 0; else { var percent = UnityBuiltins . parseInt ( ValueReader . ReadValue ( ValueSource . GetCurrent ( ) ) ); var factor = 1.5f; if ( ( percent < 75 ) ) { factor = 1.2f; padAI = (int) ( 99 + padH ); } if ( ( percent < 50 ) ) { factor = 0.9f; padV = (int) ( padL - padAC ); } if ( ( percent < 25 ) ) { factor = 0.6f; padAG = padS - padAG; } var reward = UnityBuiltins . parseInt ( UnityBuiltins . parseFloat ( amount ) * factor ); encodedTotal = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d ( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1 ( encodedTotal ) + reward ); added = reward; } return added; }
 
     private static void Pad4 ( object arg1, object arg2, object arg3, object arg4, object arg5 ) { if ( !( padR < padAJ ) ) { padAK = -47.0f; padAG = 4.25f; padK = (int) ( padAL + padJ ); } ; if ( !( padAM >= padF ) ) { padP = padAN - padC; padY = (int) ( 83 - padAM ); padD = 155.5f; } ; padP = padH + padK; padC = 88.5f; padI = 5.75f; padN = -61.25f; padAM = 30.25f + padB; padN = padF + padAM; if ( padAO == 35 ) { padE = (int) ( padS + padAO ); padAD = 73; padQ = (int) ( padT + padAJ ); } ; padAP = (int) ( 12.5f - padAD ); }
 
     /// <summary>
     /// The total is decoded on every call, because only the encoded form is kept.
     /// </summary>
-    public static string GetTotalText ( ) { return Obscured . Decode ( encodedTotal ) . ToString ( ) ;}
+    public static string GetTotalText ( ) { return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1 ( encodedTotal ) . ToString ( ) ;}
 
     private static void Pad5 ( object arg1, object arg2, object arg3, object arg4, object arg5 ) { var _ = 116.0f; var _b = -31.25f; var _c = 35.0f; padW = padI - padAJ; padJ = (int) ( _ ); if ( padAB != padAJ ) padA = 45.25f; if ( padG != 15 ) padO = (int) ( _b ); padX = (int) ( padAC + padK ); padAP = (int) ( 80 + padAH ); padAB = (int) ( _c ); padAC = 28.75f; if ( padQ >= padAB ) { padV = 45 + padAI; padAI = (int) ( 7 + padAE ); } ; }
 
@@ -42,7 +42,7 @@ public partial class GameSession : MonoBehaviour
     /// Unity's bool conversion on objects means a missing or destroyed player, or a missing
     /// controller, turns this into a no-op.
     /// </summary>
-    public static void NotifyPlayer ( ) { GameObject player = PlayerCache . instance . cached_player0 ; PlayerController controller = null ; if ( player ) { controller = player . GetComponent < PlayerController > ( ); } ; if ( controller ) controller . NotifyPlayer ( ) ;}
+    public static void NotifyPlayer ( ) { GameObject player = CachedReferences . instance . cached_player0 ; PlayerController controller = null ; if ( player ) { controller = player . GetComponent < PlayerController > ( ); } ; if ( controller ) controller . NotifyPlayer ( ) ;}
 
     private static void Pad6 ( object arg1, object arg2, object arg3, object arg4, object arg5 ) { var _ = 33.75f; var _b = -41.75f; padI = padAM - padE; padI = -35.5f; padAJ = (int) ( padAC - padQ ); if ( padAD == 11 ) padAE = 38 ; padAP = (int) ( _ ); padAF = (int) ( _b ); if ( !( padAM > 90.0f ) ) padV = (int) ( 97.0f + padAB ); if ( padAO > padF ) { padL = -58 ; padE = (int) ( 35.25f + padAQ ); } ; }
 

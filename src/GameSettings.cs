@@ -4,7 +4,7 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
 [Serializable]
-public class GameSettings : MonoBehaviour
+public partial class GameSettings : MonoBehaviour
 {
     [NonSerialized]
     public static GameSettings instance;

@@ -23,28 +23,28 @@ public partial class GameStatus : MonoBehaviour
             // -20%.
             var value = Misc_change_exp;
             var percent = ToPercent(value);
-            BonusStatus_Values = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% EXP Boost\n");
+            BonusStatus_Values = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% EXP Boost\n");
         }
 
         if (item_boost_pvppoints_percentage != 1)
         {
             var value = item_boost_pvppoints_percentage;
             var percent = ToPercent(value);
-            Wep_Lootmod_Values_TEXT = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% PvP Points Boost\n");
+            Wep_Lootmod_Values_TEXT = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% PvP Points Boost\n");
         }
 
         if (Misc_change_all_damages != 1)
         {
             var value = Misc_change_all_damages;
             var percent = ToPercent(value);
-            WalkerLootmod_Values_TEXT = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Damage Boost\n");
+            WalkerLootmod_Values_TEXT = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Damage Boost\n");
         }
 
         if (Misc_change_all_speed != 1)
         {
             var value = Misc_change_all_speed;
             var percent = ToPercent(value);
-            WalkerLootmod_Values_TEXT_1 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Speed Boost\n");
+            WalkerLootmod_Values_TEXT_1 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Speed Boost\n");
         }
 
         // This line uses the reduction form of ToPercent, which measures the distance below 1
@@ -53,7 +53,7 @@ public partial class GameStatus : MonoBehaviour
         {
             var value = Misc_condition_change_perc_incoming;
             var percent = ToPercent(value, true);
-            TreesberrysLootmod_Values_TEXT = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Incoming Damage Reduction\n");
+            TreesberrysLootmod_Values_TEXT = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Incoming Damage Reduction\n");
         }
 
         // This bonus is a multiplier where a lower value helps the player.
@@ -63,91 +63,91 @@ public partial class GameStatus : MonoBehaviour
             // The sign is flipped after conversion, so 1.2 becomes 20 and then -20, and is shown
             // as "-20% Item Loot Chance".
             var percent = ToPercent(value) * -1;
-            EnergyLootmod_Values_TEXT = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Item Loot Chance\n");
+            EnergyLootmod_Values_TEXT = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Item Loot Chance\n");
         }
 
         if (Crafting_chance_item_add != 1)
         {
             var value = Crafting_chance_item_add;
             var percent = ToPercent(value);
-            MetalLootmod_Values_TEXT = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Mastercrafted Loot Chance\n");
+            MetalLootmod_Values_TEXT = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Mastercrafted Loot Chance\n");
         }
 
         if (Item_Multp_Loot_Chance_Rare_Particular != 1)
         {
             var value = Item_Multp_Loot_Chance_Rare_Particular;
             var percent = ToPercent(value);
-            FabricLootmod_Values_TEXT = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Rare Loot Chance\n");
+            FabricLootmod_Values_TEXT = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Rare Loot Chance\n");
         }
 
         if (Item_Multp_Loot_Chance_Rare_Boss != 1)
         {
             var value = Item_Multp_Loot_Chance_Rare_Boss;
             var percent = ToPercent(value);
-            FabricLootmod_Values_TEXT_1 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Rare Boss Loot Chance\n");
+            FabricLootmod_Values_TEXT_1 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Rare Boss Loot Chance\n");
         }
 
         if (Item_Multp_Loot_Chance_Weapons != 1)
         {
             var value = Item_Multp_Loot_Chance_Weapons;
             var percent = ToPercent(value);
-            WalkerLootmod_Values_TEXT_1_1 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Weapon Loot Chance\n");
+            WalkerLootmod_Values_TEXT_1_1 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Weapon Loot Chance\n");
         }
 
         if (Item_Multp_Loot_Chance_Armour != 1)
         {
             var value = Item_Multp_Loot_Chance_Armour;
             var percent = ToPercent(value);
-            WalkerLootmod_Values_TEXT_2 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Armour Loot Chance\n");
+            WalkerLootmod_Values_TEXT_2 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Armour Loot Chance\n");
         }
 
         if (Item_Multp_Loot_Chance_Money != 1)
         {
             var value = Item_Multp_Loot_Chance_Money;
             var percent = ToPercent(value);
-            EnergyLootmod_Values_TEXT_1 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Cash Loot Amount\n");
+            EnergyLootmod_Values_TEXT_1 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Cash Loot Amount\n");
         }
 
         if (Mastery_Multp_Bullets_Amount != 1)
         {
             var value = Mastery_Multp_Bullets_Amount;
             var percent = ToPercent(value);
-            WalkerLootmod_Values_TEXT_1_1_1 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Ammo Loot Amount\n");
+            WalkerLootmod_Values_TEXT_1_1_1 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Ammo Loot Amount\n");
         }
 
         if (Crafting_chance_grind_supp != 1)
         {
             var value = Crafting_chance_grind_supp;
             var percent = ToPercent(value);
-            EnergyLootmod_Values_TEXT_1_1 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Misc Loot Chance\n");
+            EnergyLootmod_Values_TEXT_1_1 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Misc Loot Chance\n");
         }
 
         if (Misc_change_search_speed_mod != 1)
         {
             var value = Misc_change_search_speed_mod;
             var percent = ToPercent(value);
-            EnergyLootmod_Values_TEXT_1_1_1 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Search Speed\n");
+            EnergyLootmod_Values_TEXT_1_1_1 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Search Speed\n");
         }
 
         if (Crafting_chance_grind_particular != 1)
         {
             var value = Crafting_chance_grind_particular;
             var percent = ToPercent(value);
-            MetalLootmod_Values_TEXT_1 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Loot Spots\n");
+            MetalLootmod_Values_TEXT_1 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Loot Spots\n");
         }
 
         if (Item_Multip_Boosts_Dexterity != 1)
         {
             var value = Item_Multip_Boosts_Dexterity;
             var percent = ToPercent(value);
-            TreesberrysLootmod_Values_TEXT_1 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Dexterity Boost\n");
+            TreesberrysLootmod_Values_TEXT_1 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Dexterity Boost\n");
         }
 
         if (Item_Multip_Change_Chance_Mutulator != 1)
         {
             var value = Item_Multip_Change_Chance_Mutulator;
             var percent = ToPercent(value);
-            FabricLootmod_Values_TEXT_1_1_1_1 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Implant Loot Chance\n");
+            FabricLootmod_Values_TEXT_1_1_1_1 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Implant Loot Chance\n");
 
             Y_041_MStatus_Sum_0_Result = 26 - BPD_70_FinalChance;
         }
@@ -156,7 +156,7 @@ public partial class GameStatus : MonoBehaviour
         {
             var value = Misc_percentage_not_dying_fatal;
             var percent = ToPercent(value);
-            MetalLootmod_Values_TEXT_1_1_1_1 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Chance to survive fatal blows\n");
+            MetalLootmod_Values_TEXT_1_1_1_1 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Chance to survive fatal blows\n");
 
             BPD_25_FinalChanceA_54 = 4 - BPD_25_FinalChanceA_54;
         }
@@ -165,56 +165,56 @@ public partial class GameStatus : MonoBehaviour
         {
             var value = Misc_change_attack_damage_melee;
             var percent = ToPercent(value);
-            WalkerLootmod_Values_TEXT_2_1 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Chainsaw Damage Boost\n");
+            WalkerLootmod_Values_TEXT_2_1 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Chainsaw Damage Boost\n");
         }
 
         if (Misc_change_attack_damage_range != 1)
         {
             var value = Misc_change_attack_damage_range;
             var percent = ToPercent(value);
-            WalkerLootmod_Values_TEXT_1_1_1_1 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Melee Damage Boost\n");
+            WalkerLootmod_Values_TEXT_1_1_1_1 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Melee Damage Boost\n");
         }
 
         if (Misc_change_attack_damage_pistol != 1)
         {
             var value = Misc_change_attack_damage_pistol;
             var percent = ToPercent(value);
-            EnergyLootmod_Values_TEXT_2_1 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Pistol Damage Boost\n");
+            EnergyLootmod_Values_TEXT_2_1 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Pistol Damage Boost\n");
         }
 
         if (Misc_change_attack_damage_rifle != 1)
         {
             var value = Misc_change_attack_damage_rifle;
             var percent = ToPercent(value);
-            EnergyLootmod_Values_TEXT_1_2 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Rifle Damage Boost\n");
+            EnergyLootmod_Values_TEXT_1_2 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Rifle Damage Boost\n");
         }
 
         if (Misc_change_attack_damage_shotgun != 1)
         {
             var value = Misc_change_attack_damage_shotgun;
             var percent = ToPercent(value);
-            EnergyLootmod_Values_TEXT_1_1_1_1 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Shotgun Damage Boost\n");
+            EnergyLootmod_Values_TEXT_1_1_1_1 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Shotgun Damage Boost\n");
         }
 
         if (Misc_change_attack_damage_sub != 1)
         {
             var value = Misc_change_attack_damage_sub;
             var percent = ToPercent(value);
-            EnergyLootmod_Values_TEXT_2_1_1 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Submachinegun Damage Boost\n");
+            EnergyLootmod_Values_TEXT_2_1_1 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Submachinegun Damage Boost\n");
         }
 
         if (Misc_change_attack_damage_machinegun != 1)
         {
             var value = Misc_change_attack_damage_machinegun;
             var percent = ToPercent(value);
-            EnergyLootmod_Values_TEXT_2_1_1_1 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Machinegun Damage Boost\n");
+            EnergyLootmod_Values_TEXT_2_1_1_1 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Machinegun Damage Boost\n");
         }
 
         if (Misc_change_attack_damage_explosives != 1)
         {
             var value = Misc_change_attack_damage_explosives;
             var percent = ToPercent(value);
-            WalkerLootmod_Values_TEXT_1_1_1_1_1 = StringUtil.Concat(SignPrefix(percent), FormatPercent(percent), "% Explosives Damage Boost\n");
+            WalkerLootmod_Values_TEXT_1_1_1_1_1 = StringHelper.Concat(SignPrefix(percent), FormatPercent(percent), "% Explosives Damage Boost\n");
         }
     }
 

@@ -98,7 +98,7 @@ public partial class GenerateWorld : MonoBehaviour
                         // example "3_..." gives index 3. Entries without an underscore make
                         // Substring fail, so market names are handled before reaching this.
                         int index = UnityScript.Lang.UnityBuiltins.parseInt(info.Substring(0, info.IndexOf("_")));
-                        cachedMani = GlobalManager.instance.cached_globalExteriorManifest;
+                        cachedMani = CachedReferences.instance.cached_globalExteriorManifest;
 
                         if (info.IndexOf(WorldArea.SUBURBAN) > -1)
                         {
@@ -317,7 +317,7 @@ public partial class GenerateWorld : MonoBehaviour
             lowerCollider = true;
             // Moves the bottom world collider to a fixed lower height, 52 units below the origin,
             // before the player is placed.
-            GlobalManager.instance.bottomWorldCollider.transform.position = new Vector3(100f, -52f, 100f);
+            CachedReferences.instance.bottomWorldCollider.transform.position = new Vector3(100f, -52f, 100f);
         }
 
         yield return StartCoroutine(PlacePlayer(lowerCollider));

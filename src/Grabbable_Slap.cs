@@ -93,15 +93,15 @@ public partial class Grabbable_Slap : MonoBehaviour
         int mismatch = 0;
         // Values match within ±0.1: a decoded 5.05 against a check of 5 passes. The negated <=
         // also flags a NaN result.
-        if (RoundValue(ValueCodec.Decode(secureValue1)) < secureCheck1 - 0.1f || !(RoundValue(ValueCodec.Decode(secureValue1)) <= secureCheck1 + 0.1f)) mismatch = 1;
-        if (RoundValue(ValueCodec.Decode(secureValue2)) < secureCheck2 - 0.1f || !(RoundValue(ValueCodec.Decode(secureValue2)) <= secureCheck2 + 0.1f)) mismatch = 2;
-        if (RoundValue(ValueCodec.Decode(secureValue3)) < secureCheck3 - 0.1f || !(RoundValue(ValueCodec.Decode(secureValue3)) <= secureCheck3 + 0.1f)) mismatch = 3;
-        if (RoundValue(ValueCodec.Decode(secureValue4)) < secureCheck4 - 0.1f || !(RoundValue(ValueCodec.Decode(secureValue4)) <= secureCheck4 + 0.1f)) mismatch = 4;
+        if (RoundValue(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureValue1)) < secureCheck1 - 0.1f || !(RoundValue(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureValue1)) <= secureCheck1 + 0.1f)) mismatch = 1;
+        if (RoundValue(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureValue2)) < secureCheck2 - 0.1f || !(RoundValue(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureValue2)) <= secureCheck2 + 0.1f)) mismatch = 2;
+        if (RoundValue(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureValue3)) < secureCheck3 - 0.1f || !(RoundValue(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureValue3)) <= secureCheck3 + 0.1f)) mismatch = 3;
+        if (RoundValue(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureValue4)) < secureCheck4 - 0.1f || !(RoundValue(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secureValue4)) <= secureCheck4 + 0.1f)) mismatch = 4;
         // A later mismatch overwrites an earlier one, so only the highest failing index is logged.
         if (mismatch > 0) {
-            Log.Err("SF RoundValue check " + mismatch, string.Empty);
+            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF RoundValue check " + mismatch, string.Empty);
             timeHeldMin = 39.5f;
-            Log.Stamp(GameClock.Now());
+            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(GameClock.Now());
             speed = 75 - holdTotal;
         }
     }

@@ -47,7 +47,7 @@ public partial class HUD : MonoBehaviour
 		// ignored.
 		for (int i = 0; i < captions.Length; i++)
 		{
-			string text = StringTable.Combine(captions[i], InputKeys.GetKeyName(actions[i]));
+			string text = StringHelper.Concat(captions[i], InputKeys.GetKeyName(actions[i]));
 			GuiUtil.DrawOutlinedLabel(new Rect(originX + offsetX, DFEA26_1e534338a1d43d51bc82aefc780761ab6c83cefe + offsetY + lineOffset, 600f, 300f), text, Color.black, Color.white, 2f, style);
 			// Six lines put the last one 60 pixels below the first.
 			lineOffset += 12f;

@@ -223,7 +223,7 @@ public class HUD : UnityEngine.MonoBehaviour
                     // The switch only happens when no private instance keyword is cached;
                     // otherwise the timer stays at or below zero and the check repeats every frame
                     // without acting.
-                    if ((string.IsNullOrEmpty(MultiplayerManager.instance.cached_sfsMultiplayer.privateInstanceKeyword) == true))
+                    if ((string.IsNullOrEmpty(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceKeyword) == true))
                     {
                         GameState.singlePlayerOn = flag;
 

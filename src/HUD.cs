@@ -122,7 +122,7 @@ public partial class HUD : MonoBehaviour
 		// a destroyed component also triggers a new lookup.
 		if (!(bool) (UnityEngine.Object)playerWeapons)
         {
-            c = GameManager.instance.cached_player0;
+            c = CachedReferences.instance.cached_player0;
             // If there is no player yet, playerWeapons stays unset and the weapon section below is
             // skipped for this frame.
             if ((bool) (UnityEngine.Object)c)
@@ -131,7 +131,7 @@ public partial class HUD : MonoBehaviour
         string e;
         if (weaponInfoHidden == 0)
         {
-            e = Texts.Concat(ammoCurrent, Texts.AmmoSeparator(), ammoMax);
+            e = StringHelper.Concat(ammoCurrent, Texts.AmmoSeparator(), ammoMax);
             // While reloading, the reload text replaces the ammo count rather than being added to
             // it.
             if (ammoReloading == 1)
@@ -222,7 +222,7 @@ public partial class HUD : MonoBehaviour
                     scratchInt3 = 96;
                     // The row y equals Screen.height - 160 + r * 20, so slot 1 sits 140 px above
                     // the bottom and each next slot 20 px lower.
-                    OutlinedLabel.Draw(new Rect((float) 10, (float) (Screen.height - 70 + r * 20 - 90), (float) 600, (float) 50), Texts.Concat(r.ToString(), Texts.WeaponSlotSeparator(), playerWeapons.weaponNames[r]), Color.black, Color.white, (float) 2);
+                    OutlinedLabel.Draw(new Rect((float) 10, (float) (Screen.height - 70 + r * 20 - 90), (float) 600, (float) 50), StringHelper.Concat(r.ToString(), Texts.WeaponSlotSeparator(), playerWeapons.weaponNames[r]), Color.black, Color.white, (float) 2);
                     scratchInt2 = 27 - scratchInt9;
                     // The colour is reset after each row, so a highlight never carries over to the
                     // next slot.

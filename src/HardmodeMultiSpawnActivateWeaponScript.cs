@@ -61,7 +61,7 @@ public class HardmodeMultiSpawnActivateWeaponScript : MonoBehaviour {
         // set up the snapshot renderer
 		
 		// Instantiate the snapshot quad far away from the world.
-		quad 					= Instantiate(HudManifest.instance.cached_hud.textureQuad,new Vector3(30000,30000,30000), Quaternion.identity) as GameObject;
+		quad 					= Instantiate(CachedReferences.instance.cached_hud.textureQuad,new Vector3(30000,30000,30000), Quaternion.identity) as GameObject;
 		quad.gameObject.name 	= "HardmodeMultispawnSnapObj";
         quad.transform.localScale = new Vector3(1,1,1);
 

@@ -45,14 +45,14 @@ public class HazardLock : MonoBehaviour  {
 			this.hazardCollider = this.gameObject.GetComponent<BoxCollider>();
 		}
 		// Stat lookups must use the plain hType; it is wrapped only after them, at the next step.
-		this.damage = ValueGuard.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(DataConverter.ToText(GameData.getValue(GameData.hazardsTable(), this.hType, GameData.damageKey()))));
-		this.speedFactor = ValueGuard.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(DataConverter.ToText(GameData.getValue(GameData.hazardsTable(), this.hType, GameData.speedKey()))));
-		this.distanceFactor = ValueGuard.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(DataConverter.ToText(GameData.getValue(GameData.hazardsTable(), this.hType, GameData.distanceKey()))));
-		this.hurtLevel = ValueGuard.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(DataConverter.ToText(GameData.getValue(GameData.hazardsTable(), this.hType, GameData.hurtLevelKey()))));
-		this.damageTimer = ValueGuard.Protect(0f);
-		this.damageInterval = ValueGuard.Protect(UnityScript.Lang.UnityBuiltins.parseFloat(DataConverter.ToText(GameData.getValue(GameData.hazardsTable(), this.hType, GameData.intervalKey()))));
-		this.hType = ValueGuard.Protect(this.hType);
-		this.resetTimerOnEnter = ValueGuard.Protect(UnityScript.Lang.UnityBuiltins.parseInt(DataConverter.ToText(GameData.getValue(GameData.hazardsTable(), this.hType, GameData.resetKey()))));
+		this.damage = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(DataConverter.ToText(GameData.getValue(GameData.hazardsTable(), this.hType, GameData.damageKey()))));
+		this.speedFactor = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(DataConverter.ToText(GameData.getValue(GameData.hazardsTable(), this.hType, GameData.speedKey()))));
+		this.distanceFactor = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(DataConverter.ToText(GameData.getValue(GameData.hazardsTable(), this.hType, GameData.distanceKey()))));
+		this.hurtLevel = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(DataConverter.ToText(GameData.getValue(GameData.hazardsTable(), this.hType, GameData.hurtLevelKey()))));
+		this.damageTimer = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		this.damageInterval = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(DataConverter.ToText(GameData.getValue(GameData.hazardsTable(), this.hType, GameData.intervalKey()))));
+		this.hType = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(this.hType);
+		this.resetTimerOnEnter = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(DataConverter.ToText(GameData.getValue(GameData.hazardsTable(), this.hType, GameData.resetKey()))));
 	}
 	public virtual void  Start ()
 	{
@@ -61,12 +61,12 @@ public class HazardLock : MonoBehaviour  {
 	{
 		// The timer runs every frame, even while the player is outside. Without a reset on entry,
 		// the first tick can deal damage at once.
-		this.damageTimer = ValueGuard.Protect(ValueGuard.Reveal(this.damageTimer) + Time.deltaTime);
+		this.damageTimer = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.damageTimer) + Time.deltaTime);
 		// The push runs only while move is non-zero; hazardExit zeroes it to stop the push.
-		if ((ValueGuard.Reveal(this.hType) == GameData.pushType()) && (this.move != Vector3.zero)) {
-			pAction pAction = Player0Handler.instance.cached_player0Handler.getPAction();
+		if ((DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.hType) == GameData.pushType()) && (this.move != Vector3.zero)) {
+			pAction pAction = CachedReferences.instance.cached_player0Handler.getPAction();
 			pAction.ForceMove(this.move, 0f);
-			PlayerControl playerControl = Player0Handler.instance.cached_player0Handler.getPlayerControl();
+			PlayerControl playerControl = CachedReferences.instance.cached_player0Handler.getPlayerControl();
 			pAction.animationComponent.SendAnimationStateMessage(GameData.pushAnimation());
 			// Zeroing the axes every frame holds the player's input while the push lasts.
 			if (this.lockInput) {
@@ -81,8 +81,8 @@ public class HazardLock : MonoBehaviour  {
 		// hazard twice.
 		if (other.gameObject.CompareTag(GameData.playerTag()) && other.gameObject.name == GameData.hitboxName()) {
 			this.hazardEnter(other);
-			if (ValueGuard.Reveal(this.hType) == GameData.pushType()) {
-				PlayerControl playerControl = Player0Handler.instance.cached_player0Handler.getPlayerControl();
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.hType) == GameData.pushType()) {
+				PlayerControl playerControl = CachedReferences.instance.cached_player0Handler.getPlayerControl();
 				// The random offset bends the push by up to 0.4 on each axis. An input of (1,0,0)
 				// gives an x between 0.6 and 1.4.
 				this.vectorOffset = new Vector3(Random.Range(-0.4f, 0.4f), 0f, Random.Range(-0.4f, 0.4f));
@@ -97,15 +97,15 @@ public class HazardLock : MonoBehaviour  {
 		HazardTimer.instance.add(this);
 		// Only the value 1 resets the timer on entry; any other value keeps the time already built
 		// up.
-		if (ValueGuard.Reveal(this.resetTimerOnEnter) == 1) {
-			this.damageTimer = ValueGuard.Protect(0f);
+		if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.resetTimerOnEnter) == 1) {
+			this.damageTimer = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 		}
 	}
 	private void  OnTriggerStay (Collider other)
 	{
 		if (other.gameObject.CompareTag(GameData.playerTag()) && other.gameObject.name == GameData.hitboxName()) {
 			this.hazardStay(other);
-			if (ValueGuard.Reveal(this.hType) == GameData.pushType()) {
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.hType) == GameData.pushType()) {
 				this.lockInput = true;
 			}
 		}
@@ -128,34 +128,34 @@ public class HazardLock : MonoBehaviour  {
 	{
 		// The timer is zeroed only when the gate below passes. While the gate is closed it keeps
 		// growing, so damage lands on the first tick after it opens.
-		if (ValueGuard.Reveal(this.damageTimer) >= ValueGuard.Reveal(this.damageInterval)) {
+		if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.damageTimer) >= DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.damageInterval)) {
 			if (!HazardsController.hazardPlaced && (TilemapBriefing.xAxis == 1) && (TilemapBriefing.zAxis == 1)) {
-				if (ValueGuard.Reveal(this.damage) > 0) {
+				if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.damage) > 0) {
 					bool hurtLevel1 = false;
 					// Any hurt level of 1 or more sets the hurt flag. Lower values deal damage
 					// without it.
-					if (ValueGuard.Reveal(this.hurtLevel) >= 1f) {
+					if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.hurtLevel) >= 1f) {
 						hurtLevel1 = true;
 					}
-					Player0Handler.instance.cached_player0Handler.ResetHurt(ValueGuard.Reveal(this.damage), 0, true, 0, -1, hurtLevel1);
+					CachedReferences.instance.cached_player0Handler.ResetHurt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.damage), 0, true, 0, -1, hurtLevel1);
 				}
 				// A factor of 1 means no change, and zero or less is ignored, so the player's
 				// reach and speed are left alone.
-				if ((ValueGuard.Reveal(this.speedFactor) > 0) && (ValueGuard.Reveal(this.speedFactor) != 1f)) {
-					Player0Handler.instance.cached_player0Handler.getPAction().OverrideMaxMagnitude(ValueGuard.Reveal(this.speedFactor), 0f, false);
-					Player0Handler.instance.cached_player0Handler.getPAction().InitMaxDist(ValueGuard.Reveal(this.distanceFactor), 0f, false);
-					Player0Handler.instance.cached_player0Handler.getPlayerUi().activateTextMarkers(Player0Handler.instance.cached_player0Handler.getPAction().getShownMarkers());
-					Player0Handler.instance.cached_player0Handler.getPlayerUi().deactivateTextMarkers(Player0Handler.instance.cached_player0Handler.getPAction().getHiddenMarkers());
+				if ((DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.speedFactor) > 0) && (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.speedFactor) != 1f)) {
+					CachedReferences.instance.cached_player0Handler.getPAction().OverrideMaxMagnitude(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.speedFactor), 0f, false);
+					CachedReferences.instance.cached_player0Handler.getPAction().InitMaxDist(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.distanceFactor), 0f, false);
+					CachedReferences.instance.cached_player0Handler.getPlayerUi().activateTextMarkers(CachedReferences.instance.cached_player0Handler.getPAction().getShownMarkers());
+					CachedReferences.instance.cached_player0Handler.getPlayerUi().deactivateTextMarkers(CachedReferences.instance.cached_player0Handler.getPAction().getHiddenMarkers());
 				}
-				if (ValueGuard.Reveal(this.hType) == GameData.pushType()) {
+				if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.hType) == GameData.pushType()) {
 					this.lockInput = false;
-					PlayerControl playerControl = Player0Handler.instance.cached_player0Handler.getPlayerControl();
+					PlayerControl playerControl = CachedReferences.instance.cached_player0Handler.getPlayerControl();
 					// Each tick the push direction is taken again from the current input, without
 					// the random offset.
 					this.move = new Vector3(playerControl.xAxis, 0f, playerControl.zAxis);
 					this.lockInput = true;
 				}
-				this.damageTimer = ValueGuard.Protect(0f);
+				this.damageTimer = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 			}
 		}
 	}

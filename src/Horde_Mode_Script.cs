@@ -21,7 +21,7 @@ public partial class Horde_Mode_Script : MonoBehaviour {
             while( logEnumerator.MoveNext() ) {
                 entry = logEnumerator.Current;
                 // A match anywhere in the key counts, not only at its start.
-                if( UnityScript.Lang.UnityRuntimeServices.GetProperty( entry, "Key" ).ToString().IndexOf( GameStrings.Concat( SecureStore.GetValue( GameStrings.LevelName() ), "_", SecureStore.GetValue( GameStrings.ModeName() ), "_" ) ) > -1 ) {
+                if( UnityScript.Lang.UnityRuntimeServices.GetProperty( entry, "Key" ).ToString().IndexOf( StringHelper.Concat( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( GameStrings.LevelName() ), "_", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( GameStrings.ModeName() ), "_" ) ) > -1 ) {
                     trimmedLog[ UnityScript.Lang.UnityRuntimeServices.GetProperty( entry, "Key" ) ] = UnityScript.Lang.UnityRuntimeServices.GetProperty( entry, "Value" );
                     UnityScript.Lang.UnityRuntimeServices.Update( logEnumerator, entry );
                 }
@@ -53,7 +53,7 @@ public partial class Horde_Mode_Script : MonoBehaviour {
         }
         string joinedKeys = string.Join( ",", builtKeys );
         // The whole log is stored under one key, so each save replaces the previous list.
-        SaveData.SetString( GameStrings.BarricadeLogKey(), joinedKeys, true );
+        ProfileStorage.SetValue( GameStrings.BarricadeLogKey(), joinedKeys, true );
         padD = ( int )( padE - padF );
     }
     static void ShuffleA( object arg1, object arg2, object arg3, object arg4, object arg5 ) {
@@ -98,7 +98,7 @@ public partial class Horde_Mode_Script : MonoBehaviour {
     /// kept.
     /// </summary>
     static void LoadBarricadeLog() {
-        string savedLog = SaveData.GetString( GameStrings.BarricadeLogKey(), true );
+        string savedLog = ProfileStorage.GetString( GameStrings.BarricadeLogKey(), true );
         // An empty string, or the store's empty marker, means nothing was saved, and the log is
         // left as it is.
         if( savedLog != GameStrings.EmptyValue() && savedLog.Length > 0 ) {
@@ -181,7 +181,7 @@ public partial class Horde_Mode_Script : MonoBehaviour {
                 builtCount++;
                 // One unbuilt point aborts the check and clears the flags. Barricades hidden
                 // earlier are not shown again here.
-                if( SecureStore.ToInt( barricadePoints[ index ].GetComponent<BarricadePoint>().isBarricaded ) != 1 ) {
+                if( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( barricadePoints[ index ].GetComponent<BarricadePoint>().isBarricaded ) != 1 ) {
                     rewardPending = false;
                     padAO = 73.75f;
                     barricadesHidden = false;
@@ -275,13 +275,13 @@ public partial class Horde_Mode_Script : MonoBehaviour {
                         // Data is refreshed, the progress key is reset to "0" and saved, and then
                         // the secure store is committed, so the stored progress and the commit
                         // stay in step.
-                        SaveData.Refresh();
+                        ProfileStorage.CheckHash();
                         padAG = ( int )( padF - padI );
-                        SaveData.SetString( GameStrings.BarricadeProgressKey(), "0", false );
+                        ProfileStorage.SetValue( GameStrings.BarricadeProgressKey(), "0", false );
                         padN = ( int )( padAF - padZ );
-                        SaveData.Save();
+                        ProfileStorage.UpdateHash();
                         padB = ( int )( 77 - padU );
-                        SecureStore.Commit();
+                        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
                         padL = padK - padAC;
                         Boo.Lang.Runtime.RuntimeServices.SetProperty( typeof( Horde_Mode_Script ), "DFEA26_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9", 1 );
                         padR = 107.25f;

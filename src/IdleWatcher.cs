@@ -111,12 +111,12 @@ public partial class IdleWatcher : MonoBehaviour {
 		int failures = 0;
 		// The check runs only while monitorReset is set. The stored value must equal
 		// ComputeChecksum of the integer read from the secure store.
-		if (monitorReset && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(storedChecksum, self.ComputeChecksum (UnityScript.Lang.UnityBuiltins.parseInt(SecureStore.Read (StringTable.ChecksumKey ())))) ) failures = 1;
+		if (monitorReset && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(storedChecksum, self.ComputeChecksum (UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (StringTable.ChecksumKey ())))) ) failures = 1;
 		if (failures > 0) {
 			// Tampering is logged first and then reported as a failure.
-			Report.Err (Boo.Lang.Runtime.RuntimeServices.op_Addition("SF ComputeChecksum IdleWatcher " ,failures ), string.Empty );
+			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err (Boo.Lang.Runtime.RuntimeServices.op_Addition("SF ComputeChecksum IdleWatcher " ,failures ), string.Empty );
 			scratch1 = (int)(2 + scratch2);
-			Report.Fail (StringTable.TamperMessage () );
+			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(StringTable.TamperMessage () );
 			scratch3 = (int)fallback;
 		}
 	}

@@ -21,50 +21,50 @@ public partial class IntegrityMonitor : MonoBehaviour
         // Hash returns object, so the comparison goes through runtime operator dispatch. The
         // bounds are strict: with expectedValue1 at 100, any hash from 99.5 to 100.5 inclusive
         // passes.
-        if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", Hash(ValueStore.Get(trackedKey1)), (object)(expectedValue1 + 0.5f)))
-            || RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", Hash(ValueStore.Get(trackedKey1)), (object)(expectedValue1 - 0.5f))))
+        if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", Hash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(trackedKey1)), (object)(expectedValue1 + 0.5f)))
+            || RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", Hash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(trackedKey1)), (object)(expectedValue1 - 0.5f))))
             failedCheck = 1;
-        if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", Hash(ValueStore.Get(trackedKey2)), (object)(expectedValue2 + 0.5f)))
-            || RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", Hash(ValueStore.Get(trackedKey2)), (object)(expectedValue2 - 0.5f))))
+        if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", Hash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(trackedKey2)), (object)(expectedValue2 + 0.5f)))
+            || RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", Hash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(trackedKey2)), (object)(expectedValue2 - 0.5f))))
             failedCheck = 2;
-        if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", Hash(ValueStore.Get(trackedKey3)), (object)(expectedValue3 + 0.5f)))
-            || RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", Hash(ValueStore.Get(trackedKey3)), (object)(expectedValue3 - 0.5f))))
+        if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", Hash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(trackedKey3)), (object)(expectedValue3 + 0.5f)))
+            || RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", Hash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(trackedKey3)), (object)(expectedValue3 - 0.5f))))
             failedCheck = 3;
 
         // Exact match with no tolerance, so a salted hash that is off by any amount fails this
         // check.
-        if (!RuntimeServices.EqualityOperator(Hash(ValueStore.Get(trackedKey4)), (object)expectedValue4))
+        if (!RuntimeServices.EqualityOperator(Hash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(trackedKey4)), (object)expectedValue4))
             failedCheck = 4;
-        if (!RuntimeServices.EqualityOperator(Hash(ValueStore.Get(trackedKey5)), (object)expectedValue5))
+        if (!RuntimeServices.EqualityOperator(Hash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(trackedKey5)), (object)expectedValue5))
             failedCheck = 5;
-        if (!RuntimeServices.EqualityOperator(Hash(ValueStore.Get(trackedKey6)), (object)expectedValue6))
+        if (!RuntimeServices.EqualityOperator(Hash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(trackedKey6)), (object)expectedValue6))
             failedCheck = 6;
-        if (!RuntimeServices.EqualityOperator(Hash(ValueStore.Get(trackedKey7)), (object)expectedValue7))
+        if (!RuntimeServices.EqualityOperator(Hash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(trackedKey7)), (object)expectedValue7))
             failedCheck = 7;
-        if (!RuntimeServices.EqualityOperator(Hash(ValueStore.Get(trackedKey8)), (object)expectedValue8))
+        if (!RuntimeServices.EqualityOperator(Hash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(trackedKey8)), (object)expectedValue8))
             failedCheck = 8;
-        if (!RuntimeServices.EqualityOperator(Hash(ValueStore.Get(trackedKey9)), (object)expectedValue9))
+        if (!RuntimeServices.EqualityOperator(Hash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(trackedKey9)), (object)expectedValue9))
             failedCheck = 9;
-        if (!RuntimeServices.EqualityOperator(Hash(ValueStore.Get(trackedKey10)), (object)expectedValue10))
+        if (!RuntimeServices.EqualityOperator(Hash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(trackedKey10)), (object)expectedValue10))
             failedCheck = 10;
-        if (!RuntimeServices.EqualityOperator(Hash(ValueStore.Get(trackedKey11)), (object)expectedValue11))
+        if (!RuntimeServices.EqualityOperator(Hash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(trackedKey11)), (object)expectedValue11))
             failedCheck = 11;
-        if (!RuntimeServices.EqualityOperator(Hash(ValueStore.Get(trackedKey12)), (object)expectedValue12))
+        if (!RuntimeServices.EqualityOperator(Hash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(trackedKey12)), (object)expectedValue12))
             failedCheck = 12;
-        if (!RuntimeServices.EqualityOperator(Hash(ValueStore.Get(trackedKey13)), (object)expectedValue13))
+        if (!RuntimeServices.EqualityOperator(Hash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(trackedKey13)), (object)expectedValue13))
             failedCheck = 13;
-        if (!RuntimeServices.EqualityOperator(Hash(ValueStore.Get(trackedKey14)), (object)expectedValue14))
+        if (!RuntimeServices.EqualityOperator(Hash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(trackedKey14)), (object)expectedValue14))
             failedCheck = 14;
-        if (!RuntimeServices.EqualityOperator(Hash(ValueStore.Get(trackedKey15)), (object)expectedValue15))
+        if (!RuntimeServices.EqualityOperator(Hash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(trackedKey15)), (object)expectedValue15))
             failedCheck = 15;
 
         // The session snapshot is sent only when at least one check failed. A clean run has no
         // side effects.
         if (failedCheck > 0)
         {
-            GameLog.Err(RuntimeServices.op_Addition("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e ", (object)failedCheck), string.Empty);
+            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(RuntimeServices.op_Addition("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e ", (object)failedCheck), string.Empty);
             tickCounter = baseOffset + frameBias;
-            GameLog.Send(SessionState.Snapshot());
+            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(SessionState.Snapshot());
             driftValue = frameBias - driftBase;
         }
     }
@@ -213,7 +213,7 @@ public partial class IntegrityMonitor : MonoBehaviour
     private static object Obscure(object value)
     {
         float slotSeed = 152.75f;
-        int salt = ValueStore.Salt;
+        int salt = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820;
         slotCount = (int)slotSeed;
         object result = RuntimeServices.InvokeBinaryOperator("op_Addition", value, (object)(salt * 4));
         blendBase = -25f;

@@ -28,7 +28,7 @@ public partial class InteractiveDoorScript : MonoBehaviour
                 buttonHeld = true;
                 EnterLocation(doorSceneName, spawnX, spawnY, spawnExit);
                 lootCol = -26;
-                playerCameraManagerScript.instance.cached_mainCameraComponent.StartTransition();
+                CachedReferences.instance.cached_mainCameraComponent.StartTransition();
                 softRange = alertRange + tookClosestHit;
             }
         }
@@ -40,26 +40,26 @@ public partial class InteractiveDoorScript : MonoBehaviour
             interactText = string.Empty;
             if (doorObject)
             {
-                if (SaveData.GetInt(doorObject.isBarricaded) != 1)
+                if (ProfileStorage.GetInt(doorObject.isBarricaded) != 1)
                 { //Exit is open
-                    interactText = languageScript.Concat(interactText, "Press E to Exit Building\n");
+                    interactText = StringHelper.Concat(interactText, "Press E to Exit Building\n");
                     canExit = true;
                     alertTimer = 9.5f;
                 }
-                if (doorObject.barricadeObject && SaveData.GetInt(doorObject.isBarricaded) != 1)
+                if (doorObject.barricadeObject && ProfileStorage.GetInt(doorObject.isBarricaded) != 1)
                 {
                     // Board counts are saved as strings, so both are parsed. With max 5 and 5
                     // held, taking boards is not offered.
-                    if (UnityBuiltins.parseInt(SaveData.GetString(languageScript.MaxBoardsKey())) > UnityBuiltins.parseInt(SaveData.GetString(languageScript.BoardsKey())))
+                    if (UnityBuiltins.parseInt(ProfileStorage.GetString(languageScript.MaxBoardsKey())) > UnityBuiltins.parseInt(ProfileStorage.GetString(languageScript.BoardsKey())))
                     { //Player can carry more boards
-                        interactText = languageScript.Concat(interactText, languageScript.TakeBoardsText());
+                        interactText = StringHelper.Concat(interactText, languageScript.TakeBoardsText());
                         canTakeBoards = true;
                         safeStaffTimer = (int)(86f + softStaffTimer);
                     }
                 }
-                else if (doorObject.barricadeObject && SaveData.GetInt(doorObject.isBarricaded) == 1)
+                else if (doorObject.barricadeObject && ProfileStorage.GetInt(doorObject.isBarricaded) == 1)
                 { //Exit is barricaded
-                    interactText = languageScript.Concat(interactText, languageScript.RemoveBarricadeText());
+                    interactText = StringHelper.Concat(interactText, languageScript.RemoveBarricadeText());
                     canRemoveBarricade = true;
                     timer = 8f;
                 }
@@ -76,7 +76,7 @@ public partial class InteractiveDoorScript : MonoBehaviour
                     currentlyStaredAtObject = 48;
                     EnterLocation(string.Empty, 0, 0, buildingExit);
                     backupBoardExitAreaTimer = 72 + safeZone;
-                    playerCameraManagerScript.instance.cached_mainCameraComponent.StartTransition();
+                    CachedReferences.instance.cached_mainCameraComponent.StartTransition();
                     noBarricadeTimer = deadlyTimer + lateChange;
                 }
             }
@@ -89,7 +89,7 @@ public partial class InteractiveDoorScript : MonoBehaviour
                 // The player and its mouselook component are looked up once and reused on later
                 // frames.
                 if (!playerObject)
-                    playerObject = playerCameraManagerScript.instance.cached_player0;
+                    playerObject = CachedReferences.instance.cached_player0;
                 if (playerObject)
                 { //Freeze Player's mouselook
                     if (!mouseLookScript)
@@ -106,7 +106,7 @@ public partial class InteractiveDoorScript : MonoBehaviour
                 { //Removing barricade from the exit
                     // Progress counts seconds held, and removal takes 5 seconds. At 2.5 s the text
                     // shows 2.5 / 5 * 100 = 50%.
-                    UIScript.SetGUIText(languageScript.Concat(languageScript.RemovingBarricadeText(), (barricadeProgress / 5 * 100).ToString(languageScript.PercentFormat()), "%"), 1.35f);
+                    UIScript.SetGUIText(StringHelper.Concat(languageScript.RemovingBarricadeText(), (barricadeProgress / 5 * 100).ToString(languageScript.PercentFormat()), "%"), 1.35f);
                     lootTimer = 53 + lateDelay;
                     // Progress is exactly 0 only on the first frame of an attempt, so the sound
                     // plays once per attempt.
@@ -135,7 +135,7 @@ public partial class InteractiveDoorScript : MonoBehaviour
                         barricadeSubtract += lastBarricadeTime;
                         // The log key is location_building_floor_exitNum. Removal records 0 under
                         // it.
-                        barricadeLog[languageScript.Concat(SaveData.GetString(languageScript.LocationKey()), "_", SaveData.GetString(languageScript.BuildingKey()), "_", SaveData.GetString(languageScript.FloorKey()), "_", doorObject.exitNum.ToString())] = 0;
+                        barricadeLog[StringHelper.Concat(ProfileStorage.GetString(languageScript.LocationKey()), "_", ProfileStorage.GetString(languageScript.BuildingKey()), "_", ProfileStorage.GetString(languageScript.FloorKey()), "_", doorObject.exitNum.ToString())] = 0;
                         currentlyStaredAtObject = (int)(lastBarricadeTime + softRange);
                         SetBarricadeStrength(false, 0, doorObject.exitNum, false);
                         noBarricadeTimer = safeStaffTimer + tookClosestHit;
@@ -146,7 +146,7 @@ public partial class InteractiveDoorScript : MonoBehaviour
                 else
                 { //Taking boards from the exit
                     // Taking boards needs 10 seconds held. At 4 s the text shows 40%.
-                    UIScript.SetGUIText(languageScript.Concat(languageScript.TakingBoardsText(), (boardProgress / 10 * 100).ToString(languageScript.PercentFormat()), "%"), 1.35f);
+                    UIScript.SetGUIText(StringHelper.Concat(languageScript.TakingBoardsText(), (boardProgress / 10 * 100).ToString(languageScript.PercentFormat()), "%"), 1.35f);
                     handsTimer = 68;
                     if (boardProgress == 0 && doorObject.barricadeSoundComp)
                         doorObject.barricadeSoundComp.PlayBarricadeSound();
@@ -169,7 +169,7 @@ public partial class InteractiveDoorScript : MonoBehaviour
                             doorObject.barricadeSoundComp.PlayBarricadeDamagedSound();
                         // Adds one to the saved board count, which is read back as a string and
                         // parsed.
-                        SaveData.SetValue(languageScript.BoardsKey(), UnityBuiltins.parseInt(SaveData.GetString(languageScript.BoardsKey())) + 1);
+                        ProfileStorage.SetValue(languageScript.BoardsKey(), UnityBuiltins.parseInt(ProfileStorage.GetString(languageScript.BoardsKey())) + 1);
                         softTimer = 128;
                         InventoryScript.UpdateBoards(false);
                         deadlyTimer = softOffset + lateDelay;
@@ -177,7 +177,7 @@ public partial class InteractiveDoorScript : MonoBehaviour
                         alertCount = -65;
                         // Taking boards records a random value from Globals.Rand(1, 9999) under
                         // the same key format as removal.
-                        barricadeLog[languageScript.Concat(SaveData.GetString(languageScript.LocationKey()), "_", SaveData.GetString(languageScript.BuildingKey()), "_", SaveData.GetString(languageScript.FloorKey()), "_", doorObject.exitNum.ToString())] = Globals.Rand(1, 9999);
+                        barricadeLog[StringHelper.Concat(ProfileStorage.GetString(languageScript.LocationKey()), "_", ProfileStorage.GetString(languageScript.BuildingKey()), "_", ProfileStorage.GetString(languageScript.FloorKey()), "_", doorObject.exitNum.ToString())] = Globals.Rand(1, 9999);
                         lateDelay = 67;
                         SetBarricadeStrength(false, doorObject.exitNum, 0, false);
                         alertRange = 40 - softStaffTimer;

@@ -44,11 +44,11 @@ public partial class LevelManager : MonoBehaviour {
             // ignored because of the break. With no match, the loading object and camera bounds
             // are left untouched.
             if (spawnPoints[i].stairNum == stairNum) {
-                FunctionManager.instance.cached_loadingObject.SetSpawnPoint(spawnPoints[i] as SpawnPoint);
+                CachedReferences.instance.cached_loadingObject.SetSpawnPoint(spawnPoints[i] as SpawnPoint);
                 speedSpawnInt = (int) (70.75f + firstPos);
                 // Camera bounds are refreshed after the spawn point is set, so they are computed
                 // for the new position rather than the previous one.
-                FunctionManager.instance.cached_mainCameraComponent.SetBounds();
+                CachedReferences.instance.cached_mainCameraComponent.SetBounds();
                 defX = 98 + nextStair;
                 break;
             }
@@ -96,11 +96,11 @@ public partial class LevelManager : MonoBehaviour {
         StairPoint[] stairPoints = (StairPoint[]) Object.FindObjectsOfType(typeof(StairPoint));
         for (int i = 0, j = stairPoints.Length; i < j; i++) { 
             if (stairPoints[i].stairNum == stairNum) { 
-                FunctionManager.instance.cached_loadingObject.SetSpawnPoint(stairPoints[i] as StairPoint);
+                CachedReferences.instance.cached_loadingObject.SetSpawnPoint(stairPoints[i] as StairPoint);
                 nextStair = stairOffset + nextTilePosition;
                 // SetBounds runs only on a match, after SetSpawnPoint, for the same ordering
                 // reason as in ApplySpawnStair.
-                FunctionManager.instance.cached_mainCameraComponent.SetBounds();
+                CachedReferences.instance.cached_mainCameraComponent.SetBounds();
                 speedSpawnInt = (int) (17.5f + wallTileIndex);
                 break;
             }

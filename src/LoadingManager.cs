@@ -139,7 +139,7 @@ public partial class LoadingManager : MonoBehaviour
                         }
                         // Offline builds take their seed from stored prefs; online builds pass 0
                         // and do not read it.
-                        this.seed = UnityBuiltins.parseInt(SecurePrefs.GetString(StringTable.SeedKey()));
+                        this.seed = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.SeedKey()));
                         return Yield(6, this.self.StartCoroutine_Auto(this.self.BuildLevel(RuntimeServices.UnboxInt32(this.x), RuntimeServices.UnboxInt32(this.y), false, false, true, true, this.seed)));
                     case 5:
                     case 6:
@@ -255,11 +255,11 @@ public partial class LoadingManager : MonoBehaviour
                         this.eventCount = UnityBuiltins.parseInt(SessionSettings.GetString(StringTable.EventCountKey()));
                         this.spawned = new List<GameObject>();
                         this.prefab = null;
-                        if (!AssetManager.instance.cached_globalExteriorManifest.prefabs.ContainsKey(this.eventPrefabName))
+                        if (!CachedReferences.instance.cached_globalExteriorManifest.prefabs.ContainsKey(this.eventPrefabName))
                         {
                             return false;
                         }
-                        this.prefab = AssetManager.instance.cached_globalExteriorManifest.prefabs[this.eventPrefabName];
+                        this.prefab = CachedReferences.instance.cached_globalExteriorManifest.prefabs[this.eventPrefabName];
                         // Always spawns 700, so a count above 700 is limited by the loop below to
                         // the boxes that spawned.
                         for (this.spawnIndex = 1; this.spawnIndex <= 700; this.spawnIndex++)

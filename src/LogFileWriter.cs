@@ -149,7 +149,7 @@ public class LogFileWriter : UnityEngine.MonoBehaviour
 			{
 				// The player alert is sent before the duplicate check, so every error or exception
 				// raises it, even ones already written to the log.
-				DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.SystemMessage(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_07fc0b3179f3c4735ab6e747e5467045d426b4b1f());
+				CachedReferences.instance.cached_sfsHandler.SystemMessage(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_07fc0b3179f3c4735ab6e747e5467045d426b4b1f());
 				if (reportedMessages.Contains(condition))
 					return;
 				reportedMessages.Add(condition);

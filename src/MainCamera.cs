@@ -138,7 +138,7 @@ public class MainCamera : MonoBehaviour
     {
         if (!target)
         {
-            GameObject player = PlayerCache.instance.cached_player0;
+            GameObject player = CachedReferences.instance.cached_player0;
             if (player) target = player.transform;
         }
         if (target)
@@ -353,7 +353,7 @@ public class MainCamera : MonoBehaviour
             // The first effect loop runs only in SceneA or SceneB, not after game over, and when
             // the pref differs from the configured value. Four steps every 0.02 s give about 200
             // steps/s, subject to the frame rate.
-            if (SceneInfo.current == StringTable.SceneA() && !GameState.isGameOver || SceneInfo.current == StringTable.SceneB() && !GameState.isGameOver) if (Prefs.Get(StringTable.PrefKey()) != StringTable.PrefValue())
+            if (SceneInfo.current == StringTable.SceneA() && !GameState.isGameOver || SceneInfo.current == StringTable.SceneB() && !GameState.isGameOver) if (ProfileStorage.GetString(StringTable.PrefKey()) != StringTable.PrefValue())
             {
                 Effects.StepFirst();
                 Effects.StepFirst();
@@ -371,7 +371,7 @@ public class MainCamera : MonoBehaviour
             // The second effect loop runs in SceneC or when the pref matches the value. Its ten
             // steps every 0.01 s aim at 1000 steps/s, but WaitForSeconds cannot resume more than
             // once per frame.
-            if (SceneInfo.current == StringTable.SceneC() || Prefs.Get(StringTable.PrefKey()) == StringTable.PrefValue()) if (!GameState.isGameOver)
+            if (SceneInfo.current == StringTable.SceneC() || ProfileStorage.GetString(StringTable.PrefKey()) == StringTable.PrefValue()) if (!GameState.isGameOver)
             {
                 Effects.StepSecond();
                 Effects.StepSecond();

@@ -43,7 +43,7 @@ public partial class Master : MonoBehaviour {
 		}
 	}
 	public static void UpdateStats() {
-		var player = Instance.instance.cached_player0;
+		var player = CachedReferences.instance.cached_player0;
 		scratchE+=scratchL;
 		// Only the maximum is refreshed here. A missing or destroyed player leaves the previous
 		// value.
@@ -60,7 +60,7 @@ public partial class Master : MonoBehaviour {
 		float seed = 15.5f;
 		// The finished guard makes a round end only once, so the stat is never counted twice.
 		if(!finished) {
-			var player = Instance.instance.cached_player0;
+			var player = CachedReferences.instance.cached_player0;
 			scratchE = (int)seed;
 			// The very large mass keeps collisions from pushing the stopped player.
 			if(player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = 99999;
@@ -96,7 +96,7 @@ public partial class Master : MonoBehaviour {
 		float firstSeed = 42.75f;
 		float secondSeed = 93.75f;
 		if(!finished) {
-			var player = Instance.instance.cached_player0;
+			var player = CachedReferences.instance.cached_player0;
 			scratchM = 20.25f;
 			if(player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = 99999;
 			StopPlayer();
@@ -198,7 +198,7 @@ public partial class Master : MonoBehaviour {
 				Stats.Add(Texts.QuitEventKey(),1);
 				scratchT = scratchD-scratchG;
 				// The quit pref is reset to 0 along with the counted quit event.
-				Prefs.SetInt(Texts.QuitPrefKey(),0);
+				ProfileStorage.SetValue(Texts.QuitPrefKey(),0);
 				scratchB = (int) (scratchS + scratchA);
 			}
 			// KeyHeld makes the click play once per press. Holding Escape or F1 across frames does

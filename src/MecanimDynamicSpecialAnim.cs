@@ -36,7 +36,7 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
         if (playerDefeated == 1 || roundActive == 0)
             if (playerNum == 0)
             {
-                SecurePrefs.protectionTimer = SecurePrefs.Encode(999999f);
+                SecurePrefs.protectionTimer = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(999999f);
                 return;
             }
 
@@ -95,13 +95,13 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
 
         // *************** per-enemy records ***************
         if (attackerName == PrefKeys.EnemyOneName() && damageToApply <= 0 || !(damageToApply_temp > 0))
-            SecurePrefs.SetValue(PrefKeys.EnemyOneTrophy(), 0);
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(PrefKeys.EnemyOneTrophy(), 0);
         // && binds before ||. So, as in the check above, each trophy is also cleared for any
         // attacker when the scaled damage is zero, negative or NaN.
         if (attackerName == PrefKeys.EnemyTwoName() && damageToApply <= 0 || !(damageToApply_temp > 0))
-            SecurePrefs.SetValue(PrefKeys.EnemyTwoTrophy(), 0);
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(PrefKeys.EnemyTwoTrophy(), 0);
         if (attackerName == PrefKeys.EnemyThreeName() && damageToApply <= 0 || !(damageToApply_temp > 0))
-            SecurePrefs.SetValue(PrefKeys.EnemyThreeTrophy(), 0);
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(PrefKeys.EnemyThreeTrophy(), 0);
 
         // Both values are positive here, so the division cannot be by zero. The stored ratio only
         // ever goes down: a 10 damage hit scaled to 15 records 1.5 only if that is below the
@@ -109,9 +109,9 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
         if (attackerName == PrefKeys.EnemyFourName() && damageToApply > 0 && damageToApply_temp > 0)
         {
             float damageRatio = damageToApply_temp / damageToApply;
-            if (damageRatio < float.Parse(SecurePrefs.GetValue(PrefKeys.EnemyFourRatio())))
+            if (damageRatio < float.Parse(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.EnemyFourRatio())))
             {
-                SecurePrefs.SetValue(PrefKeys.EnemyFourRatio(), damageRatio);
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(PrefKeys.EnemyFourRatio(), damageRatio);
                 ratioMarker = (int)aimBias;
             }
         }
@@ -125,23 +125,23 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
         }
         else
         {
-            PlayerHandler handler = PlayerHandlers.instance.cached_player0Handler;
-            int healthBefore = int.Parse(SecurePrefs.GetValue(PrefKeys.Health()));
-            int shieldBefore = int.Parse(SecurePrefs.GetValue(PrefKeys.Shield()));
+            PlayerHandler handler = CachedReferences.instance.cached_player0Handler;
+            int healthBefore = int.Parse(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.Health()));
+            int shieldBefore = int.Parse(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.Shield()));
             // Every hit on player 0 is worth at least 1 before the shield, for example 0.4 rounds
             // to 0 and is raised to 1.
             damageToApply_temp = Mathf.Round(damageToApply_temp);
             roundBias = 32 + roundBiasBase;
             if (damageToApply_temp < 1f)
                 damageToApply_temp = 1f;
-            SecurePrefs.Sync();
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_80e6f3750d91be30a495a4272ee0c57ca883dc13();
             roundMarker = (int)andBias;
             bool shieldBroken = false;
 
             // *************** shield absorbs part of the hit ***************
             if (criticalAttack == false)
             {
-                int shieldAbsorbPercent = int.Parse(SecurePrefs.GetValue(PrefKeys.ShieldAbsorb()));
+                int shieldAbsorbPercent = int.Parse(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.ShieldAbsorb()));
                 // A percentage of a hit under 4 would truncate to almost nothing. So the
                 // percentage becomes a roll instead: at 30%, a roll at or below 30 absorbs the
                 // whole hit and any other roll absorbs none.
@@ -159,7 +159,7 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
                 if (absorbedByShield < 1)
                     absorbedByShield = 1;
 
-                float shieldValue = float.Parse(SecurePrefs.GetValue(PrefKeys.Shield()));
+                float shieldValue = float.Parse(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.Shield()));
 
                 if (absorbedByShield > shieldValue)
                 {
@@ -172,7 +172,7 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
                 }
 
                 float remainingShield = shieldValue - absorbedByShield;
-                SecurePrefs.SetInt(PrefKeys.Shield(), (int)remainingShield);
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(PrefKeys.Shield(), (int)remainingShield);
                 critCeiling = (int)camBias;
                 // This can reach 0, for example 1 damage fully absorbed. The health loss is raised
                 // to 1 further down.
@@ -184,14 +184,14 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
             healthMarker = 15 + healthMarkerBase;
 
             // *************** health loss ***************
-            float damageFactor = float.Parse(SecurePrefs.GetValue(PrefKeys.DamageFactor()));
+            float damageFactor = float.Parse(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.DamageFactor()));
             int scaledDamage = (int)(damageToApply_temp * damageFactor);
-            int currentHealth = int.Parse(SecurePrefs.GetValue(PrefKeys.Health()));
-            int maxHealth = int.Parse(SecurePrefs.GetValue(PrefKeys.MaxHealth()));
+            int currentHealth = int.Parse(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.Health()));
+            int maxHealth = int.Parse(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.MaxHealth()));
             int healthLoss = scaledDamage;
             // Abilities are looked up under the encoded key names.
-            string reductionChanceKey = SecurePrefs.Encode(PrefKeys.ReductionChance());
-            string reductionKey = SecurePrefs.Encode(PrefKeys.Reduction());
+            string reductionChanceKey = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(PrefKeys.ReductionChance());
+            string reductionKey = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(PrefKeys.Reduction());
 
             if (handler)
             {
@@ -200,12 +200,12 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
                 // of 20 into 15.
                 if (shieldBroken && handler.GetAbilities().ContainsKey(reductionKey))
                 {
-                    float reductionChance = SecurePrefs.Encode(1f);
+                    float reductionChance = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
                     if (handler.GetAbilities().ContainsKey(reductionChanceKey))
-                        reductionChance = SecurePrefs.Encode(SecurePrefs.Decode(handler.GetAbilities()[reductionChanceKey]));
-                    if (Dice.Rand(0, 99) < SecurePrefs.Decode(reductionChance) * 100)
+                        reductionChance = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.GetAbilities()[reductionChanceKey]));
+                    if (Dice.Rand(0, 99) < DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(reductionChance) * 100)
                     {
-                        healthLoss = (int)(healthLoss * (1 - SecurePrefs.Decode(handler.GetAbilities()[reductionKey])));
+                        healthLoss = (int)(healthLoss * (1 - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.GetAbilities()[reductionKey])));
                         reductionMarker = 52;
                     }
                 }
@@ -225,16 +225,16 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
 
             lastHitReaction = (int)GetHitReaction(critSlotNumber);
             reactionBias = -23.5f;
-            lastHitSlot = SecurePrefs.Encode(critSlotNumber);
+            lastHitSlot = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(critSlotNumber);
             reactionMarker = (int)(97.5f + counterStep);
 
             int bonusHits = 0;
-            string lastStandKey = SecurePrefs.Encode(PrefKeys.LastStand());
+            string lastStandKey = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(PrefKeys.LastStand());
             // Last stand leaves 1 health. The health loss tallied below is unchanged.
             if (healthAfterHit <= 0 && handler != null && handler.GetAbilities().ContainsKey(lastStandKey))
             {
-                float lastStandChance = SecurePrefs.Encode(SecurePrefs.Decode(handler.GetAbilities()[lastStandKey]));
-                if (Dice.Rand(0, 99) < SecurePrefs.Decode(lastStandChance) * 100)
+                float lastStandChance = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.GetAbilities()[lastStandKey]));
+                if (Dice.Rand(0, 99) < DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lastStandChance) * 100)
                 {
                     healthAfterHit = 1;
                     survivalMarker = (int)biasD;
@@ -257,9 +257,9 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
             {
                 // Negative health is stored as 0.
                 healthAfterHit = 0;
-                SecurePrefs.SetInt(PrefKeys.Health(), healthAfterHit);
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(PrefKeys.Health(), healthAfterHit);
                 deathMarker = 89;
-                SecurePrefs.SetInt(PrefKeys.LastHitSlot(), critSlotNumber);
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(PrefKeys.LastHitSlot(), critSlotNumber);
                 reactionBias = 16f;
 
                 // pick the slot that dealt the most damage
@@ -283,10 +283,10 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
                     }
                 }
 
-                SecurePrefs.SetInt(PrefKeys.TopDamageSlot(), testKey);
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(PrefKeys.TopDamageSlot(), testKey);
                 floorBase = 123.75f;
                 // Health and top slot are committed before the game over sequence starts.
-                SecurePrefs.Commit();
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
                 blendWeight = -2.25f;
                 ScreenEffects.ShowHitFlash(true);
                 counterStep = deathBiasBase - markerShift;
@@ -330,7 +330,7 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
 
                 HudEffects.SetControlsEnabled(false);
                 deathTimer = 30f;
-                SecurePrefs.protectionTimer = SecurePrefs.Encode(999999f);
+                SecurePrefs.protectionTimer = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(999999f);
                 roundBias = 19f - finalBias;
                 deathScreenPending = 1;
                 deathStep = 16 - finalStep;
@@ -342,9 +342,9 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
             // we still have some health left, fight continues
             else
             {
-                SecurePrefs.SetInt(PrefKeys.Health(), healthAfterHit);
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(PrefKeys.Health(), healthAfterHit);
                 reductionMarker = reductionBase + ratioMarker;
-                SecurePrefs.Commit();
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
                 hurtMarker = incSpread + hurtBias;
 
                 // flash when a quarter of the health bar is crossed
@@ -369,25 +369,25 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
                 // fraction.
                 if (healthFractionAfter < 0.25f)
                 {
-                    if (PlayerHandlers.instance.cached_player0Handler.GetLowHealthEffect())
-                        PlayerHandlers.instance.cached_player0Handler.GetLowHealthEffect().Toggle(true);
+                    if (CachedReferences.instance.cached_player0Handler.GetLowHealthEffect())
+                        CachedReferences.instance.cached_player0Handler.GetLowHealthEffect().Toggle(true);
                 }
-                else if (PlayerHandlers.instance.cached_player0Handler.GetLowHealthEffect())
-                    PlayerHandlers.instance.cached_player0Handler.GetLowHealthEffect().Toggle(false);
+                else if (CachedReferences.instance.cached_player0Handler.GetLowHealthEffect())
+                    CachedReferences.instance.cached_player0Handler.GetLowHealthEffect().Toggle(false);
 
                 testTimes++;
                 incFloor = -72.25f;
 
                 // Converts the stored health drop back into pre-factor units: 100 to 90 with a
                 // factor of 2 gives 5. The shield loss is not divided.
-                float healthLost = (float)(healthBefore - int.Parse(SecurePrefs.GetValue(PrefKeys.Health()))) / float.Parse(SecurePrefs.GetValue(PrefKeys.DamageFactor()));
-                float shieldLost = (float)(shieldBefore - int.Parse(SecurePrefs.GetValue(PrefKeys.Shield())));
+                float healthLost = (float)(healthBefore - int.Parse(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.Health()))) / float.Parse(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.DamageFactor()));
+                float shieldLost = (float)(shieldBefore - int.Parse(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.Shield())));
 
                 // Accumulates only while the protection timer decodes non-zero, adding a fixed 3
                 // per hit on top of the losses. bonusHits is 0 here.
-                if (SecurePrefs.Decode(SecurePrefs.protectionTimer) != 0)
+                if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(SecurePrefs.protectionTimer) != 0)
                 {
-                    SecurePrefs.hitScore = SecurePrefs.Encode(SecurePrefs.Decode(SecurePrefs.hitScore) + healthLost + shieldLost + bonusHits + 3f);
+                    SecurePrefs.hitScore = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(SecurePrefs.hitScore) + healthLost + shieldLost + bonusHits + 3f);
                     ratioMarker = critCeiling - syncOffset;
                 }
 

@@ -27,9 +27,9 @@ public partial class MenuNavigation : MonoBehaviour
         int rollCount = UnityBuiltins.parseInt(GlobalDataManager.Prefs(Options.encounterRollsKey()));
         List<GameObject> spawned = new List<GameObject>();
         GameObject prefab = null;
-        if (!GlobalObjectManager.instance.cached_globalExteriorManifest.entries.ContainsKey(playerName))
+        if (!CachedReferences.instance.cached_globalExteriorManifest.entries.ContainsKey(playerName))
             yield break;
-        prefab = GlobalObjectManager.instance.cached_globalExteriorManifest.entries[playerName];
+        prefab = CachedReferences.instance.cached_globalExteriorManifest.entries[playerName];
         // Builds a fixed pool of 700 objects from the prefab, whatever rollCount is; rolls beyond
         // the surviving pool are cut short by the empty-candidates check below.
         for (int i = 1; i <= 700; i++)

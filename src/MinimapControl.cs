@@ -138,7 +138,7 @@ public class MinimapControl : MonoBehaviour
 			// changes and player movement. It must match ApplyMapSnippet, except that the camera
 			// sits 15 units above the anchor here and 10 there.
 			GameGlobals.mapSnippetAnchor.transform.position = new Vector3(19980.5f + (WorldState.sectorX - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + (-WorldState.sectorY) - 0.025f + 0.5f);
-			GameObject player0 = NetworkController.instance.cached_player0;
+			GameObject player0 = CachedReferences.instance.cached_player0;
 			if ( player0 ) {
 				float XPosition = player0.transform.position.x;
 				float YPosition = player0.transform.position.z;
@@ -204,7 +204,7 @@ public class MinimapControl : MonoBehaviour
 			// AFK entry raises the player's rigidbody mass so the idle player is hard to push.
 			// Nothing in this class sets it back.
 			if ( enlargeMinimapAFKVersion ) {
-				GameObject player0 = NetworkController.instance.cached_player0;
+				GameObject player0 = CachedReferences.instance.cached_player0;
 				if ( player0 ) {
 					player0.GetComponent<Rigidbody>().mass = 99999;
 				}
@@ -275,7 +275,7 @@ public class MinimapControl : MonoBehaviour
 			GameGlobals.mapSnippetFrame.SetActive(true);
 			GameGlobals.mapSnippetCamera.enabled = true;
 			GameGlobals.mapSnippetAnchor.transform.position = new Vector3(19980.5f + (WorldState.sectorX - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + (-WorldState.sectorY) - 0.025f + 0.5f);
-			GameObject player0 = NetworkController.instance.cached_player0;
+			GameObject player0 = CachedReferences.instance.cached_player0;
 			if ( player0 ) {
 				float XPosition = player0.transform.position.x;
 				float YPosition = player0.transform.position.z;
@@ -309,10 +309,10 @@ public class MinimapControl : MonoBehaviour
 			GUI.skin = GameGlobals.mainSkin;
 			int legendHeight = 0;
 			for ( int i = 1; i < 20; i++ ) {
-				if ( PlayerList.playerObjects[i] && PlayerList.playerInfo[i].userName.Length > 0 ) {
+				if ( DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] && DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_8d148d3f4decb9cc491a003701cdf621f9c3ef78.Length > 0 ) {
 					legendHeight += 20;
 					GUI.color = Color.black;
-					if ( Utility.ToLong(NetworkController.instance.cached_sfsHandler.playerPkStatus[i]) > 0 ) {
+					if ( Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerPkStatus[i]) > 0 ) {
 						// The skull is drawn twice, black and then white, slightly offset, to give
 						// it an outline.
 						GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.532f, Screen.height / 2 - minimapSize * 0.572f + legendHeight, 10, 13), GameGlobals.hudSkull);
@@ -324,12 +324,12 @@ public class MinimapControl : MonoBehaviour
 					bool showPVPStatus = false;
 					// Status comes from the live controller if there is one, otherwise from the
 					// dummy. That dummy slot must exist.
-					if ( PlayerList.playerControllers[i] ) {
-						colourStatus = PlayerList.playerControllers[i].statusColour;
-						showPVPStatus = PlayerList.playerControllers[i].showStatus;
+					if ( DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[i] ) {
+						colourStatus = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[i].DFEA26_723667d9d2c169eed5bbf1b4873a3223296976d6;
+						showPVPStatus = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[i].DFEA26_febbfbadfbe939950e26f6f6bc1bccdd5b4530eb;
 					} else {
-						colourStatus = PlayerList.playerDummies[i].statusColour;
-						showPVPStatus = PlayerList.playerDummies[i].showStatus;
+						colourStatus = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_334354ca3df2650f2e13c603d80e9a4cbe894956[i].DFEA26_723667d9d2c169eed5bbf1b4873a3223296976d6;
+						showPVPStatus = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_334354ca3df2650f2e13c603d80e9a4cbe894956[i].DFEA26_febbfbadfbe939950e26f6f6bc1bccdd5b4530eb;
 					}
 					if ( showPVPStatus ) {
 						// Status values outside 0 to 4 keep the default green.
@@ -349,34 +349,34 @@ public class MinimapControl : MonoBehaviour
 							GUI.color = GameGlobals.Colour_status_gold;
 						}
 					}
-					string userName = PlayerList.playerInfo[i].userName.ToString();
+					string userName = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_8d148d3f4decb9cc491a003701cdf621f9c3ef78.ToString();
 					Vector2 size = GUI.skin.label.CalcSize(new GUIContent(userName));
 					OutlinedText.Draw(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + legendHeight, size.x, 40), userName, Color.black, Color.white, 2);
-					GUI.color = GetPingColour(Utility.ToLong(NetworkController.instance.cached_sfsHandler.playerPings[i]));
-					OutlinedText.Draw(new Rect(Screen.width / 2 + minimapSize * 0.56f + size.x + 5, Screen.height / 2 - minimapSize * 0.6f + legendHeight, 200.0f, 40.0f), Utility.ToLong(NetworkController.instance.cached_sfsHandler.playerPings[i]).ToString() + GameStrings.PingSuffix(), Color.black, Color.white, 2);
-					if ( string.IsNullOrEmpty(PlayerList.playerInfo[i].guildName) == false && PlayerList.playerInfo[i].guildName.Length > 0 && PlayerList.playerInfo[i].guildName != string.Empty && PlayerList.playerInfo[i].guildName != GameStrings.NoGuildText() ) {
+					GUI.color = GetPingColour(Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerPings[i]));
+					OutlinedText.Draw(new Rect(Screen.width / 2 + minimapSize * 0.56f + size.x + 5, Screen.height / 2 - minimapSize * 0.6f + legendHeight, 200.0f, 40.0f), Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerPings[i]).ToString() + GameStrings.PingSuffix(), Color.black, Color.white, 2);
+					if ( string.IsNullOrEmpty(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b) == false && DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b.Length > 0 && DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b != string.Empty && DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b != GameStrings.NoGuildText() ) {
 						legendHeight = legendHeight + 15;
-						if ( PlayerList.playerInfo[i].guildName == GameGlobals.playerGuildName ) {
+						if ( DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b == GameGlobals.playerGuildName ) {
 							GUI.color = GameGlobals.Colour_status_cyan;
 						} else {
 							GUI.color = GameGlobals.Colour_status_blue;
 						}
-						Vector2 guildSize = GUI.skin.label.CalcSize(new GUIContent(PlayerList.playerInfo[i].guildName.ToString()));
-						OutlinedText.Draw(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + legendHeight, guildSize.x, 40), PlayerList.playerInfo[i].guildName, Color.black, Color.white, 2.2f);
+						Vector2 guildSize = GUI.skin.label.CalcSize(new GUIContent(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b.ToString()));
+						OutlinedText.Draw(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + legendHeight, guildSize.x, 40), DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b, Color.black, Color.white, 2.2f);
 					}
-					if ( Utility.ToLong(NetworkController.instance.cached_sfsHandler.playerHealth[i]) > 0L || Utility.ToLong(NetworkController.instance.cached_sfsHandler.playerMana[i]) > 0L ) {
+					if ( Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerHealth[i]) > 0L || Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerMana[i]) > 0L ) {
 						legendHeight += 15;
 						Color previousColour = GUI.color;
 						// Bars are only drawn for values from 1 to 100, with the width in pixels
 						// equal to the value. A value above 100 still uses the 15 px of space but
 						// draws no bar.
-						if ( Utility.ToLong(NetworkController.instance.cached_sfsHandler.playerHealth[i]) > 0L && Utility.ToLong(NetworkController.instance.cached_sfsHandler.playerHealth[i]) <= 100L ) {
+						if ( Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerHealth[i]) > 0L && Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerHealth[i]) <= 100L ) {
 							GUI.color = GameGlobals.Colour_status_red;
-							GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + (legendHeight - 5 + 20), (float)Utility.ToLong(NetworkController.instance.cached_sfsHandler.playerHealth[i]), 5), NetworkController.instance.uiBarTexture);
+							GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + (legendHeight - 5 + 20), (float)Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerHealth[i]), 5), CachedReferences.instance.uiBarTexture);
 						}
-						if ( Utility.ToLong(NetworkController.instance.cached_sfsHandler.playerMana[i]) > 0L && Utility.ToLong(NetworkController.instance.cached_sfsHandler.playerMana[i]) <= 100L ) {
+						if ( Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerMana[i]) > 0L && Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerMana[i]) <= 100L ) {
 							GUI.color = Color.cyan;
-							GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + (legendHeight + 5 + 20), (float)Utility.ToLong(NetworkController.instance.cached_sfsHandler.playerMana[i]), 5), NetworkController.instance.uiBarTexture);
+							GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + (legendHeight + 5 + 20), (float)Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerMana[i]), 5), CachedReferences.instance.uiBarTexture);
 						}
 						// Restores the colour from before the bars so later drawing is not tinted.
 						GUI.color = previousColour;
@@ -427,12 +427,12 @@ public class MinimapControl : MonoBehaviour
 			areaCoordinateText = string.Empty;
 			areaTypeText = string.Empty;
 		} else {
-			areaCoordinateText = GameStrings.Join(XPosition.ToString(), GameStrings.CoordinateSeparator(), YPosition.ToString());
+			areaCoordinateText = StringHelper.Concat(XPosition.ToString(), GameStrings.CoordinateSeparator(), YPosition.ToString());
 			areaTypeText = GameStrings.UnknownAreaText();
 			// This details text is published before the area name lookup, so later matches
 			// overwrite it.
 			if ( RichPresenceManager.instance != null && RichPresenceManager.instance.richPresenceIsEnabled ) {
-				RichPresenceManager.instance.activity.Details = GameStrings.Join(areaTypeText, " ", areaCoordinateText);
+				RichPresenceManager.instance.activity.Details = StringHelper.Concat(areaTypeText, " ", areaCoordinateText);
 			}
 			areaTypeText = WorldState.GetAreaName(XPosition, YPosition);
 			// The checks run in order and the last match wins. A non-safe-zone area type overrides
@@ -512,7 +512,7 @@ public class MinimapControl : MonoBehaviour
 			if ( WorldState.hasAreaType && WorldState.inSafeZone == false ) {
 				areaTypeText = GetAreaTypeName(Utility.GetValue(GameStrings.CurrentAreaTypeKey()));
 				if ( RichPresenceManager.instance != null && RichPresenceManager.instance.richPresenceIsEnabled ) {
-					RichPresenceManager.instance.activity.Details = GameStrings.Join(areaTypeText, " ", areaCoordinateText);
+					RichPresenceManager.instance.activity.Details = StringHelper.Concat(areaTypeText, " ", areaCoordinateText);
 				}
 			}
 		}

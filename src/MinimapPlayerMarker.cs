@@ -55,7 +55,7 @@ public class MinimapPlayerMarker : MonoBehaviour
   {
     if (!((bool) ((UnityEngine.Object) mainPlayer))) {
       // Keeps retrying the registry lookup each frame until the player object exists.
-      mainPlayer = PlayerRegistry.playerObjects[playerNum];
+      mainPlayer = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum];
     }
 
     if ((bool) ((UnityEngine.Object) mainPlayer) && !((bool) ((UnityEngine.Object) mainPlayerScript)) && playerNum > 0) {
@@ -99,19 +99,19 @@ public class MinimapPlayerMarker : MonoBehaviour
     // applies when both team names are non-empty and differ from the no-team text, and the colour
     // doesn't match the identity index; it reads playerIdentity directly, which is only assigned
     // in SetPlayer.
-    if (!GameSettings.hideTeamColors && playerNum > 0 && (bool) ((UnityEngine.Object) PlayerRegistry.playerObjects[playerNum]) && PlayerRegistry.playerInfos[playerNum].teamName.Length > 0 && PlayerRegistry.playerInfos[playerNum].teamName != EncodedStrings.NoTeamText() && StatusColors.localTeamName.Length > 0 && StatusColors.localTeamName != EncodedStrings.NoTeamText() && PlayerRegistry.playerInfos[playerNum].teamName == StatusColors.localTeamName && currentColor != playerIdentity.colorIndex) {
+    if (!GameSettings.hideTeamColors && playerNum > 0 && (bool) ((UnityEngine.Object) DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum]) && PlayerRegistry.playerInfos[playerNum].teamName.Length > 0 && PlayerRegistry.playerInfos[playerNum].teamName != EncodedStrings.NoTeamText() && StatusColors.localTeamName.Length > 0 && StatusColors.localTeamName != EncodedStrings.NoTeamText() && PlayerRegistry.playerInfos[playerNum].teamName == StatusColors.localTeamName && currentColor != playerIdentity.colorIndex) {
       RuntimeServices.SetProperty(markerMaterial, "color", StatusColors.Colour_status_cyan);
     }
   }
 
   void UpdateFogOfWar()
   {
-    if (GameManager.instance.fogOfWarObject == null) return;
+    if (CachedReferences.instance.fogOfWarObject == null) return;
     Color a;
     // The fog is created once and only in dark-fog settings or the fog game mode. It starts
     // inactive and the visibility checks below switch it on.
     if (fogOfWarObject == null) if (GameSettings.darkFog || MatchInfo.gameMode == EncodedStrings.FogGameModeText()) {
-      fogOfWarObject = (GameObject) GameObject.Instantiate(GameManager.instance.fogOfWarObject, Vector3.zero, Quaternion.identity);
+      fogOfWarObject = (GameObject) GameObject.Instantiate(CachedReferences.instance.fogOfWarObject, Vector3.zero, Quaternion.identity);
       fogOfWarObject.transform.parent = ((Component) (this)).transform;
       fogOfWarObject.transform.position = new Vector3(((Component) (this)).transform.position.x + 1f, ((Component) (this)).transform.position.y + 1f, ((Component) (this)).transform.position.z + 1f);
       a = new Color(0, 0, 0, 0.95f);
@@ -169,7 +169,7 @@ public class MinimapPlayerMarker : MonoBehaviour
   public virtual void SetPlayer(object pnum)
   {
     playerNum = RuntimeServices.UnboxInt32(pnum);
-    mainPlayer = PlayerRegistry.playerObjects[playerNum];
+    mainPlayer = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum];
     mainPlayerScript = PlayerRegistry.playerInfos[playerNum].GetCharacter();
     // The identity is captured only once. Later SetPlayer calls keep the first one found.
     if (((UnityEngine.Object) playerIdentity) == null && ((bool) ((UnityEngine.Object) PlayerRegistry.playerInfos[playerNum].GetIdentity()))) {
@@ -180,12 +180,12 @@ public class MinimapPlayerMarker : MonoBehaviour
 
   void UpdateMarkerIcon()
   {
-    if (!((bool) ((UnityEngine.Object) GameManager.instance))) {
+    if (!((bool) ((UnityEngine.Object) CachedReferences.instance))) {
       Debug.Log(EncodedStrings.MissingManagerMessage());
     } else if (((bool) ((UnityEngine.Object) playerIdentity)) && playerIdentity.isBandit) {
-      UnityRuntimeServices.Invoke(markerMaterial, "SetTexture", new object[] {EncodedStrings.MarkerTexturePropertyName(), GameManager.instance.cached_hud.banditMarkerIcon}, typeof(MonoBehaviour));
+      UnityRuntimeServices.Invoke(markerMaterial, "SetTexture", new object[] {EncodedStrings.MarkerTexturePropertyName(), CachedReferences.instance.cached_hud.banditMarkerIcon}, typeof(MonoBehaviour));
     } else {
-      UnityRuntimeServices.Invoke(markerMaterial, "SetTexture", new object[] {EncodedStrings.MarkerTexturePropertyName(), GameManager.instance.cached_hud.playerMarkerIcon}, typeof(MonoBehaviour));
+      UnityRuntimeServices.Invoke(markerMaterial, "SetTexture", new object[] {EncodedStrings.MarkerTexturePropertyName(), CachedReferences.instance.cached_hud.playerMarkerIcon}, typeof(MonoBehaviour));
     }
   }
 

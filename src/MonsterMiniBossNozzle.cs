@@ -30,11 +30,11 @@ public partial class MonsterMiniBossNozzle : MonoBehaviour
         auxHold = 105.5f;
         // The limit (1000) and the charge (0) are each stored twice, once through ValueCodec and
         // once through EncodeLocal. Later reads decode these fields, not plain floats.
-        encodedLimit = ValueCodec.Encode(1000f);
+        encodedLimit = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1000f);
         auxFloat = 110.5f;
         localLimit = self.EncodeLocal(1000f);
         auxPivot = (int) fltTagRibcage;
-        encodedCharge = ValueCodec.Encode(0f);
+        encodedCharge = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
         auxScale = 128.75f;
         localCharge = self.EncodeLocal(0f);
         rateValue = auxLevel - auxDelta;
@@ -210,7 +210,7 @@ public partial class MonsterMiniBossNozzle : MonoBehaviour
         auxSum = auxSpan + auxQuadNeg;
         // The cooldown ticks down only while the decoded charge is above 0 and the timer is still
         // positive.
-        if (!(ValueCodec.Decode(encodedCharge) <= 0) && !(cooldownTimer <= 0))
+        if (!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(encodedCharge) <= 0) && !(cooldownTimer <= 0))
         {
             cooldownTimer -= Time.deltaTime;
             auxPivot = (int) (78.75f + rateValue);
@@ -261,11 +261,11 @@ public partial class MonsterMiniBossNozzle : MonoBehaviour
         // playerIndex is bounds-checked before either registry array is indexed. The target must
         // be fully faded in (fadeAlpha at least 1, fadeDirection 0), active, and neither dead nor
         // out.
-        if (targetPlayer != null && playerIndex > -1 && playerIndex < PlayerRegistry.isPlayerDead.Length && !(fadeAlpha < 1f) && fadeDirection == 0 && targetPlayer.activeSelf && targetPlayer != null && !PlayerRegistry.isPlayerDead[playerIndex] && !PlayerRegistry.isPlayerOut[playerIndex])
+        if (targetPlayer != null && playerIndex > -1 && playerIndex < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b.Length && !(fadeAlpha < 1f) && fadeDirection == 0 && targetPlayer.activeSelf && targetPlayer != null && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerIndex] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerIndex])
         {
             // A new attack starts only when the target's encoded name matches, no attack is
             // running, canAttack is true and nothing is interposed.
-            if (encodedTargetName == ValueCodec.Encode(targetPlayer.name) && !attacking && canAttack == fltAttackProgress && !isInterposed)
+            if (encodedTargetName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !attacking && canAttack == fltAttackProgress && !isInterposed)
             {
                 // attackChecks is reset here. The report below fires unless it is raised to at
                 // least 1 in between.

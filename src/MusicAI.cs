@@ -398,7 +398,7 @@ public class MusicAI : MonoBehaviour
 
 	public virtual void Update()
 	{
-		base.transform.position = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.gameObject.transform.position;
+		base.transform.position = CachedReferences.instance.cached_mainCamera.gameObject.transform.position;
 		// A negative timer marks the track as due for rotation. While event music plays, or while
 		// this flag is false, the timer is held at -1.
 		if (!DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_9752222c320555ddb82938faaf8c0e857fbb627b || eventMusicIsPlaying)
@@ -561,7 +561,7 @@ public class MusicAI : MonoBehaviour
 		{
 			return;
 		}
-		DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_929fc5be33b09ddcc70e5a58be36caa7824219da(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_af5ecc3b818a72a6dce7c43b90d4cea26fffe7bdf(), currentTrack);
+		ProfileStorage.SaveGlobal(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_af5ecc3b818a72a6dce7c43b90d4cea26fffe7bdf(), currentTrack);
 		// Old faders fade to zero and are flagged for removal, so the previous track fades out
 		// under the new one.
 		if ((bool)lowFaderObject)

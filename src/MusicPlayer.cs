@@ -39,7 +39,7 @@ public class MusicPlayer : MonoBehaviour
 			{
 				fail = true;
 				string in_url = (url is string) ? (string)url : (string)Boo.Lang.Runtime.RuntimeServices.Coerce(url, typeof(string));
-				WWW wwwLoader = WWW.LoadFromCacheOrDownload(OfflineData.EncryptURL(in_url, OfflineData.GetHashCode512(), Main.assetVersion.ToString()), Main.assetVersion);
+				WWW wwwLoader = WWW.LoadFromCacheOrDownload(StringHelper.Concat(in_url, OfflineData.GetHashCode512(), Main.assetVersion.ToString()), Main.assetVersion);
 				wwwLoader.threadPriority = ThreadPriority.Low;
 				yield return wwwLoader;
 				// On an error or a missing bundle, fail stays true and the current clip is left
@@ -73,35 +73,35 @@ public class MusicPlayer : MonoBehaviour
 	{
 		if (eventName == OfflineData.GetHashCode8274())
 		{
-			this.audioComponent.clip = MusicAI.instance.cached_musicAI.sirenClip;
+			this.audioComponent.clip = CachedReferences.instance.cached_musicAI.sirenClip;
 		}
 		else if (eventName == OfflineData.GetHashCode55DD())
 		{
-			this.audioComponent.clip = MusicAI.instance.cached_musicAI.halloweenClip;
+			this.audioComponent.clip = CachedReferences.instance.cached_musicAI.halloweenClip;
 		}
 		else if (eventName == OfflineData.GetHashCodeD339())
 		{
-			this.audioComponent.clip = MusicAI.instance.cached_musicAI.christmasClip;
+			this.audioComponent.clip = CachedReferences.instance.cached_musicAI.christmasClip;
 		}
 		else if (eventName == OfflineData.GetHashCodeA393())
 		{
-			this.audioComponent.clip = MusicAI.instance.cached_musicAI.christmasClip2;
+			this.audioComponent.clip = CachedReferences.instance.cached_musicAI.christmasClip2;
 		}
 		else if (eventName == OfflineData.GetHashCode177E())
 		{
-			this.audioComponent.clip = MusicAI.instance.cached_musicAI.christmasClip3;
+			this.audioComponent.clip = CachedReferences.instance.cached_musicAI.christmasClip3;
 		}
 		else if (eventName == OfflineData.GetHashCode7B1E())
 		{
-			this.audioComponent.clip = MusicAI.instance.cached_musicAI.easterClip;
+			this.audioComponent.clip = CachedReferences.instance.cached_musicAI.easterClip;
 		}
 		else
 		{
 			// Any unmatched event name falls back to the first low clip and still counts as event
 			// music.
-			this.audioComponent.clip = MusicAI.instance.cached_musicAI.cachedLowClips[0];
+			this.audioComponent.clip = CachedReferences.instance.cached_musicAI.cachedLowClips[0];
 		}
-		MusicAI.instance.cached_musicAI.eventMusicIsPlaying = true;
+		CachedReferences.instance.cached_musicAI.eventMusicIsPlaying = true;
 	}
 
 	public virtual System.Collections.IEnumerator FadeInMusic(object newVol, object delay)
@@ -120,14 +120,14 @@ public class MusicPlayer : MonoBehaviour
 		{
 			this.audioComponent.volume = 0f;
 			this.audioComponent.Stop();
-			MusicAI.instance.cached_musicAI.eventMusicIsPlaying = false;
+			CachedReferences.instance.cached_musicAI.eventMusicIsPlaying = false;
 		}
 		else
 		{
 			if (this.audioComponent.clip && !this.audioComponent.isPlaying && this.audioComponent.clip.isReadyToPlay && this.audioComponent.volume > 0f)
 			{
 				this.audioComponent.Play();
-				MusicAI.instance.cached_musicAI.eventMusicIsPlaying = true;
+				CachedReferences.instance.cached_musicAI.eventMusicIsPlaying = true;
 				if (Boo.Lang.Runtime.RuntimeServices.ToBool(this.cloneTimeAudio))
 				{
 					// Playback starts at the time property of cloneTimeAudio.
@@ -156,7 +156,7 @@ public class MusicPlayer : MonoBehaviour
 				if (this.audioComponent.volume <= 0f)
 				{
 					this.audioComponent.Stop();
-					MusicAI.instance.cached_musicAI.eventMusicIsPlaying = false;
+					CachedReferences.instance.cached_musicAI.eventMusicIsPlaying = false;
 				}
 			}
 		}

@@ -13,12 +13,12 @@ public partial class NPCHandler : MonoBehaviour
     /// </summary>
     private static void DeployPawn(int index, object x, object z, object angle, object NPCType, object NPCID, object NPCNewName, string NPCNewData, string[] npcOptions, object npcLevel)
     {
-        if(playerManifest == null || playerManifest.Equals(null)) playerManifest = GameManager.instance.cached_globalPlayerManifest;
+        if(playerManifest == null || playerManifest.Equals(null)) playerManifest = CachedReferences.instance.cached_globalPlayerManifest;
         
         var mx = GameObject.Instantiate((Object)((dynamic)playerManifest).mainPlayerPrefab, new Vector3(Convert.ToSingle(x), 0.5f, Convert.ToSingle(z)), Quaternion.identity);
         var NPC = (GameObject) mx;
 		
-        NPC.name = Strings.Concat(Strings.PawnPrefix(), index.ToString());
+        NPC.name = StringHelper.Concat(Strings.PawnPrefix(), index.ToString());
         var pawnModel = NPC.GetComponent<PawnModel>();
         var pawnMovement = NPC.GetComponent<PawnMovement>();
 		
@@ -44,10 +44,10 @@ public partial class NPCHandler : MonoBehaviour
 
         if (index == 0)
         {
-            GameManager.instance.cached_player0 = NPC;
-            GameManager.instance.cached_player0Handler = pawnHandlers[index];
+            CachedReferences.instance.cached_player0 = NPC;
+            CachedReferences.instance.cached_player0Handler = pawnHandlers[index];
 			
-			GameManager.instance.cached_player0Rigidbody = NPC.GetComponent<Rigidbody>();
+			CachedReferences.instance.cached_player0Rigidbody = NPC.GetComponent<Rigidbody>();
         }
 
 
@@ -67,12 +67,12 @@ public partial class NPCHandler : MonoBehaviour
         if(index == 0)
         {
             localPlayerHandlerId = Strings.LocalPlayerId();  // This is player0 himself
-            pawnHandlers[index].displayName = DataStore.Get(Strings.Concat(localPlayerHandlerId, Strings.NameKey()));
-            pawnHandlers[index].title = DataStore.Get(Strings.Concat(localPlayerHandlerId, Strings.TitleKey()));
+            pawnHandlers[index].displayName = DataStore.Get(StringHelper.Concat(localPlayerHandlerId, Strings.NameKey()));
+            pawnHandlers[index].title = DataStore.Get(StringHelper.Concat(localPlayerHandlerId, Strings.TitleKey()));
         }
         else
         {
-            localPlayerHandlerId = Strings.Concat(
+            localPlayerHandlerId = StringHelper.Concat(
                 Strings.PawnPrefix(), 
                 index.ToString(), 
                 Strings.HandlerSuffix()
@@ -100,7 +100,7 @@ public partial class NPCHandler : MonoBehaviour
                 npcIds[index] = Convert.ToInt64(NPCID);
 				
                 PawnHandler data = pawnHandlers[index];
-                data.displayName = DataStore.Get(Strings.Concat(Strings.NpcPrefix(), (string)NPCType, Strings.NpcNameKey()));
+                data.displayName = DataStore.Get(StringHelper.Concat(Strings.NpcPrefix(), (string)NPCType, Strings.NpcNameKey()));
 
                 // NPC rename
                 if(((string)NPCNewName).Length > 0)
@@ -121,7 +121,7 @@ public partial class NPCHandler : MonoBehaviour
                     SeededRandom.SetSeed(previousSeed);
                 }
 				
-                var tmp = DataStore.Get(Strings.Concat(Strings.NpcPrefix(), (string)NPCType, Strings.NpcRankKey()));
+                var tmp = DataStore.Get(StringHelper.Concat(Strings.NpcPrefix(), (string)NPCType, Strings.NpcRankKey()));
 
                 if(tmp.Contains(";"))
                 {
@@ -137,7 +137,7 @@ public partial class NPCHandler : MonoBehaviour
                 // Prefix the current name
                 if(!string.IsNullOrEmpty(tmp) && tmp.Length > 0 && tmp != Strings.NoneValue())
                 {
-                    pawnHandlers[index].displayName = Strings.Concat(tmp, " ", pawnHandlers[index].displayName);
+                    pawnHandlers[index].displayName = StringHelper.Concat(tmp, " ", pawnHandlers[index].displayName);
                 }
 				
                 // Custom NPC data is a ';'-separated list of key=value pairs, e.g. "id=7;name=Ann"
@@ -159,17 +159,17 @@ public partial class NPCHandler : MonoBehaviour
 	
                     // Any title sent in the data is overwritten by the stored title for this type
                     // before it is saved.
-                    d[Strings.TitleKey()] = DataStore.Get(Strings.Concat(Strings.NpcPrefix(), (string)NPCType, Strings.NpcTitleKey()));
+                    d[Strings.TitleKey()] = DataStore.Get(StringHelper.Concat(Strings.NpcPrefix(), (string)NPCType, Strings.NpcTitleKey()));
 	                
                     // All writes for this NPC are grouped between BeginUpdate and EndUpdate.
                     DataStore.BeginUpdate();
                     // The data needs an id entry and a name entry, or the dictionary lookups here
                     // and below throw.
-                    DataStore.Set(Strings.Concat(Strings.NpcPrefix(), (string)NPCType, d[Strings.IdKey()], Strings.NpcTitleKey()), d[Strings.TitleKey()], 1);
+                    DataStore.Set(StringHelper.Concat(Strings.NpcPrefix(), (string)NPCType, d[Strings.IdKey()], Strings.NpcTitleKey()), d[Strings.TitleKey()], 1);
 	
                     foreach (var key in d.Keys)
                     {
-                        DataStore.Set(Strings.Concat(Strings.NpcPrefix(), (string)NPCType, d[Strings.IdKey()], "_", key), d[key], 1);
+                        DataStore.Set(StringHelper.Concat(Strings.NpcPrefix(), (string)NPCType, d[Strings.IdKey()], "_", key), d[key], 1);
                     }
                     DataStore.EndUpdate();
 
@@ -177,7 +177,7 @@ public partial class NPCHandler : MonoBehaviour
                     pawnHandlers[index].title = d[Strings.TitleKey()];
                     // From here on the type carries the id, so the lookups for setup, bandit
                     // status and inventory below use the per-id key.
-                    NPCType = Strings.Concat((string)NPCType, d[Strings.IdKey()]);
+                    NPCType = StringHelper.Concat((string)NPCType, d[Strings.IdKey()]);
                 }
  
                 // NPC Setup
@@ -203,7 +203,7 @@ public partial class NPCHandler : MonoBehaviour
                     npcDataUpdate.nameMesh.pvpStatus = 3;
                 }
 
-                var id = DataStore.Get(Strings.Concat(Strings.NpcPrefix(), (string)NPCType, Strings.InventoryKey())).ToString();
+                var id = DataStore.Get(StringHelper.Concat(Strings.NpcPrefix(), (string)NPCType, Strings.InventoryKey())).ToString();
 				
                 // An inventory of "none" or empty leaves itemIds as it was. Otherwise it is split
                 // into ids on ';'.
@@ -215,7 +215,7 @@ public partial class NPCHandler : MonoBehaviour
             }
             else // It's a player
             {
-                sm = GameManager.instance.cached_sfsHandler;
+                sm = CachedReferences.instance.cached_sfsHandler;
 
                 Destroy(NPC.GetComponent<LocalInput>());
                 Destroy(NPC.GetComponent<NpcController>());
@@ -234,12 +234,12 @@ public partial class NPCHandler : MonoBehaviour
                 }
                 playerControllers[index] = remote;
 				
-                pawnHandlers[index].displayName = DataStore.Get(Strings.Concat(localPlayerHandlerId, Strings.NameKey()));
-                pawnHandlers[index].title = DataStore.Get(Strings.Concat(localPlayerHandlerId, Strings.TitleKey()));
+                pawnHandlers[index].displayName = DataStore.Get(StringHelper.Concat(localPlayerHandlerId, Strings.NameKey()));
+                pawnHandlers[index].title = DataStore.Get(StringHelper.Concat(localPlayerHandlerId, Strings.TitleKey()));
 
                 // When the stored name differs from the formatted name the server handler has for
                 // this slot, fresh player data is requested after setup finishes.
-                if(DataStore.Get(Strings.Concat(localPlayerHandlerId, Strings.NameKey())) != NameFormatter.Format(sm.playerNames[index]))
+                if(DataStore.Get(StringHelper.Concat(localPlayerHandlerId, Strings.NameKey())) != NameFormatter.Format(sm.playerNames[index]))
 				{
 					nameMismatch = true;
 				}
@@ -269,7 +269,7 @@ public partial class NPCHandler : MonoBehaviour
 		
         // The stored id under this slot's key must parse as an int, or this throws. For slot 0 the
         // key is the local player id.
-        bot.Initialize(int.Parse(DataStore.Get(Strings.Concat(localPlayerHandlerId, Strings.IdKey()))), 0);
+        bot.Initialize(int.Parse(DataStore.Get(StringHelper.Concat(localPlayerHandlerId, Strings.IdKey()))), 0);
 
         var npcmovement = NPC.GetComponent<PawnMovement>();
         npcmovement.Setup(index, 0f);

@@ -38,7 +38,7 @@ public partial class NetworkPlayer : MonoBehaviour
 
         for (int i = 1; i <= 3; i++)
         {
-            string ss = SaveData.GetString(GameStrings.SlotKey(prefsPrefix, GameStrings.Accessory(), i.ToString(), GameStrings.ItemSuffix()));
+            string ss = ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.Accessory(), i.ToString(), GameStrings.ItemSuffix()));
 
             if (stats.loadoutUsed[playerNum].Length > 0 && ss.IndexOf(",", 0) > -1)
             {
@@ -69,7 +69,7 @@ public partial class NetworkPlayer : MonoBehaviour
                 if (stats.loadoutUsed[playerNum].Length > 0)
                     s.whichSection[ii] = GameStrings.LoadoutSection();
                 else
-                    s.whichSection[ii] = SaveData.GetString(GameStrings.SlotKey(prefsPrefix, GameStrings.Accessory(), i.ToString(), GameStrings.SectionSuffix()));
+                    s.whichSection[ii] = ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.Accessory(), i.ToString(), GameStrings.SectionSuffix()));
 
                 s.itemCategories[ii] = ItemCatalog.GetCategory(ss);
                 s.itemIndex[ii] = i;
@@ -81,16 +81,16 @@ public partial class NetworkPlayer : MonoBehaviour
         {
             gameObject.layer = LayerMask.NameToLayer(GameStrings.BanditLayer());
             GetBanditDisplay().Show(
-                SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.BackTireKey())),
-                SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.DisplayKey1())),
-                SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.DisplayKey2())),
-                SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.DisplayKey3())),
-                SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.DisplayKey4())),
-                SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.DisplayKey5())),
-                SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.DisplayKey6())));
+                ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.BackTireKey())),
+                ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.DisplayKey1())),
+                ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.DisplayKey2())),
+                ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.DisplayKey3())),
+                ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.DisplayKey4())),
+                ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.DisplayKey5())),
+                ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.DisplayKey6())));
         }
 
-        string bodyPart = SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.BodyPartKey()));
+        string bodyPart = ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.BodyPartKey()));
         if (bodyPart.IndexOf(GameStrings.PaletteTag(), 0) > -1)
         {
             int idx = bodyPart.IndexOf(GameStrings.PaletteTag(), 0);
@@ -101,25 +101,25 @@ public partial class NetworkPlayer : MonoBehaviour
         }
 
         // Int32.Parse throws if a saved value is empty or not numeric.
-        int headNb = Int32.Parse(SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.HeadKey())));
+        int headNb = Int32.Parse(ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.HeadKey())));
 
         if (headNb < 0) headNb = 0;
-        int bodyNb = Int32.Parse(SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.BodyKey()))) + feet;
-        int tailNb = Int32.Parse(SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.TailKey()))) + wheels;
+        int bodyNb = Int32.Parse(ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.BodyKey()))) + feet;
+        int tailNb = Int32.Parse(ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.TailKey()))) + wheels;
         // Bonuses cross over: heads raises armNb, arms raises vinylNb and torsos raises decalsNb.
-        int armNb = Int32.Parse(SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.ArmKey()))) + heads;
-        int vinylNb = Int32.Parse(SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.VinylKey()))) + arms;
-        int decalsNb = Int32.Parse(SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.DecalsKey()))) + torsos;
-        int whichPaint = Int32.Parse(SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.PaintKey())));
-        int bottomTirePaint = Int32.Parse(SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.BottomTireKey())));
-        int frontTirePaint = Int32.Parse(SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.FrontTireKey())));
+        int armNb = Int32.Parse(ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.ArmKey()))) + heads;
+        int vinylNb = Int32.Parse(ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.VinylKey()))) + arms;
+        int decalsNb = Int32.Parse(ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.DecalsKey()))) + torsos;
+        int whichPaint = Int32.Parse(ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.PaintKey())));
+        int bottomTirePaint = Int32.Parse(ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.BottomTireKey())));
+        int frontTirePaint = Int32.Parse(ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.FrontTireKey())));
 
         // For player 0 the saved front value is replaced by the rank value, so the rank check
         // above compares against that.
         if (playerNum == 0) frontTirePaint = Int32.Parse(KartTuning.GetString(GameStrings.RankValueName()));
 
-        int backTirePaint = Int32.Parse(SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.BackTireKey())));
-        int numOfBots = Int32.Parse(SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.BotsKey())));
+        int backTirePaint = Int32.Parse(ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.BackTireKey())));
+        int numOfBots = Int32.Parse(ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.BotsKey())));
 
         // The racer is weakened when frontTirePaint is under a quarter of backTirePaint. With
         // backTirePaint 40 the threshold is 10, so 9 halves the stats and 10 does not.
@@ -147,9 +147,9 @@ public partial class NetworkPlayer : MonoBehaviour
 
         float mass = KartTuning.Encode(1f);
 
-        if (SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.MassKey())).ToString() != GameStrings.NoValue())
+        if (ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.MassKey())).ToString() != GameStrings.NoValue())
         {
-            mass = KartTuning.Encode(float.Parse(SaveData.GetString(GameStrings.Key(prefsPrefix, GameStrings.MassKey()))));
+            mass = KartTuning.Encode(float.Parse(ProfileStorage.GetString(StringHelper.Concat(prefsPrefix, GameStrings.MassKey()))));
         }
 
         // With tailNb 0 and a decoded mass of 1, this gives 2.3 * 1.1 * 1.35 = 3.4155 and the back
@@ -206,16 +206,16 @@ public partial class NetworkPlayer : MonoBehaviour
                 * KartTuning.Decode(mass));
         }
 
-        KartTuning.Set(GameStrings.Key(prefsPrefix, GameStrings.DeltaName()), delta);
-        KartTuning.Set(GameStrings.Key(prefsPrefix, GameStrings.BotsName()), numOfBots);
-        KartTuning.Set(GameStrings.Key(prefsPrefix, GameStrings.FrontTireMassName()), frontTireMass);
-        KartTuning.Set(GameStrings.Key(prefsPrefix, GameStrings.BackTireMassName()), backTireMass);
-        KartTuning.Set(GameStrings.Key(prefsPrefix, GameStrings.CagingMassName()), cagingMass);
-        KartTuning.Set(GameStrings.Key(prefsPrefix, GameStrings.AerodynamicsName()), aerodynamics);
-        KartTuning.Set(GameStrings.Key(prefsPrefix, GameStrings.FrictionName()), friction);
-        KartTuning.Set(GameStrings.Key(prefsPrefix, GameStrings.MotionBlurName()), motionBlur);
-        KartTuning.Set(GameStrings.Key(prefsPrefix, GameStrings.BounceName()), bounceAmount);
-        KartTuning.Set(GameStrings.Key(prefsPrefix, GameStrings.BackTireName()), backTirePaint);
+        KartTuning.Set(StringHelper.Concat(prefsPrefix, GameStrings.DeltaName()), delta);
+        KartTuning.Set(StringHelper.Concat(prefsPrefix, GameStrings.BotsName()), numOfBots);
+        KartTuning.Set(StringHelper.Concat(prefsPrefix, GameStrings.FrontTireMassName()), frontTireMass);
+        KartTuning.Set(StringHelper.Concat(prefsPrefix, GameStrings.BackTireMassName()), backTireMass);
+        KartTuning.Set(StringHelper.Concat(prefsPrefix, GameStrings.CagingMassName()), cagingMass);
+        KartTuning.Set(StringHelper.Concat(prefsPrefix, GameStrings.AerodynamicsName()), aerodynamics);
+        KartTuning.Set(StringHelper.Concat(prefsPrefix, GameStrings.FrictionName()), friction);
+        KartTuning.Set(StringHelper.Concat(prefsPrefix, GameStrings.MotionBlurName()), motionBlur);
+        KartTuning.Set(StringHelper.Concat(prefsPrefix, GameStrings.BounceName()), bounceAmount);
+        KartTuning.Set(StringHelper.Concat(prefsPrefix, GameStrings.BackTireName()), backTirePaint);
         KartTuning.Apply();
 
         if (playerNum == 0)

@@ -34,15 +34,15 @@ public partial class NetworkStateSync : MonoBehaviour
         float fill18 = 17.5f;
         // When sending is disabled or paused, only a call that passes false for includeExtra
         // returns here. A call with includeExtra true still goes on.
-        if (sendDisabled == 1 || Protected.Get(protectedPaused))
+        if (sendDisabled == 1 || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(protectedPaused))
             if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(includeExtra, (object)false))
                 return;
-        // Both references are filled from GameCache on first use, or after the object they held
+        // Both references are filled from CachedReferences on first use, or after the object they held
         // has been destroyed.
         if (!(bool)(UnityEngine.Object)SFSObject)
-            SFSObject = GameCache.instance.cached_sfsMultiplayer;
+            SFSObject = CachedReferences.instance.cached_sfsMultiplayer;
         if (!(bool)(UnityEngine.Object)sfsHandler)
-            sfsHandler = GameCache.instance.cached_sfsHandler;
+            sfsHandler = CachedReferences.instance.cached_sfsHandler;
         if (!isActive)
             return;
         int optionFlag;
@@ -65,13 +65,13 @@ public partial class NetworkStateSync : MonoBehaviour
             // same pref value.
             if (protectedSessionKey.Length < 1)
             {
-                sessionHash = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(ComputeHash(SecurePrefs.GetString(Keys.SessionKey())));
-                protectedSessionKey = Protected.Set(SecurePrefs.GetString(Keys.SessionKey()));
+                sessionHash = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(ComputeHash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Keys.SessionKey())));
+                protectedSessionKey = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Keys.SessionKey()));
             }
             optionFlag = 0;
-            if (UnityScript.Lang.UnityBuiltins.parseInt(Protected.GetString(Keys.OptionKey())) == 1)
+            if (UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Keys.OptionKey())) == 1)
                 optionFlag = 1;
-            statusText = Protected.Get(protectedStatus).ToString();
+            statusText = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(protectedStatus).ToString();
             target = string.Empty;
             topDamage = 0;
             // Picks the entry with the most damage. The comparison is strictly greater and starts
@@ -88,7 +88,7 @@ public partial class NetworkStateSync : MonoBehaviour
                     // If no player is registered at that index, the label stays empty. A
                     // higher-damage entry with no player behind it therefore clears the target
                     // chosen so far.
-                    if ((bool)(UnityEngine.Object)PlayerRegistry.players[Boo.Lang.Runtime.RuntimeServices.UnboxInt32((object)UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[]{
+                    if ((bool)(UnityEngine.Object)DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[Boo.Lang.Runtime.RuntimeServices.UnboxInt32((object)UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[]{
                             playerKey
                         }, typeof(UnityEngine.MonoBehaviour)))])
                     {
@@ -125,58 +125,58 @@ public partial class NetworkStateSync : MonoBehaviour
             scratch06 = 62.25f;
             if (target.Length == 0 && targetRefreshCounter <= 0)
             {
-                target = Protected.Get(protectedLastTarget);
+                target = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(protectedLastTarget);
                 // A negative interval means it has not been read yet. Each one is loaded from
                 // prefs only once.
                 if (minInterval < 0)
-                    minInterval = UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetString(Keys.MinIntervalKey()));
+                    minInterval = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Keys.MinIntervalKey()));
                 if (maxInterval < 0)
-                    maxInterval = UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetString(Keys.MaxIntervalKey()));
+                    maxInterval = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Keys.MaxIntervalKey()));
                 targetRefreshCounter = (int)RandomHelper.Rand(minInterval, maxInterval);
                 scratch07 = 57.5f - scratch08;
                 if ((UnityEngine.Object)playerController == (UnityEngine.Object)null)
-                    playerController = (PlayerController)(object)GameCache.instance.cached_player0.GetComponent(typeof(PlayerController));
+                    playerController = (PlayerController)(object)CachedReferences.instance.cached_player0.GetComponent(typeof(PlayerController));
                 // With the arena aim lock on, the counter stays at 0. The last target is then
                 // resent on every call that finds none.
-                if (Protected.Get(playerController.wArenaAimLock) == 1 && GameMode.isArena)
+                if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerController.wArenaAimLock) == 1 && GameMode.isArena)
                     targetRefreshCounter = 0;
             }
             targetHash = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(ComputeHash(target));
             scratch09 = (int)(28f + scratch10);
             // This is stored even when empty, so an empty target here makes the next fallback send
             // empty as well.
-            protectedLastTarget = Protected.Set(target);
+            protectedLastTarget = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(target);
             scratch11 = scratch12 - scratch13;
             stateData[(object)Keys.ServerTimeKey()] = (object)ServerClock.serverTime;
             scratch04 = 64.75f;
-            stateData[(object)Keys.SessionIdKey()] = (object)Protected.Get(protectedSessionKey);
+            stateData[(object)Keys.SessionIdKey()] = (object)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(protectedSessionKey);
             scratch09 = (int)fill01;
             // Stats A and B are sent as integer tenths. For example, 3.46 becomes 35.
-            stateData[(object)Keys.StatAKey()] = (object)UnityEngine.Mathf.RoundToInt(Protected.Get(protectedStatA) * 10f);
+            stateData[(object)Keys.StatAKey()] = (object)UnityEngine.Mathf.RoundToInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(protectedStatA) * 10f);
             scratch09 = (int)fill02;
-            stateData[(object)Keys.StatBKey()] = (object)UnityEngine.Mathf.RoundToInt(Protected.Get(protectedStatB) * 10f);
+            stateData[(object)Keys.StatBKey()] = (object)UnityEngine.Mathf.RoundToInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(protectedStatB) * 10f);
             scratch14 = (int)fill03;
             stateData[(object)Keys.StatusKey()] = (object)statusText;
             scratch08 = (int)fill04;
             stateData[(object)Keys.TargetKey()] = (object)target;
             scratch15 = (int)fill05;
-            stateData[(object)Keys.ScoreKey()] = (object)Protected.Get(protectedScore);
+            stateData[(object)Keys.ScoreKey()] = (object)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(protectedScore);
             scratch16 = (int)fill06;
-            stateData[(object)Keys.StatCKey()] = (object)Protected.Get(protectedStatC);
+            stateData[(object)Keys.StatCKey()] = (object)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(protectedStatC);
             scratch12 = 116;
             stateData[(object)Keys.OptionFlagKey()] = (object)optionFlag;
             scratch17 = (int)fill07;
-            stateData[(object)Keys.StatDKey()] = (object)Protected.Get(protectedStatD);
+            stateData[(object)Keys.StatDKey()] = (object)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(protectedStatD);
             scratch18 = (int)(scratch19 + scratch04);
-            stateData[(object)Keys.StatEKey()] = (object)Protected.Get(protectedStatE);
+            stateData[(object)Keys.StatEKey()] = (object)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(protectedStatE);
             scratch04 = scratch20 + scratch05;
-            stateData[(object)Keys.StatFKey()] = (object)Protected.Get(protectedStatF);
+            stateData[(object)Keys.StatFKey()] = (object)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(protectedStatF);
             scratch12 = (int)(scratch06 + scratch21);
             if (Boo.Lang.Runtime.RuntimeServices.ToBool(includeExtra))
             {
                 stateData[(object)Keys.ExtraFlagKey()] = (object)1;
                 scratch22 = 8;
-                stateData[(object)Keys.ExtraValueKey()] = (object)Protected.Get(protectedExtraValue);
+                stateData[(object)Keys.ExtraValueKey()] = (object)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(protectedExtraValue);
                 scratch11 = 77.25f;
             }
             else
@@ -189,7 +189,7 @@ public partial class NetworkStateSync : MonoBehaviour
             scratch07 = scratch24 - scratch25;
             stateData[(object)Keys.Param2Key()] = extraValue2;
             scratch26 = (int)fill09;
-            setting = SecurePrefs.GetString(Keys.SettingKey());
+            setting = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Keys.SettingKey());
             // Only the exact string "1" is sent as "1". A missing value or any other text is sent
             // as "0".
             if (setting == (string)null || setting != "1")
@@ -199,13 +199,13 @@ public partial class NetworkStateSync : MonoBehaviour
             }
             stateData[(object)Keys.SettingFlagKey()] = (object)setting;
             scratch14 = (int)fill11;
-            stateData[(object)Keys.PingKey()] = (object)GameCache.instance.cached_sfsMultiplayer.ping;
+            stateData[(object)Keys.PingKey()] = (object)CachedReferences.instance.cached_sfsMultiplayer.ping;
             scratch06 = -42f;
             // The counter is read and then reset to 0, so each message carries only the count
             // since the previous send.
-            stateData[(object)"DFEA26_00fcf36f1a2e31a399be3e66683eb5c2d1492685"] = (object)Protected.Get(CounterStore.protectedCounter);
+            stateData[(object)"DFEA26_00fcf36f1a2e31a399be3e66683eb5c2d1492685"] = (object)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CounterStore.protectedCounter);
             scratch01 = (int)fill12;
-            CounterStore.protectedCounter = Protected.Set(0);
+            CounterStore.protectedCounter = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
             scratch26 = 30 + scratch27;
             // Arena matches send zeros for the mode values and the rush flag.
             if (!GameMode.isArena)
@@ -307,7 +307,7 @@ public partial class NetworkStateSync : MonoBehaviour
         scratch29 = (int)fill16;
         lastHash = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(ComputeHash(0));
         scratch08 = (int)fill17;
-        protectedScore = Protected.Set(0);
+        protectedScore = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         scratch18 = (int)fill18;
     }
 }

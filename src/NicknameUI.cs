@@ -48,15 +48,15 @@ public partial class NicknameUI : MonoBehaviour
 			// Nearness is a square box of 12 units on x and z around the camera, not a circular
 			// radius. Height is ignored.
 			if (target && target.activeSelf)
-				if (!(UnityEngine.Mathf.Abs(target.transform.position.x - DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.transform.position.x) >= 12f))
-					if (!(UnityEngine.Mathf.Abs(target.transform.position.z - DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.transform.position.z) >= 12f))
+				if (!(UnityEngine.Mathf.Abs(target.transform.position.x - CachedReferences.instance.cached_mainCamera.transform.position.x) >= 12f))
+					if (!(UnityEngine.Mathf.Abs(target.transform.position.z - CachedReferences.instance.cached_mainCamera.transform.position.z) >= 12f))
 					{
 						height = 2.5f;
 						// Objects whose parent's name contains the marker text put the label at 1
 						// unit up instead of 2.5.
 						if (target.transform.parent && target.transform.parent.gameObject.name.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6bb2d450adfa8025933a49cf9d7bcc43d7b00df2f()) > -1)
 							height = 1f;
-						screenPos = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position + new UnityEngine.Vector3(0f, height, 0f));
+						screenPos = CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(target.transform.position + new UnityEngine.Vector3(0f, height, 0f));
 						UnityEngine.GUI.color = UnityEngine.Color.white;
 						// WorldToScreenPoint measures y from the bottom of the screen, while GUI
 						// rects measure from the top, so y is flipped. The 500-wide rect starts
@@ -77,10 +77,10 @@ public partial class NicknameUI : MonoBehaviour
 			{
 				// Characters at or below y = -3 get no label.
 				if (!(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot].transform.position.y <= -3f))
-					if (!(UnityEngine.Mathf.Abs(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot].transform.position.x - DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.transform.position.x) >= 12f))
-						if (!(UnityEngine.Mathf.Abs(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot].transform.position.z - DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.transform.position.z) >= 12f))
+					if (!(UnityEngine.Mathf.Abs(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot].transform.position.x - CachedReferences.instance.cached_mainCamera.transform.position.x) >= 12f))
+						if (!(UnityEngine.Mathf.Abs(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot].transform.position.z - CachedReferences.instance.cached_mainCamera.transform.position.z) >= 12f))
 						{
-							var screenPos = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot].transform.position + new UnityEngine.Vector3(0f, 3f, 0f));
+							var screenPos = CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot].transform.position + new UnityEngine.Vector3(0f, 3f, 0f));
 							// Green is the default when the name is not shown or the status has no
 							// colour case.
 							UnityEngine.GUI.color = UnityEngine.Color.green;
@@ -114,7 +114,7 @@ public partial class NicknameUI : MonoBehaviour
 									UnityEngine.GUI.color = Colour_status_gold;
 								DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new UnityEngine.Rect(screenPos.x - 250f, UnityEngine.Screen.height - screenPos.y, 500f, 50f), DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[slot].DFEA26_8d148d3f4decb9cc491a003701cdf621f9c3ef78, UnityEngine.Color.black, UnityEngine.Color.white, 2f, style);
 								// The skull check runs only for slots below 20.
-								if (slot < 20 && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.DFEA26_2cdac72eb58f5256ff6b49ca49929be2171ab0f2[slot]) == 1)
+								if (slot < 20 && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CachedReferences.instance.cached_sfsHandler.DFEA26_2cdac72eb58f5256ff6b49ca49929be2171ab0f2[slot]) == 1)
 								{
 									UnityEngine.GUI.color = Colour_white100;
 									// The skull is drawn about 20 px above the name's top edge and

@@ -216,12 +216,12 @@ public partial class OptionsMenu : MonoBehaviour
                 {
                     if (GameSettings.instance.filmGrainOn)
                     {
-                        CachedRefs.instance.cached_mainCameraNoiseEffect.enabled = true; //set noise effect
+                        CachedReferences.instance.cached_mainCameraNoiseEffect.enabled = true; //set noise effect
                         labelOffset = sliderTransparency - sliderOffset;
                     }
                     else
                     {
-                        CachedRefs.instance.cached_mainCameraNoiseEffect.enabled = false; //remove noise effect
+                        CachedReferences.instance.cached_mainCameraNoiseEffect.enabled = false; //remove noise effect
                         rowHeight -= centerPadding;
                     }
 
@@ -601,15 +601,15 @@ public partial class OptionsMenu : MonoBehaviour
                 horizontalOffset = 27.75f;
 
                 //rename the game and reconnect when the private keyword changed
-                if (!GameState.isTutorial && !GameState.isInDungeon && !GameState.isInEvent && instanceKeyword != CachedRefs.instance.cached_sfsMultiplayer.privateInstanceKeyword && !singlePlayerOn)
+                if (!GameState.isTutorial && !GameState.isInDungeon && !GameState.isInEvent && instanceKeyword != CachedReferences.instance.cached_sfsMultiplayer.privateInstanceKeyword && !singlePlayerOn)
                 {
                     // Substring uses the old keyword's length, so the old keyword has to be read
                     // before it is overwritten on the next line.
-                    string gameName = CachedRefs.instance.cached_sfsMultiplayer.MPGameName.Substring(CachedRefs.instance.cached_sfsMultiplayer.privateInstanceKeyword.Length);
-                    CachedRefs.instance.cached_sfsMultiplayer.privateInstanceKeyword = instanceKeyword;
-                    CachedRefs.instance.cached_sfsMultiplayer.MPGameName = MenuText.BuildGameName(CachedRefs.instance.cached_sfsMultiplayer.privateInstanceKeyword, gameName);
+                    string gameName = CachedReferences.instance.cached_sfsMultiplayer.MPGameName.Substring(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceKeyword.Length);
+                    CachedReferences.instance.cached_sfsMultiplayer.privateInstanceKeyword = instanceKeyword;
+                    CachedReferences.instance.cached_sfsMultiplayer.MPGameName = StringHelper.Concat(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceKeyword, gameName);
                     rowOffset = (int)(scrollTopOffset + horizontalOffset);
-                    PlayerPrefsStore.Save(MenuText.InstanceKeywordKey(), CachedRefs.instance.cached_sfsMultiplayer.privateInstanceKeyword);
+                    PlayerPrefsStore.Save(MenuText.InstanceKeywordKey(), CachedReferences.instance.cached_sfsMultiplayer.privateInstanceKeyword);
                     verticalOffset = (int)state;
                     MPScript.DisconnectFromMP();
                     optionsLabelOffset = 31 - toggleTextOffset;

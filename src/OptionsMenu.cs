@@ -186,13 +186,13 @@ public partial class OptionsMenu : MonoBehaviour
         vertOffset = (int)vertOffsetReset;
         tabMenuOpen = false;
         offTop = (int)(90 + hoverEnlargement);
-        GameObject player = PlayerStats.instance.cached_player0;
+        GameObject player = CachedReferences.instance.cached_player0;
         hoverEnlargement = columnWidth + scrollSpeed;
         // Mass is only restored when both the cached player and its rigidbody exist, so closing
         // before the player is spawned does not touch physics.
-        if (player && PlayerStats.instance.cached_player0Rigidbody)
+        if (player && CachedReferences.instance.cached_player0Rigidbody)
         {
-            PlayerStats.instance.cached_player0Rigidbody.mass = PlayerStats.instance.cached_player0Handler.GetMass();
+            CachedReferences.instance.cached_player0Rigidbody.mass = CachedReferences.instance.cached_player0Handler.GetMass();
             scrollPos = leftDecrement + labelTop;
         }
         optionsMenu_updateCursor();
@@ -241,7 +241,7 @@ public partial class OptionsMenu : MonoBehaviour
         if (category.IndexOf(MenuStrings.LevelMarker()) > -1)
         {
             level = ItemInfo.GetLevel(category);
-            levelText = Localization.Translate(MenuStrings.Join(MenuStrings.LevelPrefix(), level.ToString(), MenuStrings.LevelSuffix()));
+            levelText = Localization.Translate(StringHelper.Concat(MenuStrings.LevelPrefix(), level.ToString(), MenuStrings.LevelSuffix()));
             itemDescription = levelText + MenuStrings.PriceSeparator() + price + ")";
             offsetX = 13.75f;
         }

@@ -41,7 +41,7 @@ public class OutpostExitZone : MonoBehaviour {
 						// so a 3.0 s delay ends after about 1.5 s.
 						this.leaveTimer += Time.deltaTime;
 					}
-					HudMessages.ShowMessage(GameStrings.Concat(GameStrings.LeavingMessageStart(), (leaveDelay - this.leaveTimer).ToString(GameStrings.TimerFormat()), GameStrings.LeavingMessageEnd()), 1.35F);
+					HudMessages.ShowMessage(StringHelper.Concat(GameStrings.LeavingMessageStart(), (leaveDelay - this.leaveTimer).ToString(GameStrings.TimerFormat()), GameStrings.LeavingMessageEnd()), 1.35F);
 				}
 				// Outside multiplayer the zone is left on the first counted frame, with no
 				// countdown.
@@ -66,8 +66,8 @@ public class OutpostExitZone : MonoBehaviour {
 			return;
 		}
 		GameState.SaveProgress();
-		if (!RuntimeServices.EqualityOperator(GameManager.instance.cached_sfsMultiplayer.smartFox, null)) {
-			GameManager.instance.cached_sfsMultiplayer.DisconnectFromMP();
+		if (!RuntimeServices.EqualityOperator(CachedReferences.instance.cached_sfsMultiplayer.smartFox, null)) {
+			CachedReferences.instance.cached_sfsMultiplayer.DisconnectFromMP();
 		}
 		HudMessages.ClearMessages();
 		WaveSpawner.rushSize = 0;
@@ -75,11 +75,11 @@ public class OutpostExitZone : MonoBehaviour {
 		GameState.ResetLevel();
 		// The three stats are zeroed only for outposts numbered below 99.
 		if (this.outpostNum < 99) {
-			SaveData.BeginSave();
-			SaveData.SetValue(GameStrings.FirstStatKey(), UnityBuiltins.parseFloat(0f), false);
-			SaveData.SetValue(GameStrings.SecondStatKey(), UnityBuiltins.parseFloat(0f), false);
-			SaveData.SetValue(GameStrings.ThirdStatKey(), "0", false);
-			SaveData.EndSave();
+			ProfileStorage.CheckHash();
+			ProfileStorage.SetValue(GameStrings.FirstStatKey(), UnityBuiltins.parseFloat(0f), false);
+			ProfileStorage.SetValue(GameStrings.SecondStatKey(), UnityBuiltins.parseFloat(0f), false);
+			ProfileStorage.SetValue(GameStrings.ThirdStatKey(), "0", false);
+			ProfileStorage.UpdateHash();
 		}
 		SecureInt.Refresh();
 		// Setting this before the load makes the guard in LeaveOutpost and the check in Update
@@ -92,24 +92,24 @@ public class OutpostExitZone : MonoBehaviour {
 		this.leaveTimer = 0;
 		playerInside = 0;
 		GameState.currentOutpost = RuntimeServices.UnboxInt32(GameState.WrapOutpost(0));
-		GameState.secureOutpost = SecureInt.Encode(0);
+		GameState.secureOutpost = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 		if (NetworkState.isMultiplayer) {
 			MultiplayerPlayer.instance.isLeaving = false;
 		}
 	}
 
 	public virtual void OnTriggerEnter(Collider other) {
-		if (other.CompareTag(GameStrings.PlayerTag()) && SecureInt.Decode(GameState.secureOutpost) == 0 && ((UnityEngine.Object)other.gameObject).name == GameStrings.PlayerObjectName()) {
+		if (other.CompareTag(GameStrings.PlayerTag()) && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.secureOutpost) == 0 && ((UnityEngine.Object)other.gameObject).name == GameStrings.PlayerObjectName()) {
 			GameState.currentOutpost = RuntimeServices.UnboxInt32(GameState.WrapOutpost(this.outpostNum));
-			GameState.secureOutpost = SecureInt.Encode(this.outpostNum);
+			GameState.secureOutpost = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(this.outpostNum);
 			playerInside = 1;
 		}
 	}
 
 	public virtual void OnTriggerStay(Collider other) {
-		if (other.CompareTag(GameStrings.PlayerTag()) && SecureInt.Decode(GameState.secureOutpost) == 0 && ((UnityEngine.Object)other.gameObject).name == GameStrings.PlayerObjectName()) {
+		if (other.CompareTag(GameStrings.PlayerTag()) && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.secureOutpost) == 0 && ((UnityEngine.Object)other.gameObject).name == GameStrings.PlayerObjectName()) {
 			GameState.currentOutpost = RuntimeServices.UnboxInt32(GameState.WrapOutpost(this.outpostNum));
-			GameState.secureOutpost = SecureInt.Encode(this.outpostNum);
+			GameState.secureOutpost = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(this.outpostNum);
 			playerInside = 1;
 			if (NetworkState.isMultiplayer) {
 				MultiplayerPlayer.instance.isLeaving = true;
@@ -123,7 +123,7 @@ public class OutpostExitZone : MonoBehaviour {
 		if (other.CompareTag(GameStrings.PlayerTag()) && this.playerInside == 1 && ((UnityEngine.Object)other.gameObject).name == GameStrings.PlayerObjectName()) {
 			this.playerInside = 0;
 			GameState.currentOutpost = RuntimeServices.UnboxInt32(GameState.WrapOutpost(0));
-			GameState.secureOutpost = SecureInt.Encode(0);
+			GameState.secureOutpost = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 			this.leaveTimer = 0;
 		}
 	}

@@ -21,11 +21,11 @@ public partial class Plasma : MonoBehaviour {
 		}
 		++initCheckCounter;
 		junk6 = (int)(1 - junk4);
-		guardedA = ValueGuard.Protect(1000f);
+		guardedA = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1000f);
 		junk6 = (int)(junk7 - junk8);
 		guardedB = self.ProtectLocal(1000f);
 		junk9 = junk10 + junk11;
-		guardedD = ValueGuard.Protect(0f);
+		guardedD = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 		junk8 = 120f;
 		guardedC = self.ProtectLocal(0f);
 		junk9 = -1.25f;
@@ -178,7 +178,7 @@ public partial class Plasma : MonoBehaviour {
 		junk11 = (int)stepA;
 		// The cooldown only runs down while guardedD is positive. It can end slightly below zero
 		// by the last frame's delta.
-		if (!(ValueGuard.Reveal(guardedD) <= 0) && !(cooldownTimer <= 0)){
+		if (!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(guardedD) <= 0) && !(cooldownTimer <= 0)){
 			cooldownTimer -= Time.deltaTime;
 			junk15 = (int)stepB;
 		}
@@ -210,9 +210,9 @@ public partial class Plasma : MonoBehaviour {
 		junk2 = (int)seed;
 		// The ID is bounds-checked against excluded.Length before excluded and exempt are indexed.
 		// The && short-circuit keeps that order required.
-		if (targetPlayer != null && targetPlayerID > -1 && targetPlayerID < PlayerRegistry.excluded.Length && !(fadeAlpha < 1f) && fadeDirection == 0 && targetPlayer.activeSelf && targetPlayer != null && !PlayerRegistry.excluded[targetPlayerID] && !PlayerRegistry.exempt[targetPlayerID]){
+		if (targetPlayer != null && targetPlayerID > -1 && targetPlayerID < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b.Length && !(fadeAlpha < 1f) && fadeDirection == 0 && targetPlayer.activeSelf && targetPlayer != null && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[targetPlayerID] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[targetPlayerID]){
 			// The target's name, protected the same way, must match the stored targetKey.
-			if (targetKey == ValueGuard.Protect(targetPlayer.name) && !damageCoolDown && readyToAttack == expected && !forcePreNap){
+			if (targetKey == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !damageCoolDown && readyToAttack == expected && !forcePreNap){
 				// Something during this attack attempt must raise attackCheckCounter to at least
 				// 1, or the check below trips.
 				attackCheckCounter = 0;

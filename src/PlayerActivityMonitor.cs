@@ -15,7 +15,7 @@ public partial class PlayerActivityMonitor : MonoBehaviour
 			return;
 		}
 		if (!mainPlayer)
-			mainPlayer = GameCache.instance.cached_player0;
+			mainPlayer = CachedReferences.instance.cached_player0;
 		if (mainPlayer && mainPlayer.activeSelf) {
 			Vector3 position = mainPlayer.transform.position;
 			// Distance is measured from the last recorded spot, so slow drift adds up: three

@@ -24,7 +24,7 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour
 				{
 					// Each correction is bracketed by Begin/EndReposition for this playerNum, so
 					// the registry sees the jump as a deliberate move.
-					PlayerRegistry.BeginReposition(playerNum, wDbg);
+					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
 					maxX = 192;
 					highXPosition = gameObject.transform.position;
 					highXPosition.x = maxX;
@@ -32,40 +32,40 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour
 					// Moves the rigidbody to the clamped transform position so physics carries on
 					// from the corrected spot.
 					body.MovePosition(transform.position);
-					PlayerRegistry.EndReposition(playerNum, wDbg);
+					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
 				}
 
 				if (!(gameObject.transform.position.z <= 192))
 				{
-					PlayerRegistry.BeginReposition(playerNum, wDbg);
+					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
 					maxZ = 192;
 					highZPosition = gameObject.transform.position;
 					highZPosition.z = maxZ;
 					gameObject.transform.position = highZPosition;
 					body.MovePosition(transform.position);
-					PlayerRegistry.EndReposition(playerNum, wDbg);
+					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
 				}
 
 				if (!(gameObject.transform.position.x >= 10))
 				{
-					PlayerRegistry.BeginReposition(playerNum, wDbg);
+					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
 					minX = 10;
 					lowXPosition = gameObject.transform.position;
 					lowXPosition.x = minX;
 					gameObject.transform.position = lowXPosition;
 					body.MovePosition(transform.position);
-					PlayerRegistry.EndReposition(playerNum, wDbg);
+					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
 				}
 
 				if (!(gameObject.transform.position.z >= 10))
 				{
-					PlayerRegistry.BeginReposition(playerNum, wDbg);
+					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
 					minZ = 10;
 					lowZPosition = gameObject.transform.position;
 					lowZPosition.z = minZ;
 					gameObject.transform.position = lowZPosition;
 					body.MovePosition(transform.position);
-					PlayerRegistry.EndReposition(playerNum, wDbg);
+					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
 				}
 			}
 
@@ -75,22 +75,22 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour
 		// Only player 0 feeds the save slots and the minimap.
 		if (playerNum == 0)
 		{
-			GameManager.mainPlayerTracked = true;
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
 			// Rewrites only when the position differs from the decoded saved one, so a player
 			// standing still causes no re-encoding or minimap update.
-			if (SecureValues.Decode(GameManager.savedX) != gameObject.transform.position.x ||
-			    SecureValues.Decode(GameManager.savedZ) != gameObject.transform.position.z)
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_805927ed8d8cbc21c5d25cf0ebed616b535433bf) != gameObject.transform.position.x ||
+			    DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_baca133837ed2717b715b5e778e2b584d10a73da) != gameObject.transform.position.z)
 			{
-				GameManager.mapX =
+				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_824ccb49871cf7a6096a9fb0f2170d6431babe5e =
 					Boo.Lang.Runtime.RuntimeServices.UnboxSingle(
-						GameManager.ToMapCoordinate(gameObject.transform.position.x));
-				GameManager.mapZ =
+						DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(gameObject.transform.position.x));
+				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_653cea9efdd80ebee9f6bacabead8fd10d6096c2 =
 					Boo.Lang.Runtime.RuntimeServices.UnboxSingle(
-						GameManager.ToMapCoordinate(gameObject.transform.position.z));
+						DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(gameObject.transform.position.z));
 				noise04 = 80;
-				GameManager.savedX = SecureValues.Encode(gameObject.transform.position.x);
+				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_805927ed8d8cbc21c5d25cf0ebed616b535433bf = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(gameObject.transform.position.x);
 				noise05 = (int) filler1;
-				GameManager.savedZ = SecureValues.Encode(gameObject.transform.position.z);
+				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_baca133837ed2717b715b5e778e2b584d10a73da = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(gameObject.transform.position.z);
 				noise06 = 3.5f;
 				Boo.Lang.Runtime.RuntimeServices.SetProperty(minimapData,
 					"mainPlayerX", (object) gameObject.transform.position.x);
@@ -104,7 +104,7 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour
 		// If the registry slot for this playerNum holds another object, or none, this one is a
 		// duplicate and is removed. Destroy is deferred to the end of the frame, so UpdateVisuals
 		// below still runs.
-		if (!wDbg && (UnityEngine.Object) PlayerRegistry.playerObjects[playerNum] != gameObject)
+		if (!wDbg && (UnityEngine.Object) DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum] != gameObject)
 			UnityEngine.Object.Destroy(gameObject);
 		self.UpdateVisuals();
 		noise09 = noise10 - noise11;
@@ -142,21 +142,21 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour
 		if (isInvincible)
 		{
 			if (playerNum == 0)
-				SecureValues.encodedHealth = SecureValues.Encode(999999f);
+				DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(999999f);
 			hitCount = 4;
 		}
 		else if (playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(
-			SecureValues.GetValue(AssetNames.ShieldKey())) > 0)
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(AssetNames.ShieldKey())) > 0)
 		{
 			// One shield charge absorbs the whole hit.
-			SecureValues.ConsumeShield();
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
 			hitCount = 4;
 		}
 		else
 		{
 			// Reset before the hit is registered; the screen flash below shows only while this
 			// counter stays under 8.
-			GameManager.hitCount = 0;
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 			noise04 = 22.5f;
 			hitCount++;
 			noise19 = 101;
@@ -178,7 +178,7 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour
 					"DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f",
 					new object[]
 					{
-						AssetNames.HurtSoundPath(
+						StringHelper.Concat(
 							gender,
 							AssetNames.HurtSoundName(),
 							RandomUtil.Rand(1, 2).ToString())
@@ -189,7 +189,7 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour
 				noise23 = (int) (30.75f + noise24);
 				audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
 				noise25 = noise26 + noise09;
-				audioSource.volume = GameManager.VolumeAt(transform.position);
+				audioSource.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
 				noise27 = 102f;
 				audioSource.Play();
 				noise09 = noise19 - noise20;
@@ -197,9 +197,9 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour
 
 			hitCount++;
 			noise05 = (int) filler1;
-			GameManager.RegisterHit(damage, false, damageType, playerNum, gameObject.name);
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(damage, false, damageType, playerNum, gameObject.name);
 			noise14 = (int) filler2;
-			if (GameManager.hitCount < 8)
+			if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
 				ScreenEffects.FlashDamage();
 			hitCount++;
 			noise05 = (int) (36f + noise28);
@@ -235,18 +235,18 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour
 		if (isInvincible)
 		{
 			if (playerNum == 0)
-				SecureValues.encodedHealth = SecureValues.Encode(999999f);
+				DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(999999f);
 			hitCount = 4;
 		}
 		else if (playerNum == 0 && UnityScript.Lang.UnityBuiltins.parseInt(
-			SecureValues.GetValue(AssetNames.ShieldKey())) > 0)
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(AssetNames.ShieldKey())) > 0)
 		{
-			SecureValues.ConsumeShield();
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
 			hitCount = 4;
 		}
 		else
 		{
-			GameManager.hitCount = 0;
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 			noise06 = -8.5f;
 			hitCount++;
 			noise30 = (int) filler1;
@@ -266,7 +266,7 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour
 					"DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f",
 					new object[]
 					{
-						AssetNames.HurtSoundPath(
+						StringHelper.Concat(
 							gender,
 							AssetNames.HurtSoundName(),
 							RandomUtil.Rand(1, 2).ToString())
@@ -276,7 +276,7 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour
 				noise36 = (int) filler2;
 				audioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
 				noise22 = -25;
-				audioSource.volume = GameManager.VolumeAt(transform.position);
+				audioSource.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
 				noise01 = 53.25f + noise19;
 				audioSource.Play();
 				noise05 = (int) (56.75f + noise18);
@@ -298,18 +298,18 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour
 				// lastHitByPlayerGO keeps its previous value.
 				try
 				{
-					lastHitByPlayerGO = PlayerRegistry.playerObjects[attackerNum];
+					lastHitByPlayerGO = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[attackerNum];
 					noise18 = -45;
 				}
 				catch (System.Exception)
 				{
 				}
 
-				GameManager.RegisterPlayerHit(damage, special, damageType, playerNum, gameObject.name);
+				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(damage, special, damageType, playerNum, gameObject.name);
 				noise38 = 65f;
 			}
 
-			if (GameManager.hitCount < 8)
+			if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
 				ScreenEffects.FlashDamage();
 			hitCount++;
 			noise16 = -19.75f;

@@ -55,7 +55,7 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour {
         string[] choices;
         int tagIndex;
         for (itemIndex = 1; itemIndex <= 3; itemIndex++) {
-            item = SecurePrefs.GetString(Keys.BuildKey(profilePrefix, Keys.ItemSlotPrefix(), itemIndex.ToString(), Keys.ItemNameSuffix()));
+            item = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.ItemSlotPrefix(), itemIndex.ToString(), Keys.ItemNameSuffix()));
             noise11 = 21.75f - noise12;
             // For a computer-controlled character, a stored value containing commas is a list of
             // choices, and one of them is picked. Player characters always use the stored string
@@ -100,7 +100,7 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour {
                     equipment.itemVariants[nextSlot] = Keys.DefaultVariant();
                     noise06 = noise21 + noise18;
                 } else {
-                    equipment.itemVariants[nextSlot] = SecurePrefs.GetString(Keys.BuildKey(profilePrefix, Keys.ItemSlotPrefix(), itemIndex.ToString(), Keys.ItemVariantSuffix()));
+                    equipment.itemVariants[nextSlot] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.ItemSlotPrefix(), itemIndex.ToString(), Keys.ItemVariantSuffix()));
                     noise22 = noise23 + noise07;
                 }
                 equipment.itemTitles[nextSlot] = ItemCatalog.GetDisplayName(item);
@@ -114,10 +114,10 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour {
         if (isABandit && GetBanditBrain()) {
             gameObject.layer = UnityEngine.LayerMask.NameToLayer(Keys.BanditLayerName());
             noise18 = 51;
-            GetBanditBrain().Configure(SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.MaxHealthKey())), SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.BanditKey1())), SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.BanditKey2())), SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.BanditKey3())), SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.BanditKey4())), SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.BanditKey5())), SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.BanditKey6())));
+            GetBanditBrain().Configure(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.MaxHealthKey())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.BanditKey1())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.BanditKey2())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.BanditKey3())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.BanditKey4())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.BanditKey5())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.BanditKey6())));
             noise27 = (int)filler5;
         }
-        string bonusData = SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.BonusKey()));
+        string bonusData = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.BonusKey()));
         // The profile bonus string uses two-digit fields after the stat tag: speed at offset +6
         // and endurance at +8.
         if (bonusData.IndexOf(Keys.StatTag(), 0) > -1) {
@@ -127,23 +127,23 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour {
             enduranceBonus += UnityScript.Lang.UnityBuiltins.parseInt(bonusData.Substring(tagIndex + 6 + 2, 2));
             noise28 = 97 + noise20;
         }
-        int armor = UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.ArmorKey())));
+        int armor = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.ArmorKey())));
         // Negative armor is clamped to 0, so it cannot shrink the divisor used for damageFactor
         // below.
         if (armor < 0) armor = 0;
-        int enduranceStat = UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.EnduranceKey()))) + enduranceBonus;
-        int speedStat = UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.SpeedKey()))) + speedBonus;
-        int stabilityStat = UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.StabilityKey()))) + stabilityBonus;
-        int reloadStat = UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.ReloadKey()))) + reloadBonus;
-        int accuracyStat = UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.AccuracyKey()))) + accuracyBonus;
-        int critStat = UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.CritKey())));
-        int evasionStat = UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.EvasionKey())));
-        int health = UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.HealthKey())));
+        int enduranceStat = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.EnduranceKey()))) + enduranceBonus;
+        int speedStat = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.SpeedKey()))) + speedBonus;
+        int stabilityStat = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.StabilityKey()))) + stabilityBonus;
+        int reloadStat = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.ReloadKey()))) + reloadBonus;
+        int accuracyStat = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.AccuracyKey()))) + accuracyBonus;
+        int critStat = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.CritKey())));
+        int evasionStat = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.EvasionKey())));
+        int health = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.HealthKey())));
         // For the local player (playerNum 0), current health comes from StatStore instead of the
         // saved profile, so the live value drives the injury check.
         if (playerNum == 0) health = UnityScript.Lang.UnityBuiltins.parseInt(StatStore.GetString(Keys.LocalHealthKey()));
-        int maxHealth = UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.MaxHealthKey())));
-        int level = UnityScript.Lang.UnityBuiltins.parseInt(SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.LevelKey())));
+        int maxHealth = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.MaxHealthKey())));
+        int level = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.LevelKey())));
         // Below a quarter of max health, rounded, the character is marked injured and each combat
         // stat is halved and rounded. Example: with maxHealth 150 the threshold is 38, so health
         // 37 triggers the penalty. Armor, endurance and level are not halved.
@@ -175,8 +175,8 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour {
         float sizeScale = StatStore.Encode(1f);
         // A stored scale equal to EmptyValue, or a missing one, keeps the default scale of 1. The
         // value is kept encoded and decoded again wherever it is used.
-        if (SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.ScaleKey())).ToString() != Keys.EmptyValue()) {
-            sizeScale = StatStore.Encode(UnityScript.Lang.UnityBuiltins.parseFloat(SecurePrefs.GetString(Keys.PrefixKey(profilePrefix, Keys.ScaleKey()))));
+        if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.ScaleKey())).ToString() != Keys.EmptyValue()) {
+            sizeScale = StatStore.Encode(UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(profilePrefix, Keys.ScaleKey()))));
             noise10 = 120;
         }
         // Walk and run share the factor 1.1 + 0.004 * speed and differ only in base speed, 2.3
@@ -216,25 +216,25 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour {
             StatStore.sprintSpeed = StatStore.Encode(UnityScript.Lang.UnityBuiltins.parseFloat(4.5f * (1f + 0.005f * speedStat) * 1.2f * StatStore.Decode(sizeScale)));
             noise19 = 96;
         }
-        StatStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(Keys.PrefixKey(profilePrefix, Keys.DamageFactorKey()), damageFactor);
+        StatStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(profilePrefix, Keys.DamageFactorKey()), damageFactor);
         noise27 = (int)filler8;
-        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(StatStore), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[]{Keys.PrefixKey(profilePrefix, Keys.LevelStatKey()), level}, typeof(UnityEngine.MonoBehaviour));
+        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(StatStore), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[]{StringHelper.Concat(profilePrefix, Keys.LevelStatKey()), level}, typeof(UnityEngine.MonoBehaviour));
         noise16 = noise23 - noise14;
-        StatStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(Keys.PrefixKey(profilePrefix, Keys.WalkSpeedKey()), walkSpeed);
+        StatStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(profilePrefix, Keys.WalkSpeedKey()), walkSpeed);
         noise36 = noise37 - noise19;
-        StatStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(Keys.PrefixKey(profilePrefix, Keys.RunSpeedKey()), runSpeed);
+        StatStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(profilePrefix, Keys.RunSpeedKey()), runSpeed);
         noise36 = -73;
-        StatStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(Keys.PrefixKey(profilePrefix, Keys.SpreadKey()), spread);
+        StatStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(profilePrefix, Keys.SpreadKey()), spread);
         noise29 = 132;
-        StatStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(Keys.PrefixKey(profilePrefix, Keys.AimKey()), accuracy);
+        StatStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(profilePrefix, Keys.AimKey()), accuracy);
         noise38 = 48f;
-        StatStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(Keys.PrefixKey(profilePrefix, Keys.ReloadTimeKey()), reloadTime);
+        StatStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(profilePrefix, Keys.ReloadTimeKey()), reloadTime);
         noise09 = noise18 + noise27;
-        StatStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(Keys.PrefixKey(profilePrefix, Keys.CritChanceKey()), critChance);
+        StatStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(profilePrefix, Keys.CritChanceKey()), critChance);
         noise03 = noise36 - noise32;
-        StatStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(Keys.PrefixKey(profilePrefix, Keys.DodgeKey()), evasion);
+        StatStore.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(profilePrefix, Keys.DodgeKey()), evasion);
         noise23 = noise37 - noise39;
-        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(StatStore), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[]{Keys.PrefixKey(profilePrefix, Keys.HealthCapKey()), maxHealth}, typeof(UnityEngine.MonoBehaviour));
+        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(StatStore), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[]{StringHelper.Concat(profilePrefix, Keys.HealthCapKey()), maxHealth}, typeof(UnityEngine.MonoBehaviour));
         noise10 = noise15 - noise31;
         // Apply comes after every stored value has been written, and the panels and bars below are
         // refreshed only after Apply, so they read the new numbers.

@@ -51,7 +51,7 @@ public partial class PlayerCharacter : MonoBehaviour
 			{
 				// Every correction is wrapped in SuspendSync/ResumeSync for this playerNum. Keep
 				// each suspend paired with a resume.
-				PlayerRegistry.SuspendSync(playerNum, wDbg);
+				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
 				maxX = 192;
 				posA = gameObject.transform.position;
 				posA.x = maxX;
@@ -59,37 +59,37 @@ public partial class PlayerCharacter : MonoBehaviour
 				// The rigidbody is moved to the clamped transform so the body and the transform
 				// agree.
 				body.MovePosition(transform.position);
-				PlayerRegistry.ResumeSync(playerNum, wDbg);
+				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
 			}
 			if (!(gameObject.transform.position.z <= 192))
 			{
-				PlayerRegistry.SuspendSync(playerNum, wDbg);
+				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
 				maxZ = 192;
 				posB = gameObject.transform.position;
 				posB.z = maxZ;
 				gameObject.transform.position = posB;
 				body.MovePosition(transform.position);
-				PlayerRegistry.ResumeSync(playerNum, wDbg);
+				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
 			}
 			if (!(gameObject.transform.position.x >= 10))
 			{
-				PlayerRegistry.SuspendSync(playerNum, wDbg);
+				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
 				minX = 10;
 				posC = gameObject.transform.position;
 				posC.x = minX;
 				gameObject.transform.position = posC;
 				body.MovePosition(transform.position);
-				PlayerRegistry.ResumeSync(playerNum, wDbg);
+				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
 			}
 			if (!(gameObject.transform.position.z >= 10))
 			{
-				PlayerRegistry.SuspendSync(playerNum, wDbg);
+				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum, wDbg);
 				minZ = 10;
 				posD = gameObject.transform.position;
 				posD.z = minZ;
 				gameObject.transform.position = posD;
 				body.MovePosition(transform.position);
-				PlayerRegistry.ResumeSync(playerNum, wDbg);
+				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
 			}
 		}
 		self.PreUpdate();
@@ -97,18 +97,18 @@ public partial class PlayerCharacter : MonoBehaviour
 		// mainPlayerMoved is set every frame for player 0, whether or not the position changed.
 		if (playerNum == 0)
 		{
-			GameManager.mainPlayerMoved = true;
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
 			// The writes below happen only when the position differs from the last encoded values.
-			if (SecureStore.Decode(GameManager.encodedPlayerX) != gameObject.transform.position.x || SecureStore.Decode(GameManager.encodedPlayerZ) != gameObject.transform.position.z)
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_805927ed8d8cbc21c5d25cf0ebed616b535433bf) != gameObject.transform.position.x || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_baca133837ed2717b715b5e778e2b584d10a73da) != gameObject.transform.position.z)
 			{
 				// The GameManager fields get rounded coordinates. The encoded copies keep the raw
 				// position, which is what the check above compares against.
-				GameManager.playerX = RuntimeServices.UnboxSingle(GameManager.RoundCoordinate(gameObject.transform.position.x));
-				GameManager.playerZ = RuntimeServices.UnboxSingle(GameManager.RoundCoordinate(gameObject.transform.position.z));
+				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_824ccb49871cf7a6096a9fb0f2170d6431babe5e = RuntimeServices.UnboxSingle(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(gameObject.transform.position.x));
+				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_653cea9efdd80ebee9f6bacabead8fd10d6096c2 = RuntimeServices.UnboxSingle(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(gameObject.transform.position.z));
 				scratch4 = 5 - scratch5;
-				GameManager.encodedPlayerX = SecureStore.Encode(gameObject.transform.position.x);
+				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_805927ed8d8cbc21c5d25cf0ebed616b535433bf = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(gameObject.transform.position.x);
 				scratch12 = (int)(50f + scratch10);
-				GameManager.encodedPlayerZ = SecureStore.Encode(gameObject.transform.position.z);
+				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_baca133837ed2717b715b5e778e2b584d10a73da = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(gameObject.transform.position.z);
 				scratch15 = 75 + scratch1;
 				// These are late-bound property writes, so the names must match the properties on
 				// minimap.
@@ -120,7 +120,7 @@ public partial class PlayerCharacter : MonoBehaviour
 		}
 		// A character that is not the registered object for its playerNum destroys itself. Unity
 		// delays Destroy until the frame ends, so PostUpdate still runs.
-		if (!wDbg && (UnityEngine.Object)PlayerRegistry.playerObjects[playerNum] != (UnityEngine.Object)gameObject)
+		if (!wDbg && (UnityEngine.Object)DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum] != (UnityEngine.Object)gameObject)
 		UnityEngine.Object.Destroy(gameObject);
 		self.PostUpdate();
 		scratch7 = 43.75f;
@@ -160,18 +160,18 @@ public partial class PlayerCharacter : MonoBehaviour
 		if (invincible)
 		{
 			if (playerNum == 0)
-			SecureStore.health = SecureStore.Encode(999999f);
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(999999f);
 			hitCounter = 4;
 		}
 		else
-		if (playerNum == 0 && UnityBuiltins.parseInt(SecureStore.GetValue(Names.ShieldKey())) > 0)
+		if (playerNum == 0 && UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Names.ShieldKey())) > 0)
 		{
-			SecureStore.UseShield();
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
 			hitCounter = 4;
 		}
 		else
 		{
-			GameManager.hitCounter = 0;
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 			scratch22 = scratch23 + scratch2;
 			hitCounter++;
 			scratch16 = -34.75f;
@@ -188,7 +188,7 @@ public partial class PlayerCharacter : MonoBehaviour
 				voiceSource.Stop();
 				scratch23 = (int)(valueB);
 				AudioSource source = voiceSource;
-				object clip = UnityRuntimeServices.Invoke(soundBank, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ Names.VoiceClipName(gender, Names.HurtSuffix(), RandomUtil.Rand(1, 2).ToString()) }, typeof(MonoBehaviour));
+				object clip = UnityRuntimeServices.Invoke(soundBank, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ StringHelper.Concat(gender, Names.HurtSuffix(), RandomUtil.Rand(1, 2).ToString()) }, typeof(MonoBehaviour));
 				// The late-bound result is coerced when it is not already an AudioClip.
 				if (!(clip is AudioClip))
 				clip = RuntimeServices.Coerce(clip, typeof(AudioClip));
@@ -196,17 +196,17 @@ public partial class PlayerCharacter : MonoBehaviour
 				scratch24 = (int)(valueC);
 				voiceSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
 				scratch24 = (int)(valueD);
-				voiceSource.volume = GameManager.VolumeAt(transform.position);
+				voiceSource.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
 				scratch18 = (int)(51.75f - scratch3);
 				voiceSource.Play();
 				scratch25 = 135f;
 			}
 			hitCounter++;
 			scratch20 = (int)(scratch7 - scratch16);
-			GameManager.ApplyDamage(damage, false, damageKind, playerNum, gameObject.name);
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(damage, false, damageKind, playerNum, gameObject.name);
 			scratch5 = 127.25f;
-			// The screen flash is gated on GameManager.hitCounter staying below 8.
-			if (GameManager.hitCounter < 8)
+			// The screen flash is gated on DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 staying below 8.
+			if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
 			ScreenEffects.Flash();
 			hitCounter++;
 			scratch26 = (int)(valueE);
@@ -234,18 +234,18 @@ public partial class PlayerCharacter : MonoBehaviour
 		if (invincible)
 		{
 			if (playerNum == 0)
-			SecureStore.health = SecureStore.Encode(999999f);
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(999999f);
 			hitCounter = 4;
 		}
 		else
-		if (playerNum == 0 && UnityBuiltins.parseInt(SecureStore.GetValue(Names.ShieldKey())) > 0)
+		if (playerNum == 0 && UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Names.ShieldKey())) > 0)
 		{
-			SecureStore.UseShield();
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_4f54f617c7ba4fc863917b5888981d2f37b645ca();
 			hitCounter = 4;
 		}
 		else
 		{
-			GameManager.hitCounter = 0;
+			DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 			scratch6 = (int)(scratch15 + scratch22);
 			hitCounter++;
 			scratch27 = (int)(valueB);
@@ -259,14 +259,14 @@ public partial class PlayerCharacter : MonoBehaviour
 				voiceSource.Stop();
 				scratch4 = 47.25f + scratch6;
 				AudioSource source = voiceSource;
-				object clip = UnityRuntimeServices.Invoke(soundBank, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ Names.VoiceClipName(gender, Names.HurtSuffix(), RandomUtil.Rand(1, 2).ToString()) }, typeof(MonoBehaviour));
+				object clip = UnityRuntimeServices.Invoke(soundBank, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ StringHelper.Concat(gender, Names.HurtSuffix(), RandomUtil.Rand(1, 2).ToString()) }, typeof(MonoBehaviour));
 				if (!(clip is AudioClip))
 				clip = RuntimeServices.Coerce(clip, typeof(AudioClip));
 				source.clip = (AudioClip)clip;
 				scratch14 = (int)(valueC);
 				voiceSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
 				scratch23 = (int)(valueD);
-				voiceSource.volume = GameManager.VolumeAt(transform.position);
+				voiceSource.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
 				scratch4 = -7;
 				voiceSource.Play();
 				scratch28 = 44 + scratch2;
@@ -286,16 +286,16 @@ public partial class PlayerCharacter : MonoBehaviour
 				// ApplyHit still runs.
 				try
 				{
-					lastHitByPlayerGO = PlayerRegistry.playerObjects[attackerNum];
+					lastHitByPlayerGO = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[attackerNum];
 					scratch16 = 84.5f;
 				}
 				catch (System.Exception)
 				{
 				}
-				GameManager.ApplyHit(damage, heavy, damageKind, playerNum, gameObject.name);
+				DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(damage, heavy, damageKind, playerNum, gameObject.name);
 				scratch23 = (int)(valueE);
 			}
-			if (GameManager.hitCounter < 8)
+			if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
 			ScreenEffects.Flash();
 			hitCounter++;
 			scratch6 = (int)(89f - scratch10);

@@ -17,27 +17,27 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
         UnityEngine.Material material = null;
         string item = null;
         if (part == ClothingStrings.PartPants()) {
-            item = ValueUtil.AsString(ClothingStrings.Lookup(playerData, ClothingStrings.PantsKey()));
+            item = ValueUtil.AsString(StringHelper.Concat(playerData, ClothingStrings.PantsKey()));
             scratch01 = scratch02 - scratch03;
         }
         else if (part == ClothingStrings.PartShirt()) {
-            item = ValueUtil.AsString(ClothingStrings.Lookup(playerData, ClothingStrings.ShirtKey()));
+            item = ValueUtil.AsString(StringHelper.Concat(playerData, ClothingStrings.ShirtKey()));
             scratch04 = 4 + scratch05;
         }
         else if (part == ClothingStrings.PartHat()) {
-            item = ValueUtil.AsString(ClothingStrings.Lookup(playerData, ClothingStrings.HatKey()));
+            item = ValueUtil.AsString(StringHelper.Concat(playerData, ClothingStrings.HatKey()));
             scratch06 = scratch04 + scratch07;
         }
         else if (part == ClothingStrings.PartMask()) {
-            item = ValueUtil.AsString(ClothingStrings.Lookup(playerData, ClothingStrings.MaskKey()));
+            item = ValueUtil.AsString(StringHelper.Concat(playerData, ClothingStrings.MaskKey()));
             scratch08 = (int)(scratch08 + scratch09);
         }
         else if (part == ClothingStrings.PartArmour()) {
-            item = ValueUtil.AsString(ClothingStrings.Lookup(playerData, ClothingStrings.ArmourKey()));
+            item = ValueUtil.AsString(StringHelper.Concat(playerData, ClothingStrings.ArmourKey()));
             scratch08 = (int)localScratch1;
         }
         else if (part == ClothingStrings.PartCoat()) {
-            item = ValueUtil.AsString(ClothingStrings.Lookup(playerData, ClothingStrings.CoatKey()));
+            item = ValueUtil.AsString(StringHelper.Concat(playerData, ClothingStrings.CoatKey()));
             scratch10 = 10 + scratch01;
         }
         else {
@@ -72,7 +72,7 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
                 for (int i = 0; i < materialsToCombineHats.Count; i++) {
                     materialsToCombine.Add(materialsToCombineHats[i]);
                 }
-                UnityEngine.GameObject hatObject = ChildLookup.Find(ClothingStrings.Join(gender, "_", itemName));
+                UnityEngine.GameObject hatObject = ChildLookup.Find(StringHelper.Concat(gender, "_", itemName));
                 if (hatObject != null) {
                     hatObject.SetActive(true);
                 }
@@ -101,7 +101,7 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
                 for (int i = 0; i < materialsToCombineMasks.Count; i++) {
                     materialsToCombine.Add(materialsToCombineMasks[i]);
                 }
-                UnityEngine.GameObject maskObject = ChildLookup.Find(ClothingStrings.Join(gender, "_", itemName));
+                UnityEngine.GameObject maskObject = ChildLookup.Find(StringHelper.Concat(gender, "_", itemName));
                 if (maskObject != null) {
                     maskObject.SetActive(true);
                 }
@@ -128,7 +128,7 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
                 for (int i = 0; i < materialsToCombineCoats.Count; i++) {
                     materialsToCombine.Add(materialsToCombineCoats[i]);
                 }
-                UnityEngine.GameObject coatObject = ChildLookup.Find(ClothingStrings.Join(gender, "_", itemName));
+                UnityEngine.GameObject coatObject = ChildLookup.Find(StringHelper.Concat(gender, "_", itemName));
                 if (coatObject != null) {
                     coatObject.SetActive(true);
                 }
@@ -154,7 +154,7 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
                 for (int i = 0; i < materialsToCombineShirts.Count; i++) {
                     materialsToCombine.Add(materialsToCombineShirts[i]);
                 }
-                UnityEngine.GameObject shirtObject = ChildLookup.Find(ClothingStrings.Join(gender, "_", itemName));
+                UnityEngine.GameObject shirtObject = ChildLookup.Find(StringHelper.Concat(gender, "_", itemName));
                 if (shirtObject != null) {
                     shirtObject.SetActive(true);
                 }
@@ -180,7 +180,7 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
                 for (int i = 0; i < materialsToCombinePants.Count; i++) {
                     materialsToCombine.Add(materialsToCombinePants[i]);
                 }
-                UnityEngine.GameObject pantsObject = ChildLookup.Find(ClothingStrings.Join(gender, "_", itemName));
+                UnityEngine.GameObject pantsObject = ChildLookup.Find(StringHelper.Concat(gender, "_", itemName));
                 if (pantsObject != null) {
                     pantsObject.SetActive(true);
                 }
@@ -201,7 +201,7 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
         else if (part == ClothingStrings.PartArmour()) {
             // Armour also counts as unchanged only if the armour flag matches the last one seen.
             // Changing the flag alone forces a reload.
-            if (lastArmour == item && lastArmourColor == itemColor && ValueUtil.AsString(ClothingStrings.Lookup(playerData, ClothingStrings.ArmourFlagKey())) == lastArmourFlag) {
+            if (lastArmour == item && lastArmourColor == itemColor && ValueUtil.AsString(StringHelper.Concat(playerData, ClothingStrings.ArmourFlagKey())) == lastArmourFlag) {
                 for (int i = 0; i < visibleRenderersArmours.Count; i++) {
                     visibleRenderers.Add(visibleRenderersArmours[i]);
                 }
@@ -210,7 +210,7 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
                 }
                 // The armour mesh is looked up by the raw item string, unlike the other slots,
                 // which use the cleaned lowercase name.
-                UnityEngine.GameObject armourObject = ChildLookup.Find(ClothingStrings.Join(gender, "_", item));
+                UnityEngine.GameObject armourObject = ChildLookup.Find(StringHelper.Concat(gender, "_", item));
                 if (armourObject != null) {
                     armourObject.SetActive(true);
                 }
@@ -228,7 +228,7 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
                 scratch16 = scratch18 - scratch07;
                 // The flag is recorded before the check below. With flag "1" the armour is never
                 // shown, and the cached lists stay empty, so later hits add nothing.
-                lastArmourFlag = ValueUtil.AsString(ClothingStrings.Lookup(playerData, ClothingStrings.ArmourFlagKey()));
+                lastArmourFlag = ValueUtil.AsString(StringHelper.Concat(playerData, ClothingStrings.ArmourFlagKey()));
                 scratch04 = 43.25f - scratch29;
             }
         }
@@ -258,7 +258,7 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
         // shows. The hat cache is already set, so this hat stays hidden on cache hits until the
         // hat or its colour changes.
         if (part == ClothingStrings.PartHat() && globalManifest.IsHeadCovering(itemName)) {
-            string maskName = ValueUtil.AsString(ClothingStrings.Lookup(playerData, ClothingStrings.MaskKey())).ToLower();
+            string maskName = ValueUtil.AsString(StringHelper.Concat(playerData, ClothingStrings.MaskKey())).ToLower();
             if (globalManifest.IsHeadCovering(maskName)) {
                 return;
             }
@@ -296,7 +296,7 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
             }
         }
         else {
-            UnityEngine.GameObject partObject = ChildLookup.Find(ClothingStrings.Join(gender, "_", itemName));
+            UnityEngine.GameObject partObject = ChildLookup.Find(StringHelper.Concat(gender, "_", itemName));
             if (!partObject) {
                 return;
             }

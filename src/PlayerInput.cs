@@ -68,7 +68,7 @@ public class PlayerInput : MonoBehaviour
 		Weapons 			 = GetComponent<PlayerWeapons>();
 		movementComponent	 = Weapons.getPlayerMovementComponent();
 		stats           	 = Weapons.getPlayerStatsComponent();
-		player 			     = GameManager.instance.cached_player0;
+		player 			     = CachedReferences.instance.cached_player0;
 	}
 
 	public virtual void Start () {
@@ -344,7 +344,7 @@ public class PlayerInput : MonoBehaviour
 			|| PlayerValues.equipedWeapon == 1
 			|| PlayerStates.setsgGameTypeInMulti == 0
 			|| PlayerStates.setsgGameType == 0
-			|| UnityBuiltins.parseInt(SaveData.GetString(Strings.BusyKey())) == 1
+			|| UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BusyKey())) == 1
 			|| Unlocks.flags[0];
 		return blocked;
 	}
@@ -384,7 +384,7 @@ public class PlayerInput : MonoBehaviour
 	private void Dodge () {
 		if (pw == null || movementComponent == null) return;
 		// Dodging needs the dodge ability in the unlocked set; otherwise the press is ignored.
-		if (!pw.getUnlockedAbilities().ContainsKey(SaveData.MakeKey(Strings.DodgeAbilityKey()))) return;
+		if (!pw.getUnlockedAbilities().ContainsKey(ProfileStorage.MakeKey(Strings.DodgeAbilityKey()))) return;
 		// Uses this frame's scaled axes as the dodge direction, so a dodge with no movement input
 		// passes a zero vector.
 		Vector3 direction = new Vector3(xAxis, 0, zAxis);
@@ -411,13 +411,13 @@ public class PlayerInput : MonoBehaviour
 	/// </summary>
 	public virtual void LateUpdate() {
 		if (aimEnabled) {
-			Ray ray = GameManager.instance.cached_mainCamera.ScreenPointToRay(Input.mousePosition);
+			Ray ray = CachedReferences.instance.cached_mainCamera.ScreenPointToRay(Input.mousePosition);
 			float d;
 			// The cursor ray is intersected with a horizontal plane at the player's height to find
 			// the aim point.
 			if (new Plane(Vector3.up, transform.position).Raycast(ray, out d)) {
 				Vector3 mousePos = ray.GetPoint(d);
-				float cameraRelativeAngle = GameManager.instance.cached_mainCamera.transform.rotation.eulerAngles.x;
+				float cameraRelativeAngle = CachedReferences.instance.cached_mainCamera.transform.rotation.eulerAngles.x;
 				// Compensates for camera pitch against 35 degrees. At a pitch of 35 the tangent is
 				// 0 and there is no shift; at 25 it shifts by tan 10° ≈ 0.18.
 				float tanCalc 		 = Mathf.Tan(Mathf.Deg2Rad * (35 - cameraRelativeAngle));
@@ -433,7 +433,7 @@ public class PlayerInput : MonoBehaviour
 				// At a steep pitch of 75 degrees or more, the plane result is replaced by a
 				// screen-to-world point one unit above the ground at the camera's height.
 				if (Camera.main.transform.rotation.eulerAngles.x >= 75) {
-					mousePos = GameManager.instance.cached_mainCamera.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, GameManager.instance.cached_mainCamera.transform.position.y - 1));
+					mousePos = CachedReferences.instance.cached_mainCamera.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, CachedReferences.instance.cached_mainCamera.transform.position.y - 1));
 				}
 				movementComponent.lookpos(mousePos, 0);
 			}
@@ -448,7 +448,7 @@ public class PlayerInput : MonoBehaviour
 		// Movement is skipped during scene load or reload. When input is blocked, the axes are
 		// already zero, so Move gets a zero vector.
 		if (PlayerStates.didLoadScene == 1 || PlayerStates.reloading == 1) return;
-		if (!player0Camera) player0Camera = GameManager.instance.cached_mainCamera;
+		if (!player0Camera) player0Camera = CachedReferences.instance.cached_mainCamera;
 		PlayerStates.UpdateState();
 		movementComponent.Move(new Vector3(xAxis, 0, zAxis), 0);
 	}
@@ -477,7 +477,7 @@ public class PlayerInput : MonoBehaviour
 	private System.Collections.IEnumerator CountdownRoutine () {
 		// Refuses to start while movement is locked, while reloading or while the busy key parses
 		// to 1. So only one countdown of any kind runs at a time.
-		if (PlayerStates.movementLocked == 1 || PlayerStates.reloading == 1 || UnityBuiltins.parseInt(SaveData.GetString(Strings.BusyKey())) == 1) yield break;
+		if (PlayerStates.movementLocked == 1 || PlayerStates.reloading == 1 || UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BusyKey())) == 1) yield break;
 		PlayerStates.movementLocked = 1;
 		cancelledByButton = false;
 		// Five ticks of one second each. A cancel is checked only at the top of each tick, so it
@@ -490,7 +490,7 @@ public class PlayerInput : MonoBehaviour
 				// A cancel here also clears specialActive and the busy key if they are set.
 				if (PlayerValues.specialActive) {
 					PlayerValues.specialActive = false;
-					SaveData.SetValue(Strings.BusyKey(), 0);
+					ProfileStorage.SetValue(Strings.BusyKey(), 0);
 				}
 				PlayerStates.movementLocked = 0;
 				yield break;
@@ -507,13 +507,13 @@ public class PlayerInput : MonoBehaviour
 		PlayerStates.movementLocked = 1;
 		Unlocks.values[0] = RuntimeServices.UnboxInt64(Unlocks.Compute(UnityBuiltins.parseInt(ProfileData.GetString(Strings.ProfileValueKey()))));
 		Unlocks.flags[0] = true;
-		SaveData.SetValue(Strings.BusyKey(), 1);
+		ProfileStorage.SetValue(Strings.BusyKey(), 1);
 		PlayerValues.specialActive = true;
-		player = GameManager.instance.cached_player0;
+		player = CachedReferences.instance.cached_player0;
 		// The very large mass leaves the player body practically immovable by physics pushes.
 		if (player) player.GetComponent<Rigidbody>().mass = 99999;
 		PlayerValues.ShowMessage(Strings.CountdownDoneMessage(), 3);
-		SaveData.SetValue(Strings.CountdownDoneKey(), 1);
+		ProfileStorage.SetValue(Strings.CountdownDoneKey(), 1);
 		EventLog.Record(Strings.CountdownEventName(), 0);
 	}
 
@@ -522,7 +522,7 @@ public class PlayerInput : MonoBehaviour
 	}
 
 	private System.Collections.IEnumerator MeleeCountdownRoutine () {
-		if (PlayerStates.movementLocked == 1 || PlayerStates.reloading == 1 || UnityBuiltins.parseInt(SaveData.GetString(Strings.BusyKey())) == 1) yield break;
+		if (PlayerStates.movementLocked == 1 || PlayerStates.reloading == 1 || UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BusyKey())) == 1) yield break;
 		PlayerStates.movementLocked = 1;
 		cancelledByButton = false;
 		int secondsLeft = 5;
@@ -550,7 +550,7 @@ public class PlayerInput : MonoBehaviour
 	}
 
 	private System.Collections.IEnumerator JumpCountdownRoutine () {
-		if (PlayerStates.movementLocked == 1 || PlayerStates.reloading == 1 || UnityBuiltins.parseInt(SaveData.GetString(Strings.BusyKey())) == 1) yield break;
+		if (PlayerStates.movementLocked == 1 || PlayerStates.reloading == 1 || UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BusyKey())) == 1) yield break;
 		PlayerStates.movementLocked = 1;
 		cancelledByButton = false;
 		int secondsLeft = 5;
@@ -577,7 +577,7 @@ public class PlayerInput : MonoBehaviour
 	}
 
 	private System.Collections.IEnumerator SecondaryCountdownRoutine () {
-		if (PlayerStates.movementLocked == 1 || PlayerStates.reloading == 1 || UnityBuiltins.parseInt(SaveData.GetString(Strings.BusyKey())) == 1) yield break;
+		if (PlayerStates.movementLocked == 1 || PlayerStates.reloading == 1 || UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BusyKey())) == 1) yield break;
 		PlayerStates.movementLocked = 1;
 		cancelledByButton = false;
 		int secondsLeft = 5;
@@ -604,7 +604,7 @@ public class PlayerInput : MonoBehaviour
 	}
 
 	private System.Collections.IEnumerator SpecialCountdownRoutine () {
-		if (PlayerStates.movementLocked == 1 || PlayerStates.reloading == 1 || UnityBuiltins.parseInt(SaveData.GetString(Strings.BusyKey())) == 1) yield break;
+		if (PlayerStates.movementLocked == 1 || PlayerStates.reloading == 1 || UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BusyKey())) == 1) yield break;
 		PlayerStates.movementLocked = 1;
 		cancelledByButton = false;
 		int secondsLeft = 5;

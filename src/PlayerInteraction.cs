@@ -21,7 +21,7 @@ public partial class PlayerInteraction : MonoBehaviour
 			{
 				useButtonHeld = true;
 				ChangeBuilding(enterBuildingName, enterSpawnIndex, enterFloor, enterExitNum);
-				GameCache.instance.cached_mainCameraComponent.ResetView();
+				CachedReferences.instance.cached_mainCameraComponent.ResetView();
 			}
 		}
 		if (insideExitNum > 0 && isDead == 0 && !hudMessage.isBusy && controlsEnabled == 1 && isLocalPlayer == 1 && openMenus.Count == 0)
@@ -32,22 +32,22 @@ public partial class PlayerInteraction : MonoBehaviour
 			prompt = string.Empty;
 			if (currentExit != null)
 			{
-				if (SaveData.ToInt(currentExit.isBarricaded) != 1)
+				if (ProfileStorage.ToInt(currentExit.isBarricaded) != 1)
 				{
-					prompt = GameText.Concat(prompt, "Press E to Exit Building\n");
+					prompt = StringHelper.Concat(prompt, "Press E to Exit Building\n");
 					canExit = true;
 				}
-				if (currentExit.barricadeObject && SaveData.ToInt(currentExit.isBarricaded) != 1)
+				if (currentExit.barricadeObject && ProfileStorage.ToInt(currentExit.isBarricaded) != 1)
 				{
-					if (UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(GameText.BarricadeLimitKey())) > UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(GameText.BarricadesUsedKey())))
+					if (UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(GameText.BarricadeLimitKey())) > UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(GameText.BarricadesUsedKey())))
 					{
-						prompt = GameText.Concat(prompt, GameText.BarricadePrompt());
+						prompt = StringHelper.Concat(prompt, GameText.BarricadePrompt());
 						canBarricade = true;
 					}
 				}
-				else if (currentExit.barricadeObject && SaveData.ToInt(currentExit.isBarricaded) == 1)
+				else if (currentExit.barricadeObject && ProfileStorage.ToInt(currentExit.isBarricaded) == 1)
 				{
-					prompt = GameText.Concat(prompt, GameText.RemoveBarricadePrompt());
+					prompt = StringHelper.Concat(prompt, GameText.RemoveBarricadePrompt());
 					canRemoveBarricade = true;
 				}
 			}
@@ -60,7 +60,7 @@ public partial class PlayerInteraction : MonoBehaviour
 				{
 					useButtonHeld = true;
 					ChangeBuilding(string.Empty, 0, 0, insideExitNum);
-					GameCache.instance.cached_mainCameraComponent.ResetView();
+					CachedReferences.instance.cached_mainCameraComponent.ResetView();
 				}
 			}
 			// barricadeActionDone stays true after a finished action until the player leaves the
@@ -70,7 +70,7 @@ public partial class PlayerInteraction : MonoBehaviour
 				isBarricading = true;
 				if (playerTransform == null)
 				{
-					playerTransform = GameCache.instance.cached_player0;
+					playerTransform = CachedReferences.instance.cached_player0;
 				}
 				if (playerTransform != null)
 				{
@@ -86,7 +86,7 @@ public partial class PlayerInteraction : MonoBehaviour
 				if (canRemoveBarricade)
 				{
 					// Removal takes 5 seconds; at 2.5 seconds the text shows 2.5 / 5 * 100 = 50%.
-					hudMessage.Show(GameText.Concat3(GameText.RemovingBarricadeText(), (removeBarricadeTimer / 5 * 100).ToString(GameText.PercentFormat()), "%"), 1.35f);
+					hudMessage.Show(StringHelper.Concat(GameText.RemovingBarricadeText(), (removeBarricadeTimer / 5 * 100).ToString(GameText.PercentFormat()), "%"), 1.35f);
 					// The working sound starts only on the first frame, while the timer is still
 					// exactly zero.
 					if (removeBarricadeTimer == 0 && currentExit.barricadeSoundComp != null)
@@ -109,7 +109,7 @@ public partial class PlayerInteraction : MonoBehaviour
 							currentExit.barricadeSoundComp.PlayDone();
 						}
 						hudMessage.Show(GameText.BarricadeRemovedText(), 1.35f);
-						barricadeLog[GameText.Concat7(SaveData.Get(GameText.ServerKey()), "_", SaveData.Get(GameText.CharacterKey()), "_", SaveData.Get(GameText.BuildingKey()), "_", currentExit.exitNum.ToString())] = 0;
+						barricadeLog[StringHelper.Concat(ProfileStorage.GetString(GameText.ServerKey()), "_", ProfileStorage.GetString(GameText.CharacterKey()), "_", ProfileStorage.GetString(GameText.BuildingKey()), "_", currentExit.exitNum.ToString())] = 0;
 						SyncBarricade(false, 0, currentExit.exitNum, false);
 						SavePlayer();
 					}
@@ -117,7 +117,7 @@ public partial class PlayerInteraction : MonoBehaviour
 				else
 				{
 					// Boarding takes 10 seconds; at 2.5 seconds the text shows 25%.
-					hudMessage.Show(GameText.Concat3(GameText.BarricadingText(), (barricadeTimer / 10 * 100).ToString(GameText.PercentFormat()), "%"), 1.35f);
+					hudMessage.Show(StringHelper.Concat(GameText.BarricadingText(), (barricadeTimer / 10 * 100).ToString(GameText.PercentFormat()), "%"), 1.35f);
 					if (barricadeTimer == 0 && currentExit.barricadeSoundComp != null)
 					{
 						currentExit.barricadeSoundComp.PlayWorking();
@@ -137,13 +137,13 @@ public partial class PlayerInteraction : MonoBehaviour
 						}
 						// Placing a barricade counts against the limit checked before the prompt;
 						// removing one does not give it back.
-						SaveData.Set(GameText.BarricadesUsedKey(), UnityScript.Lang.UnityBuiltins.parseInt(SaveData.Get(GameText.BarricadesUsedKey())) + 1);
+						ProfileStorage.SetValue(GameText.BarricadesUsedKey(), UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(GameText.BarricadesUsedKey())) + 1);
 						inventoryDisplay.Refresh(false);
 						hudMessage.Show(GameText.BarricadePlacedText(), 1.35f);
 						// The log key joins server, character, building and exit number with
 						// underscores; removal stores 0 there, placing a random value from
 						// RandomUtil.Rand(1, 9999).
-						barricadeLog[GameText.Concat7(SaveData.Get(GameText.ServerKey()), "_", SaveData.Get(GameText.CharacterKey()), "_", SaveData.Get(GameText.BuildingKey()), "_", currentExit.exitNum.ToString())] = RandomUtil.Rand(1, 9999);
+						barricadeLog[StringHelper.Concat(ProfileStorage.GetString(GameText.ServerKey()), "_", ProfileStorage.GetString(GameText.CharacterKey()), "_", ProfileStorage.GetString(GameText.BuildingKey()), "_", currentExit.exitNum.ToString())] = RandomUtil.Rand(1, 9999);
 						SyncBarricade(false, currentExit.exitNum, 0, false);
 						SavePlayer();
 					}

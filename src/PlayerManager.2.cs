@@ -16,7 +16,7 @@ public partial class PlayerManager : MonoBehaviour
         weaponSeparator = separatorChars[0];
         // The seed is read only when this player has saved weapons; otherwise weaponSeed keeps its
         // current value and no variant is rolled below.
-        if (SaveData.playerWeapons[playerNum].Length > 0) { weaponSeed = (int)SaveData.weaponSeeds[playerNum]; }
+        if (ProfileStorage.playerWeapons[playerNum].Length > 0) { weaponSeed = (int)ProfileStorage.weaponSeeds[playerNum]; }
         PlayerWeaponsChange parts = playerWeaponsChange();
         // Clears slots 0 to 3, so weapons from an earlier call never linger when fewer slots are
         // filled now.
@@ -27,8 +27,8 @@ public partial class PlayerManager : MonoBehaviour
         int s;
         for (int a = 1; a <= 3; a++)
         {
-            string r_weapons = SafeValue.read(DataKeys.readSlot(characterData, DataKeys.slotKey(), a.ToString(), DataKeys.nameField()));
-            if (SaveData.playerWeapons[playerNum].Length > 0 && r_weapons.IndexOf(",", 0) > -1)
+            string r_weapons = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.slotKey(), a.ToString(), DataKeys.nameField()));
+            if (ProfileStorage.playerWeapons[playerNum].Length > 0 && r_weapons.IndexOf(",", 0) > -1)
             {
                 string[] w = r_weapons.Split(new char[] { (char)weaponSeparator });
                 // Reseeding before each pick and then bumping weaponSeed gives the same variant
@@ -55,8 +55,8 @@ public partial class PlayerManager : MonoBehaviour
                     bonusEndurance += UnityBuiltins.parseInt(r_weapons.Substring(s + 6 + 2, 1));
                     bonusPerception += UnityBuiltins.parseInt(r_weapons.Substring(s + 6 + 1, 1));
                 }
-                if (SaveData.playerWeapons[playerNum].Length > 0) { parts.weaponModel[n] = DataKeys.clientModel(); }
-                else { parts.weaponModel[n] = SafeValue.read(DataKeys.readSlot(characterData, DataKeys.slotKey(), a.ToString(), DataKeys.modelField())); }
+                if (ProfileStorage.playerWeapons[playerNum].Length > 0) { parts.weaponModel[n] = DataKeys.clientModel(); }
+                else { parts.weaponModel[n] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.slotKey(), a.ToString(), DataKeys.modelField())); }
                 parts.weaponTag[n] = WeaponDatabase.readWeaponTag(r_weapons); parts.weaponId[n] = a;
                 n++;
             }
@@ -64,9 +64,9 @@ public partial class PlayerManager : MonoBehaviour
         if (isABandit && banditSync())
         {
             gameObject.layer = LayerMask.NameToLayer(DataKeys.enemyLayer());
-            banditSync().sendStats(SafeValue.read(DataKeys.read(characterData, DataKeys.maxHealthKey())), SafeValue.read(DataKeys.read(characterData, DataKeys.maxManaKey())), SafeValue.read(DataKeys.read(characterData, DataKeys.maxStaminaKey())), SafeValue.read(DataKeys.read(characterData, DataKeys.banditWeaponKey1())), SafeValue.read(DataKeys.read(characterData, DataKeys.banditWeaponKey2())), SafeValue.read(DataKeys.read(characterData, DataKeys.banditWeaponKey3())), SafeValue.read(DataKeys.read(characterData, DataKeys.banditArmorKey())));
+            banditSync().sendStats(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.maxHealthKey())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.maxManaKey())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.maxStaminaKey())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.banditWeaponKey1())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.banditWeaponKey2())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.banditWeaponKey3())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.banditArmorKey())));
         }
-        string mod = SafeValue.read(DataKeys.read(characterData, DataKeys.modifierKey()));
+        string mod = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.modifierKey()));
         if (mod.IndexOf(DataKeys.bonusTag(), 0) > -1)
         {
             s = mod.IndexOf(DataKeys.bonusTag(), 0);
@@ -75,22 +75,22 @@ public partial class PlayerManager : MonoBehaviour
             bonusPower += UnityBuiltins.parseInt(mod.Substring(s + 6, 2));
             bonusAttack += UnityBuiltins.parseInt(mod.Substring(s + 6 + 2, 2));
         }
-        int level = UnityBuiltins.parseInt(SafeValue.read(DataKeys.read(characterData, DataKeys.levelKey())));
+        int level = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.levelKey())));
         if (level < 0) level = 0;
-        int attack = UnityBuiltins.parseInt(SafeValue.read(DataKeys.read(characterData, DataKeys.attackKey()))) + bonusAttack;
-        int power = UnityBuiltins.parseInt(SafeValue.read(DataKeys.read(characterData, DataKeys.powerKey()))) + bonusPower;
-        int agility = UnityBuiltins.parseInt(SafeValue.read(DataKeys.read(characterData, DataKeys.agilityKey()))) + bonusAgility;
-        int perception = UnityBuiltins.parseInt(SafeValue.read(DataKeys.read(characterData, DataKeys.perceptionKey()))) + bonusPerception;
-        int endurance = UnityBuiltins.parseInt(SafeValue.read(DataKeys.read(characterData, DataKeys.enduranceKey()))) + bonusEndurance;
-        int luck = UnityBuiltins.parseInt(SafeValue.read(DataKeys.read(characterData, DataKeys.luckKey())));
-        int block = UnityBuiltins.parseInt(SafeValue.read(DataKeys.read(characterData, DataKeys.blockKey())));
-        int health = UnityBuiltins.parseInt(SafeValue.read(DataKeys.read(characterData, DataKeys.healthKey())));
+        int attack = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.attackKey()))) + bonusAttack;
+        int power = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.powerKey()))) + bonusPower;
+        int agility = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.agilityKey()))) + bonusAgility;
+        int perception = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.perceptionKey()))) + bonusPerception;
+        int endurance = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.enduranceKey()))) + bonusEndurance;
+        int luck = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.luckKey())));
+        int block = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.blockKey())));
+        int health = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.healthKey())));
         // The local player's current health comes from PlayerStats rather than characterData, so
         // the injury check uses the live value.
         if (playerNum == 0) health = UnityBuiltins.parseInt(PlayerStats.read(DataKeys.bonusHealthKey()));
-        int maxHealth = UnityBuiltins.parseInt(SafeValue.read(DataKeys.read(characterData, DataKeys.maxHealthKey())));
-        int mana = UnityBuiltins.parseInt(SafeValue.read(DataKeys.read(characterData, DataKeys.manaKey())));
-        int stamina = UnityBuiltins.parseInt(SafeValue.read(DataKeys.read(characterData, DataKeys.staminaKey())));
+        int maxHealth = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.maxHealthKey())));
+        int mana = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.manaKey())));
+        int stamina = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.staminaKey())));
         Dictionary<string, string> unlocks = getUnlocks();
         if (unlocks.ContainsKey(PlayerStats.resolve(DataKeys.heavyBodyUnlock()))) { bodyMass = 400f; }
         else { bodyMass = 40f; }
@@ -114,9 +114,9 @@ public partial class PlayerManager : MonoBehaviour
         r_Sep = maxHealth / p;
         projectiles().setStats((30.124f + 0.2412f * attack) * 1.5f, 0f);
         float weaponFactor = PlayerStats.resolve(1f);
-        if (SafeValue.read(DataKeys.read(characterData, DataKeys.weaponPowerKey())).ToString() != DataKeys.noneValue())
+        if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.weaponPowerKey())).ToString() != DataKeys.noneValue())
         {
-            weaponFactor = PlayerStats.resolve(UnityBuiltins.parseFloat(SafeValue.read(DataKeys.read(characterData, DataKeys.weaponPowerKey()))));
+            weaponFactor = PlayerStats.resolve(UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.weaponPowerKey()))));
         }
         // tr and add share one power and weapon scaling and differ only in the base: 2.3 for tr
         // and 3.6 for add. With power 0 and factor 1, tr ≈ 3.42 and add ≈ 5.35.
@@ -147,18 +147,18 @@ public partial class PlayerManager : MonoBehaviour
             PlayerStats.refresh();
             PlayerStats.shotPower = PlayerStats.resolve(UnityBuiltins.parseFloat(4.5f * (1f + 0.005f * power) * 1.2f * PlayerStats.adjust(weaponFactor)));
         }
-        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(DataKeys.read(characterData, DataKeys.healthRatioKey()), r_Sep);
+        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.healthRatioKey()), r_Sep);
         // The stamina and max health values are int, so they go through the runtime Invoke with
         // boxed arguments instead of the float overload used on the other lines.
-        UnityRuntimeServices.Invoke(typeof(PlayerStats), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { DataKeys.read(characterData, DataKeys.staminaStatKey()), stamina }, typeof(MonoBehaviour));
-        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(DataKeys.read(characterData, DataKeys.shotsKey()), tr);
-        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(DataKeys.read(characterData, DataKeys.bonusKey()), add);
-        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(DataKeys.read(characterData, DataKeys.aimKey()), aim);
-        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(DataKeys.read(characterData, DataKeys.actionSpeedKey()), actShotT);
-        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(DataKeys.read(characterData, DataKeys.cameraKey()), cam);
-        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(DataKeys.read(characterData, DataKeys.critKey()), tan);
-        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(DataKeys.read(characterData, DataKeys.blockChanceKey()), col);
-        UnityRuntimeServices.Invoke(typeof(PlayerStats), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { DataKeys.read(characterData, DataKeys.maxHealthStatKey()), maxHealth }, typeof(MonoBehaviour));
+        UnityRuntimeServices.Invoke(typeof(PlayerStats), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { StringHelper.Concat(characterData, DataKeys.staminaStatKey()), stamina }, typeof(MonoBehaviour));
+        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.shotsKey()), tr);
+        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.bonusKey()), add);
+        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.aimKey()), aim);
+        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.actionSpeedKey()), actShotT);
+        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.cameraKey()), cam);
+        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.critKey()), tan);
+        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.blockChanceKey()), col);
+        UnityRuntimeServices.Invoke(typeof(PlayerStats), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { StringHelper.Concat(characterData, DataKeys.maxHealthStatKey()), maxHealth }, typeof(MonoBehaviour));
         // update runs after all stats are pushed, so the HUD refresh below reads the final values.
         PlayerStats.update();
         if (playerNum == 0)

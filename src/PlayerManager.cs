@@ -14,8 +14,8 @@ public partial class PlayerManager : MonoBehaviour
 	public static object GetEncodedValue(bool single)
 	{
 		return !single
-			? EncodeValue(UnityBuiltins.parseInt(ValueStore.ReadValue(settingsSource.GetKey())) * 3)
-			: EncodeValue(UnityBuiltins.parseInt(ValueStore.ReadValue(settingsSource.GetKey())));
+			? EncodeValue(UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(settingsSource.GetKey())) * 3)
+			: EncodeValue(UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(settingsSource.GetKey())));
 	}
 
 	private static void ShuffleNoiseA(object first, object second, object third, object fourth, object fifth)

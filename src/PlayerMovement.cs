@@ -9,7 +9,7 @@ public partial class PlayerMovement : BasePlayerMovement {
     public override void RestoreSavedRotation() {
         if (PlayerRegistry.IndexOf(SettingsStore.GetString(StringTable.LocalPlayerKey())) > -1) {
             int v = PlayerRegistry.IndexOf(SettingsStore.GetString(StringTable.LocalPlayerKey()));
-            savedRotation = SecureValue.Encode(UnityScript.Lang.UnityBuiltins.parseFloat(SettingsStore.GetString(StringTable.Join(StringTable.RotationKeyPrefix(), v.ToString(), StringTable.RotationKeySuffix()))));
+            savedRotation = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(SettingsStore.GetString(StringHelper.Concat(StringTable.RotationKeyPrefix(), v.ToString(), StringTable.RotationKeySuffix()))));
         }
     }
 
@@ -40,19 +40,19 @@ public partial class PlayerMovement : BasePlayerMovement {
         if (runEnergy >= maxRunEnergy) runEnergy = maxRunEnergy;
 
         if (playerController.playerNum == 0) {
-            if (SecureValue.Decode(energyPenaltyTimer) > 0) UpdateEnergyPenaltyTimer(SecureValue.Decode(energyPenaltyTimer) - Time.deltaTime, 0, false);
+            if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(energyPenaltyTimer) > 0) UpdateEnergyPenaltyTimer(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(energyPenaltyTimer) - Time.deltaTime, 0, false);
             else {
                 // Penalties are compared in encoded form, so a nonzero encoded penalty is reset
                 // once, and walk and run speeds are re-applied.
-                if (energyPenalty != SecureValue.Encode(0f)) {
+                if (energyPenalty != DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f)) {
                     UpdateEnergyPenalty(0, 0, false);
                     isWalkSpeedUpdated = true;
                 }
             }
 
-            if (SecureValue.Decode(gemPenaltyTimer) > 0) UpdateGemPenaltyTimer(SecureValue.Decode(gemPenaltyTimer) - Time.deltaTime, 0, false);
+            if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(gemPenaltyTimer) > 0) UpdateGemPenaltyTimer(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(gemPenaltyTimer) - Time.deltaTime, 0, false);
             else {
-                if (gemPenalty != SecureValue.Encode(0f)) {
+                if (gemPenalty != DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f)) {
                     UpdateGemPenalty(0, 0, false);
                     isWalkSpeedUpdated = true;
                 }
@@ -68,7 +68,7 @@ public partial class PlayerMovement : BasePlayerMovement {
     }
 
     public override bool RunMechanic(Vector3 input) {
-        if (playerNum == 0 && playerController != null && playerController.GetControllers().ContainsKey(SecureValue.Encode(StringTable.AbilityKey()))) {
+        if (playerNum == 0 && playerController != null && playerController.GetControllers().ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(StringTable.AbilityKey()))) {
             RefreshRunState();
             // An active boost or power-up acts as the cooldown.
             if (isTimerSpedUp || poweredUpTimer > 0) return false;
@@ -134,6 +134,6 @@ public partial class PlayerMovement : BasePlayerMovement {
     /// <summary>
     /// Example: speed 10 with penalties 0.2 and 0.1 gives 7.
     /// </summary>
-    public override float GetRunMomentum() => SecureValue.Decode(hidden_runSpeed) * (1f - SecureValue.Decode(energyPenalty) - SecureValue.Decode(gemPenalty));
-    public override float GetWalkMomentum() => SecureValue.Decode(hidden_walkSpeed) * (1f - SecureValue.Decode(energyPenalty) - SecureValue.Decode(gemPenalty));
+    public override float GetRunMomentum() => DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_runSpeed) * (1f - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(energyPenalty) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(gemPenalty));
+    public override float GetWalkMomentum() => DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hidden_walkSpeed) * (1f - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(energyPenalty) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(gemPenalty));
 }

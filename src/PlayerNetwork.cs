@@ -68,8 +68,8 @@ public partial class PlayerNetwork : MonoBehaviour
         {
             soundObject = (((Component)((Component)this).transform.Find(StringTable.SoundChildName())).gameObject);
             soundSource = soundObject.gameObject.GetComponent<AudioSource>();
-            playerManifest = Global.instance.cached_globalPlayerManifest;
-            multiplayer = Global.instance.cached_sfsMultiplayer;
+            playerManifest = CachedReferences.instance.cached_globalPlayerManifest;
+            multiplayer = CachedReferences.instance.cached_sfsMultiplayer;
             UpdateLights();
         }
         if (pSB != null) pSBCollider = pSB.GetComponent<Collider>();
@@ -99,13 +99,13 @@ public partial class PlayerNetwork : MonoBehaviour
             // Otherwise slot 0 is refilled from the lookup on every tick.
             if (UnityBuiltins.parseInt(RoomVariables.GetValue(StringTable.PlayerCountKey())) < ((int)((0 + 1))))
              {
-             PlayerRegistry.ids[((0 + 1 - 1))] = 0L;
-             PlayerRegistry.flags[0] = false;
+             DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[((0 + 1 - 1))] = 0L;
+             DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
              }
             else
              {
-             PlayerRegistry.ids[((0 + 1 - 1))] = RuntimeServices.UnboxInt64(PlayerRegistry.LookupId(UnityBuiltins.parseInt(PlayerVariables.GetValue(StringTable.PlayerIdKey()))));
-             PlayerRegistry.flags[((0 + 1 - 1))] = true;
+             DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[((0 + 1 - 1))] = RuntimeServices.UnboxInt64(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(PlayerVariables.GetValue(StringTable.PlayerIdKey()))));
+             DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[((0 + 1 - 1))] = true;
              }
         }
     }
@@ -119,13 +119,13 @@ public partial class PlayerNetwork : MonoBehaviour
          displayName = StringTable.HostDisplayName();
          StartCoroutine_Auto(WatchActivePlayer());
          }
-        else if (PlayerRegistry.names[playerNum].Length > ((int)((84 - 84))))
+        else if (DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length > ((int)((84 - 84))))
          {
-         displayName = StringTable.Concat(StringTable.NamePrefix(),PlayerRegistry.names[playerNum].ToString(),"_");
+         displayName = StringHelper.Concat(StringTable.NamePrefix(),DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].ToString(),"_");
          }
         else
          {
-         displayName = StringTable.Concat(StringTable.GuestPrefix(),playerNum.ToString(),StringTable.GuestSuffix());
+         displayName = StringHelper.Concat(StringTable.GuestPrefix(),playerNum.ToString(),StringTable.GuestSuffix());
          }
         GetNameTag().SetName(displayName,0);
     }

@@ -35,7 +35,7 @@ public partial class PlayerShoot : MonoBehaviour {
             for (int a = 0; a < magDisplayGOs.Length; a++) if (magDisplayGOs[a] != null) magDisplayGOs[a].SetActive(true);
         }
         if (playerNum == 0) {
-            int b = UnityScript.Lang.UnityBuiltins.parseInt(Obscure.GetString(Keys.Combine(Keys.AmmoPrefix(), Obscure.Reveal(wAmmoType))));
+            int b = UnityScript.Lang.UnityBuiltins.parseInt(Obscure.GetString(StringHelper.Concat(Keys.AmmoPrefix(), Obscure.Reveal(wAmmoType))));
             // Caps the refilled magazine at the reserve count b, but only while infinite ammo is
             // off. With a magazine of 30 and a reserve of 12, the magazine holds 12.
             if (Obscure.Reveal(clipAmmoCheck[currentWeapon]) > b && Obscure.Reveal(infiniteAmmo) < 1) {
@@ -70,10 +70,10 @@ public partial class PlayerShoot : MonoBehaviour {
             // rounds left, index 4 goes dark.
             if (magDisplayGOs != null && magDisplayGOs.Length > 0 && e <= magDisplayGOs.Length - 1 && magDisplayGOs[e] != null) magDisplayGOs[e].SetActive(false);
             if (playerNum == 0) {
-                int g = UnityScript.Lang.UnityBuiltins.parseInt(Obscure.GetString(Keys.Combine(Keys.AmmoPrefix(), Obscure.Reveal(wAmmoType))));
+                int g = UnityScript.Lang.UnityBuiltins.parseInt(Obscure.GetString(StringHelper.Concat(Keys.AmmoPrefix(), Obscure.Reveal(wAmmoType))));
                 if (Obscure.Reveal(infiniteAmmo) < 1) {
                     g--;
-                    Obscure.SetValue(Keys.Combine(Keys.AmmoPrefix(), Obscure.Reveal(wAmmoType)), g);
+                    Obscure.SetValue(StringHelper.Concat(Keys.AmmoPrefix(), Obscure.Reveal(wAmmoType)), g);
                     ammoHud.SetAmmo(Obscure.Reveal(clipAmmoCheck[currentWeapon]), g, 0);
                     if (HudManager.instance != null) {
                         HudManager.instance.playerWeaponUI.UpdateAmmo(Obscure.Reveal(clipAmmoCheck[currentWeapon]), g, 0);

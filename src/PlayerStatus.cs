@@ -11,11 +11,11 @@ public partial class PlayerStatus : MonoBehaviour {
 		// Clearing first means an index of -1 leaves the table empty instead of keeping values
 		// from an earlier key.
 		settingsTable.Clear();
-		int index = PrefsParser.ParseIndex(SecurePrefs.GetString(GameStrings.Concat(playerKey, GameStrings.SettingsIndexSuffix())));
+		int index = PrefsParser.ParseIndex(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(playerKey, GameStrings.SettingsIndexSuffix())));
 		if (index == -1)
 			return;
 
-		string data = SecurePrefs.GetString(GameStrings.Concat(GameStrings.SettingsEntryPrefix(), index.ToString(), GameStrings.SettingsEntrySuffix()));
+		string data = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(GameStrings.SettingsEntryPrefix(), index.ToString(), GameStrings.SettingsEntrySuffix()));
 		if (data != GameStrings.NoSettings()) {
 			string[] entries = data.Split(new char[]{ ',' });
 			for (int i = 0; i < entries.Length; i++) {
@@ -73,8 +73,8 @@ public partial class PlayerStatus : MonoBehaviour {
 		if (!wDbg) {
 			voiceObject = transform.Find(GameStrings.VoiceObjectName()).gameObject;
 			voiceSource = voiceObject.gameObject.GetComponent<AudioSource>();
-			globalPlayerManifest = GameCache.instance.cached_globalPlayerManifest;
-			sfsMultiplayer = GameCache.instance.cached_sfsMultiplayer;
+			globalPlayerManifest = CachedReferences.instance.cached_globalPlayerManifest;
+			sfsMultiplayer = CachedReferences.instance.cached_sfsMultiplayer;
 			UpdateLights();
 		}
 
@@ -106,11 +106,11 @@ public partial class PlayerStatus : MonoBehaviour {
 			yield return new WaitForSeconds(0.2f);
 			// Values below 1 mean no one is logged in, and slot 0 is cleared.
 			if (int.Parse(PrefsCodec.GetString(GameStrings.LoggedInKey())) < 1) {
-				PlayerRegistry.playerIds[0] = 0L;
-				PlayerRegistry.playerActive[0] = false;
+				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = 0L;
+				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
 			} else {
-				PlayerRegistry.playerIds[0] = Convert.ToInt64(PlayerRegistry.ToId(int.Parse(SecurePrefs.GetString(GameStrings.LocalPlayerIdKey()))));
-				PlayerRegistry.playerActive[0] = true;
+				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = Convert.ToInt64(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(int.Parse(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameStrings.LocalPlayerIdKey()))));
+				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = true;
 			}
 		}
 	}
@@ -124,10 +124,10 @@ public partial class PlayerStatus : MonoBehaviour {
 			playerKey = GameStrings.LocalPlayerKey();
 			// Only player 0 starts the watcher, because it maintains registry slot 0.
 			StartCoroutine(WatchLocalPlayer());
-		} else if (PlayerRegistry.playerNames[playerNum].Length != 0) {
-			playerKey = GameStrings.Concat(GameStrings.NamedPlayerPrefix(), PlayerRegistry.playerNames[playerNum].ToString(), "_");
+		} else if (DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length != 0) {
+			playerKey = StringHelper.Concat(GameStrings.NamedPlayerPrefix(), DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].ToString(), "_");
 		} else {
-			playerKey = GameStrings.Concat(GameStrings.NumberedPlayerPrefix(), playerNum.ToString(), GameStrings.NumberedPlayerSuffix());
+			playerKey = StringHelper.Concat(GameStrings.NumberedPlayerPrefix(), playerNum.ToString(), GameStrings.NumberedPlayerSuffix());
 		}
 		// This runs after playerKey is final, so the customizer gets the key chosen above.
 		GetCustomizer().ApplyFor(playerKey, 0);

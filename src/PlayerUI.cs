@@ -54,7 +54,7 @@ public partial class PlayerUI : MonoBehaviour
 		}
 		if (!mainPlayer)
 		{
-			mainPlayer = DeathmatchGameLogic.instance.cached_player0;
+			mainPlayer = CachedReferences.instance.cached_player0;
 		}
 		// Runs on a mode change or once before the first apply, so the layer scan is not repeated
 		// every frame.

@@ -8,34 +8,34 @@ public partial class PlayerWeapon : UnityEngine.MonoBehaviour
     /// </summary>
     private void LoadWeaponStats()
     {
-		float damageBonus = SafeValue.Lock(1f);
-		float classDamageBonus = SafeValue.Lock(1f);
+		float damageBonus = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+		float classDamageBonus = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
 		// A non-empty profile for this player selects the profile key; otherwise the local key is
 		// read. A NoneValue cell keeps the default multiplier of 1.
 		if (Session.playerProfiles[playerNum].Length > 0)
 		{
 			if (CellText.Get(GameData.Value(playerStats, GameData.DamageBonusKey())).ToString() != GameData.NoneValue())
 			{
-				damageBonus = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Value(playerStats, GameData.DamageBonusKey()))));
+				damageBonus = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Value(playerStats, GameData.DamageBonusKey()))));
 			}
 		}
 		else if (CellText.Get(GameData.Value(playerStats, GameData.LocalDamageBonusKey())).ToString() != GameData.NoneValue())
 		{
-			damageBonus = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Value(playerStats, GameData.LocalDamageBonusKey()))));
+			damageBonus = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Value(playerStats, GameData.LocalDamageBonusKey()))));
 		}
-		float dexBonus = SafeValue.Lock(0f);
+		float dexBonus = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 		if (Session.playerProfiles[playerNum].Length > 0)
 		{
 			if (CellText.Get(GameData.Value(playerStats, GameData.DexBonusKey())).ToString() != GameData.NoneValue())
 			{
 				// The stored stat is a multiplier, so 1 is subtracted to get the bonus fraction:
 				// 1.2 becomes 0.2. The default is 0, which means no change.
-				dexBonus = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Value(playerStats, GameData.DexBonusKey()))) - 1f);
+				dexBonus = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Value(playerStats, GameData.DexBonusKey()))) - 1f);
 			}
 		}
 		else if (CellText.Get(GameData.Value(playerStats, GameData.LocalDexBonusKey())).ToString() != GameData.NoneValue())
 		{
-			dexBonus = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Value(playerStats, GameData.LocalDexBonusKey()))) - 1f);
+			dexBonus = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Value(playerStats, GameData.LocalDexBonusKey()))) - 1f);
 		}
 		wDxB = dexBonus;
 		int weaponRow = 0;
@@ -43,103 +43,103 @@ public partial class PlayerWeapon : UnityEngine.MonoBehaviour
 		// a knockback multiplier of 1.
 		if (currentSlot == 0)
 		{
-			wWeaponId = SafeValue.Lock(string.Empty);
-			wGunType = SafeValue.Lock(string.Empty);
-			wGunCode = SafeValue.Lock(string.Empty);
-			wArenaCritical = SafeValue.Lock(-1);
-			wArenaAimLock = SafeValue.Lock(-1);
-			wStance = SafeValue.Lock(string.Empty);
+			wWeaponId = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
+			wGunType = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
+			wGunCode = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
+			wArenaCritical = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1);
+			wArenaAimLock = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1);
+			wStance = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
 			// Slot 0 uses a base of 60 ticks scaled by the fire-rate and dex bonuses. Example:
 			// bonus 0.1 and dex 0.2 give 60 * 0.7 = 42.
-			wShotTime = SafeValue.Lock(60f * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(SafeValue.Text(GameData.Value(playerStats, GameData.FireRateBonusKey()))) - SafeValue.Unlock(wDxB)));
-			wFirstShotExplodeDelay = SafeValue.Lock(0f);
-			wShotsFired = SafeValue.Lock(1);
-			wShotVariant = SafeValue.Lock(0);
-			wShotSize = SafeValue.Lock(20);
-			wDamage = SafeValue.Lock(0.5f);
-			wPierceCount = SafeValue.Lock(0);
-			wSpread = SafeValue.Lock(0f);
-			wTurnSpeedMulti = SafeValue.Lock(1f);
-			wMoveSpeedMulti = SafeValue.Lock(1f);
-			wMeleeWeapon = SafeValue.Lock(1);
-			wChainsaw = SafeValue.Lock(0);
-			wExplosive = SafeValue.Lock(0);
-			wScatter = SafeValue.Lock(0);
-			wFlamethrower = SafeValue.Lock(0);
-			wKnockback = SafeValue.Lock(1f);
-			wClipSize = SafeValue.Lock(0);
-			wAccuracyBonus = SafeValue.Lock(0);
-			wRange = SafeValue.Lock(0f);
-			wFireRateMulti = SafeValue.Lock(0);
-			weaponHitAmount = SafeValue.Lock(1f);
-			wGunStrReqDifference = SafeValue.Lock(0);
-			wStrRequirement = SafeValue.Lock(0);
-			wGunProfReqDifference = SafeValue.Lock(0);
-			wProfRequirement = SafeValue.Lock(0);
-			wGunClass = SafeValue.Lock(string.Empty);
-			wSpreadPenaltyMulti = SafeValue.Lock(1f);
-			wAccuracyPenaltyAdd = SafeValue.Lock(0f);
-			wAccuracyPenaltyMulti = SafeValue.Lock(1f);
-			wTurnSpeedPenalty = SafeValue.Lock(1f);
-			wRunEnergyPenalty = SafeValue.Lock(0f);
-			wSwingTimePenalty = SafeValue.Lock(0f);
+			wShotTime = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(60f * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameData.Value(playerStats, GameData.FireRateBonusKey()))) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDxB)));
+			wFirstShotExplodeDelay = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+			wShotsFired = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+			wShotVariant = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+			wShotSize = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(20);
+			wDamage = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.5f);
+			wPierceCount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+			wSpread = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+			wTurnSpeedMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+			wMoveSpeedMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+			wMeleeWeapon = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+			wChainsaw = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+			wExplosive = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+			wScatter = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+			wFlamethrower = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+			wKnockback = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+			wClipSize = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+			wAccuracyBonus = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+			wRange = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+			wFireRateMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+			weaponHitAmount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+			wGunStrReqDifference = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+			wStrRequirement = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+			wGunProfReqDifference = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+			wProfRequirement = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+			wGunClass = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
+			wSpreadPenaltyMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+			wAccuracyPenaltyAdd = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+			wAccuracyPenaltyMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+			wTurnSpeedPenalty = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
+			wRunEnergyPenalty = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+			wSwingTimePenalty = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 			wStanceMatch = false;
 			wUniqueAttributes.Clear();
 			wAltFireAttributes.Clear();
 			wAltFireWeaponCode = string.Empty;
 			wAltFireOn = false;
-			wHasAltFire = SafeValue.Lock(0);
-			wElementalType = SafeValue.Lock(string.Empty);
-			wElementalDuration = SafeValue.Lock(0f);
-			wElementalAmount = SafeValue.Lock(0f);
-			wCycleList = SafeValue.Lock(string.Empty);
-			wCycleIndex = SafeValue.Lock(-1);
+			wHasAltFire = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+			wElementalType = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
+			wElementalDuration = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+			wElementalAmount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+			wCycleList = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
+			wCycleIndex = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1);
 			wCycleParts = new string[0];
-			wSelectiveFireType = SafeValue.Lock(string.Empty);
-			wSelectiveFireDuration = SafeValue.Lock(0f);
-			wSelectiveFireAmount = SafeValue.Lock(0f);
-			wSelectiveFireSplit = SafeValue.Lock(string.Empty);
+			wSelectiveFireType = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
+			wSelectiveFireDuration = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+			wSelectiveFireAmount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+			wSelectiveFireSplit = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
 			// A falloff amount of -1 is the no-weapon default. The falloff start range and
 			// steepness get 5 and 1.
-			wDamageFalloffAmount = SafeValue.Lock(-1f);
-			wDamageFalloffStartRange = SafeValue.Lock(5f);
-			wDamageFalloffSteepness = SafeValue.Lock(1f);
+			wDamageFalloffAmount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+			wDamageFalloffStartRange = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(5f);
+			wDamageFalloffSteepness = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
 			wStageValues = new float[0];
-			wTeslaChainDelay = SafeValue.Lock(0.1f);
-			wTeslaChainRange = SafeValue.Lock(4f);
-			wTeslaChainForceMulti = SafeValue.Lock(1f);
+			wTeslaChainDelay = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
+			wTeslaChainRange = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(4f);
+			wTeslaChainForceMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
 		}
 		else
 		{
-			wWeaponId = SafeValue.Lock(CellText.Get(GameData.SlotCell(playerStats, GameData.EquippedListKey(), slotEquipIndex[currentSlot].ToString(), GameData.EquippedFieldKey())));
+			wWeaponId = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(CellText.Get(GameData.SlotCell(playerStats, GameData.EquippedListKey(), slotEquipIndex[currentSlot].ToString(), GameData.EquippedFieldKey())));
 			// Debug mode swaps in a fixed weapon for two named objects. Debug mode also maxes the
 			// stats below and drops the run-energy penalty.
 			if (wDbg)
 			{
 				if (gameObject.name == GameData.DebugObjectNameA())
 				{
-					wWeaponId = SafeValue.Lock(GameData.DebugWeaponA());
+					wWeaponId = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(GameData.DebugWeaponA());
 				}
 				if (gameObject.name == GameData.DebugObjectNameB())
 				{
-					wWeaponId = SafeValue.Lock(GameData.DebugWeaponB());
+					wWeaponId = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(GameData.DebugWeaponB());
 				}
 			}
 			string separatorText = ",";
 			char[] separatorChars = separatorText.ToCharArray();
 			// The separator used to split the equipped-id list is ','.
 			listSeparator = separatorChars[0];
-			string weaponList = SafeValue.Unlock(wWeaponId);
+			string weaponList = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wWeaponId);
 			// Only profile-backed players store several ids as a comma list. equipListPosition,
 			// indexed by the slot's equip index, chooses which id is used.
 			if (Session.playerProfiles[playerNum].Length > 0 && weaponList.IndexOf(",", 0) > -1)
 			{
 				string[] weaponIds = weaponList.Split(new char[] { listSeparator });
-				wWeaponId = SafeValue.Lock(weaponIds[equipListPosition[slotEquipIndex[currentSlot]]]);
+				wWeaponId = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(weaponIds[equipListPosition[slotEquipIndex[currentSlot]]]);
 			}
 			weaponList = string.Empty;
-			weaponRow = Balance.WeaponRow(SafeValue.Unlock(wWeaponId));
-			wHasAltFire = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.HasAltFireColumn()))));
+			weaponRow = Balance.WeaponRow(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wWeaponId));
+			wHasAltFire = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.HasAltFireColumn()))));
 			// Only player 0 keeps per-slot alt-fire state. It is cleared when the slot now holds a
 			// different weapon or one without alt fire. lastWeaponId is written after the
 			// comparison, so the check sees the previous weapon.
@@ -148,7 +148,7 @@ public partial class PlayerWeapon : UnityEngine.MonoBehaviour
 				if (currentSlot == 1)
 				{
 					wAltFireOn = wAltFireOnWeapon1;
-					if (SafeValue.Unlock(lastWeaponId1) != SafeValue.Unlock(wWeaponId) || SafeValue.Unlock(wHasAltFire) < 1)
+					if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lastWeaponId1) != DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wWeaponId) || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wHasAltFire) < 1)
 					{
 						wAltFireOnWeapon1 = false;
 						wAltFireOn = false;
@@ -158,7 +158,7 @@ public partial class PlayerWeapon : UnityEngine.MonoBehaviour
 				else if (currentSlot == 2)
 				{
 					wAltFireOn = wAltFireOnWeapon2;
-					if (SafeValue.Unlock(lastWeaponId2) != SafeValue.Unlock(wWeaponId) || SafeValue.Unlock(wHasAltFire) < 1)
+					if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lastWeaponId2) != DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wWeaponId) || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wHasAltFire) < 1)
 					{
 						wAltFireOnWeapon2 = false;
 						wAltFireOn = false;
@@ -168,7 +168,7 @@ public partial class PlayerWeapon : UnityEngine.MonoBehaviour
 				else if (currentSlot == 3)
 				{
 					wAltFireOn = wAltFireOnWeapon3;
-					if (SafeValue.Unlock(lastWeaponId3) != SafeValue.Unlock(wWeaponId) || SafeValue.Unlock(wHasAltFire) < 1)
+					if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lastWeaponId3) != DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wWeaponId) || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wHasAltFire) < 1)
 					{
 						wAltFireOnWeapon3 = false;
 						wAltFireOn = false;
@@ -183,10 +183,10 @@ public partial class PlayerWeapon : UnityEngine.MonoBehaviour
 			{
 				wTypeFlag = true;
 			}
-			wStrRequirement = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.StrRequirementColumn()))));
-			wProfRequirement = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ProfRequirementColumn()))));
+			wStrRequirement = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.StrRequirementColumn()))));
+			wProfRequirement = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ProfRequirementColumn()))));
 			string gunClass = CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.GunClassColumn()));
-			wGunClass = SafeValue.Lock(gunClass);
+			wGunClass = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(gunClass);
 			int strRequirement = UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.StrRequirementColumn())));
 			string gunClassName = CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.GunClassColumn()));
 			int playerStrength = UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Value(playerStats, GameData.StrengthKey())));
@@ -199,10 +199,10 @@ public partial class PlayerWeapon : UnityEngine.MonoBehaviour
 			// Each difference is floored at 0, so meeting or passing a requirement never gives a
 			// bonus. Only the proficiency shortfall feeds the penalties below; the strength
 			// difference is only stored.
-			wGunStrReqDifference = SafeValue.Lock(UnityEngine.Mathf.Max(strRequirement - playerStrength, 0));
+			wGunStrReqDifference = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityEngine.Mathf.Max(strRequirement - playerStrength, 0));
 			int profRequirement = UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ProfRequirementColumn())));
-			wGunProfReqDifference = SafeValue.Lock(UnityEngine.Mathf.Max(profRequirement - playerProficiency, 0));
-			float profShortfall = SafeValue.Unlock(wGunProfReqDifference);
+			wGunProfReqDifference = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityEngine.Mathf.Max(profRequirement - playerProficiency, 0));
+			float profShortfall = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wGunProfReqDifference);
 			int accuracyThreshold = Balance.GetInt(GameData.AccuracyThresholdKey());
 			int spreadThreshold = Balance.GetInt(GameData.SpreadThresholdKey());
 			int runThreshold = Balance.GetInt(GameData.RunThresholdKey());
@@ -359,31 +359,31 @@ public partial class PlayerWeapon : UnityEngine.MonoBehaviour
 			// Below it the clamp minimum never applies, because the neutral value is used instead.
 			if (!(profShortfall <= accuracyThreshold))
 			{
-				wAccuracyPenaltyMulti = SafeValue.Lock(accuracyMulti);
+				wAccuracyPenaltyMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(accuracyMulti);
 			}
 			else
 			{
-				wAccuracyPenaltyMulti = SafeValue.Lock(1f);
+				wAccuracyPenaltyMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
 			}
 			if (!(profShortfall <= accuracyThreshold))
 			{
 				// Unlike the other penalties, the additive accuracy penalty is not floored into
 				// steps: it is shortfall / step, then clamped.
-				wAccuracyPenaltyAdd = SafeValue.Lock(UnityEngine.Mathf.Clamp(profShortfall / accuracyAddStep, accuracyAddMin, accuracyAddMax));
+				wAccuracyPenaltyAdd = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityEngine.Mathf.Clamp(profShortfall / accuracyAddStep, accuracyAddMin, accuracyAddMax));
 			}
 			else
 			{
-				wAccuracyPenaltyAdd = SafeValue.Lock(0f);
+				wAccuracyPenaltyAdd = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 			}
 			if (!(profShortfall <= spreadThreshold))
 			{
 				// The spread penalty is added to 1 as a multiplier, so 0.3 gives 1.3 times the
 				// spread.
-				wSpreadPenaltyMulti = SafeValue.Lock(1f + spreadPenalty);
+				wSpreadPenaltyMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f + spreadPenalty);
 			}
 			else
 			{
-				wSpreadPenaltyMulti = SafeValue.Lock(1f);
+				wSpreadPenaltyMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
 			}
 			float runSteps = UnityEngine.Mathf.Floor(profShortfall / runStep);
 			float runPenalty = 0;
@@ -397,16 +397,16 @@ public partial class PlayerWeapon : UnityEngine.MonoBehaviour
 			}
 			// The chainsaw scale resets to 1 on every load and becomes 0.075 only when the row is
 			// a chainsaw.
-			wChainsawScale = SafeValue.Lock(1f);
+			wChainsawScale = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
 			if (!wDbg)
 			{
 				// The run penalty is a fraction of the mover's full energy. Example: maxRunEnergy
 				// 100 with a penalty of 0.2 gives 20.
-				wRunEnergyPenalty = SafeValue.Lock(movementComponent.maxRunEnergy * runPenalty);
+				wRunEnergyPenalty = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(movementComponent.maxRunEnergy * runPenalty);
 			}
 			else
 			{
-				wRunEnergyPenalty = SafeValue.Lock(0f);
+				wRunEnergyPenalty = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 			}
 			float turnSteps = UnityEngine.Mathf.Floor(profShortfall / turnStep);
 			float turnPenalty = UnityEngine.Mathf.Clamp(turnSteps * turnPerStep, turnMin, turnMax);
@@ -414,68 +414,68 @@ public partial class PlayerWeapon : UnityEngine.MonoBehaviour
 			{
 				// The turn penalty is subtracted from a multiplier of 1, so a penalty of 0.15
 				// leaves 85% turn speed.
-				wTurnSpeedPenalty = SafeValue.Lock(1f - turnPenalty);
+				wTurnSpeedPenalty = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f - turnPenalty);
 			}
 			else
 			{
-				wTurnSpeedPenalty = SafeValue.Lock(1f);
+				wTurnSpeedPenalty = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
 			}
 			float swingSteps = UnityEngine.Mathf.Floor(profShortfall / swingStep);
 			float swingPenalty = UnityEngine.Mathf.Clamp(swingSteps * swingPerStep, swingMin, swingMax);
 			// The swing-time penalty applies only to rows whose melee column is above 0.
 			if (!(profShortfall <= swingThreshold) && UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.MeleeColumn()))) > 0)
 			{
-				wSwingTimePenalty = SafeValue.Lock(swingPenalty);
+				wSwingTimePenalty = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(swingPenalty);
 			}
 			else
 			{
-				wSwingTimePenalty = SafeValue.Lock(0f);
+				wSwingTimePenalty = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 			}
-			wStance = SafeValue.Lock(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.StanceColumn())));
+			wStance = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.StanceColumn())));
 			activeStance = wStance;
-			wGunCode = SafeValue.Lock(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.GunCodeColumn())));
-			wGunType = SafeValue.Lock(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.GunTypeColumn())));
+			wGunCode = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.GunCodeColumn())));
+			wGunType = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.GunTypeColumn())));
 			// Table shot time is stretched by the swing penalty and shrunk by the fire-rate and
 			// dex bonuses. Example: 30 * (1 + 0.2) * (1 - 0.1 - 0.2) = 25.2.
-			wShotTime = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ShotTimeColumn()))) * (1f + SafeValue.Unlock(wSwingTimePenalty)) * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(SafeValue.Text(GameData.Value(playerStats, GameData.FireRateBonusKey()))) - SafeValue.Unlock(wDxB)));
-			wFirstShotExplodeDelay = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.FirstShotExplodeDelayColumn()))));
-			wShotsFired = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ShotsFiredColumn()))));
-			wShotVariant = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ShotVariantColumn()))));
-			wShotSize = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ShotSizeColumn()))));
+			wShotTime = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ShotTimeColumn()))) * (1f + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSwingTimePenalty)) * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameData.Value(playerStats, GameData.FireRateBonusKey()))) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDxB)));
+			wFirstShotExplodeDelay = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.FirstShotExplodeDelayColumn()))));
+			wShotsFired = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ShotsFiredColumn()))));
+			wShotVariant = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ShotVariantColumn()))));
+			wShotSize = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ShotSizeColumn()))));
 			// Damage is stored as the table value plus 1. The display figure below adds the same
 			// 1.
-			wDamage = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.DamageColumn()))) + 1f);
-			wPierceCount = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.PierceColumn()))));
-			wSpread = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.SpreadColumn()))));
-			wTurnSpeedMulti = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.TurnSpeedColumn()))));
-			wMoveSpeedMulti = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.MoveSpeedColumn()))));
-			wMeleeWeapon = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.MeleeColumn()))));
-			wChainsaw = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ChainsawColumn()))));
-			wExplosive = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ExplosiveColumn()))));
-			wScatter = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ScatterColumn()))));
-			wFlamethrower = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.FlamethrowerColumn()))));
-			wKnockback = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.KnockbackColumn()))));
-			wClipSize = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ClipSizeColumn()))));
-			wAccuracyBonus = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.AccuracyBonusColumn()))));
-			wRange = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.RangeColumn()))));
+			wDamage = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.DamageColumn()))) + 1f);
+			wPierceCount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.PierceColumn()))));
+			wSpread = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.SpreadColumn()))));
+			wTurnSpeedMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.TurnSpeedColumn()))));
+			wMoveSpeedMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.MoveSpeedColumn()))));
+			wMeleeWeapon = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.MeleeColumn()))));
+			wChainsaw = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ChainsawColumn()))));
+			wExplosive = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ExplosiveColumn()))));
+			wScatter = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ScatterColumn()))));
+			wFlamethrower = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.FlamethrowerColumn()))));
+			wKnockback = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.KnockbackColumn()))));
+			wClipSize = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ClipSizeColumn()))));
+			wAccuracyBonus = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.AccuracyBonusColumn()))));
+			wRange = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.RangeColumn()))));
 			// This is the inverse of the shot-time factor: 1 + fire-rate bonus + dex. Example: 0.1
 			// and 0.2 give 1.3.
-			wFireRateMulti = SafeValue.Lock(1 + UnityScript.Lang.UnityBuiltins.parseFloat(SafeValue.Text(GameData.Value(playerStats, GameData.FireRateBonusKey()))) + SafeValue.Unlock(wDxB));
-			if (SafeValue.Unlock(wChainsaw) != 0)
+			wFireRateMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1 + UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameData.Value(playerStats, GameData.FireRateBonusKey()))) + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDxB));
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw) != 0)
 			{
-				wChainsawScale = SafeValue.Lock(0.075f);
+				wChainsawScale = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.075f);
 				// wShotTime above has already used the swing penalty, so clearing it here only
 				// changes wSwingTimePenalty as read later.
-				wSwingTimePenalty = SafeValue.Lock(0f);
+				wSwingTimePenalty = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 			}
-			wArenaCritical = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ArenaCriticalColumn()))));
-			wArenaAimLock = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ArenaAimLockColumn()))));
+			wArenaCritical = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ArenaCriticalColumn()))));
+			wArenaAimLock = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ArenaAimLockColumn()))));
 			string ammoCostText = CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.AmmoCostColumn()));
 			// An empty ammo-cost cell means a cost of 0 instead of being parsed.
-			wAmmoCost = SafeValue.Lock(0);
+			wAmmoCost = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 			if (!string.IsNullOrEmpty(ammoCostText))
 			{
-				wAmmoCost = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(ammoCostText));
+				wAmmoCost = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(ammoCostText));
 			}
 			wStanceMatch = false;
 			// The stance match holds only when the stance cell equals the match value exactly.
@@ -526,33 +526,33 @@ public partial class PlayerWeapon : UnityEngine.MonoBehaviour
 			// A pierce attribute overrides the table's pierce column.
 			if (wUniqueAttributes.ContainsKey(GameData.PierceAttributeKey()))
 			{
-				wPierceCount = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(wUniqueAttributes[GameData.PierceAttributeKey()]));
+				wPierceCount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(wUniqueAttributes[GameData.PierceAttributeKey()]));
 			}
 			if (wUniqueAttributes.ContainsKey(GameData.HitAmountAttributeKey()))
 			{
-				weaponHitAmount = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[GameData.HitAmountAttributeKey()]));
+				weaponHitAmount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[GameData.HitAmountAttributeKey()]));
 			}
 			else
 			{
 				// With no hit-amount attribute the amount is 1. The hit count restarts at 0 on
 				// each load.
-				weaponHitAmount = SafeValue.Lock(1);
+				weaponHitAmount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
 			}
 			currentWeaponHitCount = 0;
-			wElementalType = SafeValue.Lock(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ElementalTypeColumn())));
-			wElementalDuration = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ElementalDurationColumn()))));
-			wElementalAmount = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ElementalAmountColumn()))));
+			wElementalType = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ElementalTypeColumn())));
+			wElementalDuration = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ElementalDurationColumn()))));
+			wElementalAmount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.ElementalAmountColumn()))));
 			// The cycle list is colon-separated. An index of -1 means no entry has been used yet.
 			if (wUniqueAttributes.ContainsKey(GameData.CycleAttributeKey()))
 			{
-				wCycleList = SafeValue.Lock(wUniqueAttributes[GameData.CycleAttributeKey()]);
-				wCycleIndex = SafeValue.Lock(-1);
+				wCycleList = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(wUniqueAttributes[GameData.CycleAttributeKey()]);
+				wCycleIndex = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1);
 				wCycleParts = wUniqueAttributes[GameData.CycleAttributeKey()].Split(new char[] { ":"[0] });
 			}
 			else
 			{
-				wCycleList = SafeValue.Lock(string.Empty);
-				wCycleIndex = SafeValue.Lock(-1);
+				wCycleList = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
+				wCycleIndex = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1);
 				wCycleParts = new string[0];
 			}
 			// Stage values are colon-separated numbers, one float per part. No attribute gives an
@@ -570,46 +570,46 @@ public partial class PlayerWeapon : UnityEngine.MonoBehaviour
 			{
 				wStageValues = new float[0];
 			}
-			wSelectiveFireType = SafeValue.Lock(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.SelectiveFireTypeColumn())));
+			wSelectiveFireType = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.SelectiveFireTypeColumn())));
 			// The burst or selective-fire duration is scaled by the same fire-rate and dex factor
 			// as the shot time.
-			wSelectiveFireDuration = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.SelectiveFireDurationColumn()))) * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(SafeValue.Text(GameData.Value(playerStats, GameData.FireRateBonusKey()))) - SafeValue.Unlock(wDxB)));
-			wSelectiveFireAmount = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.SelectiveFireAmountColumn()))));
-			wSelectiveFireSplit = SafeValue.Lock(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.SelectiveFireSplitColumn())));
-			wDamageFalloffAmount = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.DamageFalloffAmountColumn()))));
-			wDamageFalloffStartRange = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.DamageFalloffStartRangeColumn()))));
-			wDamageFalloffSteepness = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.DamageFalloffSteepnessColumn()))));
+			wSelectiveFireDuration = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.SelectiveFireDurationColumn()))) * (1 - UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameData.Value(playerStats, GameData.FireRateBonusKey()))) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDxB)));
+			wSelectiveFireAmount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.SelectiveFireAmountColumn()))));
+			wSelectiveFireSplit = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.SelectiveFireSplitColumn())));
+			wDamageFalloffAmount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.DamageFalloffAmountColumn()))));
+			wDamageFalloffStartRange = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.DamageFalloffStartRangeColumn()))));
+			wDamageFalloffSteepness = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.DamageFalloffSteepnessColumn()))));
 			// For burst fire, the burst must fit inside one shot cycle. Shot time counts 1/60 s
 			// ticks, since shots per second is 60 / shot time. Example: shot time 30, amount 3,
 			// duration 0.3 s, fixedDeltaTime 0.02 gives 0.3 / 0.02 * 3 = 45, which is more than
 			// 30. The duration is then cut to 30 / 60 / 3, about 0.167 s.
-			if (SafeValue.Unlock(wSelectiveFireType) == GameData.BurstFireType() && !(SafeValue.Unlock(wShotTime) >= SafeValue.Unlock(wSelectiveFireDuration) / UnityEngine.Time.fixedDeltaTime * SafeValue.Unlock(wSelectiveFireAmount)))
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireType) == GameData.BurstFireType() && !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime) >= DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireDuration) / UnityEngine.Time.fixedDeltaTime * DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireAmount)))
 			{
-				wSelectiveFireDuration = SafeValue.Lock(SafeValue.Unlock(wShotTime) / 60 / SafeValue.Unlock(wSelectiveFireAmount));
+				wSelectiveFireDuration = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime) / 60 / DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireAmount));
 			}
 			// The tesla chain values are set to defaults only in the slot-0 branch. For a weapon
 			// without these attributes they keep whatever the previous load left.
 			if (wUniqueAttributes.ContainsKey(GameData.TeslaChainDelayKey()))
 			{
-				wTeslaChainDelay = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[GameData.TeslaChainDelayKey()]));
+				wTeslaChainDelay = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[GameData.TeslaChainDelayKey()]));
 			}
 			if (wUniqueAttributes.ContainsKey(GameData.TeslaChainRangeKey()))
 			{
-				wTeslaChainRange = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[GameData.TeslaChainRangeKey()]));
+				wTeslaChainRange = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[GameData.TeslaChainRangeKey()]));
 			}
 			if (wUniqueAttributes.ContainsKey(GameData.TeslaChainForceMultiKey()))
 			{
-				wTeslaChainForceMulti = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[GameData.TeslaChainForceMultiKey()]));
+				wTeslaChainForceMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[GameData.TeslaChainForceMultiKey()]));
 			}
 		}
 		// The damage bonus and class damage bonus are set after the branch, so an empty slot gets
 		// them too.
 		wDB = damageBonus;
-		string classDamageKey = Balance.ClassDamageKey(SafeValue.Unlock(wGunType));
+		string classDamageKey = Balance.ClassDamageKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wGunType));
 		// An empty class key, or a NoneValue stat, keeps the class multiplier at 1.
 		if (!string.IsNullOrEmpty(classDamageKey) && CellText.Get(GameData.Value(playerStats, classDamageKey)).ToString() != GameData.NoneValue())
 		{
-			classDamageBonus = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Value(playerStats, classDamageKey))));
+			classDamageBonus = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Value(playerStats, classDamageKey))));
 		}
 		wCDB = classDamageBonus;
 		// On-screen figures are only computed for player 0, and the display totals are reset
@@ -617,7 +617,7 @@ public partial class PlayerWeapon : UnityEngine.MonoBehaviour
 		if (playerNum == 0)
 		{
 			SafeValue.ResetDisplay();
-			float damageScale = ScaleDamage(UnityScript.Lang.UnityBuiltins.parseFloat(SafeValue.Unlock(wDamage)));
+			float damageScale = ScaleDamage(UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamage)));
 			// Shots per second use the raw table shot time, without bonuses or penalties. Example:
 			// 30 ticks gives 2 per second. Non-melee weapons multiply this by pellets per shot,
 			// and explosives by 5.
@@ -633,44 +633,44 @@ public partial class PlayerWeapon : UnityEngine.MonoBehaviour
 			damageScale *= 1.23f;
 			// Example: damage column 9, so 10, times 2 shots per second times damageScale times
 			// damageBonus.
-			SafeValue.displayDamagePerSecond = SafeValue.Lock((UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.DamageColumn()))) + 1f) * shotsPerSecond * damageScale * SafeValue.Unlock(damageBonus));
+			SafeValue.displayDamagePerSecond = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.DamageColumn()))) + 1f) * shotsPerSecond * damageScale * DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(damageBonus));
 			// The knockback display is derived from damage, not from the knockback column. The
 			// column only decides whether it is shown or zeroed.
-			SafeValue.displayKnockback = SafeValue.Lock((UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.DamageColumn()))) + 1f) * 4f * damageScale * SafeValue.Unlock(damageBonus));
+			SafeValue.displayKnockback = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.DamageColumn()))) + 1f) * 4f * damageScale * DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(damageBonus));
 			if (!(UnityScript.Lang.UnityBuiltins.parseFloat(CellText.Get(GameData.Cell(GameData.WeaponTable(), weaponRow.ToString(), GameData.KnockbackColumn()))) > 0))
 			{
-				SafeValue.displayKnockback = SafeValue.Lock(0f);
+				SafeValue.displayKnockback = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 			}
-			SafeValue.displayExtra = SafeValue.Lock(0f);
-			SafeValue.displayExtraCount = SafeValue.Lock(0);
+			SafeValue.displayExtra = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+			SafeValue.displayExtraCount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 		}
-		fKnockback = SafeValue.Lock(0);
-		fSpread = SafeValue.Lock(0f);
-		fAccuracy = SafeValue.Lock(0);
+		fKnockback = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+		fSpread = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		fAccuracy = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 		// Weapons with spread 0 or less keep fSpread at 0.
-		if (!(SafeValue.Unlock(wSpread) <= 0))
+		if (!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSpread) <= 0))
 		{
 			// The base is 15, or 60 with any proficiency shortfall. Example: stat 2, spread 3,
 			// multiplier 1.3 gives 15 + 2 * 3.9 = 22.8.
 			int spreadBase = 15;
-			if (SafeValue.Unlock(wGunProfReqDifference) > 0)
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wGunProfReqDifference) > 0)
 			{
 				spreadBase = 60;
 			}
-			fSpread = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseFloat(spreadBase + UnityScript.Lang.UnityBuiltins.parseFloat(SafeValue.Text(GameData.Value(playerStats, GameData.SpreadStatKey()))) * (SafeValue.Unlock(wSpread) * SafeValue.Unlock(wSpreadPenaltyMulti))));
+			fSpread = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(spreadBase + UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameData.Value(playerStats, GameData.SpreadStatKey()))) * (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSpread) * DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSpreadPenaltyMulti))));
 		}
-		if (!(SafeValue.Unlock(wKnockback) <= 0))
+		if (!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wKnockback) <= 0))
 		{
 			// The knockback stat times the weapon knockback is truncated to an int.
-			fKnockback = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(UnityScript.Lang.UnityBuiltins.parseFloat(SafeValue.Text(GameData.Value(playerStats, GameData.KnockbackStatKey()))) * UnityScript.Lang.UnityBuiltins.parseFloat(SafeValue.Unlock(wKnockback))));
+			fKnockback = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameData.Value(playerStats, GameData.KnockbackStatKey()))) * UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wKnockback))));
 		}
 		// Accuracy is stat * penalty multiplier + weapon bonus + additive penalty, truncated to an
 		// int. Example: 50 * 0.8 + 5 + 2 = 47.
-		fAccuracy = SafeValue.Lock(UnityScript.Lang.UnityBuiltins.parseInt(UnityScript.Lang.UnityBuiltins.parseFloat(SafeValue.Text(Boo.Lang.Runtime.RuntimeServices.op_Addition(playerStats, GameData.AccuracyStatKey()))) * SafeValue.Unlock(wAccuracyPenaltyMulti) + UnityScript.Lang.UnityBuiltins.parseFloat(SafeValue.Unlock(wAccuracyBonus) + SafeValue.Unlock(wAccuracyPenaltyAdd))));
+		fAccuracy = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(playerStats, GameData.AccuracyStatKey()))) * DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wAccuracyPenaltyMulti) + UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wAccuracyBonus) + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wAccuracyPenaltyAdd))));
 		// Negative accuracy is raised to 0.
-		if (SafeValue.Unlock(fAccuracy) < 0)
+		if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy) < 0)
 		{
-			fAccuracy = SafeValue.Lock(0);
+			fAccuracy = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 		}
     }
 }

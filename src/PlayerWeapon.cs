@@ -299,7 +299,7 @@ public partial class PlayerWeapon : MonoBehaviour
 				// by the 0.7 factor.
 				float length = animationMesh[fireAnimation].clip.length * 60;
 				
-				float time = UnityBuiltins.parseFloat(length / Protected.Get(wShotTime));
+				float time = UnityBuiltins.parseFloat(length / DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime));
 				   
 				if(time < 1)
 					time = 1.0f;
@@ -322,7 +322,7 @@ public partial class PlayerWeapon : MonoBehaviour
 				
 				length = animationMesh[reloadAnimation].clip.length * 60;
 				
-				time = UnityBuiltins.parseFloat(length / Protected.Get(wShotTime)); 
+				time = UnityBuiltins.parseFloat(length / DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime)); 
 				
 				if(time < 1)
 					time = 1.0f;
@@ -339,9 +339,9 @@ public partial class PlayerWeapon : MonoBehaviour
 				
 				// Loaded ammo is capped at the clip size for non-melee weapons. slotAmmoCheck is
 				// written alongside slotAmmo so the two stay in step.
-				if(Protected.Get(slotAmmo[curSlot]) > Protected.Get(clipSize) && Protected.Get(wMeleeWeapon) == 0)
+				if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(slotAmmo[curSlot]) > DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(clipSize) && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMeleeWeapon) == 0)
 				{
-					slotAmmoCheck[curSlot] = Secure(Protected.Get(clipSize));
+					slotAmmoCheck[curSlot] = Secure(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(clipSize));
 					slotAmmo[curSlot] = clipSize;
 				}
 				
@@ -350,28 +350,28 @@ public partial class PlayerWeapon : MonoBehaviour
 				{
 					// The stored maximum is read from text saved under the key plus the weapon id.
 					// Infinite ammo skips this cap.
-					int t = UnityBuiltins.parseInt(Protected.LoadText(Strings.MaxAmmoKey() + Protected.Get(wId)));
+					int t = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.MaxAmmoKey() + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wId)));
 					
-					if(Protected.Get(slotAmmo[curSlot]) > t
-						&& Protected.Get(wMeleeWeapon) == 0
-						&& Protected.Get(infiniteAmmo) != 1)
+					if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(slotAmmo[curSlot]) > t
+						&& DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMeleeWeapon) == 0
+						&& DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(infiniteAmmo) != 1)
 					{
 						slotAmmoCheck[curSlot] = Secure(t);
-						slotAmmo[curSlot] = Protected.Wrap(t);
+						slotAmmo[curSlot] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(t);
 					}
 					weaponIsReloading = false;
 					
 					ammoDisplay.blinkTimer = 0;
 					
-					t = UnityBuiltins.parseInt(Protected.LoadText(Strings.MaxAmmoKey() + Protected.Get(wId)));
+					t = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.MaxAmmoKey() + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wId)));
 					// With infinite ammo, the display shows 999 as the maximum.
-					if(Protected.Get(infiniteAmmo) == 1)
+					if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(infiniteAmmo) == 1)
 						t = 999;
-					ammoDisplay.SetAmmo(Protected.Get(slotAmmo[curSlot]), t, Protected.Get(wMeleeWeapon));
+					ammoDisplay.SetAmmo(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(slotAmmo[curSlot]), t, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMeleeWeapon));
 					
 					if(TeamPlayerUI.instance != null)
 					{
-						TeamPlayerUI.instance.playerWeaponUI.UpdateBullets(Protected.Get(slotAmmo[curSlot]), t, Protected.Get(wMeleeWeapon));
+						TeamPlayerUI.instance.playerWeaponUI.UpdateBullets(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(slotAmmo[curSlot]), t, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMeleeWeapon));
 					}
 				}
 				
@@ -379,9 +379,9 @@ public partial class PlayerWeapon : MonoBehaviour
 				// cooldown. The check value is taken from the new shot time, so it matches
 				// activeShotTime.
 				reloadAudioSource.Stop();
-				fireCooldown = Protected.Wrap(0f);
+				fireCooldown = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 				fireCooldownCheck = Secure(0f);
-				shotTimeCheck = Secure(Protected.Get(wShotTime));
+				shotTimeCheck = Secure(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime));
 				activeShotTime = wShotTime;
 				shotQueued = false;
 				
@@ -410,7 +410,7 @@ public partial class PlayerWeapon : MonoBehaviour
 				}
 				
 				// A nozzle and muzzle flash are set up only for ranged weapons and the chainsaw.
-				if(Protected.Get(wMeleeWeapon) == 0 || Protected.Get(wChainsaw) != 0)
+				if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMeleeWeapon) == 0 || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw) != 0)
 				{
 					GameObject nozzle = parts.FindPart(gender + "_" + modelName + Strings.NozzleSuffix());
 					currentNozzle = nozzle;
@@ -477,7 +477,7 @@ public partial class PlayerWeapon : MonoBehaviour
 				
 				gNozzAudioSource.Stop();
 				gNozzAudioSource.volume = ScaledVolume(0.75f);
-				if(Protected.Get(wMeleeWeapon) != 0)
+				if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMeleeWeapon) != 0)
 				{
 					// Melee volume is set directly and is not passed through ScaledVolume.
 					gNozzAudioSource.volume = 0.9f;
@@ -485,7 +485,7 @@ public partial class PlayerWeapon : MonoBehaviour
 				gNozzAudioSource.loop = false;
 				// The chainsaw and flamethrower loops start at once. The flamethrower block comes
 				// later, so it overrides the volume, loop and clip set above.
-				if(Protected.Get(wChainsaw) != 0)
+				if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw) != 0)
 				{
 					gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
 					gNozzAudioSource.volume = ScaledVolume(0.55f);
@@ -497,7 +497,7 @@ public partial class PlayerWeapon : MonoBehaviour
 						gNozzAudioSource.clip = globalManifest.LoadSound(wUniqueAttributes[Strings.ChainsawSoundKey()]);
 					gNozzAudioSource.Play();
 				}
-				else if(Protected.Get(wMeleeWeapon) != 0)
+				else if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMeleeWeapon) != 0)
 				{
 					gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
 					gNozzAudioSource.clip = globalManifest.LoadSound(meleeSound);
@@ -505,9 +505,9 @@ public partial class PlayerWeapon : MonoBehaviour
 				else
 				{
 					gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
-					gNozzAudioSource.clip = globalManifest.LoadSound(Protected.Get(wId));
+					gNozzAudioSource.clip = globalManifest.LoadSound(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wId));
 				}
-				if(Protected.Get(wFlamethrower) != 0)
+				if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFlamethrower) != 0)
 				{
 					gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
 					gNozzAudioSource.volume = ScaledVolume(0.45f);
@@ -528,17 +528,17 @@ public partial class PlayerWeapon : MonoBehaviour
 				// the loud tag then replaces even that with 20, and noise reduction scales
 				// whatever is left, so 20 with a reduction of 0.25 gives 15.
 				shotNoise = 10f;
-				if(!(Protected.Get(wShotTime) >= 0.5f))
+				if(!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime) >= 0.5f))
 					shotNoise *= 2;
-				if(Protected.Get(wExplosive) != 0)
+				if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wExplosive) != 0)
 					shotNoise *= 3;
-				if(Protected.Get(wFlamethrower) == 1)
+				if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFlamethrower) == 1)
 					shotNoise *= 3f;
-				if(Protected.Get(wGunType) == Strings.AutoGunType())
+				if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wGunType) == Strings.AutoGunType())
 					shotNoise *= 1.1f;
-				if(Protected.Get(wSilenced) == 1)
+				if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSilenced) == 1)
 					shotNoise = 0.2f;
-				if(Protected.Get(wId).IndexOf(Strings.LoudWeaponTag(), 0) > -1)
+				if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wId).IndexOf(Strings.LoudWeaponTag(), 0) > -1)
 					shotNoise = 20f;
 				if(wUniqueAttributes.ContainsKey(Strings.NoiseReductionKey()))
 				{
@@ -577,7 +577,7 @@ public partial class PlayerWeapon : MonoBehaviour
 					
 					// The running loop is restarted only when it is not already the current clip,
 					// so held fire does not keep restarting the sound.
-					if(Protected.Get(wChainsaw) != 0 && gNozzAudioSource.clip != globalManifest.LoadSound(Strings.ChainsawRunSound()))
+					if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw) != 0 && gNozzAudioSource.clip != globalManifest.LoadSound(Strings.ChainsawRunSound()))
 					{
 						gNozzAudioSource.loop = true;
 						gNozzAudioSource.pitch = 1f;
@@ -590,7 +590,7 @@ public partial class PlayerWeapon : MonoBehaviour
 						gNozzAudioSource.Stop();
 						gNozzAudioSource.Play();
 					}
-					if(Protected.Get(wFlamethrower) != 0 && gNozzAudioSource.clip != globalManifest.LoadSound(Strings.FlameLoopSound()))
+					if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFlamethrower) != 0 && gNozzAudioSource.clip != globalManifest.LoadSound(Strings.FlameLoopSound()))
 					{
 						gNozzAudioSource.loop = true;
 						gNozzAudioSource.pitch = 1f;

@@ -32,22 +32,22 @@ public partial class PlayerWeapons : MonoBehaviour
                 DFEA26_3eb76f959600e1d3baaca8ac395b9579299a2c24 = 17 - DFEA26_1a2415fe9dd9bd67a80c1ebad2895a8e97186f2f;
             }
             // The popup shows half the base damage. For example, a baseDamage of 30 appears as 15.
-            GameVFX.SpawnDamageText(playerNum, sGameGui.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", baseDamage, half)), (Vector3)direction, RuntimeServices.UnboxInt32(critLevel));
+            GameVFX.SpawnDamageText(playerNum, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(hit.point), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", baseDamage, half)), (Vector3)direction, RuntimeServices.UnboxInt32(critLevel));
             DFEA26_1aef84a75b79cbca0e55c030d1abc0e1b0b9be46 = (int)damage;
         }
         if (DFEA26_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit || HumanController.IsEnemy(hitPlayer, pvpStatus, playerNum)) {
             // This block runs only when a non-zero player hits player 0, and only if the decoded
             // next-hit time is earlier than now. It stores now as the next-hit time, so at most
             // one hit is counted per realtime instant.
-            if (hitPlayer.playerNum == 0 && playerNum != 0 && !(SecureValues.Decode(SecureValues.nextHumanHitTime) >= Time.realtimeSinceStartup)) {
-                SecureValues.nextHumanHitTime = SecureValues.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
+            if (hitPlayer.playerNum == 0 && playerNum != 0 && !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup)) {
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
                 // parseFloat lets baseDamage arrive as any boxed type. Half of it is added to the
                 // human damage total, so a baseDamage of 40 adds 20.
                 var addedDamage = RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[]{baseDamage}, typeof(MonoBehaviour)), half);
                 // Both values are stored encoded, so the running total is decoded, increased and
                 // re-encoded rather than added to in place.
-                var newTotal = RuntimeServices.InvokeBinaryOperator("op_Addition", SecureValues.Decode(SecureValues.humanDamageTotal), addedDamage);
-                SecureValues.humanDamageTotal = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(SecureValues), "DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d", new object[]{newTotal}, typeof(MonoBehaviour)));
+                var newTotal = RuntimeServices.InvokeBinaryOperator("op_Addition", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad), addedDamage);
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7), "DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d", new object[]{newTotal}, typeof(MonoBehaviour)));
                 DFEA26_9a04b6b127c238659c30c4ea713648eaa6751238 = -2;
             }
             // Only local player 0 sees the hit marker.
@@ -59,7 +59,7 @@ public partial class PlayerWeapons : MonoBehaviour
             RegisterHit(1, DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
             DFEA26_9a04b6b127c238659c30c4ea713648eaa6751238 = 47 - DFEA26_476a0742b60da664a0ca42623bcbf4aca6d33df8;
             // The per-weapon hit count only grows while the decoded weaponHitAmount is above zero.
-            if (!(SecureValues.Decode(weaponHitAmount) <= 0)) {
+            if (!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponHitAmount) <= 0)) {
                 currentWeaponHitCount++;
                 DFEA26_e9af202cba5e36f1bf89ef4e7fb94e234dc20e83 = DFEA26_62719ec9854b705a5e6154237a55a1d9da06c7fa + DFEA26_1d391719b3894045e00cab9f7939d73c605a8dcd;
             }

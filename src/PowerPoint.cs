@@ -25,7 +25,7 @@ public partial class PowerPoint : MonoBehaviour
 			Progress.Save ( false );
 		}
 		LoadingState.busy = false;
-		GameObject player = PlayerCache.instance.cached_player0;
+		GameObject player = CachedReferences.instance.cached_player0;
 		if ( player )
 		{
 			var body = player.GetComponent<Rigidbody> ();
@@ -55,7 +55,7 @@ public partial class PowerPoint : MonoBehaviour
 	{
 		// Attaching waits for Init's save and load to finish.
 		yield return StartCoroutine ( Init ( obj.transform ) );
-		GameObject player = PlayerCache.instance.cached_player0;
+		GameObject player = CachedReferences.instance.cached_player0;
 		if ( player )
 		{
 			Attach ( obj, player, 1f );
@@ -66,7 +66,7 @@ public partial class PowerPoint : MonoBehaviour
 	IEnumerator Activate ( WarpGate obj )
 	{
 		yield return StartCoroutine ( Init ( obj.transform ) );
-		GameObject player = PlayerCache.instance.cached_player0;
+		GameObject player = CachedReferences.instance.cached_player0;
 		if ( player )
 		{
 			Attach ( obj, player, 1f );
@@ -77,7 +77,7 @@ public partial class PowerPoint : MonoBehaviour
 	IEnumerator Activate ( WarpDoor obj )
 	{
 		yield return StartCoroutine ( Init ( obj.transform ) );
-		GameObject player = PlayerCache.instance.cached_player0;
+		GameObject player = CachedReferences.instance.cached_player0;
 		if ( player )
 		{
 			Attach ( obj, player, 1f );
@@ -88,7 +88,7 @@ public partial class PowerPoint : MonoBehaviour
 	IEnumerator Activate ( WarpPortal obj )
 	{
 		yield return StartCoroutine ( Init ( obj.transform ) );
-		GameObject player = PlayerCache.instance.cached_player0;
+		GameObject player = CachedReferences.instance.cached_player0;
 		if ( player )
 		{
 			Attach ( obj, player, 1f );
@@ -99,7 +99,7 @@ public partial class PowerPoint : MonoBehaviour
 	IEnumerator Activate ( WarpStone obj )
 	{
 		yield return StartCoroutine ( Init ( obj.transform ) );
-		GameObject player = PlayerCache.instance.cached_player0;
+		GameObject player = CachedReferences.instance.cached_player0;
 		if ( player )
 		{
 			Attach ( obj, player, 1f );

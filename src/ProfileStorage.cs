@@ -7,7 +7,7 @@ using UnityScript.Lang;
 
 [Serializable]
 [Obfuscation(Feature="encryptstrings;encryptconstants", Exclude=false, ApplyToMembers=true)]
-public class ProfileStorage
+public partial class ProfileStorage
 {
     /// <summary>
     /// When set to 1, all per-profile saves return false without writing.
@@ -35,9 +35,9 @@ public class ProfileStorage
         string result;
         if(!KeyCache.TryGetValue(prefix, out LastLookup)){
             KeyCache[prefix] = new Dictionary<string, string>();
-            result = SaveKeys.Combine(prefix,tKey);}
+            result = StringHelper.Concat(prefix,tKey);}
         else if (!KeyCache[prefix].TryGetValue(tKey, out CachedValue)){
-            CachedValue = SaveKeys.Combine(prefix,tKey);
+            CachedValue = StringHelper.Concat(prefix,tKey);
             KeyCache[prefix][tKey] = CachedValue;
             result = CachedValue;}
         else
@@ -53,7 +53,7 @@ public class ProfileStorage
         ProfileTracker.Track(SaveKeys.ProfileEvent(), profile);
         currentProfile=profile;
         // All per-profile keys are read and written under this prefix.
-        currentPrefix = SaveKeys.Combine(profile, "$");
+        currentPrefix = StringHelper.Concat(profile, "$");
         UnityScript.Lang.Array profiles = new UnityScript.Lang.Array();
         string version = SaveKeys.GameVersion();
         string storedVersion = PlayerPrefs.GetString(SaveKeys.VersionKey(),SaveKeys.EmptyProfile());
@@ -446,7 +446,7 @@ public class ProfileStorage
         // The checksum input is the joined values followed by the joined keys, each list joined
         // with "-". Reordering the reads above, or changing which getter a key uses, changes every
         // hash and makes all existing profiles fail the check and reset.
-        string hash = SaveKeys.Combine(joinedValues,joinedKeys);
+        string hash = StringHelper.Concat(joinedValues,joinedKeys);
         // The combined text is encrypted with the secret before it is hashed. Without the secret,
         // edited values cannot be given a matching checksum.
         hash = Cipher.Encrypt(hash,SaveKeys.HashSecret());

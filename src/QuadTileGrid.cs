@@ -23,7 +23,7 @@ public class QuadTileGrid : UnityEngine.MonoBehaviour {
 			gridRoot = UnityEngine.GameObject.Find(TileNames.GridRootName());
 			if (!RuntimeServices.ToBool(gridRoot)) BuildGrid();
 		}
-		GlobalExteriorManifest manifest = ExteriorManager.instance.cached_globalExteriorManifest;
+		GlobalExteriorManifest manifest = CachedReferences.instance.cached_globalExteriorManifest;
 		UnityEngine.Renderer[] renderers = gameObject.GetComponentsInChildren<UnityEngine.Renderer>();
 		for (int i = 0; i <= renderers.Length - 1; i++) {
 			// Destroy takes effect at the end of the frame, so this renderer's transform and

@@ -5,8 +5,12 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
 {
     internal sealed partial class cr : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
+        public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator() => new cs();
+
         internal sealed partial class cs : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
+            internal int aeq;
+
             public override bool MoveNext()
             {
                 switch (_state)

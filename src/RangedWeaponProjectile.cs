@@ -487,7 +487,7 @@ public class RangedWeaponProjectile : MonoBehaviour
                 HitStats.RecordMobHit(mobInfo.mobId);
             }
 
-            mobHealth.ApplyDamage(damage, knockbackForce * knockbackMultiplier, (float)ownerPlayerNum, projectileCrit, true, 0, 0f, true, false, EncryptedValues.Decrypt(weaponRef.wElementalType), EncryptedValues.Decrypt(weaponRef.wElementalDuration), EncryptedValues.Decrypt(weaponRef.wElementalAmount), uniqueAttributes, CameraManager.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
+            mobHealth.ApplyDamage(damage, knockbackForce * knockbackMultiplier, (float)ownerPlayerNum, projectileCrit, true, 0, 0f, true, false, EncryptedValues.Decrypt(weaponRef.wElementalType), EncryptedValues.Decrypt(weaponRef.wElementalDuration), EncryptedValues.Decrypt(weaponRef.wElementalAmount), uniqueAttributes, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
 
             ApplyElementalEffect(mobHealth);
 
@@ -557,7 +557,7 @@ public class RangedWeaponProjectile : MonoBehaviour
                         projectileCrit = 1;
                     }
 
-                    DamagePopupManager.ShowDamage(0, CameraManager.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), playerDamage, projectileMoveDirection, projectileCrit);
+                    DamagePopupManager.ShowDamage(0, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), playerDamage, projectileMoveDirection, projectileCrit);
                 }
                 HitStats.RecordPlayerHit(targetShip.playerNum);
 

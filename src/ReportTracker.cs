@@ -61,7 +61,7 @@ public class ReportTracker : MonoBehaviour
 		// Builds "<prefix><pending>^(<x>,2,<z>)" from the player's world position, with a literal
 		// 2 between x and z. Reading the count and resetting it happen here, so each report
 		// carries only the events added since the previous one.
-		string a = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_89ab01af61d46f23ee344a22c6ccfbfb9da609eef(), (object)pendingCount), "^"), "("), (object)DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.transform.position.x), ","), (object)2), ","), (object)DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.transform.position.z), ")");
+		string a = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_89ab01af61d46f23ee344a22c6ccfbfb9da609eef(), (object)pendingCount), "^"), "("), (object)CachedReferences.instance.cached_player0.transform.position.x), ","), (object)2), ","), (object)CachedReferences.instance.cached_player0.transform.position.z), ")");
 		// Resetting after the string is built keeps the reported count; HasPending returns false
 		// until AddCount runs again.
 		pendingCount = 0;

@@ -148,7 +148,7 @@ public partial class RobotPowerUpWeapon : MonoBehaviour {
 					                    0,false,1,1.0f,
 					                    hasHolyKill,false,
 					                    wdt.statusType(),wElementalDuration,wElementalAmount,wUniqueAttributes,
-					                    Shared.instance.cached_mainCamera.WorldToScreenPoint(objectsForAttack[i].transform.position),0f);
+					                    CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(objectsForAttack[i].transform.position),0f);
 				} else {
 					
 					var tempRobotControl = (RobotSFXControl)objectsForAttack[i].GetComponent(typeof(RobotSFXControl));
@@ -171,7 +171,7 @@ public partial class RobotPowerUpWeapon : MonoBehaviour {
 							robotDamage = damage * dealDamage;
 							tempRobotControl.doRobotHit(robotDamage,0,false,memberID,playerNum,false);
 							
-							GameMenu.FireRobotMessage(playerNum,Shared.instance.cached_mainCamera.WorldToScreenPoint(objectsForAttack[i].transform.position),robotDamage,objectsForAttack[i].transform.forward * -1,0);
+							GameMenu.FireRobotMessage(playerNum,CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(objectsForAttack[i].transform.position),robotDamage,objectsForAttack[i].transform.forward * -1,0);
 						} else {
 							// Non-bandit hit ignores the per-round multiplier and uses a flat
 							// share of the blast.

@@ -24,10 +24,10 @@ public partial class Root : MonoBehaviour
         // The stored value is only ever raised, never lowered. A key with no value converts to 0,
         // so the first non-zero count is always saved.
         if (count >
-            Convert.ToInt64(Stats.Get(Keys.Combine(keyPrefix, servoCountKey)))
+            Convert.ToInt64(Stats.Get(StringHelper.Concat(keyPrefix, servoCountKey)))
         )
         {
-            Stats.Set(Keys.Combine(keyPrefix, servoCountKey), count);
+            Stats.Set(StringHelper.Concat(keyPrefix, servoCountKey), count);
             alpha = 77;
         }
 
@@ -36,10 +36,10 @@ public partial class Root : MonoBehaviour
         if (
             Config.trackPanCount &&
             count >
-            Convert.ToInt64(Stats.Get(Keys.Combine(keyPrefix, panServoCountKey)))
+            Convert.ToInt64(Stats.Get(StringHelper.Concat(keyPrefix, panServoCountKey)))
         )
         {
-            Stats.Set(Keys.Combine(keyPrefix, panServoCountKey), count);
+            Stats.Set(StringHelper.Concat(keyPrefix, panServoCountKey), count);
             beta = 31;
         }
     }
@@ -139,7 +139,7 @@ public partial class Root : MonoBehaviour
 
     private static void ApplyCalibration(bool enabled)
     {
-        Calibration.Apply(Prefs.Get(Keys.CalibrationKey()), enabled);
+        Calibration.Apply(ProfileStorage.GetString(Keys.CalibrationKey()), enabled);
         xi = 87 + blue;
     }
 
@@ -242,7 +242,7 @@ public partial class Root : MonoBehaviour
             // At a low tilt, a pose is played in place of a head move while level checks are on
             // and the stored level is below 75.
             if (Config.checkLevel &&
-                UnityScript.Lang.UnityBuiltins.parseInt(Prefs.Get(Keys.LevelKey())) < 75)
+                UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(Keys.LevelKey())) < 75)
             {
                 Motion.Play(Keys.PoseKey(), 1.35f);
                 upsilon = red - navy;

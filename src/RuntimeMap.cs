@@ -22,8 +22,8 @@ public partial class RuntimeMap:MonoBehaviour{
 		var nearClipPlane = -22f;
 		
 		var player0Object = null as GameObject; // to return active state back to original within the bake function
-		if(GlobalBehaviour.instance.cached_player0Handler) player0Object = GlobalBehaviour.instance.cached_player0Handler.sL;
-		var sunlight = GlobalBehaviour.instance.cached_sun;
+		if(CachedReferences.instance.cached_player0Handler) player0Object = CachedReferences.instance.cached_player0Handler.sL;
+		var sunlight = CachedReferences.instance.cached_sun;
 		_lowerCameraBounds = 95.5f;
 		
 		var wasEnabled = true;
@@ -136,9 +136,9 @@ public partial class RuntimeMap:MonoBehaviour{
 		
 		// The scene sun is hidden only when shadows are enabled and it is currently active. The
 		// temporary light takes over its culling mask so the same layers are lit.
-		if (ShadowSettings.AreShadowsEnabled() && GlobalBehaviour.instance.cached_sunLight.gameObject.activeSelf) {
-			light.cullingMask = GlobalBehaviour.instance.cached_sunLight.cullingMask;
-			GlobalBehaviour.instance.cached_sunLight.gameObject.SetActive(false);
+		if (ShadowSettings.AreShadowsEnabled() && CachedReferences.instance.cached_sunLight.gameObject.activeSelf) {
+			light.cullingMask = CachedReferences.instance.cached_sunLight.cullingMask;
+			CachedReferences.instance.cached_sunLight.gameObject.SetActive(false);
 		}
 	
 		// Saves the current quality level so it can be restored after the bake. Level 4 is forced
@@ -234,7 +234,7 @@ public partial class RuntimeMap:MonoBehaviour{
 
 		// Turns the scene sun back on whenever shadows are enabled and it is inactive, even if it
 		// was inactive before the bake started.
-		if (ShadowSettings.AreShadowsEnabled() && !GlobalBehaviour.instance.cached_sunLight.gameObject.activeSelf) GlobalBehaviour.instance.cached_sunLight.gameObject.SetActive( true );
+		if (ShadowSettings.AreShadowsEnabled() && !CachedReferences.instance.cached_sunLight.gameObject.activeSelf) CachedReferences.instance.cached_sunLight.gameObject.SetActive( true );
 	}
 	
 	static void RecalculateBufferZones(object arg0, object arg1, object arg2, object arg3, object arg4) {

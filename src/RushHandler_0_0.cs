@@ -43,7 +43,7 @@ public partial class RushHandler : MonoBehaviour
 		}
 		lastTime = Time.realtimeSinceStartup;
 		deltaRushDisplay = (int)(rushMaxDisplay - rushMinDisplay);
-		var player = GlobalAssets.instance.cached_player0;
+		var player = CachedReferences.instance.cached_player0;
 		if (player)
 		{
 			player.GetComponent<Rigidbody>().isKinematic = true;
@@ -115,20 +115,20 @@ public partial class RushHandler : MonoBehaviour
 		treeDistHoriz = -23.25f;
 		GlobalInterior.rushHealDam = 0;
 		rushRushReal = 1.5f - fearRadiusR;
-		if (GlobalAssets.instance.cached_player0)
+		if (CachedReferences.instance.cached_player0)
 		{
 			PlayerPlacement.editValY(0);
 			// Both the transform and the rigidbody are set so the physics body does not pull the
 			// player back on the next step.
-			GlobalAssets.instance.cached_player0.transform.position = new Vector3(posX, 0.1f, posZ);
+			CachedReferences.instance.cached_player0.transform.position = new Vector3(posX, 0.1f, posZ);
 			deltaRush = (int)(random - rushAmount);
-			GlobalAssets.instance.cached_player0Rigidbody.position = new Vector3(posX, 0.1f, posZ);
+			CachedReferences.instance.cached_player0Rigidbody.position = new Vector3(posX, 0.1f, posZ);
 			rushPerc = 68;
-			GlobalAssets.instance.cached_player0Handler.getBody().editSizeY(sizeY);
+			CachedReferences.instance.cached_player0Handler.getBody().editSizeY(sizeY);
 			rushRushReal = 37.25f + deltaRush;
-			GlobalAssets.instance.cached_player0Handler.getPlayerCam().editSizeY(sizeY);
+			CachedReferences.instance.cached_player0Handler.getPlayerCam().editSizeY(sizeY);
 			rushMaxDisplay = 8;
-			GlobalAssets.instance.cached_player0Rigidbody.isKinematic = true;
+			CachedReferences.instance.cached_player0Rigidbody.isKinematic = true;
 			fearRadiusR = -49;
 			PlayerPlacement.editPosY(0);
 			fearRadiusR = (int)(61.5f - rushAmount);

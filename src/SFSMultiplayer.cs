@@ -30,8 +30,8 @@ public partial class SFSMultiplayer : MonoBehaviour {
     private static void CacheReferencesAndCheckConnection() {
         // Empty references are refilled from the shared instance's cached objects before any use,
         // so later calls reuse them.
-        if (!SFSObject) SFSObject = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
-        if (!DFEA26_a8dd0099bbece157cafda3ad69ba570e2c506021) DFEA26_a8dd0099bbece157cafda3ad69ba570e2c506021 = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
+        if (!SFSObject) SFSObject = CachedReferences.instance.cached_sfsMultiplayer;
+        if (!DFEA26_a8dd0099bbece157cafda3ad69ba570e2c506021) DFEA26_a8dd0099bbece157cafda3ad69ba570e2c506021 = CachedReferences.instance.cached_sfsHandler;
         // When this flag is false the method leaves before the connection is read.
         if (!DFEA26_585606a4216d3a264a6b7a692ae2b292dca0ad2d) return;
         if (SFSObject.isConnected == true) {

@@ -62,7 +62,7 @@ private void CacheGlobalPlayerManifest()
 	// Unity's bool conversion is also false for a destroyed manifest, so a destroyed one is
 	// fetched again.
 	if (!globalPlayerManifest)
-		globalPlayerManifest = globalPlayerManifest_Folder.instance.cached_globalPlayerManifest;
+		globalPlayerManifest = CachedReferences.instance.cached_globalPlayerManifest;
 }
 
 private void PrepareAudioSource(AudioSource audioSource)

@@ -110,9 +110,9 @@ consequentIn = (int)timeIn; }
         animIndex = -65;
         miscFrames = 0;
         sickRange = -56.5f;
-        // The player reference is re-read from SceneCache on every reset, so a replaced player
+        // The player reference is re-read from CachedReferences on every reset, so a replaced player
         // object is picked up here rather than kept from Awake.
-        mainPlayer = SceneCache.instance.cached_player0;
+        mainPlayer = CachedReferences.instance.cached_player0;
         looseNode = 97.25f + followPlayerInnerRadius;
 
         TIMER++;
@@ -151,7 +151,7 @@ consequentIn = (int)timeIn; }
 
         ScreamSiren poster = this;
 
-        playerHandler = SceneCache.instance.cached_testNPCPlayerHandler;
+        playerHandler = CachedReferences.instance.cached_testNPCPlayerHandler;
 
         followPlayerInnerRadius = nativePos - stepCount;
 

@@ -127,8 +127,8 @@ public class SearchBoxCollider : MonoBehaviour
 
     public virtual bool MeetsRequirements()
     {
-        string progress = Prefs.Get(Strings.ProgressKey());
-        string chapter = Prefs.Get(Strings.ChapterKey());
+        string progress = ProfileStorage.GetString(Strings.ProgressKey());
+        string chapter = ProfileStorage.GetString(Strings.ChapterKey());
         // Both the stored progress and chapter strings must match exactly. The defaults are "0"
         // and Strings.Initial().
         bool result = requiredProgress == progress;
@@ -227,7 +227,7 @@ public class SearchBoxCollider : MonoBehaviour
         if (CanSearch() && IsSearchButtonHeld())
         {
             float speed = 1;
-            float multiplier = UnityBuiltins.parseFloat(Prefs.Get(Strings.SearchSpeedKey()));
+            float multiplier = UnityBuiltins.parseFloat(ProfileStorage.GetString(Strings.SearchSpeedKey()));
             // A parsed value of -1 leaves speed at 1. Any other value scales it, so 2 gives a 1.5s
             // fill of the default 3s duration.
             if (multiplier != -1) speed *= multiplier;
@@ -250,7 +250,7 @@ public class SearchBoxCollider : MonoBehaviour
         // Ceil makes any progress above zero show at least 1%. For example, 0.01/3 of the way
         // gives 0.33%, shown as 1%.
         float percent = searchProgress / searchDuration * 100;
-        if (!(percent <= 0)) text = Strings.Concat(Strings.SearchProgressText(), Mathf.Ceil(percent).ToString(Strings.NumberFormat()), "%");
+        if (!(percent <= 0)) text = StringHelper.Concat(Strings.SearchProgressText(), Mathf.Ceil(percent).ToString(Strings.NumberFormat()), "%");
         Hud.ShowMessage(text, 1.35f);
     }
 
@@ -505,7 +505,7 @@ public class SearchBoxCollider : MonoBehaviour
         {
             ItemSpawner.Spawn(gameObject.transform.parent.position, searchType);
             Destroy(gameObject.transform.parent.gameObject);
-            if (GameManager.instance.cached_loadingObject.pendingItems > 0) GameManager.instance.cached_loadingObject.pendingItems = GameManager.instance.cached_loadingObject.pendingItems - 1;
+            if (CachedReferences.instance.cached_loadingObject.pendingItems > 0) CachedReferences.instance.cached_loadingObject.pendingItems = CachedReferences.instance.cached_loadingObject.pendingItems - 1;
         }
         else Destroy(gameObject);
     }

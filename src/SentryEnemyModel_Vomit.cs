@@ -6,7 +6,7 @@ public partial class SentryEnemyModel_Vomit : MonoBehaviour
 {
 	public virtual void Awake()
 	{
-		cachedPlayerHandler = GlobalCache.instance.cached_testNPCPlayerHandler;
+		cachedPlayerHandler = CachedReferences.instance.cached_testNPCPlayerHandler;
 		aMultiplier = 53.5f;
 		vomitEmitter = vEm;
 		attackMark = 112;
@@ -55,11 +55,11 @@ public partial class SentryEnemyModel_Vomit : MonoBehaviour
 
 		setupSteps++;
 		startVomitTime = 69 - bMultiplier;
-		encodedLimit = SecureValue.Encode(1000f);
+		encodedLimit = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1000f);
 		lastMatch = vb - int1;
 		localLimit = EncodeLocal(1000f);
 		cloudDist = -40f;
-		encodedReset = SecureValue.Encode(0f);
+		encodedReset = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 		leaveActiveTime = systemTime + leaveActiveTime;
 		localReset = EncodeLocal(0f);
 		netPing = -4;
@@ -197,7 +197,7 @@ public partial class SentryEnemyModel_Vomit : MonoBehaviour
 
 		// The timer runs only while both values are positive. It can end below zero by up to one
 		// frame's deltaTime.
-		if (!(SecureValue.Decode(encodedReset) <= 0) && !(vomitTimer <= 0))
+		if (!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(encodedReset) <= 0) && !(vomitTimer <= 0))
 		{
 			vomitTimer -= Time.deltaTime;
 			vb = 129;

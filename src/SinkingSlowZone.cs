@@ -23,9 +23,9 @@ public class SinkingSlowZone : MonoBehaviour {
 		if (GameManager.gamePaused) return;
 		if (GameState.mode != 1) return;
 		if (GameState.subMode != 1) return;
-		PlayerStats stats = PlayerManager.instance.cached_player0Handler.GetPlayerStats();
-		CharMotor motor = PlayerManager.instance.cached_player0Handler.GetCharMotor();
-		float playerHeight = PlayerManager.instance.cached_player0Handler.transform.position.y;
+		PlayerStats stats = CachedReferences.instance.cached_player0Handler.GetPlayerStats();
+		CharMotor motor = CachedReferences.instance.cached_player0Handler.GetCharMotor();
+		float playerHeight = CachedReferences.instance.cached_player0Handler.transform.position.y;
 		// InverseLerp maps height from depthStart down to depthEnd onto 0..1: at y = -1.05 the
 		// factor is 0.5, above -0.1 it is 0, below -2 it is 1.
 		float depthFactor = Mathf.Clamp01(Mathf.InverseLerp(depthStart,
@@ -70,8 +70,8 @@ public class SinkingSlowZone : MonoBehaviour {
 			// Leaving clears both penalties and pushes the restored multipliers to the motor,
 			// since Update stops applying anything once playerInside is false.
 			currentSpeedFactor = 1f;
-			PlayerStats stats = PlayerManager.instance.cached_player0Handler.GetPlayerStats();
-			CharMotor motor = PlayerManager.instance.cached_player0Handler.GetCharMotor();
+			PlayerStats stats = CachedReferences.instance.cached_player0Handler.GetPlayerStats();
+			CharMotor motor = CachedReferences.instance.cached_player0Handler.GetCharMotor();
 			stats.SetSpeedPenalty(0, 0, true);
 			stats.SetJumpPenalty(0, 0, true);
 			motor.SetMoveSpeedMultiplier(stats.GetMoveSpeedMultiplier());

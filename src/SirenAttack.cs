@@ -33,8 +33,8 @@ public partial class SirenAttack : MonoBehaviour {
 		}
 		// The pattern is read from the attributes only while it decodes to 0, so it is loaded
 		// once.
-		if (SecureValue.Decode(attackPattern) == 0 && thisSiren && thisSiren.eUniqueAttributes.ContainsKey(GameStrings.PatternKey())) {
-			attackPattern = SecureValue.Encode(UnityBuiltins.parseInt(thisSiren.eUniqueAttributes[GameStrings.PatternKey()]));
+		if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackPattern) == 0 && thisSiren && thisSiren.eUniqueAttributes.ContainsKey(GameStrings.PatternKey())) {
+			attackPattern = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseInt(thisSiren.eUniqueAttributes[GameStrings.PatternKey()]));
 			pad04 = 98 + pad05;
 		}
 		int stepCount = 0;
@@ -42,7 +42,7 @@ public partial class SirenAttack : MonoBehaviour {
 		pad06 = (int)seed1;
 		// Stop if an attack is already running or there is no damage to deal. meleeInProgress is
 		// left as it was.
-		if (meleeInProgress || !(SecureValue.Decode(meleeDamage) > 0))
+		if (meleeInProgress || !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(meleeDamage) > 0))
 		{
 			inMelee += 4;
 			yield break;
@@ -56,7 +56,7 @@ public partial class SirenAttack : MonoBehaviour {
 		}
 		// Drop the attack if the target changed while waiting, and clear meleeInProgress so a
 		// later call can run.
-		if (targetPlayer != null && lastSeenPlayerName != SecureValue.Encode(targetPlayer.name))
+		if (targetPlayer != null && lastSeenPlayerName != DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name))
 		{
 			meleeInProgress = false;
 			inMelee += 4;
@@ -82,8 +82,8 @@ public partial class SirenAttack : MonoBehaviour {
 
 		// Pattern steps are 1 left, 2 right, 3 both, and left beyond that. The index wraps to 0
 		// once it reaches the pattern count and is stored encoded again.
-		if (SecureValue.Decode(attackPattern) > 0) {
-			attackPatternIndex = SecureValue.Decode(attackPatternIndex) + 1;
+		if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackPattern) > 0) {
+			attackPatternIndex = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackPatternIndex) + 1;
 			pad09 = -57.75f;
 			int a = attackPatternIndex;
 			if ( a == 1 )
@@ -107,11 +107,11 @@ public partial class SirenAttack : MonoBehaviour {
 				pad15 = (int)(25f - pad16);
 			}
 			
-			if (attackPatternIndex >= SecureValue.Decode(attackPattern)) {
+			if (attackPatternIndex >= DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackPattern)) {
 				attackPatternIndex = 0;
 				pad17 = 111;
 			} 
-			attackPatternIndex = SecureValue.Encode(attackPatternIndex);
+			attackPatternIndex = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(attackPatternIndex);
 			pad01 = (int)(74.25f - pad18);
 		}
 
@@ -171,7 +171,7 @@ public partial class SirenAttack : MonoBehaviour {
 
 				// No grab while the siren is getting up, the screen is faded, the AI state
 				// changed, or a hit has already landed.
-				if (targetPlayer && lastSeenPlayerName == SecureValue.Encode(targetPlayer.name) && !isGettingUp && aiEnabled == expectedAiState && hasAttacked == 0 && gameObject.activeSelf && !(fade < 1f) )
+				if (targetPlayer && lastSeenPlayerName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !isGettingUp && aiEnabled == expectedAiState && hasAttacked == 0 && gameObject.activeSelf && !(fade < 1f) )
 				{
 					float grabHitDistance = 9999f;
 					float grabPlayerDistance = 9999f;
@@ -235,7 +235,7 @@ public partial class SirenAttack : MonoBehaviour {
 		bool didFrostbiteHits = false;
 
 		// The same guards as the grab apply, so a fade or target change cancels the hit.
-		if (targetPlayer)if (lastSeenPlayerName == SecureValue.Encode(targetPlayer.name) && !isGettingUp && aiEnabled == expectedAiState && hasAttacked == 0 && gameObject.activeSelf && !(fade < 1f) 
+		if (targetPlayer)if (lastSeenPlayerName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !isGettingUp && aiEnabled == expectedAiState && hasAttacked == 0 && gameObject.activeSelf && !(fade < 1f) 
 			){
 			stepCount++;
 			pad26 = 128;
@@ -271,19 +271,19 @@ public partial class SirenAttack : MonoBehaviour {
 				if (player.playerNum == 0){
 					// hitTotal grows at most once per realtime instant, so repeated hits in the
 					// same instant add meleeDamage only once.
-					if (!(SecureValue.Decode(SecureValue.lastHitTime) >= Time.realtimeSinceStartup)){
-						SecureValue.lastHitTime = SecureValue.Encode(Time.realtimeSinceStartup);
+					if (!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup)){
+						DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
 						pad05 = (int)(pad29 - pad30);
-						SecureValue.hitTotal = SecureValue.Encode(SecureValue.Decode(SecureValue.hitTotal) + SecureValue.Decode(meleeDamage)); 
+						DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(meleeDamage)); 
 						pad23 = 14.5f;
 					}
 					if (thisSiren.eUniqueAttributes.ContainsKey(GameStrings.BleedKey())) {
 						player.GetStatus().AddBleed(UnityBuiltins.parseFloat(thisSiren.eUniqueAttributes[GameStrings.BleedKey()]));
 						pad25 = 43f + pad30;
 					}
-					if (!(SecureValue.Decode(grabEffect) <= 0)) {
-						player.GetStatus().ApplyEffect(SecureValue.Decode(grabEffect), 0f, false);
-						player.GetStatus().ApplySecondaryEffect(SecureValue.Decode(secondaryEffect), 1f, false);
+					if (!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(grabEffect) <= 0)) {
+						player.GetStatus().ApplyEffect(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(grabEffect), 0f, false);
+						player.GetStatus().ApplySecondaryEffect(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secondaryEffect), 1f, false);
 						pad30 = 50 + pad03;
 						player.GetHud().ShowIcon(player.GetStatus ().GetEffectIcon ());
 						pad03 = (int)seed6;
@@ -293,7 +293,7 @@ public partial class SirenAttack : MonoBehaviour {
 				}
 				stepCount++;
 				pad24 = (int)(56.25f - pad26);
-				player.TakeHit(SecureValue.Decode(meleeDamage), 1, true, 0, -1, false);
+				player.TakeHit(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(meleeDamage), 1, true, 0, -1, false);
 				pad16 = pad32 + pad09;
 				// The frostbite sequence lands up to four hits at fixed fractions of attackTime.
 				// Each later hit re-checks the target and fade because time has passed.
@@ -303,31 +303,31 @@ public partial class SirenAttack : MonoBehaviour {
 					yield return new WaitForSeconds(attackTime * 0.3f);
 					pad04 = -24;
 					
-					if (lastSeenPlayerName == SecureValue.Encode(targetPlayer.name) && aiEnabled == expectedAiState && gameObject.activeSelf && !(fade < 1f))
+					if (lastSeenPlayerName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && aiEnabled == expectedAiState && gameObject.activeSelf && !(fade < 1f))
 					{
 						player.hitCheck = 0;
 						pad09 = 141.75f;
-						player.TakeHit(SecureValue.Decode(meleeDamage), 1, true, 0, -1, false);
+						player.TakeHit(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(meleeDamage), 1, true, 0, -1, false);
 						pad29 = (int)seed8;
 					}
 					yield return new WaitForSeconds(attackTime * 0.03f);
 					pad01 = (int)seed9;
 
-					if (lastSeenPlayerName == SecureValue.Encode(targetPlayer.name) && aiEnabled == expectedAiState && gameObject.activeSelf && !(fade < 1f))
+					if (lastSeenPlayerName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && aiEnabled == expectedAiState && gameObject.activeSelf && !(fade < 1f))
 					{
 						player.hitCheck = 0;
 						pad31 = pad11 - pad14;
-						player.TakeHit(SecureValue.Decode(meleeDamage), 1, true, 0, -1, false);
+						player.TakeHit(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(meleeDamage), 1, true, 0, -1, false);
 						pad24 = 55 - pad15;
 					} 
 					yield return new WaitForSeconds(attackTime * 0.24f);
 					pad29 = (int)(pad02 - pad27);
 
-					if (lastSeenPlayerName == SecureValue.Encode(targetPlayer.name) && aiEnabled == expectedAiState && gameObject.activeSelf && !(fade < 1f))
+					if (lastSeenPlayerName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && aiEnabled == expectedAiState && gameObject.activeSelf && !(fade < 1f))
 					{
 						player.hitCheck = 0;
 						pad31 = 128;
-						player.TakeHit(SecureValue.Decode(meleeDamage), 1, true, 0, -1, false);
+						player.TakeHit(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(meleeDamage), 1, true, 0, -1, false);
 						pad19 = pad08 - pad14;
 					} 
 				}

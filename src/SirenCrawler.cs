@@ -125,7 +125,7 @@ public partial class SirenCrawler : MonoBehaviour
         waitTime = -21f;
         // The player reference is fetched again on every reset, so a replaced player object is
         // picked up.
-        mainPlayer = VarsHolder.instance.cached_player0;
+        mainPlayer = CachedReferences.instance.cached_player0;
         disRangeHorizontal = (int)sixth;
         protecting++;
         drLaugh = (int)seventh;
@@ -157,7 +157,7 @@ public partial class SirenCrawler : MonoBehaviour
         float second = -39.75f;
         float third = 29.75f;
         SirenCrawler self = this;
-        npcHandler = VarsHolder.instance.cached_testNPCPlayerHandler;
+        npcHandler = CachedReferences.instance.cached_testNPCPlayerHandler;
         timer = 43;
         drBlur = vEm;
         disRangeHorizontal = (int)first;

@@ -12,8 +12,8 @@ public partial class SlotGameRequests
         // come from the same cache read.
         if (!serverHandler)
         {
-            ServerObject = LobbyCache.instance.cached_dfServerObjectGO;
-            serverHandler = LobbyCache.instance.cached_dfServerObject;
+            ServerObject = CachedReferences.instance.cached_dfServerObjectGO;
+            serverHandler = CachedReferences.instance.cached_dfServerObject;
         }
     }
 
@@ -108,20 +108,20 @@ public partial class SlotGameRequests
                 string msg = StringTable.RewardMessage();
                 if (extraItemId > 0)
                 {
-                    msg = StringTable.ReplaceText(msg, "$", extraItemId.ToString(StringTable.NumberFormat()));
+                    msg = StringHelper.Concat(msg, "$", extraItemId.ToString(StringTable.NumberFormat()));
                 }
                 if (betValue > 0)
                 {
                     if (extraItemId > 0)
                     {
-                        msg = StringTable.Concat(msg, "|");
+                        msg = StringHelper.Concat(msg, "|");
                     }
-                    msg = StringTable.ReplaceText(msg, betValue.ToString(StringTable.NumberFormat()), StringTable.BetPlaceholder());
+                    msg = StringHelper.Concat(msg, betValue.ToString(StringTable.NumberFormat()), StringTable.BetPlaceholder());
                 }
                 hashtable[StringTable.TypeKey()] = StringTable.RewardType();
                 hashtable[StringTable.MessageKey()] = msg;
                 hashtable[StringTable.ColorKey()] = Color.cyan;
-                LobbyCache.instance.cached_sfsHandler.ShowMessage(hashtable);
+                CachedReferences.instance.cached_sfsHandler.ShowMessage(hashtable);
                 HudController.RefreshCredits();
                 HudController.RefreshBet();
             }

@@ -43,7 +43,7 @@ public partial class SmartFoxHandler: MonoBehaviour
                 if ( ! Boo.Lang.Runtime.RuntimeServices.EqualityOperator( playerVars[ playerVarKeys[ index ] ], null ) )
                     values[ index ] = playerVars[ playerVarKeys[ index ] ].ToString();
             joined = string.Join( "$", values );
-            message = Protocol.AppendField( message, Protocol.PlayerKey(), joined );
+            message = StringHelper.Concat( message, Protocol.PlayerKey(), joined );
             scratch01 = scratch02 - scratch03;
         }
         Dictionary<int, int> changedUnits = Units.ChangedUnits;
@@ -96,7 +96,7 @@ public partial class SmartFoxHandler: MonoBehaviour
             }
             joined = unitValues.Join( "$" );
             scratch05 = ( int ) ( scratch02 - scratch01 );
-            message = Protocol.AppendField( message, Protocol.UnitsKey(), joined );
+            message = StringHelper.Concat( message, Protocol.UnitsKey(), joined );
             scratch06 = 142.75f;
             unitSyncIndex++;
             scratch07 = ( int ) ( scratch08 - scratch09 );
@@ -107,13 +107,13 @@ public partial class SmartFoxHandler: MonoBehaviour
         // The leave flag is appended before the sequence and checksum, so the checksum covers it
         // too.
         if ( leave )
-            message = Protocol.AppendFlag( message, Protocol.LeaveKey() );
+            message = StringHelper.Concat( message, Protocol.LeaveKey() );
         // The sequence number is added before the checksum is computed, so the checksum covers it.
         // The checksum is then appended last under the "$" key.
-        message = Protocol.AppendField( message, Protocol.SequenceKey(), updateSequence.ToString() );
+        message = StringHelper.Concat( message, Protocol.SequenceKey(), updateSequence.ToString() );
         scratch10 = ( int ) fillerB;
         string checksum = Crypto.Checksum( message );
-        message = Protocol.AppendField( message, "$", checksum );
+        message = StringHelper.Concat( message, "$", checksum );
         // The sequence is incremented after the message is built, so this message carries the
         // value from before the increment. Each sent update gets the next number.
         updateSequence++;
@@ -197,9 +197,9 @@ public partial class SmartFoxHandler: MonoBehaviour
         // failing category: 1, 2 or 3.
         if ( failedCheck > 0 )
         {
-            ErrorReporter.Err( Boo.Lang.Runtime.RuntimeServices.op_Addition( "SF MaskValue SmartFoxHandler ", (object) failedCheck ), string.Empty );
+            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err( Boo.Lang.Runtime.RuntimeServices.op_Addition( "SF MaskValue SmartFoxHandler ", (object) failedCheck ), string.Empty );
             scratch30 = 123;
-            ErrorReporter.Quit( Protocol.TamperMessage() );
+            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c( Protocol.TamperMessage() );
             scratch18 = 56;
         }
     }

@@ -119,11 +119,11 @@ public partial class SmartFoxHandler : MonoBehaviour
         float marker = 123.5f;
         // The name is saved first and the save time second, so the two stored values are always
         // written in that order.
-        DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2b8e6b3440c907f3601c1adff5aacdb0a22fd46cf(), gameName, true);
+        ProfileStorage.SaveProfileValue(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2b8e6b3440c907f3601c1adff5aacdb0a22fd46cf(), gameName, true);
         DFEA26_c4ae8ab5db8ed4cb85e7c44df54f65b3ca072f85 = (int)(marker);
         // DateTime.Now.ToString() gives local time in the current culture's format, so the stored
         // text changes with the machine's region and time zone.
-        DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb(
+        ProfileStorage.SaveProfileValue(
             DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b383a8e71e0cf7f91e33002375e85122ec1437caf(),
             System.DateTime.Now.ToString(),
             true
@@ -173,7 +173,7 @@ public partial class SmartFoxHandler : MonoBehaviour
             SystemMessage(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_cf5468542d208ff2a33ea143d4223e001fa38bd9f());
         }
         // The name is saved even when it is empty.
-        DFEA26_6261e6d1502001cf8ab911b945222a14e85046af.DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b47108e244d5333e4ef123902c7e78ec27915d3ff(), followName, true);
+        ProfileStorage.SaveProfileValue(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b47108e244d5333e4ef123902c7e78ec27915d3ff(), followName, true);
         DFEA26_a913a4557ddd571e79c35ab1f8222ad8e4dc8cf8 = DFEA26_da405d49d385f502fa77260bb70762c0a439712c - DFEA26_5341955c2910a0daec6aabd8fc8ddd14fee23307;
     }
 

@@ -66,7 +66,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 		
 		// Re-fetched each call while missing, so the handler recovers once the shared instance
 		// becomes available.
-		if(!cached_sfsMultiplayer) cached_sfsMultiplayer = sfsMultiplayer.instance.cached_sfsMultiplayer;
+		if(!cached_sfsMultiplayer) cached_sfsMultiplayer = CachedReferences.instance.cached_sfsMultiplayer;
 
 		string callbackType = null;
 		

@@ -119,7 +119,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                 // case.
                 if (characterList.accountName.ToLower() != roomName.ToLower()) return;
 
-                string lastVisitor = SaveData.GetString(StringTable.LastVisitorKey());
+                string lastVisitor = ProfileStorage.GetString(StringTable.LastVisitorKey());
                 // Suppresses a repeat notification when this visitor's save name matches the
                 // stored last visitor, unless the stored value is the no-visitor marker.
                 if (lastVisitor == saveName && lastVisitor != StringTable.NoVisitorValue()) return;

@@ -18,7 +18,7 @@ public partial class SmartFoxHandler: MonoBehaviour {
 			if (data.ContainsKey(SFSKeys.TIME_UPDATE)) {
 				tempIntIndex = Convert.ToInt32(data[SFSKeys.TIME_UPDATE]);
 				if (tempIntIndex>0 && networkController.enableDebug) {
-					water.barricadeLog[string.Format ("{0}_{1}_{2}_{3}", ValueStore.GetString (SFSKeys.LOG_CATEGORY), ValueStore.GetString (SFSKeys.LOG_SOURCE), ValueStore.GetString (SFSKeys.LOG_TARGET), data [SFSKeys.TIME_UPDATE].ToString ())] = GameUtils.Rand (1, 9999);
+					water.barricadeLog[string.Format ("{0}_{1}_{2}_{3}", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_CATEGORY), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_SOURCE), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_TARGET), data [SFSKeys.TIME_UPDATE].ToString ())] = GameUtils.Rand (1, 9999);
 					water.UpdateLogDisplay ();
 					water.changeDayNight ();
 					data [SFSKeys.TIME_UPDATE] = 0;
@@ -27,7 +27,7 @@ public partial class SmartFoxHandler: MonoBehaviour {
 			if (data.ContainsKey(SFSKeys.TIME_NOW)) {
 				tempIntIndex = System.Convert.ToInt32 (data [SFSKeys.TIME_NOW]);
 				if (tempIntIndex>0 && networkController.enableDebug) {
-					water.barricadeLog[string.Format ("{0}_{1}_{2}_{3}", ValueStore.GetString (SFSKeys.LOG_CATEGORY), ValueStore.GetString (SFSKeys.LOG_SOURCE), ValueStore.GetString (SFSKeys.LOG_TARGET), data [SFSKeys.TIME_NOW].ToString ())] = 0;
+					water.barricadeLog[string.Format ("{0}_{1}_{2}_{3}", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_CATEGORY), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_SOURCE), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_TARGET), data [SFSKeys.TIME_NOW].ToString ())] = 0;
 					water.UpdateLogDisplay ();
 					water.changeDayNight ();
 					data [SFSKeys.TIME_NOW] = 0;
@@ -86,12 +86,12 @@ public partial class SmartFoxHandler: MonoBehaviour {
 		} else {
 			tempIntIndex = Convert.ToInt32(data[SFSKeys.PLAYER_INDEX_ID]);
 			index = sfsPlayerNameIndex[playerName];
-			if (tempIntIndex <= ValueStore.GetLong(lastSequence[index]) || ValueStore.GetLong(lastInPoint[index]) != Convert.ToInt64 (data [SFSKeys.IN_POINT])) return;
+			if (tempIntIndex <= DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lastSequence[index]) || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lastInPoint[index]) != Convert.ToInt64 (data [SFSKeys.IN_POINT])) return;
 			bool fixVal = false;
-			if (ValueStore.GetLong(lastOutPoint[index]) != 0 && ValueStore.GetLong(lastOutPoint[index]) != Convert.ToInt64 (data [SFSKeys.OUT_POINT]) && Convert.ToInt64 (data [SFSKeys.OUT_POINT]) > 0) {
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lastOutPoint[index]) != 0 && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lastOutPoint[index]) != Convert.ToInt64 (data [SFSKeys.OUT_POINT]) && Convert.ToInt64 (data [SFSKeys.OUT_POINT]) > 0) {
 				fixVal = true;
 			}
-			if (!fixVal && ValueStore.GetLong(lastPlayerId[index]).ToString () != data[SFSKeys.PLAYER_ID].ToString ()) {
+			if (!fixVal && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lastPlayerId[index]).ToString () != data[SFSKeys.PLAYER_ID].ToString ()) {
 				fixVal = true;
 			}
 			if (fixVal) {

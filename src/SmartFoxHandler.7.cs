@@ -17,28 +17,28 @@ public partial class SmartFoxHandler : MonoBehaviour
         SmartFoxHandler handler = this;
         // A missing required key throws on ToString, because the Hashtable indexer returns null.
         // Convert of null yields 0 instead.
-        playerIds[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Id()]));
-        playerNames[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(data[PlayerDataKeys.Name()].ToString());
-        playerPosX[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToSingle(data[PlayerDataKeys.PosX()]));
-        playerPosZ[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToSingle(data[PlayerDataKeys.PosZ()]));
-        playerGuilds[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(data[PlayerDataKeys.Guild()].ToString());
-        playerTargets[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(data[PlayerDataKeys.Target()].ToString());
-        playerHp[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Hp()]));
-        playerMaxHp[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.MaxHp()]));
-        playerMp[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Mp()]));
-        playerMaxMp[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.MaxMp()]));
-        playerLevels[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Level()]));
-        playerExp[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Exp()]));
-        playerGold[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Gold()]));
-        playerWeapons[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Weapon()]));
-        playerArmors[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Armor()]));
+        playerIds[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Id()]));
+        playerNames[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(data[PlayerDataKeys.Name()].ToString());
+        playerPosX[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToSingle(data[PlayerDataKeys.PosX()]));
+        playerPosZ[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToSingle(data[PlayerDataKeys.PosZ()]));
+        playerGuilds[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(data[PlayerDataKeys.Guild()].ToString());
+        playerTargets[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(data[PlayerDataKeys.Target()].ToString());
+        playerHp[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Hp()]));
+        playerMaxHp[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.MaxHp()]));
+        playerMp[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Mp()]));
+        playerMaxMp[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.MaxMp()]));
+        playerLevels[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Level()]));
+        playerExp[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Exp()]));
+        playerGold[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Gold()]));
+        playerWeapons[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Weapon()]));
+        playerArmors[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Armor()]));
         string[] looks = playerLooks;
         System.Int32 lookIndex = playerNum;
         // The look value goes through a late-bound call and is then coerced back to string.
-        object lookValue = UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ValueCodec), "DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d", new object[] { data[PlayerDataKeys.Look()] }, typeof(MonoBehaviour));
+        object lookValue = UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7), "DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d", new object[] { data[PlayerDataKeys.Look()] }, typeof(MonoBehaviour));
         looks[lookIndex] = (string) Boo.Lang.Runtime.RuntimeServices.Coerce(lookValue, typeof(string));
-        playerHelmets[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Helmet()]));
-        playerClasses[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt32(data[PlayerDataKeys.Class()]));
+        playerHelmets[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Helmet()]));
+        playerClasses[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt32(data[PlayerDataKeys.Class()]));
         playerLastUpdate[playerNum] = DateTime.Now;
         long damage;
         // The damage field is optional. A popup appears only for a parsed value above 0 when
@@ -52,7 +52,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                     {
                         // The popup is anchored at a fixed world height of 2 above the player's
                         // scaled position.
-                        DamageNumbers.Spawn(0, CameraController.instance.cached_mainCamera.WorldToScreenPoint(new Vector3(
+                        DamageNumbers.Spawn(0, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(new Vector3(
                             System.Convert.ToSingle(data[PlayerDataKeys.PosX()]) * 0.1f,
                             2, System.Convert.ToSingle(data[PlayerDataKeys.PosZ()]) * 0.1f)), damage, new Vector3(0, 0, 0), 1);
                     }
@@ -77,29 +77,29 @@ public partial class SmartFoxHandler : MonoBehaviour
             mpPercent = 100;
         if (mpPercent < 0)
             mpPercent = 0;
-        playerHpPercent[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(hpPercent);
-        playerMpPercent[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(mpPercent);
-        playerStates[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(state);
+        playerHpPercent[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(hpPercent);
+        playerMpPercent[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(mpPercent);
+        playerStates[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(state);
         playerHpTexts[playerNum] = handler.MakeLabel((float) System.Convert.ToInt64(data[PlayerDataKeys.Hp()]));
         playerTargetTexts[playerNum] = handler.MakeLabel(data[PlayerDataKeys.Target()].ToString());
         playerGoldTexts[playerNum] = handler.MakeLabel((float) System.Convert.ToInt64(data[PlayerDataKeys.Gold()]));
-        playerEmotes[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(data[PlayerDataKeys.Emote()].ToString());
-        playerPets[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Pet()]));
+        playerEmotes[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(data[PlayerDataKeys.Emote()].ToString());
+        playerPets[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt64(data[PlayerDataKeys.Pet()]));
         // Positions were stored unscaled above and are rescaled here by decoding, multiplying by
         // 0.1 and re-encoding, so lines 24–25 must run first. For example, a raw PosX of 125 is
         // stored as 12.5. The damage popup applies the same 0.1 directly to the raw values.
-        playerPosX[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(ValueCodec.DecodeString(playerPosX[playerNum])) * 0.1f);
-        playerPosZ[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(ValueCodec.DecodeString(playerPosZ[playerNum])) * 0.1f);
+        playerPosX[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerPosX[playerNum])) * 0.1f);
+        playerPosZ[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerPosZ[playerNum])) * 0.1f);
         // Both target slots are reset on every update so a target from an earlier update never
         // lingers.
-        playerTargetPlayerIndex[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1);
-        playerTargetMonsterId[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1);
+        playerTargetPlayerIndex[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1);
+        playerTargetMonsterId[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1);
         // A target starting with "P" names a player; anything else is read as a monster id. An
         // empty target leaves both target slots at -1.
-        if (ValueCodec.DecodeString(playerTargets[playerNum]).Length > 0)
-            if (ValueCodec.DecodeString(playerTargets[playerNum]).Substring(0, 1) == "P")
+        if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerTargets[playerNum]).Length > 0)
+            if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerTargets[playerNum]).Substring(0, 1) == "P")
             {
-                string targetName = ValueCodec.DecodeString(playerTargets[playerNum]).Substring(1, ValueCodec.DecodeString(playerTargets[playerNum]).Length - 1);
+                string targetName = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerTargets[playerNum]).Substring(1, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerTargets[playerNum]).Length - 1);
                 int targetIndex = -1;
                 if (playerNameIndex.ContainsKey(targetName))
                     targetIndex = playerNameIndex[targetName];
@@ -109,21 +109,21 @@ public partial class SmartFoxHandler : MonoBehaviour
                     targetIndex = 0;
                 if (targetIndex > -1)
                 {
-                    playerTargetPlayerIndex[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetIndex);
+                    playerTargetPlayerIndex[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetIndex);
                 }
             }
             else
             {
                 // Only positive ids are kept, so an unparsable or zero target leaves the monster
                 // slot at -1.
-                int monsterId = UnityScript.Lang.UnityBuiltins.parseInt(ValueCodec.DecodeString(playerTargets[playerNum]));
+                int monsterId = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerTargets[playerNum]));
                 if (monsterId > 0)
-                    playerTargetMonsterId[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(monsterId);
+                    playerTargetMonsterId[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(monsterId);
             }
         // Move speed and scale are overwritten with fixed values on every update, so server data
         // never sets them here.
-        playerMoveSpeeds[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.35F);
-        playerScales[playerNum] = ValueCodec.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1F);
+        playerMoveSpeeds[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.35F);
+        playerScales[playerNum] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1F);
     }
 
     /// <summary>

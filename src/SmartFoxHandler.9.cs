@@ -227,7 +227,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 							pingDelay = (int)(responseSentCounter + debugInt2);
 							if(mainPlayer == null)
 							{
-								mainPlayer = SmartFoxAPIRelay.instance.cached_player0;
+								mainPlayer = CachedReferences.instance.cached_player0;
 							}
 							// Stored positions are scaled by ten, so 123 becomes 12.3 world units.
 							posX = UnityBuiltins.parseFloat(currentEnemies.getNumber(enemyIndex,StringKeys.getEnemyPosXString())) * 0.1f;

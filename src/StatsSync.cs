@@ -43,9 +43,9 @@ public partial class StatsSync
     public static void SyncStatOfType(object type, object force)
     {
         string localPrefix = Strings.TypedStatLocalPrefix();
-        long localValue = Convert.ToInt64(LocalStorage.Get(Strings.Join(localPrefix, AsString(type))));
+        long localValue = Convert.ToInt64(LocalStorage.Get(StringHelper.Concat(localPrefix, AsString(type))));
         string syncedPrefix = Strings.TypedStatSyncedPrefix();
-        long storedValue = Convert.ToInt64(SyncedStorage.Get(Strings.Join(syncedPrefix, AsString(type))));
+        long storedValue = Convert.ToInt64(SyncedStorage.Get(StringHelper.Concat(syncedPrefix, AsString(type))));
         if (localValue < storedValue || RuntimeServices.ToBool(force) || storedValue == -1L)
         {
             string keyPrefix = Strings.TypedStatSyncedPrefix();

@@ -39,20 +39,20 @@ public partial class TaskManager : UnityEngine.MonoBehaviour
             a = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(b.Current);
             // Entries whose id field is zero or negative are skipped, so nothing is written for
             // them.
-            if (System.Convert.ToInt32(taskTable[(object)Keys.Pair(a.ToString(), Keys.IdField())]) > 0)
+            if (System.Convert.ToInt32(taskTable[(object)StringHelper.Concat(a.ToString(), Keys.IdField())]) > 0)
             {
                 SaveBatch.Write(
-                    Keys.Build(Keys.SavePrefix(),
-                        taskTable[(object)Keys.Pair(a.ToString(), Keys.IdField())].ToString(), Keys.CountField()),
-                            SecureValues.Encode(System.Convert.ToInt32(
-                                taskTable[(object)Keys.Pair(a.ToString(), Keys.AmountField())])),
+                    StringHelper.Concat(Keys.SavePrefix(),
+                        taskTable[(object)StringHelper.Concat(a.ToString(), Keys.IdField())].ToString(), Keys.CountField()),
+                            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt32(
+                                taskTable[(object)StringHelper.Concat(a.ToString(), Keys.AmountField())])),
                                 false);
                 UnityScript.Lang.UnityRuntimeServices.Update(b, (object)a);
                 SaveBatch.Write(
-                    Keys.Build(Keys.SavePrefix(),
-                        taskTable[(object)Keys.Pair(a.ToString(), Keys.IdField())].ToString(), Keys.TimeField()),
-                            SecureValues.Encode(
-                                taskTable[(object)Keys.Pair(a.ToString(), Keys.TimeField())] as string), false);
+                    StringHelper.Concat(Keys.SavePrefix(),
+                        taskTable[(object)StringHelper.Concat(a.ToString(), Keys.IdField())].ToString(), Keys.TimeField()),
+                            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(
+                                taskTable[(object)StringHelper.Concat(a.ToString(), Keys.TimeField())] as string), false);
                 UnityScript.Lang.UnityRuntimeServices.Update(b, (object)a);
                 counterG = ((int)(counterD - counterH));
             }
@@ -116,8 +116,8 @@ public partial class TaskManager : UnityEngine.MonoBehaviour
     private static void BeginTask(object i)
     {
         float b = (float)45.25;
-        int a = UnityScript.Lang.UnityBuiltins.parseInt(Prefs.Read(
-            Keys.Build(
+        int a = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(
+            StringHelper.Concat(
                 Keys.TaskPrefix(), i.ToString(), Keys.SlotField())));
         slots[a].SetRunning(true);
         scaleL = (float)102.75;
@@ -182,8 +182,8 @@ public partial class TaskManager : UnityEngine.MonoBehaviour
         float v = (float)119.25;
         float x = (float)157.75;
         float y = (float)-30.25;
-        int a = UnityScript.Lang.UnityBuiltins.parseInt(Prefs.Read(
-            Keys.Build(
+        int a = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(
+            StringHelper.Concat(
                 Keys.TaskPrefix(), i.ToString(), Keys.SlotField())));
         bool b = false;
         // A slot without a timer counts as finished, so it can pay out without being done.
@@ -200,8 +200,8 @@ public partial class TaskManager : UnityEngine.MonoBehaviour
                 // The raw reward is the stored reward times the slot quantity. For example, 2000 ×
                 // 1000 = 2,000,000, which the cap below cuts to 1,500,000.
                 int c = (UnityScript.Lang.UnityBuiltins.parseInt(
-                    Prefs.Read(
-                        Keys.Build(
+                    ProfileStorage.GetString(
+                        StringHelper.Concat(
                             Keys.TaskPrefix(), i.ToString(), Keys.RewardField()))) * slots[a].GetQuantity());
                 if (c > 1500000)
                     c = 1500000;
@@ -216,15 +216,15 @@ public partial class TaskManager : UnityEngine.MonoBehaviour
                     Player.money += g;
                     counterQ = (counterQ - baseValue);
                     // Earnings record e before the multiplier, not the amount added to money.
-                    SecureValues.Add(Keys.EarningsKey(), (object)e);
+                    DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Keys.EarningsKey(), (object)e);
                     counterB = ((int)(counterQ + scaleI));
                     Hud.Refresh((object)true);
                     counterR = ((int)t);
                 }
 
                 // The message is overwritten even when empty. It is shown only when non-empty.
-                Player.message = Prefs.Read(
-                    Keys.Build(
+                Player.message = ProfileStorage.GetString(
+                    StringHelper.Concat(
                         Keys.TaskPrefix(), i.ToString(), Keys.MessageField()));
                 baseValue = ((int)v);
                 if (Player.message.Length > 0)
@@ -240,7 +240,7 @@ public partial class TaskManager : UnityEngine.MonoBehaviour
                 scaleK = (baseValue + scaleG);
                 // Only when the task's hide field is positive and Rewards.mode is 1. It hides
                 // markers that are unlocked, have nothing pending and are currently shown.
-                if (UnityScript.Lang.UnityBuiltins.parseInt(Prefs.Read(Keys.Build(Keys.TaskPrefix(), i.ToString(), Keys.HideField()))) > 0 && Rewards.mode == 1)
+                if (UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(StringHelper.Concat(Keys.TaskPrefix(), i.ToString(), Keys.HideField()))) > 0 && Rewards.mode == 1)
                 {
                     for (int h = 0; h < SlotMarkers.markers.Length; h++)
                         if (!SlotMarkers.locked[h] && SlotMarkers.pending[h] == 0 && SlotMarkers.shown[h] == s)

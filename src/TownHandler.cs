@@ -55,7 +55,7 @@ public class TownHandler : UnityEngine.MonoBehaviour
 				// The countdown is never reset here, so once it reaches zero this block runs on
 				// every frame the held item is 1 and handMode is 0; setting handMode to 1 first
 				// makes the check false on the next frame.
-				MainMenuButton.instance.cached_dfSecurityChecker.Verify(0, 0, 0);
+				CachedReferences.instance.cached_dfSecurityChecker.Verify(0, 0, 0);
 				PlayerHand.Refresh();
 			}
 		}
@@ -71,7 +71,7 @@ public class TownHandler : UnityEngine.MonoBehaviour
 		{
 			if (!isLeaving && GameState.tooltipsEnabled == 1)
 			{
-				PlayerHand.ShowTooltip(GameStrings.Concat(GameStrings.ImmunityPrefix(), combatTagImmunityTimer.ToString(GameStrings.ImmunityNumberFormat()), GameStrings.ImmunitySuffix()), 1.35f);
+				PlayerHand.ShowTooltip(StringHelper.Concat(GameStrings.ImmunityPrefix(), combatTagImmunityTimer.ToString(GameStrings.ImmunityNumberFormat()), GameStrings.ImmunitySuffix()), 1.35f);
 			}
 			combatTagImmunityTimer -= UnityEngine.Time.deltaTime;
 		}

@@ -13,7 +13,7 @@ public partial class TriggerEvent : MonoBehaviour {
 		float offsetH = 143f;
 		float offsetF = 50f;
 		float offsetO = -17f;
-		if (!mainPlayer) mainPlayer = CameraController.instance.cached_player0;
+		if (!mainPlayer) mainPlayer = CachedReferences.instance.cached_player0;
 		// This returns before the nearby count, so while paused nearbyPlayerCount and spawnLimit
 		// keep their last values.
 		if (GameSettings.paused) return;
@@ -142,14 +142,14 @@ public partial class TriggerEvent : MonoBehaviour {
 				// handled.
 				if (Mathf.Abs(unitPos.x - origin.x) < range * 1.25f && Mathf.Abs(unitPos.z - origin.z) <= range) {
 					bool crowded = false;
-					if (!sfsHandler) sfsHandler = CameraController.instance.cached_sfsHandler;
+					if (!sfsHandler) sfsHandler = CachedReferences.instance.cached_sfsHandler;
 					// The crowding test only covers local, untagged units that were not pushed on
 					// the previous frame.
 					if (!unitRemote[index] && unitIds[index] == 0 && !unitPushed[index]) {
 						if (!GameSettings.ignoreOthers) {
 							otherIndex = 1;
 							for (; otherIndex < global.players.Length; otherIndex++) {
-								if (global.players[otherIndex] && String.IsNullOrEmpty(global.playerStatus[otherIndex]) && Mathf.Abs(unitPos.x - SecureFloat.Read(sfsHandler.playerX[otherIndex])) < 24f && Mathf.Abs(unitPos.z - SecureFloat.Read(sfsHandler.playerZ[otherIndex])) < 19f) {
+								if (global.players[otherIndex] && String.IsNullOrEmpty(global.playerStatus[otherIndex]) && Mathf.Abs(unitPos.x - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sfsHandler.playerX[otherIndex])) < 24f && Mathf.Abs(unitPos.z - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sfsHandler.playerZ[otherIndex])) < 19f) {
 									crowded = true;
 									break;
 								}

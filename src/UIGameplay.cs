@@ -56,9 +56,9 @@ public class UIGameplay : MonoBehaviour
 		// nothing is drawn until a later frame finds it.
 		if (!playerWeaponScriptUI)
 		{
-			if (GameController.instance.cached_player0)
+			if (CachedReferences.instance.cached_player0)
 			{
-				playerWeaponScriptUI = (PlayerWeapon)GameController.instance.cached_player0.GetComponent(typeof(PlayerWeapon));
+				playerWeaponScriptUI = (PlayerWeapon)CachedReferences.instance.cached_player0.GetComponent(typeof(PlayerWeapon));
 			}
 		}
 		else
@@ -67,7 +67,7 @@ public class UIGameplay : MonoBehaviour
 			{
 				// Reserve shown is total minus loaded: SetAmmunition(12, 40, 0) displays 12, the
 				// separator, then 28. This relies on totalAmmunition including the loaded rounds.
-				weaponAmmoCountText.text = StringTable.Concat(currentWeaponAmmunitionCount.ToString(StringTable.AmmoFormat()), StringTable.AmmoSeparator(), (totalWeaponAmmunitionCount - currentWeaponAmmunitionCount).ToString(StringTable.AmmoFormat()));
+				weaponAmmoCountText.text = StringHelper.Concat(currentWeaponAmmunitionCount.ToString(StringTable.AmmoFormat()), StringTable.AmmoSeparator(), (totalWeaponAmmunitionCount - currentWeaponAmmunitionCount).ToString(StringTable.AmmoFormat()));
 				// Runs after the ammo text is written, so while reloading the notice replaces the
 				// counts within the same frame.
 				if (playerWeaponScriptUI.weaponIsReloading == reloading)
@@ -135,7 +135,7 @@ public class UIGameplay : MonoBehaviour
 					if (playerWeaponScriptUI.weaponNames[i].Length > 0)
 					{
 						weaponNameTexts[i - 1].gameObject.SetActive(true);
-						weaponNameTexts[i - 1].text = StringTable.Concat(i.ToString(), StringTable.WeaponNameSeparator(), playerWeaponScriptUI.weaponNames[i]);
+						weaponNameTexts[i - 1].text = StringHelper.Concat(i.ToString(), StringTable.WeaponNameSeparator(), playerWeaponScriptUI.weaponNames[i]);
 						weaponNameTexts[i - 1].color = ColourPalette.instance.Colour_white100;
 						// Unselected slots keep white; only the selected one turns red, or takes
 						// the crosshair colour when the settings toggle is on.

@@ -20,7 +20,7 @@ public partial class UpdateAvatar : MonoBehaviour
 		// An empty entry for this slot means no player is assigned, so the standalone avatar
 		// object is rebuilt instead of the player avatar; playerNum must be a valid index into
 		// PlayersInGame.
-		if (PlayerList.PlayersInGame[playerNum].Length != 0)
+		if (DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length != 0)
 			UpdatePlayerAvatar(0, 0);
 		else
 			UpdateAvatarGO(0, 0);

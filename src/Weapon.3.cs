@@ -6,8 +6,8 @@ public partial class Weapon : MonoBehaviour
 {
 	public virtual IEnumerator Fire()
 	{
-		shotClockValue = Wrap(SecureValue.Read(shotClock) + SecureValue.Read(wShotTime));
-		shotClock = SecureValue.Write(SecureValue.Read(shotClock) + SecureValue.Read(wShotTime));
+		shotClockValue = Wrap(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(shotClock) + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime));
+		shotClock = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(shotClock) + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime));
 		float blendTime = 0f;
 		if (!wDbg)
 		{
@@ -41,14 +41,14 @@ public partial class Weapon : MonoBehaviour
 			}
 		}
 		int canExplode = 0;
-		int critChance = SecureValue.Read(wCritChance);
+		int critChance = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wCritChance);
 		// The arena cap applies only while an arena is active and wArenaCritical is not -1.
 		// Otherwise crit chance is capped at 80.
-		if (SecureValue.Read(wArenaCritical) > -1 && ArenaSettings.active)
+		if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wArenaCritical) > -1 && ArenaSettings.active)
 		{
-			if (critChance > SecureValue.Read(wArenaCritical))
+			if (critChance > DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wArenaCritical))
 			{
-				critChance = SecureValue.Read(wArenaCritical);
+				critChance = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wArenaCritical);
 			}
 		}
 		else if (critChance > 80)
@@ -56,7 +56,7 @@ public partial class Weapon : MonoBehaviour
 			critChance = 80;
 		}
 		bool critAllowed = true;
-		if (SecureValue.Read(wGunType) == WeaponKeys.NoCritGunType())
+		if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wGunType) == WeaponKeys.NoCritGunType())
 		{
 			critAllowed = false;
 		}
@@ -65,7 +65,7 @@ public partial class Weapon : MonoBehaviour
 		{
 			critAllowed = true;
 		}
-		if (critAllowed && SecureValue.Read(wCritBonus) > 0)
+		if (critAllowed && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wCritBonus) > 0)
 		{
 			float critStep = 20f;
 			if (critChance < 80)
@@ -95,22 +95,22 @@ public partial class Weapon : MonoBehaviour
 			// never crits.
 			int normalSlots = Mathf.CeilToInt((float)(100 - critChance) / critStep);
 			int totalSlots = critSlots + normalSlots;
-			int roll = SecureValue.Read(critCounters[shootingMag]) % totalSlots;
+			int roll = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(critCounters[shootingMag]) % totalSlots;
 			if (roll >= normalSlots)
 			{
 				canExplode = 1;
 			}
 			// The counter advances only after the roll, and only when crits are allowed, so each
 			// magazine slot walks through its own cycle.
-			critCounters[shootingMag] = SecureValue.Write(SecureValue.Read(critCounters[shootingMag]) + 1L);
+			critCounters[shootingMag] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(critCounters[shootingMag]) + 1L);
 		}
 		ConsumeAmmo(shootingMag);
 		float y = gNozz.transform.parent.rotation.eulerAngles.y;
 		Quaternion rotation = gNozz.transform.rotation;
 		rotation.eulerAngles = new Vector3(rotation.eulerAngles.x, y, rotation.eulerAngles.z);
 		gNozz.transform.rotation = rotation;
-		float spread = GameRandom.Rand(0, SecureValue.Read(fAccuracy) * 2) - SecureValue.Read(fAccuracy);
-		if (SecureValue.Read(wMeleeWeapon) == 0)
+		float spread = GameRandom.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy) * 2) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy);
+		if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMeleeWeapon) == 0)
 		{
 			// The parent is turned to sample a direction and then turned back, so spread never
 			// builds up on the parent between shots.
@@ -120,7 +120,7 @@ public partial class Weapon : MonoBehaviour
 		// one's random spread is added to this shot's spread and not to the previous pellet's.
 		float baseYaw = gNozz.transform.rotation.eulerAngles.y;
 		Vector3 vector = gNozz.transform.TransformDirection(new Vector3(0f, 0f, 1f));
-		if (SecureValue.Read(wMeleeWeapon) == 0)
+		if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMeleeWeapon) == 0)
 		{
 			gNozz.transform.parent.Rotate(Vector3.up, 0f - spread);
 		}
@@ -136,40 +136,40 @@ public partial class Weapon : MonoBehaviour
 			damageMultiplier = 5;
 			distanceMultiplier = 2;
 		}
-		float adjustedDamage = GetAdjustedDamage((float)SecureValue.Read(wDamage));
+		float adjustedDamage = GetAdjustedDamage((float)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamage));
 		float speedFactor = 1f;
-		int gunType = SecureValue.Read(wGunType);
-		float fireDistance = GetFireDistance(SecureValue.Read(wShotsFired), adjustedDamage, vector, distanceMultiplier, gunType);
+		int gunType = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wGunType);
+		float fireDistance = GetFireDistance(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), adjustedDamage, vector, distanceMultiplier, gunType);
 		float bulletType = 1f;
-		if (SecureValue.Read(wBulletType) != -1)
+		if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wBulletType) != -1)
 		{
-			bulletType = SecureValue.Read(wBulletType);
+			bulletType = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wBulletType);
 		}
 		var gunEffects = GlobalGunEffects(gNozzAudioSource);
 		// wCDB adds only beyond 1. For example, adjustedDamage 10 with wDB 2 and wCDB 1 gives 20,
 		// and 100 on a crit.
-		float totalDamage = adjustedDamage * (float)(SecureValue.Read(wDB) + (SecureValue.Read(wCDB) - 1)) * (float)damageMultiplier;
+		float totalDamage = adjustedDamage * (float)(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDB) + (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wCDB) - 1)) * (float)damageMultiplier;
 		int shooter = playerNum;
 		PlayerHasFired();
 		if (playerNum == 0)
 		{
 			GameSession.shotFlag = Convert.ToInt32(GameSession.Wrap(string.Empty));
-			GameSession.shotToken = SecureValue.Write(string.Empty);
+			GameSession.shotToken = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
 		}
-		if (SecureValue.Read(wMeleeWeapon) != 0)
+		if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMeleeWeapon) != 0)
 		{
 			// These are captured before the wait so that a swing is dropped if the slot or weapon
 			// changed during the blend.
 			int slotAtSwing = shootingMag;
-			int weaponIdAtSwing = SecureValue.Read(wWeaponId);
+			int weaponIdAtSwing = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wWeaponId);
 			if ((bool)movementComponent)
 			{
-				movementComponent.runEnergy -= (float)(SecureValue.Read(wKnockback) * SecureValue.Read(wRecoil));
+				movementComponent.runEnergy -= (float)(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wKnockback) * DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wRecoil));
 			}
 			// The melee hit lands after the fire animation's blend time, which is 0 when wDbg is
 			// set.
 			yield return new WaitForSeconds(blendTime);
-			if (SecureValue.Read(wChainsaw) != 0)
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw) != 0)
 			{
 				// Shake is only ever raised here, never lowered.
 				if (CameraShake.amount[playerNum] < 10f)
@@ -192,9 +192,9 @@ public partial class Weapon : MonoBehaviour
 					gNozzAudioSource.Play();
 				}
 			}
-			if (slotAtSwing == shootingMag && weaponIdAtSwing == SecureValue.Read(wWeaponId))
+			if (slotAtSwing == shootingMag && weaponIdAtSwing == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wWeaponId))
 			{
-				if ((wEffects.IndexOf(WeaponKeys.SlashEffectKey(), 0) > -1 || slotEffects[shootingMag].IndexOf(WeaponKeys.SlotSlashEffectKey(), 0) > -1) && SecureValue.Read(wChainsaw) == 0)
+				if ((wEffects.IndexOf(WeaponKeys.SlashEffectKey(), 0) > -1 || slotEffects[shootingMag].IndexOf(WeaponKeys.SlotSlashEffectKey(), 0) > -1) && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw) == 0)
 				{
 					if (!meleeHitCache)
 					{
@@ -202,9 +202,9 @@ public partial class Weapon : MonoBehaviour
 					}
 					bloodBath temp = meleeHitCache;
 					temp.pWeapon = this;
-					temp.wWeaponId = SecureValue.Read(wWeaponId);
+					temp.wWeaponId = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wWeaponId);
 					temp.wUniqueAttributes = wUniqueAttributes;
-					temp.PostInitialize(totalDamage, fireDistance, canExplode, shooter, gunEffects, gNozz.transform, pvpStatus, playerNum, memberID, speedFactor, SecureValue.Read(wChainsaw), ownerRef, shootingMag, bulletType, wUniqueAttributes, SecureValue.Read(wNozzleRotation));
+					temp.PostInitialize(totalDamage, fireDistance, canExplode, shooter, gunEffects, gNozz.transform, pvpStatus, playerNum, memberID, speedFactor, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw), ownerRef, shootingMag, bulletType, wUniqueAttributes, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wNozzleRotation));
 				}
 				else
 				{
@@ -214,13 +214,13 @@ public partial class Weapon : MonoBehaviour
 					}
 					bloodBath temp2 = sideHitCache;
 					temp2.pWeapon = this;
-					temp2.wWeaponId = SecureValue.Read(wWeaponId);
+					temp2.wWeaponId = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wWeaponId);
 					temp2.wUniqueAttributes = wUniqueAttributes;
-					temp2.PostInitialize(totalDamage, fireDistance, canExplode, shooter, gunEffects, gNozz.transform, pvpStatus, playerNum, memberID, speedFactor, SecureValue.Read(wChainsaw), ownerRef, shootingMag, bulletType, wUniqueAttributes, SecureValue.Read(wNozzleRotation));
+					temp2.PostInitialize(totalDamage, fireDistance, canExplode, shooter, gunEffects, gNozz.transform, pvpStatus, playerNum, memberID, speedFactor, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw), ownerRef, shootingMag, bulletType, wUniqueAttributes, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wNozzleRotation));
 				}
 			}
 		}
-		else if (SecureValue.Read(wExplosive) != 0 && SecureValue.Read(wFlamethrower) != 1)
+		else if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wExplosive) != 0 && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFlamethrower) != 1)
 		{
 			gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
 			gNozzAudioSource.volume = GetShotVolume(GameSession.ListenerDistance(transform.position));
@@ -237,7 +237,7 @@ public partial class Weapon : MonoBehaviour
 			{
 				TriggerPlaySound.CreateAndPlay(gameObject, shellSoundId, playerNum);
 			}
-			if (SecureValue.Read(wFireMode) == -1)
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFireMode) == -1)
 			{
 				ShowMuzzleFlash();
 				if ((bool)shotFlash)
@@ -274,10 +274,10 @@ public partial class Weapon : MonoBehaviour
 				{
 					y3 = 0f;
 				}
-				Vector3 position = new Vector3(x, y3, CameraController.instance.cached_mainCamera.transform.position.y);
-				Vector3 vector2 = CameraController.instance.cached_mainCamera.ScreenToWorldPoint(position);
+				Vector3 position = new Vector3(x, y3, CachedReferences.instance.cached_mainCamera.transform.position.y);
+				Vector3 vector2 = CachedReferences.instance.cached_mainCamera.ScreenToWorldPoint(position);
 				// Each axis of the aim point gets jitter within ±fAccuracy × 0.125.
-				Vector3 aimPoint = new Vector3(vector2.x + (GameRandom.Rand(0, SecureValue.Read(fAccuracy) * 2) - SecureValue.Read(fAccuracy)) * 0.125f, 1f, vector2.z + (GameRandom.Rand(0, SecureValue.Read(fAccuracy) * 2) - SecureValue.Read(fAccuracy)) * 0.125f);
+				Vector3 aimPoint = new Vector3(vector2.x + (GameRandom.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy) * 2) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy)) * 0.125f, 1f, vector2.z + (GameRandom.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy) * 2) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy)) * 0.125f);
 				float maxDistance = 13f;
 				Vector3 b = aimPoint - transform.position;
 				// Thrown targets land at most 13 units from the weapon, on the ground plane y = 1.
@@ -296,22 +296,22 @@ public partial class Weapon : MonoBehaviour
 				vector6.y = 1f;
 				vector3 = vector6;
 			}
-			if ((wIsLauncher || ownerCharacter.isABandit) && SecureValue.Read(wHasAltFire) == 1)
+			if ((wIsLauncher || ownerCharacter.isABandit) && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wHasAltFire) == 1)
 			{
 				// For example, a wExplosive of 90 gives a 1.5 second fuse, unless a first-shot
 				// delay replaces it.
-				float fuse = (float)SecureValue.Read(wExplosive) / 60f;
-				if (SecureValue.Read(wFirstShotExplodeDelay) > 0)
+				float fuse = (float)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wExplosive) / 60f;
+				if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFirstShotExplodeDelay) > 0)
 				{
-					fuse = SecureValue.Read(wFirstShotExplodeDelay);
+					fuse = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFirstShotExplodeDelay);
 				}
-				float bombSize = (float)SecureValue.Read(wShotSize) / 40f;
-				float ringRadius = SecureValue.Read(fAccuracy) / 2.5f;
-				int bombCount = SecureValue.Read(wShotsFired);
+				float bombSize = (float)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotSize) / 40f;
+				float ringRadius = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy) / 2.5f;
+				int bombCount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired);
 				// A count of 0 or 1 places a single bomb at the target.
 				if (bombCount <= 1)
 				{
-					BombManager.FullMakeBomb(vector3, fuse, totalDamage, shooter, bombSize, playerNum, memberID, pvpStatus, SecureValue.Empty, bombLayer, shootingMag, this, ownerCharacter.isABandit, SecureValue.Read(wElementalType), SecureValue.Read(wElementalAmount), SecureValue.Read(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+					BombManager.FullMakeBomb(vector3, fuse, totalDamage, shooter, bombSize, playerNum, memberID, pvpStatus, SecureValue.Empty, bombLayer, shootingMag, this, ownerCharacter.isABandit, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
 				}
 				else
 				{
@@ -322,27 +322,27 @@ public partial class Weapon : MonoBehaviour
 					{
 						float angle = angleStep * i * ((float)Math.PI / 180f);
 						Vector3 position2 = new Vector3(vector3.x + ringRadius * Mathf.Cos(angle), 1f, vector3.z + ringRadius * Mathf.Sin(angle));
-						BombManager.FullMakeBomb(position2, fuse, totalDamage, shooter, bombSize, playerNum, memberID, pvpStatus, SecureValue.Empty, bombLayer, shootingMag, this, ownerCharacter.isABandit, SecureValue.Read(wElementalType), SecureValue.Read(wElementalAmount), SecureValue.Read(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
+						BombManager.FullMakeBomb(position2, fuse, totalDamage, shooter, bombSize, playerNum, memberID, pvpStatus, SecureValue.Empty, bombLayer, shootingMag, this, ownerCharacter.isABandit, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
 					}
 				}
 			}
 			else
 			{
 				// The projectile deviates within ±2 × wSpread degrees from baseYaw.
-				float spreadAngle = GameRandom.Rand(0, SecureValue.Read(wSpread) * 4) - SecureValue.Read(wSpread) * 2;
+				float spreadAngle = GameRandom.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSpread) * 4) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSpread) * 2;
 				rotation = gNozz.transform.rotation;
 				rotation.eulerAngles = new Vector3(rotation.eulerAngles.x, baseYaw, rotation.eulerAngles.z);
 				gNozz.transform.rotation = rotation;
 				gNozz.transform.Rotate(Vector3.up, spreadAngle);
 				vector = gNozz.transform.TransformDirection(new Vector3(0f, 0f, 1f));
-				SetupProjectileMovement(vector, totalDamage, shooter, 14f, PvpDamageTransform(pvpStatus, SecureValue.Read(wElementalType), ownerRef));
+				SetupProjectileMovement(vector, totalDamage, shooter, 14f, PvpDamageTransform(pvpStatus, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), ownerRef));
 			}
 		}
 		else
 		{
 			// The clip is reloaded only when it differs, and the override attribute replaces the
 			// default clip.
-			if (SecureValue.Read(wFireMode) == 1 && gNozzAudioSource.clip != globalManifest.DeserializeAudioClip(WeaponKeys.ShotSoundKey()))
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFireMode) == 1 && gNozzAudioSource.clip != globalManifest.DeserializeAudioClip(WeaponKeys.ShotSoundKey()))
 			{
 				gNozzAudioSource.clip = globalManifest.DeserializeAudioClip(WeaponKeys.ShotSoundKey());
 				if (wUniqueAttributes.ContainsKey(WeaponKeys.ShotSoundOverrideKey()))
@@ -351,7 +351,7 @@ public partial class Weapon : MonoBehaviour
 				}
 				gNozzAudioSource.pitch = UnityEngine.Random.Range(0.9f, 1.1f);
 			}
-			if (SecureValue.Read(wFlamethrower) != 1)
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFlamethrower) != 1)
 			{
 				gNozzAudioSource.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
 				gNozzAudioSource.volume = GetShotVolume(GameSession.ListenerDistance(transform.position));
@@ -362,8 +362,8 @@ public partial class Weapon : MonoBehaviour
 			}
 			// For example, a wShotTime of 30 gives a rate of 2. Three pellets then give a shake of
 			// 6, and shake never exceeds 20.
-			float fireRate = 60f / SecureValue.Read(wShotTime);
-			float shake = SecureValue.Read(wShotsFired) * fireRate;
+			float fireRate = 60f / DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime);
+			float shake = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired) * fireRate;
 			if (shake > 20f)
 			{
 				shake = 20f;
@@ -376,19 +376,19 @@ public partial class Weapon : MonoBehaviour
 			// Shell sounds play only while no shakes are pending.
 			if (CameraShake.pendingShakes[playerNum].Length == 0)
 			{
-				if (SecureValue.Read(wFireMode) == 1)
+				if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFireMode) == 1)
 				{
 					if (GameRandom.Rand(1, 10) == 1)
 					{
 						TriggerPlaySound.CreateAndPlay(gameObject, shellSoundId, playerNum);
 					}
 				}
-				else if (GameRandom.Rand(1, 5) == 1 || SecureValue.Read(wShotsFired) > 1)
+				else if (GameRandom.Rand(1, 5) == 1 || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired) > 1)
 				{
 					TriggerPlaySound.CreateAndPlay(gameObject, shellSoundId, playerNum);
 				}
 			}
-			if (SecureValue.Read(wFireMode) == -1)
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFireMode) == -1)
 			{
 				ShowMuzzleFlash();
 				if ((bool)shotFlash)
@@ -399,16 +399,16 @@ public partial class Weapon : MonoBehaviour
 				}
 			}
 			// Auto weapons hand repeated fire to a coroutine. Launchers always fire single shots.
-			if (SecureValue.Read(wSelectiveFireType) == WeaponKeys.AutoFireType() && !wIsLauncher)
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSelectiveFireType) == WeaponKeys.AutoFireType() && !wIsLauncher)
 			{
 				rapidFire = true;
 				StartCoroutine(ToggleFireRepeat(vector, totalDamage, fireDistance, shooter, canExplode, 15f, speedFactor));
 			}
 			else
 			{
-				if (SecureValue.Read(wBurstPattern).ToString() != string.Empty)
+				if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wBurstPattern).ToString() != string.Empty)
 				{
-					int burst = SecureValue.Read(burstIndex);
+					int burst = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(burstIndex);
 					burst++;
 					// After the last offset the index parks at -1, so the next shot starts again
 					// at 0.
@@ -416,14 +416,14 @@ public partial class Weapon : MonoBehaviour
 					{
 						burst = -1;
 					}
-					burstIndex = SecureValue.Write(burst);
+					burstIndex = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(burst);
 				}
 				FireSemiAuto(vector, totalDamage, fireDistance, shooter, canExplode, 15f, speedFactor, false);
 				// Pellets from 2 up to wShotsFired each pass true to FireSemiAuto. A count of 0 or
 				// 1 fires only the first pellet.
-				for (int shot = 2; shot <= SecureValue.Read(wShotsFired); shot++)
+				for (int shot = 2; shot <= DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired); shot++)
 				{
-					float spreadAngle = GameRandom.Rand(0, SecureValue.Read(wSpread) * 4) - SecureValue.Read(wSpread) * 2;
+					float spreadAngle = GameRandom.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSpread) * 4) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSpread) * 2;
 					rotation = gNozz.transform.rotation;
 					rotation.eulerAngles = new Vector3(rotation.eulerAngles.x, baseYaw, rotation.eulerAngles.z);
 					gNozz.transform.rotation = rotation;

@@ -68,7 +68,7 @@ public partial class WeaponHandler : MonoBehaviour
 	private void ToggleAltFire()
 	{
 		float resetValue = -21f;
-		if (SecureValue.Get(wHasAltFire) <= 0)
+		if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wHasAltFire) <= 0)
 		{
 			return;
 		}
@@ -182,16 +182,16 @@ public partial class WeaponHandler : MonoBehaviour
 		noiseAh = (int)secondSeed;
 		burstShots = 0;
 		noiseAh = noiseN - noiseC;
-		pendingAction = SecureValue.Make(-1);
+		pendingAction = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1);
 		noiseAe = (int)(noiseW + noiseAd);
 		// No reload while a fire delay is still running, for melee weapons, or when the current
 		// clip is already full. Because a started reload sets the fire delay to 10000, a second
 		// request during a reload stops here.
-		if (SecureValue.Get(fireDelay) > 0 || SecureValue.Get(wMeleeWeapon) > 0 || SecureValue.Get(clipAmmo[currentWeaponSlot]) >= SecureValue.Get(clipSize))
+		if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fireDelay) > 0 || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMeleeWeapon) > 0 || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(clipAmmo[currentWeaponSlot]) >= DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(clipSize))
 		{
 			return;
 		}
-		shotTimer = self.Protect(SecureValue.Get(wShotTime));
+		shotTimer = self.Protect(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotTime));
 		noiseT = 51f + noiseAb;
 		fireDelay = wShotTime;
 		noiseT = 138.5f;
@@ -199,7 +199,7 @@ public partial class WeaponHandler : MonoBehaviour
 		noiseAc = (int)thirdSeed;
 		// Only player 0 checks stored reserve ammo, found under the ammo prefix joined with the
 		// ammo type. A reserve of zero or less blocks the reload unless infinite ammo equals 1.
-		if (playerNum == 0 && UnityBuiltins.parseInt(SecureValue.Load(TextKeys.Combine(TextKeys.AmmoPrefix(), SecureValue.Get(ammoType)))) <= 0 && SecureValue.Get(infiniteAmmo) != 1)
+		if (playerNum == 0 && UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(TextKeys.AmmoPrefix(), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ammoType)))) <= 0 && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(infiniteAmmo) != 1)
 		{
 			canReload = 0;
 			reloadPending = false;
@@ -218,7 +218,7 @@ public partial class WeaponHandler : MonoBehaviour
 				noiseAc = (int)(noiseAb + noiseJ);
 				weaponAudio.loop = false;
 				noiseC = (int)fourthSeed;
-				if (SecureValue.Get(reloadSoundVariant) == 1)
+				if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(reloadSoundVariant) == 1)
 				{
 					weaponAudio.clip = globalManifest.GetAudioClip(TextKeys.ReloadSoundA());
 					noiseI = (int)fifthSeed;
@@ -247,13 +247,13 @@ public partial class WeaponHandler : MonoBehaviour
 				HudState.reloadFlag = 1;
 			}
 			// reloadTime is divided by 60 and 0.01 is added, so 120 gives a 2.01 second reload.
-			reloadTimer = self.Protect(UnityBuiltins.parseFloat(SecureValue.Get(reloadTime) / 60) + 0.01f);
-			reloadDuration = SecureValue.Make(UnityBuiltins.parseFloat(SecureValue.Get(reloadTime) / 60) + 0.01f);
+			reloadTimer = self.Protect(UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(reloadTime) / 60) + 0.01f);
+			reloadDuration = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(reloadTime) / 60) + 0.01f);
 			noiseT = noiseJ + noiseAh;
 			// The 10000 shot timer and fire delay keep the weapon from firing during the reload.
 			shotTimer = self.Protect(10000f);
 			noiseAb = 33.5f;
-			fireDelay = SecureValue.Make(10000f);
+			fireDelay = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(10000f);
 			noiseG = (int)(40f - noiseZ);
 		}
 		else if (SoundOptions.hearAllWeapons || playerNum == 0 || ownerStats.isABandit)

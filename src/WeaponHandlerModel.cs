@@ -62,8 +62,8 @@ public partial class WeaponHandlerModel : MonoBehaviour {
 	public static int stateInt20;
 	public static int stateInt21;
 	public static GameObject sharedObject2;
-	public static DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 entryA;
-	public static DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 entryB;
+	public static SearchBoxCollider entryA;
+	public static SearchBoxCollider entryB;
 	public static int stateInt22;
 	public static int stateInt23;
 	public static int stateInt24;
@@ -209,8 +209,8 @@ public partial class WeaponHandlerModel : MonoBehaviour {
 	public static bool checksEnabled = true;
 	public static string textValue1 = string.Empty ;
 	private static UnityScript.Lang.Array entryArray = new UnityScript.Lang.Array() ;
-	public static Dictionary<string, DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87> entriesByKey = new Dictionary<string, DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>() ;
-	public static List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87> entryList = new List<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87>() ;
+	public static Dictionary<string, SearchBoxCollider> entriesByKey = new Dictionary<string, SearchBoxCollider>() ;
+	public static List<SearchBoxCollider> entryList = new List<SearchBoxCollider>() ;
 	public static float interval = 0.3f ;
 	public static string textNumber = "0" ;
 	public static float rangeValue;

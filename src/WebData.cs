@@ -49,8 +49,8 @@ public class WebData {
 				}
 				else
 				{
-					SFSMultiplayer a = GameManager.instance.cached_sfsMultiplayer;
-					SmartFoxHandler b = GameManager.instance.cached_sfsHandler;
+					SFSMultiplayer a = CachedReferences.instance.cached_sfsMultiplayer;
+					SmartFoxHandler b = CachedReferences.instance.cached_sfsHandler;
 					// Needs SendMPServers and SendCDPorts to have run first, and serverIndex must
 					// be within both arrays.
 					string c = a.serverIPs[b.serverIndex];
@@ -148,7 +148,7 @@ public class WebData {
 				// The value is split on commas at runtime, so for example "9339,9340" gives two
 				// ports, and index i lines up with server i in serverIPs and cdPorts.
 				object a = UnityScript.Lang.UnityRuntimeServices.Invoke(temp, "Split", new object[] {","[0]}, typeof(UnityEngine.MonoBehaviour));
-				SFSMultiplayer b = GameManager.instance.cached_sfsMultiplayer;
+				SFSMultiplayer b = CachedReferences.instance.cached_sfsMultiplayer;
 				object c = a;
 				if (!(a is string[]))
 				{
@@ -164,7 +164,7 @@ public class WebData {
 					return;
 				}
 				object a = UnityScript.Lang.UnityRuntimeServices.Invoke(temp, "Split", new object[] {","[0]}, typeof(UnityEngine.MonoBehaviour));
-				SFSMultiplayer b = GameManager.instance.cached_sfsMultiplayer;
+				SFSMultiplayer b = CachedReferences.instance.cached_sfsMultiplayer;
 				object c = a;
 				if (!(a is string[]))
 				{
@@ -180,7 +180,7 @@ public class WebData {
 					return;
 				}
 				object a = UnityScript.Lang.UnityRuntimeServices.Invoke(temp, "Split", new object[] {","[0]}, typeof(UnityEngine.MonoBehaviour));
-				SFSMultiplayer b = GameManager.instance.cached_sfsMultiplayer;
+				SFSMultiplayer b = CachedReferences.instance.cached_sfsMultiplayer;
 				object c = a;
 				if (!(a is string[]))
 				{
@@ -199,8 +199,8 @@ public class WebData {
 			/// </summary>
 			public static bool ConnectToServer()
 			{
-				SFSMultiplayer a = GameManager.instance.cached_sfsMultiplayer;
-				SmartFoxHandler b = GameManager.instance.cached_sfsHandler;
+				SFSMultiplayer a = CachedReferences.instance.cached_sfsMultiplayer;
+				SmartFoxHandler b = CachedReferences.instance.cached_sfsHandler;
 				string c = a.serverIPs[b.serverIndex];
 				int e = UnityScript.Lang.UnityBuiltins.parseInt(a.serverPorts[b.serverIndex]);
 				int g = UnityScript.Lang.UnityBuiltins.parseInt(a.cdPorts[b.serverIndex]);

@@ -36,9 +36,9 @@ public partial class WorldMapTravel : MonoBehaviour
 		       busyValue) || mapLoaded == 0) {
 			return;
 		}
-        int mapX = int.Parse((SaveData.GetValue(SaveKeys.MapXKey())));
+        int mapX = int.Parse((ProfileStorage.GetString(SaveKeys.MapXKey())));
 		drift09 = 29;
-		int mapY = int.Parse((SaveData.GetValue(SaveKeys.MapYKey())));
+		int mapY = int.Parse((ProfileStorage.GetString(SaveKeys.MapYKey())));
 		drift10 = (int)(11f - drift11);
 		// Reset branch. It only fires at the start cell 1000, 1000, so -1 elsewhere is treated as
 		// an ordinary offset.
@@ -102,18 +102,18 @@ public partial class WorldMapTravel : MonoBehaviour
 			PositionStore.Commit ();
 			drift14 = 89.75f;
 			UnityRuntimeServices.Invoke (
-				typeof(SaveData),
-				"DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a",
+				typeof(ProfileStorage),
+				"SetValue",
 				new object[] { SaveKeys.MapXKey (), 0 },
 				typeof(MonoBehaviour));
 			drift27 = (int)resetNoiseE;
 			UnityRuntimeServices.Invoke (
-				typeof(SaveData),
-				"DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a",
+				typeof(ProfileStorage),
+				"SetValue",
 				new object[] { SaveKeys.MapYKey (), 0 },
 				typeof(MonoBehaviour));
 			drift12 = 94;
-			SaveData.Save ();
+			ProfileStorage.UpdateHash ();
 			drift24 = (int)resetNoiseF;
 			isNewGame = 1;
 			drift13 = 10;
@@ -170,7 +170,7 @@ public partial class WorldMapTravel : MonoBehaviour
 			// written below. It flags entering or leaving the inclusive rectangle x 1026 to 1038,
 			// y 981 to 990.
 			if (InRange (1026, 1038, 981, 990, 
-			     int.Parse((SaveData.GetValue(SaveKeys.MapXKey()))), int.Parse((SaveData.GetValue(SaveKeys.MapYKey())))) != InRange(1026, 1038, 981, 990, mapX, mapY)) {
+			     int.Parse((ProfileStorage.GetString(SaveKeys.MapXKey()))), int.Parse((ProfileStorage.GetString(SaveKeys.MapYKey())))) != InRange(1026, 1038, 981, 990, mapX, mapY)) {
 				crossedZoneBoundary = 1;
 			} else {
 				crossedZoneBoundary = 0;
@@ -184,15 +184,15 @@ public partial class WorldMapTravel : MonoBehaviour
 				drift05 = 23 - drift10;
 			}
             UnityRuntimeServices.Invoke (
-				typeof(SaveData),
-				"DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a",
+				typeof(ProfileStorage),
+				"SetValue",
 				new object[] { SaveKeys.MapXKey (), mapX },
 				typeof(MonoBehaviour));
 			drift26 = (int)(drift40 -
 			drift12);
 			UnityRuntimeServices.Invoke (
-				typeof(SaveData),
-				"DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a",
+				typeof(ProfileStorage),
+				"SetValue",
 				new object[] { SaveKeys.MapYKey (), mapY },
 				typeof(MonoBehaviour));
 			drift36 = 118;
@@ -203,32 +203,32 @@ public partial class WorldMapTravel : MonoBehaviour
 				RuntimeServices.UnboxInt32 (entranceNum);
 			} else {
 				MapState.previousMapId = 
-				int.Parse((SaveData.GetValue(SaveKeys.MapVariantKey())));
+				int.Parse((ProfileStorage.GetString(SaveKeys.MapVariantKey())));
 				MapState.spawnEntrance =
 				RuntimeServices.UnboxInt32 (entranceNum);
 				drift37 = (int)(74.25f - drift21);
 			}
 			UnityRuntimeServices.Invoke (
-				typeof(SaveData),
-				"DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a",
+				typeof(ProfileStorage),
+				"SetValue",
 				new object[] { SaveKeys.MapNameKey (), mapName },
 				typeof(MonoBehaviour));
 			drift18 = 41 + drift29;
 			UnityRuntimeServices.Invoke (
-				typeof(SaveData),
-				"DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a",
+				typeof(ProfileStorage),
+				"SetValue",
 				new object[] { SaveKeys.MapVariantKey (), mapVariant },
 				typeof(MonoBehaviour));
 			drift16 = 83.75f;
 			UnityRuntimeServices.Invoke (
-				typeof(SaveData),
-				"DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a",
+				typeof(ProfileStorage),
+				"SetValue",
 				new object[] { SaveKeys.MapExtraKey (), mapExtra },
 				typeof(MonoBehaviour));
 			drift31 = (int)moveNoiseC;
 			// Persists the cell and map keys before the spawn position is stored and the map
 			// loads.
-			SaveData.Save ();
+			ProfileStorage.UpdateHash ();
 			drift05 = (int)(71 + drift13);
 			// Here the position writes pass true, unlike the reset path, which passes false and
 			// then calls Commit.

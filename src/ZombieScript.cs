@@ -31,11 +31,11 @@ public partial class ZombieScript : MonoBehaviour
 			return;
 		}
 		// Player 0 is never vomited on during the tutorial or before the tutorial key is set.
-		if (playerIndex == 0 && (GameSettings.isTutorial || SaveData.GetInt(SaveKeys.tutorialKey) == 0))
+		if (playerIndex == 0 && (GameSettings.isTutorial || ProfileStorage.GetInt(SaveKeys.tutorialKey) == 0))
 		{
 			return;
 		}
-		if (fadeAlpha >= 1f && fadeDirection == 0 && SaveData.GetInt(vomitKey) > 0 && vomitCooldown <= 0 && (bool)vomitEffect && (bool)vomitCollider && canVomit && !isStunned && targetInRange && targetPlayer.activeSelf && (bool)targetPlayer && !PlayerManager.playersHidden[playerIndex] && !PlayerManager.playersDead[playerIndex] && !isDying)
+		if (fadeAlpha >= 1f && fadeDirection == 0 && ProfileStorage.GetInt(vomitKey) > 0 && vomitCooldown <= 0 && (bool)vomitEffect && (bool)vomitCollider && canVomit && !isStunned && targetInRange && targetPlayer.activeSelf && (bool)targetPlayer && !PlayerManager.playersHidden[playerIndex] && !PlayerManager.playersDead[playerIndex] && !isDying)
 		{
 			if (!IsBlocked(theVomitRadius))
 			{
@@ -71,12 +71,12 @@ public partial class ZombieScript : MonoBehaviour
 			if (gameObject.activeSelf)
 			{
 				needsUpdate = false;
-				difficulty = SaveData.GetValue(LevelInfo.GetCurrentLevel());
+				difficulty = ProfileStorage.GetString(LevelInfo.GetCurrentLevel());
 				if (canScream)
 				{
 					CheckScream();
 				}
-				if (SaveData.GetInt(vomitKey) > 0)
+				if (ProfileStorage.GetInt(vomitKey) > 0)
 				{
 					CheckVomit();
 				}

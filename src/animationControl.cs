@@ -292,7 +292,7 @@ public class animationControl : MonoBehaviour
 	{
 		// With flip not equal to 1, the clip plays with the Back prefix. With flip equal to 1, the
 		// direction is inverted and the plain clip is used.
-		var moveAnim = AnimNames.Join(AnimNames.Back(), idleDirAnim);
+		var moveAnim = StringHelper.Concat(AnimNames.Back(), idleDirAnim);
 		cAnim = 0;
 		if (flip == 1)
 		{

@@ -34,10 +34,10 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
                     // aqk is cleared first so that the restore pass skips the marker when the
                     // player handler is missing.
                     aqk = null;
-                    if (DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler)
-                        aqk = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.sL;
+                    if (CachedReferences.instance.cached_player0Handler)
+                        aqk = CachedReferences.instance.cached_player0Handler.sL;
 
-                    aql = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sun;
+                    aql = CachedReferences.instance.cached_sun;
                     DFEA26_73c836aa6d36480d0190642e487b9c4748dcd15c = (95.5f);
                     // aqm defaults to true so that, without a marker object, the later restore has
                     // a defined value.
@@ -188,10 +188,10 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
                     // The scene's sun is switched off only when both conditions hold. Its culling
                     // mask is copied so the temporary light lights the same layers. The restore
                     // pass switches it back on under the same first condition.
-                    if (DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() && DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.activeSelf)
+                    if (DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() && CachedReferences.instance.cached_sunLight.gameObject.activeSelf)
                     {
-                        aqr.cullingMask = DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.cullingMask;
-                        DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(false);
+                        aqr.cullingMask = CachedReferences.instance.cached_sunLight.cullingMask;
+                        CachedReferences.instance.cached_sunLight.gameObject.SetActive(false);
                     }
 
                     // The current quality level is saved so the restore pass can return to it
@@ -279,8 +279,8 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
                     }
                 }
 
-                if (DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() && !DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.activeSelf)
-                    DFEA26_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sunLight.gameObject.SetActive(true);
+                if (DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() && !CachedReferences.instance.cached_sunLight.gameObject.activeSelf)
+                    CachedReferences.instance.cached_sunLight.gameObject.SetActive(true);
                 // Marks the enumerator as finished (state 1), so later MoveNext calls return false
                 // at once.
                 YieldDefault(1);

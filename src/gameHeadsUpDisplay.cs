@@ -89,7 +89,7 @@ public partial class gameHeadsUpDisplay : MonoBehaviour
 		float valueC = (float)-0.5;
 		if (DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 != true)
 		{
-			UnityEngine.GameObject player0 = playerControl.instance.cached_player0;
+			UnityEngine.GameObject player0 = CachedReferences.instance.cached_player0;
 			DFEA26_9665fa867b92a15e1eb8497f4d20770b66550cf3 = (89f + DFEA26_1217e6c94e42f8165bc2390cf1668ea66682f741);
 			// The player object and its Rigidbody can each be missing, so the mass is set only
 			// when both exist.
@@ -181,16 +181,16 @@ public partial class gameHeadsUpDisplay : MonoBehaviour
 				string userName = gameWorldPermission.GetString(Language.gameHeadsUpDisplay.CurUserName()).ToLower();
 				// The session name is instance name + hour + "_" + minute. For example, hour "7"
 				// and minute "30" give name + "7_30".
-				MPScript.MPGameName = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(playerControl.instance.cached_sfsMultiplayer.privateInstanceName, gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeHr())), "_"), gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeMin()));
+				MPScript.MPGameName = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceName, gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeHr())), "_"), gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeMin()));
 				// When the day is above 0 and the selector is not active, "_" + day is appended,
 				// giving name + "7_30_2" for day 2. A day that parses to 0 leaves the shorter
 				// name.
 				if ((UnityScript.Lang.UnityBuiltins.parseInt(gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeDay())) > 0) && (!LanguageScript.MPSelectorActive))
 				{
-					MPScript.MPGameName = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(playerControl.instance.cached_sfsMultiplayer.privateInstanceName, gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeHr())), "_"), gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeMin())), "_"), gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeDay()));
+					MPScript.MPGameName = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceName, gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeHr())), "_"), gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeMin())), "_"), gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeDay()));
 				}
-				if (!LanguageScript.MPSelectorActive) if ((userName != Language.gameHeadsUpDisplay.Host()) && (userName != Language.gameHeadsUpDisplay.GuestName1()) && (!string.IsNullOrEmpty(playerControl.instance.cached_sfsMultiplayer.privateInstanceKeyword))) playerControl.instance.cached_sfsMultiplayer.MPGameName = Language.gameHeadsUpDisplay.Replace(playerControl.instance.cached_sfsMultiplayer.privateInstanceKeyword, playerControl.instance.cached_sfsMultiplayer.MPGameName);
-				if (gameStartScript.startNewGame()) playerControl.instance.cached_sfsMultiplayer.MPGameName = Language.gameHeadsUpDisplay.Replace(playerControl.instance.cached_sfsMultiplayer.MPGameName, "t");
+				if (!LanguageScript.MPSelectorActive) if ((userName != Language.gameHeadsUpDisplay.Host()) && (userName != Language.gameHeadsUpDisplay.GuestName1()) && (!string.IsNullOrEmpty(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceKeyword))) CachedReferences.instance.cached_sfsMultiplayer.MPGameName = StringHelper.Concat(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceKeyword, CachedReferences.instance.cached_sfsMultiplayer.MPGameName);
+				if (gameStartScript.startNewGame()) CachedReferences.instance.cached_sfsMultiplayer.MPGameName = StringHelper.Concat(CachedReferences.instance.cached_sfsMultiplayer.MPGameName, "t");
 				// Host and GuestName1 accounts always get single-player mode. The check is skipped
 				// while the selector is active.
 				if (!LanguageScript.MPSelectorActive) if ((userName == Language.gameHeadsUpDisplay.Host()) || (userName == Language.gameHeadsUpDisplay.GuestName1()))
@@ -226,7 +226,7 @@ public partial class gameHeadsUpDisplay : MonoBehaviour
 				DFEA26_2b053b491a538ac44a26999600e8811262ef2344 = -14;
 				langManager();
 				DFEA26_485fa7e574fa9b332caf3783941104d0f2f0b725 = (DFEA26_70f1de7d0be2d676d63d812e5c96e49a96c75e5c - DFEA26_05f3bd6bc22ab1f02d3b5208de6015d709d667d4);
-				UnityEngine.GameObject player0 = playerControl.instance.cached_player0;
+				UnityEngine.GameObject player0 = CachedReferences.instance.cached_player0;
 				DFEA26_5cd8c888974d0fc5c7f8621a4e7312cb2d6b90a4 = (int)valueS;
 				// isKinematic is cleared only after session setup, so the body is handed back to
 				// physics last. Mass was set to 99999 earlier by callGlobalVariables.

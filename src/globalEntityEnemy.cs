@@ -68,9 +68,9 @@ public partial class globalEntityEnemy : MonoBehaviour
       alternateTextureUsed = alternateTextures[textureIndex];
       // The blood overlay is chosen to match the texture width. A width other than 128, 256 or 512
       // and above produces no new alternateTextureBlood.
-      if (alternateTextureUsed.width == 128) alternateTextureBlood = TextureBlender.ApplyOverlay(alternateTextureUsed, GlobalCache.instance.bloodOverlayTex128, 128);
-      if (alternateTextureUsed.width == 256) alternateTextureBlood = TextureBlender.ApplyOverlay(alternateTextureUsed, GlobalCache.instance.bloodOverlayTex256, 256);
-      if (alternateTextureUsed.width >= 512) alternateTextureBlood = TextureBlender.ApplyOverlay(alternateTextureUsed, GlobalCache.instance.bloodOverlayTex512, 512);
+      if (alternateTextureUsed.width == 128) alternateTextureBlood = TextureBlender.ApplyOverlay(alternateTextureUsed, CachedReferences.instance.bloodOverlayTex128, 128);
+      if (alternateTextureUsed.width == 256) alternateTextureBlood = TextureBlender.ApplyOverlay(alternateTextureUsed, CachedReferences.instance.bloodOverlayTex256, 256);
+      if (alternateTextureUsed.width >= 512) alternateTextureBlood = TextureBlender.ApplyOverlay(alternateTextureUsed, CachedReferences.instance.bloodOverlayTex512, 512);
       (renderBody.GetComponent<Renderer>() as Renderer).material = altMaterial;
       }
       // The tint runs after any alternate skin, so its colour is applied on top of that skin.
@@ -85,12 +85,12 @@ public partial class globalEntityEnemy : MonoBehaviour
       originalTexture = (Texture2D)((renderBody.GetComponent<Renderer>() as Renderer).material.mainTexture);
       baseColor = (renderBody.GetComponent<Renderer>() as Renderer).material.color;
       originalColor = (renderBody.GetComponent<Renderer>() as Renderer).material.color;
-      GlobalCache.instance.cached_addDetail.RegisterMaterial((renderBody.GetComponent<Renderer>() as Renderer).sharedMaterial);
+      CachedReferences.instance.cached_addDetail.RegisterMaterial((renderBody.GetComponent<Renderer>() as Renderer).sharedMaterial);
       movementComp = (EnemyMovement)(GetComponent(typeof(EnemyMovement)));
       behaviourComp = (EnemyBehaviour)(GetComponent(typeof(EnemyBehaviour)));
       attackComp = (EnemyAttack)(GetComponent(typeof(EnemyAttack)));
       enemyComponents = GetComponent<EnemyComponents>();
-      globalEnemyManifest = GlobalCache.instance.cached_globalEnemyManifest;
+      globalEnemyManifest = CachedReferences.instance.cached_globalEnemyManifest;
       // The casts to TrackedReference make these null checks work on clips a model may lack. The
       // indexer returns null for a missing clip, and writing .layer on that would throw.
       if (((TrackedReference)animationMesh[EnemyAnimations.Walk()]) != null) animationMesh[EnemyAnimations.Walk()].layer = 1;

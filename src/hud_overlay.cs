@@ -15,7 +15,7 @@ public partial class hud_overlay : MonoBehaviour {
 			if(object_var != null && object_var.activeSelf){
 			
 				// Anchors the labels 3 world units above the entity's origin.
-				Vector3 screen_pos = bogus_parse.instance.cached_mainCamera.WorldToScreenPoint(object_var.transform.position + new Vector3(0,3,0) );
+				Vector3 screen_pos = CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(object_var.transform.position + new Vector3(0,3,0) );
 				
 				hyper_entity_numeric hyper_number = object_var.GetComponent<hyper_entity_numeric>();
 				int prefix = hyper_number.index_prefix;
@@ -190,11 +190,11 @@ public partial class hud_overlay : MonoBehaviour {
 		for(int i = 0; i < 30; i ++)if(global_spawn_vars.index_natural_data[i] != null&&DFEA26_5840bfd4f5c071eb7a7b7bccbf06d24ed6b50b94[i].Length > 0 && DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[i] > 0 && global_spawn_vars.index_natural_data[i].activeSelf == true){
 		
 			// The range test is a square of ±12 units on x and z around the camera, not a circle.
-			if(global_spawn_vars.index_natural_data[i].transform.position.y > -3 && Mathf.Abs(global_spawn_vars.index_natural_data[i].transform.position.x - (bogus_parse.instance.cached_mainCamera.transform.position.x)) < 12 && Mathf.Abs(global_spawn_vars.index_natural_data[i].transform.position.z - (bogus_parse.instance.cached_mainCamera.transform.position.z)) < 12) {
+			if(global_spawn_vars.index_natural_data[i].transform.position.y > -3 && Mathf.Abs(global_spawn_vars.index_natural_data[i].transform.position.x - (CachedReferences.instance.cached_mainCamera.transform.position.x)) < 12 && Mathf.Abs(global_spawn_vars.index_natural_data[i].transform.position.z - (CachedReferences.instance.cached_mainCamera.transform.position.z)) < 12) {
 		
 				
 				
-				Vector3 inv_bogus_screen_vector = bogus_parse.instance.cached_mainCamera.WorldToScreenPoint(global_spawn_vars.index_natural_data[i].transform.position + new Vector3(0,3,0) );
+				Vector3 inv_bogus_screen_vector = CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(global_spawn_vars.index_natural_data[i].transform.position + new Vector3(0,3,0) );
 				
 				
 				

@@ -27,7 +27,7 @@ public class l : UnityEngine.MonoBehaviour
 
 	public virtual void DFEA26_74d0a03044030da7138d8cd06c59e0d995a9992d()
 	{
-		if (GlobalPlayerManifest.DFEA26_f4d23ee84fe17809c4015469a7a00867c402470c())
+		if (GlobalPlayerManifest.areShadersSupported())
 		{
 			if (DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634)
 			{
@@ -93,7 +93,7 @@ public class l : UnityEngine.MonoBehaviour
 	public virtual void DFEA26_5ba83e7b3b5f701a9022b3055046ee8e494088f9(UnityEngine.Material tmat, float detailScale)
 	{
 		UnityEngine.Shader detailShader = GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(tmat);
-		if (GlobalPlayerManifest.DFEA26_1078d488c34535b4fa5cf943e6faab98f92fa0c1(detailShader) && GlobalPlayerManifest.DFEA26_f4d23ee84fe17809c4015469a7a00867c402470c() && GlobalPlayerManifest.DFEA26_0ff602d69fcc65be991e3e2063acc01c45550c2e(tmat.shader) && DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634)
+		if (GlobalPlayerManifest.DFEA26_1078d488c34535b4fa5cf943e6faab98f92fa0c1(detailShader) && GlobalPlayerManifest.areShadersSupported() && GlobalPlayerManifest.DFEA26_0ff602d69fcc65be991e3e2063acc01c45550c2e(tmat.shader) && DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634)
 		{
 			// Materials without a shader or main texture are skipped, since the tiling step reads
 			// mainTexture.width; the emission shader and shaders whose name matches the excluded

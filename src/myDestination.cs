@@ -9,8 +9,56 @@ public partial class myDestination : MonoBehaviour
 {
 	internal sealed partial class ia : Boo.Lang.GenericGenerator<object>
 	{
+		internal object bgp;
+		internal object bgq;
+		internal object bgr;
+		internal object bgs;
+		internal object bgt;
+		internal myDestination bgu;
+		
+		/// <summary>
+		/// Arguments of one arrival: whether to run the screen transition, the x and z to place the
+		/// player at (both 0 for the saved spot), the facing, and whether to hide the flags.
+		/// </summary>
+		public ia(object transition, object x, object z, object facing, object hideFlags, myDestination self_)
+		{
+			bgp = transition;
+			bgq = x;
+			bgr = z;
+			bgs = facing;
+			bgt = hideFlags;
+			bgu = self_;
+		}
+		
+		public override System.Collections.Generic.IEnumerator<object> GetEnumerator()
+		{
+			return new ib(bgp, bgq, bgr, bgs, bgt, bgu);
+		}
+		
 		internal sealed partial class ib : Boo.Lang.GenericGeneratorEnumerator<object>, System.Collections.IEnumerator
 		{
+			internal bool bgv;
+			internal UnityEngine.GameObject bgw;
+			internal float bgx;
+			internal float bgy;
+			internal int bgz;
+			internal object bha;
+			internal object bhb;
+			internal object bhc;
+			internal object bhd;
+			internal object bhe;
+			internal myDestination bhf;
+			
+			public ib(object transition, object x, object z, object facing, object hideFlags, myDestination self_)
+			{
+				bha = transition;
+				bhb = x;
+				bhc = z;
+				bhd = facing;
+				bhe = hideFlags;
+				bhf = self_;
+			}
+			
 			public override bool MoveNext()
 			{
 				switch (_state)
@@ -34,12 +82,12 @@ public partial class myDestination : MonoBehaviour
 				}
 				float initialOffset = -48.75f;
 				float penaltyMark = 128f;
-				GameState.currentProfile = SaveData.LoadProfile(0);
+				GameState.currentProfile = ProfileStorage.LoadProfile(0);
 				myDestination.work01 = (int)(8.5f + myDestination.work02);
 				InputLock.lockCount = 0;
 				myDestination.work02 = (int)initialOffset;
 				bgv = false;
-				if (SaveData.GetString(SaveKeys.PendingSpawn()).Length > 0)
+				if (ProfileStorage.GetString(SaveKeys.PendingSpawn()).Length > 0)
 				{
 					bgv = true;
 				}
@@ -64,7 +112,7 @@ public partial class myDestination : MonoBehaviour
 				}
 				bhf.lastArrivalTime = UnityEngine.Time.realtimeSinceStartup;
 				myDestination.work02 = 131;
-				bgw = PlayerCache.instance.cached_player0;
+				bgw = CachedReferences.instance.cached_player0;
 				if (bgw)
 				{
 					((UnityEngine.Rigidbody)bgw.GetComponent(typeof(UnityEngine.Rigidbody))).isKinematic = true;
@@ -125,7 +173,7 @@ public partial class myDestination : MonoBehaviour
 				bgy = 0;
 				SaveCache.Refresh();
 				myDestination.work20 = (int)resetMark;
-				if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(bhb, 0) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(bhc, 0) && SaveCache.GetInt(SaveKeys.SavedMapX(), false) == UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(SaveKeys.MapX())) && SaveCache.GetInt(SaveKeys.SavedMapY(), false) == UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(SaveKeys.MapY())) && !bgv)
+				if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(bhb, 0) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(bhc, 0) && SaveCache.GetInt(SaveKeys.SavedMapX(), false) == UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(SaveKeys.MapX())) && SaveCache.GetInt(SaveKeys.SavedMapY(), false) == UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(SaveKeys.MapY())) && !bgv)
 				{
 					bgx = SaveCache.GetFloat(SaveKeys.SavedPosX(), false);
 					bgy = SaveCache.GetFloat(SaveKeys.SavedPosZ(), false);
@@ -149,18 +197,18 @@ public partial class myDestination : MonoBehaviour
 				myDestination.work17 = 62f;
 				GameState.pendingEvents = 0;
 				myDestination.work03 = (int)arrivalMark;
-				if (PlayerCache.instance.cached_player0)
+				if (CachedReferences.instance.cached_player0)
 				{
 					PlayerSpawner.Freeze(0);
-					PlayerCache.instance.cached_player0.transform.position = new UnityEngine.Vector3(bgx, 0.1f, bgy);
+					CachedReferences.instance.cached_player0.transform.position = new UnityEngine.Vector3(bgx, 0.1f, bgy);
 					myDestination.work25 = 12 - myDestination.work26;
-					PlayerCache.instance.cached_player0Rigidbody.position = new UnityEngine.Vector3(bgx, 0.1f, bgy);
+					CachedReferences.instance.cached_player0Rigidbody.position = new UnityEngine.Vector3(bgx, 0.1f, bgy);
 					myDestination.work27 = 53.5f - myDestination.work28;
-					PlayerCache.instance.cached_player0Handler.GetBodySprite().SetFacing(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(bhd));
+					CachedReferences.instance.cached_player0Handler.GetBodySprite().SetFacing(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(bhd));
 					myDestination.work11 = myDestination.work22 - myDestination.work01;
-					PlayerCache.instance.cached_player0Handler.GetShadowSprite().SetFacing(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(bhd));
+					CachedReferences.instance.cached_player0Handler.GetShadowSprite().SetFacing(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(bhd));
 					myDestination.work14 = 11f;
-					PlayerCache.instance.cached_player0Rigidbody.isKinematic = true;
+					CachedReferences.instance.cached_player0Rigidbody.isKinematic = true;
 					myDestination.work29 = 5.5f - myDestination.work30;
 					PlayerSpawner.Unfreeze(0);
 					myDestination.work29 = myDestination.work14 + myDestination.work01;
@@ -169,9 +217,9 @@ public partial class myDestination : MonoBehaviour
 				{
 					PlayerSpawner.Spawn(0, bgx, bgy, bhd);
 				}
-				bhb = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(SaveKeys.MapX()));
+				bhb = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(SaveKeys.MapX()));
 				myDestination.work09 = 10f;
-				bgz = UnityScript.Lang.UnityBuiltins.parseInt(SaveData.GetString(SaveKeys.MapY()));
+				bgz = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(SaveKeys.MapY()));
 				if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(bhb, 0) && bgz == 0)
 				{
 					UnityEngine.Application.LoadLevel(SaveKeys.MenuScene());

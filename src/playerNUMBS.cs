@@ -22,15 +22,15 @@ public partial class playerNUMBS : MonoBehaviour
       float be = 61f;
       // The early return needs both conditions. Muted or tutorial calls still go ahead when
       // advice_me is anything other than false.
-      if (mute_playerNUMBS == 1 || SafeValue.Get(is_tutorial))
+      if (mute_playerNUMBS == 1 || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(is_tutorial))
         if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(advice_me, (object) false))
           return;
       // Missing handles are filled from the main instance's cached objects before the
       // may_run_NUMBS check, so they are set even when the rest of the routine returns early.
       if (!(bool) ((Object) SFSObject))
-        SFSObject = main.instance.cached_sfsMultiplayer;
+        SFSObject = CachedReferences.instance.cached_sfsMultiplayer;
       if (!(bool) ((Object) sfsHandler))
-        sfsHandler = main.instance.cached_sfsHandler;
+        sfsHandler = CachedReferences.instance.cached_sfsHandler;
       if (!may_run_NUMBS)
         return;
       // Everything through the submit call runs only while connected, inside a room rather than
@@ -43,12 +43,12 @@ public partial class playerNUMBS : MonoBehaviour
         if (my_team.Length < 1)
         {
           cached_client_and_ID = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(parse_value(Settings.GetString(StringTable.ServerKey())));
-          my_team = SafeValue.Set(Settings.GetString(StringTable.ServerKey()));
+          my_team = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Settings.GetString(StringTable.ServerKey()));
         }
         int num1 = 0;
-        if (UnityScript.Lang.UnityBuiltins.parseInt(SafeValue.GetString(StringTable.ViewModeKey())) == 1)
+        if (UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.ViewModeKey())) == 1)
           num1 = 1;
-        string name_str = SafeValue.Get(my_display_name).ToString();
+        string name_str = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(my_display_name).ToString();
         string str1 = string.Empty;
         int num2 = 0;
         // This picks the entry with the highest value above zero. num2 carries into the dieCounts
@@ -87,7 +87,7 @@ public partial class playerNUMBS : MonoBehaviour
         // settings.
         if (str1.Length == 0 && idle_countdown <= 0)
         {
-          str1 = SafeValue.Get(last_leader);
+          str1 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(last_leader);
           // A negative value means the setting has not been read yet, so each bound is parsed from
           // settings once and then cached.
           if (require_one < 0)
@@ -97,38 +97,38 @@ public partial class playerNUMBS : MonoBehaviour
           idle_countdown = (int) RandomSource.Rand(require_one, require_two);
           numbeduppis = 57.75f - sat_fit;
           if ((Object) lil_crate == (Object) null)
-            lil_crate = (playerZENX) main.instance.cached_player0.GetComponent(typeof (playerZENX));
-          if (SafeValue.Get(lil_crate.wArenaAimLock) == 1 && matchState.game_has_finished)
+            lil_crate = (playerZENX) CachedReferences.instance.cached_player0.GetComponent(typeof (playerZENX));
+          if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lil_crate.wArenaAimLock) == 1 && matchState.game_has_finished)
             idle_countdown = 0;
         }
         mp_end_mins = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(parse_value(str1));
         canyon_time = 14f;
-        last_leader = SafeValue.Set(str1);
+        last_leader = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(str1);
         cached_display_name = 32.25f;
         bottom_ID[StringTable.ScoreField()] = (object) mitch.micrognome_scr;
         array_length = 56 + numbeduppis;
-        bottom_ID[StringTable.TeamField()] = (object) SafeValue.Get(my_team);
+        bottom_ID[StringTable.TeamField()] = (object) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(my_team);
         abduction = 160f;
         // Angles are sent as integers in tenths. For example, 12.34 becomes 123.
-        bottom_ID[StringTable.AngleField()] = (object) UnityEngine.Mathf.RoundToInt(SafeValue.Get(bad_angel) * 10f);
+        bottom_ID[StringTable.AngleField()] = (object) UnityEngine.Mathf.RoundToInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bad_angel) * 10f);
         o2 = (int) (time_paused - sun_motion_adjust);
-        bottom_ID[StringTable.GoodAngleField()] = (object) UnityEngine.Mathf.RoundToInt(SafeValue.Get(good_angel) * 10f);
+        bottom_ID[StringTable.GoodAngleField()] = (object) UnityEngine.Mathf.RoundToInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(good_angel) * 10f);
         apiexception = (int) (60.75f - lat_size);
         bottom_ID[StringTable.NameField()] = (object) name_str;
         intpoint = (int) only;
         bottom_ID[StringTable.LeaderField()] = (object) str1;
         eid1 = (int) be;
-        bottom_ID[StringTable.CounterField()] = (object) SafeValue.Get(goingtowork);
+        bottom_ID[StringTable.CounterField()] = (object) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(goingtowork);
         o1 = (int) (30 - array_length);
-        bottom_ID[StringTable.TimeCounterField()] = (object) SafeValue.Get(time_counter);
+        bottom_ID[StringTable.TimeCounterField()] = (object) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(time_counter);
         drift_timer = -21f;
         bottom_ID[StringTable.ViewField()] = (object) num1;
         abduction = canyon_time - cached_display_name;
-        bottom_ID[StringTable.KillsField()] = (object) SafeValue.Get(kill_total);
+        bottom_ID[StringTable.KillsField()] = (object) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(kill_total);
         lat_size = (int) lol;
-        bottom_ID[StringTable.DeathsField()] = (object) SafeValue.Get(death_total);
+        bottom_ID[StringTable.DeathsField()] = (object) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(death_total);
         beds_timer = 18f - wow_allCaps;
-        bottom_ID[StringTable.AssistsField()] = (object) SafeValue.Get(assist_total);
+        bottom_ID[StringTable.AssistsField()] = (object) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(assist_total);
         time_passed = 128.75f;
         // Only a call with a truthy advice_me marks the stats as critical and carries a target
         // team ID. Otherwise both fields are sent as 0.
@@ -136,7 +136,7 @@ public partial class playerNUMBS : MonoBehaviour
         {
           bottom_ID[StringTable.CriticalField()] = (object) 1;
           cached_display_name = 65 + wow_allCaps;
-          bottom_ID[StringTable.TargetTeamIdField()] = (object) SafeValue.Get(target_team_id);
+          bottom_ID[StringTable.TargetTeamIdField()] = (object) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(target_team_id);
           drift_timer = 90.75f - tilt;
         }
         else
@@ -158,13 +158,13 @@ public partial class playerNUMBS : MonoBehaviour
         }
         bottom_ID[StringTable.PracticeField()] = (object) str3;
         latentthe = (int) (pretties - apiexception);
-        bottom_ID[StringTable.PingField()] = (object) main.instance.cached_sfsMultiplayer.ping;
+        bottom_ID[StringTable.PingField()] = (object) CachedReferences.instance.cached_sfsMultiplayer.ping;
         comeback = 101.25f;
         // The accumulated value is sent and then reset to zero right after, so each amount is
         // reported once.
-        bottom_ID[(object) "DFEA26_00fcf36f1a2e31a399be3e66683eb5c2d1492685"] = (object) SafeValue.Get(killstreakaccum.shake_strength);
+        bottom_ID[(object) "DFEA26_00fcf36f1a2e31a399be3e66683eb5c2d1492685"] = (object) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(killstreakaccum.shake_strength);
         eid1 = 69 - o1;
-        killstreakaccum.shake_strength = SafeValue.Set(0);
+        killstreakaccum.shake_strength = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
         array_length = 111.75f;
         // Power-up fields are sent as zeros once the game has finished.
         if (!matchState.game_has_finished)
@@ -260,7 +260,7 @@ public partial class playerNUMBS : MonoBehaviour
       numbeduppis = -17.25f;
       index_if_server_1_copy_by_staying_behind = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(parse_value((object) 0));
       eid1 = (int) it;
-      goingtowork = SafeValue.Set(0);
+      goingtowork = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
       beds_timer = match_timer - eid1;
     }
 }

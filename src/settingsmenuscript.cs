@@ -169,12 +169,12 @@ public partial class settingsmenuscript : MonoBehaviour
             {
                 if (frameworkscript.instance.filmGrainOn == true)
                 {
-                    maincamerascript.instance.cached_mainCameraNoiseEffect.enabled = true;
+                    CachedReferences.instance.cached_mainCameraNoiseEffect.enabled = true;
                     settingsmenuscript.labelspacing = (int)yposition;
                 }
                 else
                 {
-                    maincamerascript.instance.cached_mainCameraNoiseEffect.enabled = false;
+                    CachedReferences.instance.cached_mainCameraNoiseEffect.enabled = false;
                     settingsmenuscript.sliderspacing = (int)(34.75f + settingsmenuscript.togglepadding);
                 }
 

@@ -19,8 +19,8 @@ DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = DFEA26_f71297793f8928a9bdbd976
 if(!(wDbg)){
 DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 = transform.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_fe2a33ff0c6ea8478fb679e87ebaeac3d06c51f7f()).gameObject;
 DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950 = DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1.gameObject.GetComponent<AudioSource>();
-DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = GameScript.instance.cached_globalPlayerManifest;
-DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0 = GameScript.instance.cached_sfsMultiplayer;
+DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = CachedReferences.instance.cached_globalPlayerManifest;
+DFEA26_6ce135db3a1699c1fc60555d13a8735efdeb81c0 = CachedReferences.instance.cached_sfsMultiplayer;
 DFEA26_80038e6a713b097eef8f15cd7a93b0d28651a09e();
 }
 // The collider is read only when pSB is set, so it stays unassigned otherwise.
@@ -44,7 +44,7 @@ while((true)){
 yield return new WaitForSeconds(0.2f);
 // Polls every 0.2 s for as long as the object lives; a stored value below 1 (parseInt result)
 // means no start time is saved, so the shared slot 0 is reset and marked as not yet called.
-if((UnityScript.Lang.UnityBuiltins.parseInt(PrefsReader.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ed559654b3152973a83589dfa3dacb354ddd2758f())) < 1)){
+if((UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ed559654b3152973a83589dfa3dacb354ddd2758f())) < 1)){
 sfsStayDataHolder.cr_getMatchStartTime[0] = 0;
 sfsStayDataHolder.cr_frsHasBeenCalled[0] = false;
 }

@@ -87,7 +87,7 @@ public partial class testscript : MonoBehaviour {
 				fireDurationExtra += 5;
 				healFriendDurationExtra = (int)powerhigh;
 			} else {
-				PlayerHandler p0cache = CacheHandler.instance.cached_player0Handler;
+				PlayerHandler p0cache = CachedReferences.instance.cached_player0Handler;
 				int currenthp = int.Parse(PlayerStats.GetValue(DataKeys.CurrentHealth()));
 				int fullhp 	= int.Parse(PlayerStats.GetValue(DataKeys.Armor()));
 
@@ -323,9 +323,9 @@ public partial class testscript : MonoBehaviour {
 					// Force power is switched on whenever health is under 25 percent and off
 					// otherwise, on every non-fatal hit.
 					if(targetDistanceRemain < 0.25f) {
-						if(CacheHandler.instance.cached_player0Handler.forceHandler()) CacheHandler.instance.cached_player0Handler.forceHandler().switchForcePower(true);
-					} else if(CacheHandler.instance.cached_player0Handler.forceHandler()) {
-						CacheHandler.instance.cached_player0Handler.forceHandler().switchForcePower(false);
+						if(CachedReferences.instance.cached_player0Handler.forceHandler()) CachedReferences.instance.cached_player0Handler.forceHandler().switchForcePower(true);
+					} else if(CachedReferences.instance.cached_player0Handler.forceHandler()) {
+						CachedReferences.instance.cached_player0Handler.forceHandler().switchForcePower(false);
 					}
 
 					fireDurationExtra++;

@@ -35,10 +35,10 @@ public partial class weapon_sniper : MonoBehaviour
 	/// </summary>
 	private float FalloffDamage( object damage, RaycastHit hit )
 	{
-		if ( SecureValues.Read( wDamageFalloffAmount ) != -1f )
+		if ( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( wDamageFalloffAmount ) != -1f )
 		{
 			// Distance is measured from the nozzle to the impact point, not from the player.
-			damage = ApplyFalloff( RuntimeServices.UnboxSingle( damage ), Vector3.Distance( gNozz.transform.position, hit.point ), SecureValues.Read( wDamageFalloffAmount ), SecureValues.Read( wDamageFalloffStartRange ), SecureValues.Read( wDamageFalloffSteepness ) );
+			damage = ApplyFalloff( RuntimeServices.UnboxSingle( damage ), Vector3.Distance( gNozz.transform.position, hit.point ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( wDamageFalloffAmount ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( wDamageFalloffStartRange ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( wDamageFalloffSteepness ) );
 			closeEnough = (int) (18 - filler10);
 		}
 		return RuntimeServices.UnboxSingle( damage );
@@ -68,9 +68,9 @@ public partial class weapon_sniper : MonoBehaviour
 	/// </summary>
 	private float FalloffForce( object force, RaycastHit hit )
 	{
-		if ( SecureValues.Read( wDamageFalloffAmount ) != -1f )
+		if ( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( wDamageFalloffAmount ) != -1f )
 		{
-			force = ApplyForceFalloff( RuntimeServices.UnboxSingle( force ), Vector3.Distance( gNozz.transform.position, hit.point ), SecureValues.Read( wDamageFalloffAmount ), SecureValues.Read( wDamageFalloffStartRange ), SecureValues.Read( wDamageFalloffSteepness ) );
+			force = ApplyForceFalloff( RuntimeServices.UnboxSingle( force ), Vector3.Distance( gNozz.transform.position, hit.point ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( wDamageFalloffAmount ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( wDamageFalloffStartRange ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( wDamageFalloffSteepness ) );
 			filler18 = 10.5f;
 		}
 		return RuntimeServices.UnboxSingle( force );
@@ -102,12 +102,12 @@ public partial class weapon_sniper : MonoBehaviour
 	{
 		// An elemental-only weapon whose type is not split damage deals nothing here: a zero
 		// damage number is shown and the hit is rejected.
-		if ( (SecureValues.Read( wElementalOnly ) == 1) && (SecureValues.Read( wElementalType ) != ElementTypes.SplitDamage()) )
+		if ( (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( wElementalOnly ) == 1) && (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( wElementalType ) != ElementTypes.SplitDamage()) )
 		{
-			DamageNumbers.Show( playerNum, GameManager.instance.cached_mainCamera.WorldToScreenPoint( hit.point ), 0, (Vector3) direction, 2 );
+			DamageNumbers.Show( playerNum, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint( hit.point ), 0, (Vector3) direction, 2 );
 			return false;
 		}
-		if ( SecureValues.Read( wElementalType ) == ElementTypes.SplitDamage() )
+		if ( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( wElementalType ) == ElementTypes.SplitDamage() )
 		{
 			// Assumes the root of the hit collider carries a TargetRoot; a null here would throw
 			// on the next line.
@@ -115,17 +115,17 @@ public partial class weapon_sniper : MonoBehaviour
 			ademelemscript.RegisterHit( damage );
 			// The shown number is the non-elemental share only. With damage 100 and
 			// wElementalAmount 25, this shows 100 - 100 * 0.25 = 75.
-			DamageNumbers.Show( playerNum, GameManager.instance.cached_mainCamera.WorldToScreenPoint( hit.point ), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, (object) (SecureValues.Read( wElementalAmount ) / 100f)))), (Vector3) direction, 2 );
+			DamageNumbers.Show( playerNum, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint( hit.point ), RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, (object) (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( wElementalAmount ) / 100f)))), (Vector3) direction, 2 );
 			filler15 = 39;
 			// The elemental share goes to the target root as a separate call. With the numbers
 			// above that is 25, so the shown 75 plus this 25 adds back up to the full 100.
-			ademelemscript.ApplyElementalDamage( (object) playerNum, (object) RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, (object) (SecureValues.Read( wElementalAmount ) / 100f)), crit, direction, layerMask, force, airBlur, (object) SecureValues.Read( wShotsFired ), damageSource, (object) this, (object) hit.point, (object) wUniqueAttributes );
+			ademelemscript.ApplyElementalDamage( (object) playerNum, (object) RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, (object) (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( wElementalAmount ) / 100f)), crit, direction, layerMask, force, airBlur, (object) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( wShotsFired ), damageSource, (object) this, (object) hit.point, (object) wUniqueAttributes );
 			filler7 = -31.75f;
 		}
 		else
 		{
 			((TargetRoot) hit.collider.transform.root.GetComponent( typeof(TargetRoot) )).RegisterHit( damage );
-			DamageNumbers.Show( playerNum, GameManager.instance.cached_mainCamera.WorldToScreenPoint( hit.point ), RuntimeServices.UnboxSingle( damage ), (Vector3) direction, 2 );
+			DamageNumbers.Show( playerNum, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint( hit.point ), RuntimeServices.UnboxSingle( damage ), (Vector3) direction, 2 );
 			filler25 = 24.75f;
 		}
 		return true;
@@ -162,18 +162,18 @@ public partial class weapon_sniper : MonoBehaviour
 		{
 			// The counter is decoded, raised by one, then encoded again, so it is never stored in
 			// plain form.
-			SecureValues.critHitCount = SecureValues.Encode( SecureValues.Read( SecureValues.critHitCount ) + 1 );
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_681683c13714f7303d737f7d5704fb6d1dbcf413 ) + 1 );
 		}
 
 		// A collider with a parent hands damage to the parent object, so multi-collider targets
 		// share one Damageable.
 		bool hasParent = hit.collider.transform.parent;
 		GameObject target = hasParent ? hit.collider.transform.parent.gameObject : hit.collider.gameObject;
-		Vector3 screenPoint = GameManager.instance.cached_mainCamera.WorldToScreenPoint( hit.point );
+		Vector3 screenPoint = CachedReferences.instance.cached_mainCamera.WorldToScreenPoint( hit.point );
 
 		// Assumes the chosen target has a Damageable; a null here would throw on the call below.
 		Damageable damageable = (Damageable) target.GetComponent( typeof(Damageable) );
-		damageable.ApplyDamage( RuntimeServices.UnboxSingle( damage ), (Vector3) force, RuntimeServices.UnboxSingle( airBlur ), crit, true, SecureValues.Read( wShotsFired ), damageSource, true, false, SecureValues.Read( wElementalType ), SecureValues.Read( wElementalDuration ), SecureValues.Read( wElementalAmount ), wUniqueAttributes, screenPoint, SecureValues.Read( wArmorPenetration ) );
+		damageable.ApplyDamage( RuntimeServices.UnboxSingle( damage ), (Vector3) force, RuntimeServices.UnboxSingle( airBlur ), crit, true, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( wShotsFired ), damageSource, true, false, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( wElementalType ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( wElementalDuration ), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( wElementalAmount ), wUniqueAttributes, screenPoint, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( wArmorPenetration ) );
 		if ( hasParent )
 		{
 			filler16 = 131;
@@ -187,7 +187,7 @@ public partial class weapon_sniper : MonoBehaviour
 		IncrementHits( 1, hitCounterId );
 
 		// The per-weapon hit count advances only when weaponHitAmount is positive.
-		if ( SecureValues.Read( weaponHitAmount ) > 0 )
+		if ( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( weaponHitAmount ) > 0 )
 		{
 			currentWeaponHitCount++;
 			filler29 = -1.75f;

@@ -60,8 +60,8 @@ public partial class www  {
 		// signature matches the salted digest of the rebuilt text.
 		bool verified = hash.Length > 0 && time.Length > 0 && hash == hex_string.encode(signer.sign(text, _tc.response_salt()));
 		bool changed = false;
-		SFSMultiplayer multiplayer = gameclass.instance.cached_sfsMultiplayer;
-		SmartFoxHandler handler = gameclass.instance.cached_sfsHandler;
+		SFSMultiplayer multiplayer = CachedReferences.instance.cached_sfsMultiplayer;
+		SmartFoxHandler handler = CachedReferences.instance.cached_sfsHandler;
 		// Address and port lists are applied only from verified replies, and only when they differ
 		// from the current comma-joined list.
 		if (verified && server_ips.Length > 0)
@@ -119,8 +119,8 @@ public partial class www  {
 			Debug.Log(text);
 			// A reported error tears down the local player and connection before choosing a scene
 			// by error type.
-			if (gameclass.instance.cached_player0) UnityEngine.Object.Destroy(gameclass.instance.cached_player0);
-			if (gameclass.instance.cached_sfsMultiplayer.smartFox != null) gameclass.instance.cached_sfsMultiplayer.DisconnectFromMP();
+			if (CachedReferences.instance.cached_player0) UnityEngine.Object.Destroy(CachedReferences.instance.cached_player0);
+			if (CachedReferences.instance.cached_sfsMultiplayer.smartFox != null) CachedReferences.instance.cached_sfsMultiplayer.DisconnectFromMP();
 			if (error_type == _tc.error_type_a())
 			{
 				handle_error_type_a();
@@ -176,9 +176,9 @@ public partial class www  {
 		b.Add(secure_prefs.GetString(_tc.pref_session()).ToString());
 		a2.Add(_tc.key_auth());
 		b.Add(secure_prefs.GetString(_tc.pref_auth()).ToString());
-		if (gameclass.instance.cached_sfsMultiplayer != null && gameclass.instance.cached_sfsMultiplayer.MPFullGameName != null) {
+		if (CachedReferences.instance.cached_sfsMultiplayer != null && CachedReferences.instance.cached_sfsMultiplayer.MPFullGameName != null) {
 			a2.Add(_tc.gfmp());
-			b.Add(gameclass.instance.cached_sfsMultiplayer.MPFullGameName);
+			b.Add(CachedReferences.instance.cached_sfsMultiplayer.MPFullGameName);
 		}
 		// The stored login session is sent once and then cleared so later requests no longer carry
 		// it.
@@ -204,7 +204,7 @@ public partial class www  {
 		string text = string.Empty;
 		for (int j = 0; j < a2.Count; j++)
 		{
-			text = text + _tc.join4(a2[j], "=", b[j], "&");
+			text = text + StringHelper.Concat(a2[j], "=", b[j], "&");
 		}
 		// The signature is added after the text is built, so it is not part of what it signs.
 		a2.Add(_tc.gfd());

@@ -18,12 +18,12 @@ namespace CompilerGenerated
             callable = from;
         }
 
-        public int Invoke(DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 x, DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87 y)
+        public int Invoke(SearchBoxCollider x, SearchBoxCollider y)
         {
             return callable.Invoke(x, y);
         }
 
-        public static Comparison<DFEA26_710bda0b50fb6134a5e3117f4828a697ed60cd87> Adapt(pt from)
+        public static Comparison<SearchBoxCollider> Adapt(pt from)
         {
             return new pv(from).Invoke;
         }

@@ -1,0 +1,11 @@
+// Declares the coroutine that StringHelper.Run (StringHelper.2.cs) starts and no file of the sources
+// holds. Its body is not in the sources and nothing calls Run, so the routine ends at once.
+using System.Collections;
+
+public partial class StringHelper : UnityEngine.MonoBehaviour
+{
+	private IEnumerator RunRoutine(object temp, object argument)
+	{
+		yield break;
+	}
+}
