@@ -69,7 +69,7 @@ public class DFEA26_3dda3fd73975cd92285c41ae442bbc7ec8f84080 : MonoBehaviour
 
             // Cell slots can be empty if the grid was found by name rather than built here; then
             // the child stays under the root.
-            GameObject cell = DFEA26_0656531e2f41f67cc4494e55de4e4621c5b5bec3.DFEA26_cbe956c5d25dc3354ae94c30eed073ddffaf6cb1[(int)cellX, (int)cellZ];
+            GameObject cell = QuadTileGrid.grid[(int)cellX, (int)cellZ];
             if (cell)
             {
                 child.transform.parent = cell.transform;
@@ -95,7 +95,7 @@ public class DFEA26_3dda3fd73975cd92285c41ae442bbc7ec8f84080 : MonoBehaviour
                 cellInfo.isBig = 1;
                 // Each cell merges the meshes later parented under it.
                 cell.AddComponent(typeof(CombineChildrenDelay));
-                DFEA26_0656531e2f41f67cc4494e55de4e4621c5b5bec3.DFEA26_cbe956c5d25dc3354ae94c30eed073ddffaf6cb1[i, j] = cell;
+                QuadTileGrid.grid[i, j] = cell;
             }
         }
     }

@@ -29,6 +29,6 @@ public class DFEA26_da9272a1058b33ae8bd054a0ea707b7a52ea94e4 : UnityEngine.MonoB
     {
         // The routine belongs to this component, so it stops if this component is destroyed or its
         // object is deactivated.
-        StartCoroutine_Auto(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2d3ae583537997e289375274cc5d2908d134b0fe.DFEA26_fda9624d351e6337fc7617952dfc48b221dd4eac(((UnityEngine.Component)this).gameObject, isBig));
+        StartCoroutine_Auto(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2d3ae583537997e289375274cc5d2908d134b0fe.AddObject(((UnityEngine.Component)this).gameObject, isBig));
     }
 }
