@@ -81,7 +81,7 @@ public class DFEA26_6190d90255af56b4d73afd41cfba6a60da4812c5 : MonoBehaviour
             GetHealthStatusText(
                 healthPercentageValue), healthCurrentValue, healthMaxValue,
             healthPercentageValue,
-            DFEA26_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.DFEA26_7c9aba04481b1254236a977560c66573b39dc0f8(
+            Assembly_UnityScript.HUDManager.instance.GetStatusColour(
                 healthPercentageValue));
     }
 
@@ -116,7 +116,7 @@ public class DFEA26_6190d90255af56b4d73afd41cfba6a60da4812c5 : MonoBehaviour
         hungerStatusUIPrefab.DFEA26_707f07f5371e3ec151983186f558d63d2eae83f6(
             GetHungerStatusText(
                 hungerPercentageValue), hungerCurrentValue, 100f, hungerPercentageValue,
-            DFEA26_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.DFEA26_7c9aba04481b1254236a977560c66573b39dc0f8(
+            Assembly_UnityScript.HUDManager.instance.GetStatusColour(
                 hungerPercentageValue));
     }
 
@@ -175,7 +175,7 @@ public class DFEA26_6190d90255af56b4d73afd41cfba6a60da4812c5 : MonoBehaviour
             // A new sprite is built from armourIconTexture on every update. The texture is created
             // in Start, so this must not run before Start.
             object sprite = UnityScript.Lang.UnityRuntimeServices.Invoke(
-                typeof(DFEA26_75bffad3aa4e4f3b260071c8b0c68623f55f3030), "Create",
+                typeof(Sprite), "Create",
                 new object[]
                 {
                     armourIconTexture, new Rect(0f, 0f, armourIconTexture.width, armourIconTexture.height),
@@ -188,7 +188,7 @@ public class DFEA26_6190d90255af56b4d73afd41cfba6a60da4812c5 : MonoBehaviour
             armourStatusUIPrefab.DFEA26_707f07f5371e3ec151983186f558d63d2eae83f6(
                 GetArmourStatusText(
                     armourPercentageValue), armourCurrentValue, armourMaxValue, armourPercentageValue,
-                DFEA26_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.DFEA26_7c9aba04481b1254236a977560c66573b39dc0f8(
+                Assembly_UnityScript.HUDManager.instance.GetStatusColour(
                     armourPercentageValue));
         }
     }
@@ -216,7 +216,7 @@ public class DFEA26_6190d90255af56b4d73afd41cfba6a60da4812c5 : MonoBehaviour
         backpackStatusUIPrefab.DFEA26_707f07f5371e3ec151983186f558d63d2eae83f6(
             GetBackpackStatusText(
                 backpackPercentageValue), backpackCurrentValue, backpackMaxValue, backpackPercentageValue,
-            DFEA26_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.DFEA26_7c9aba04481b1254236a977560c66573b39dc0f8(
+            Assembly_UnityScript.HUDManager.instance.GetStatusColour(
                 backpackPercentageValue));
     }
 

@@ -119,7 +119,7 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
     DFEA26_d831a55c48fc98d62fbbc88cfb84c5b6e51997bc = 55f;
     // The signature is derived from the assembled query plus one further value. Any change to
     // field order, the separators or the trailing '&' changes it.
-    values.Push((object) DFEA26_c0aa103304aa772ac428bdb77154b167f8a5d610.DFEA26_9fa86816bd06b19bcdc5c2bed69fe93ffccc72e0(DFEA26_2f8e2c9b63c6fd6022bf0c391fb0b42804974035.DFEA26_a629273317750e5e1066a20072fd22221f206aaa(query, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f7e2c0ea2034fe8bc72ae22d2c65af6de61403b4f())));
+    values.Push((object) HexHashUtility.ComputeAlternateHexHash(DFEA26_2f8e2c9b63c6fd6022bf0c391fb0b42804974035.DFEA26_a629273317750e5e1066a20072fd22221f206aaa(query, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f7e2c0ea2034fe8bc72ae22d2c65af6de61403b4f())));
     DFEA26_efebaa6fbcab801e7d666fd6bf9b06b0a6cb1de6 = 40f + DFEA26_5f0304da8346a729bb3ce1c3c13d9dc5c16a262a;
     global::UnityEngine.WWWForm form = new global::UnityEngine.WWWForm();
     string fieldName = (string) null;
