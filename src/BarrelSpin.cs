@@ -4,7 +4,7 @@ using UnityEngine;
 [Serializable]
 public class BarrelSpin : MonoBehaviour
 {
-    private WeaponController weaponController;
+    private DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 weaponController;
     public bool isFiring;
     private float maxSpinSpeed = 900f;
     private float spinAcceleration = 1500f;
@@ -12,7 +12,7 @@ public class BarrelSpin : MonoBehaviour
 
     private void Awake()
     {
-        weaponController = ((WeaponController)this.transform.root.GetComponent(typeof(WeaponController)));
+        weaponController = ((DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18)this.transform.root.GetComponent(typeof(DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18)));
     }
 
     public virtual void Update()

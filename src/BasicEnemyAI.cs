@@ -18,7 +18,7 @@ public partial class BasicEnemyAI : MonoBehaviour
 
     public float vRad = 1f;
 
-    public VomitBox vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 
     public ParticleEmitter vEm;
 

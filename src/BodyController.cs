@@ -10,7 +10,7 @@ public partial class BodyController : MonoBehaviour
     /// </summary>
     public float aRad = 1f;
     public float vRad = 1f;
-    public BoundsBox vBx = null;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx = null;
     public ParticleEmitter vEm;
 
     public Transform animationTorso;

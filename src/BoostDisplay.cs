@@ -45,6 +45,6 @@ public class BoostDisplay : MonoBehaviour {
 	/// <summary>
 	/// Zero counts as a loss here, so a boost that rounds to 0 shows red.
 	/// </summary>
-	public virtual UnityEngine.Color GetBoostColour (float percent) => percent <= 0f ? ColourManager.instance.Colour_status_red : ColourManager.instance.Colour_status_green;
+	public virtual UnityEngine.Color GetBoostColour (float percent) => percent <= 0f ? Assembly_UnityScript.HUDManager.instance.Colour_status_red : Assembly_UnityScript.HUDManager.instance.Colour_status_green;
 	public virtual string GetSign (float percent) => percent <= 0f ? Strings.NegativeSign() : Strings.PositiveSign();
 }

@@ -9,7 +9,7 @@ public class BuildingScript
 	{
 		if (!noDist)
 		{
-			StartCoroutine_Auto(CachedReferences.instance.cached_distanceChecker.CheckDistance(base.gameObject, (int)(1)));
+			StartCoroutine_Auto(CachedReferences.instance.cached_distanceChecker.AddObject(base.gameObject, (int)(1)));
 		}
 	}
 	/// <summary>
@@ -43,7 +43,7 @@ public class BuildingScript
 		{
 			if (entranceBoxes[i])
 			{
-				EntranceBox boxObj =(EntranceBox)entranceBoxes[ i ].GetComponent(typeof(EntranceBox));
+				BuildingTrigger boxObj =(BuildingTrigger)entranceBoxes[ i ].GetComponent(typeof(BuildingTrigger));
 				if (boxObj)
 				{
 					boxObj.buildingType = (string)buildingType;

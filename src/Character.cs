@@ -21,7 +21,7 @@ public partial class Character : MonoBehaviour {
 	[System.NonSerialized]
 	public Weapon pWeapon;
 
-	public Toolbox vBx;
+	public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 
 	public ParticleEmitter vEm;
 

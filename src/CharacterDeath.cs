@@ -61,7 +61,7 @@ public partial class CharacterDeath : UnityEngine.MonoBehaviour
         UnityEngine.Object.Destroy(GetCollider());
         if (!isABandit && lastHitByPlayerGO != null)
         {
-            WeaponController weapon = lastHitByPlayerGO.GetComponent<WeaponController>();
+            DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon = lastHitByPlayerGO.GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
             // The push needs the ragdoll option, a blast gun with decoded shot time of at least
             // 50, and a real ammo type. Bandits and deaths with no hitting player are never
             // pushed.

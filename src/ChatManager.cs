@@ -183,7 +183,7 @@ void ParseMessage (string playerName, string playerMessage, Transform playerAvat
 
 			messageDisplayTextObj.text = playerMessage;
 			
-			messageDisplayTextObj.color = Dock100.instance.Colour_yellow100;
+			messageDisplayTextObj.color = Assembly_UnityScript.HUDManager.instance.Colour_yellow100;
 			// Both branches send the text to the server; only the colour and the name prefix
 			// differ.
 			sfsMultiplayerScript.ChatMessage (playerMessage);
@@ -196,7 +196,7 @@ void ParseMessage (string playerName, string playerMessage, Transform playerAvat
 			
 			messageDisplayTextObj.text = playerName + ": " + playerMessage;
 			
-			messageDisplayTextObj.color = Dock100.instance.Colour_white100;
+			messageDisplayTextObj.color = Assembly_UnityScript.HUDManager.instance.Colour_white100;
 			
 			sfsMultiplayerScript.ChatMessage (playerMessage);
 			

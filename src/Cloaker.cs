@@ -4,7 +4,7 @@ public class Cloaker : MonoBehaviour {
 
     public Renderer cloakerRenderer;
     private Material cloakerMaterial;
-    private Health wormHolePlayerHealth;
+    private DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 wormHolePlayerHealth;
     private float cloakedLevel = 0.01f;
     private float updateCloakedTimer = 0.5f;
     private Transform wormHolePlayerTransform;
@@ -13,7 +13,7 @@ public class Cloaker : MonoBehaviour {
 
 	void Awake () 
     {
-        if ((wormHolePlayerHealth = GetComponent<Health>()) != null && wormHolePlayerHealth.targetPlayer != null)
+        if ((wormHolePlayerHealth = GetComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>()) != null && wormHolePlayerHealth.targetPlayer != null)
             wormHolePlayerTransform = wormHolePlayerHealth.targetPlayer.transform;
         // Renderer.material gives this object its own material instance, so fading never alters
         // other renderers sharing it.

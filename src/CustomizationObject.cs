@@ -19,7 +19,7 @@ public partial class CustomizationObject : MonoBehaviour
 
     public float vRad;
 
-    public VisualBox vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 
     /// <summary>
     /// ParticleEmitter is a legacy Unity particle type. The field stays null unless a component of

@@ -124,7 +124,7 @@ public class DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 : MonoBehaviour
         // meets carries the matching tag.
         if (Physics.Raycast((Vector3)penetrationOrigin, (Vector3)penetrationDirection, out hit, 2f, layerMask) && hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_061839839d9ac50dc64ffec304294b2ca24e587ef()))
         {
-            DFEA26_71917a73ae885c506d4a9a1ad6e30a6deee526a4.DFEA26_9f04952912409f0b35f0942b30ef3d60ba054b5f(hit, penetrationDamage, penetrationSource, penetrationPoint, penetrationDirection, penetrationForce, penetrationGiveXP, penetrationShotFired, penetrationSpecialMulti, penetrationPlayerWeapons, sUniqueAttributes);
+            BuildingPenetrationHit.HandlePenetrationHit(hit, penetrationDamage, penetrationSource, penetrationPoint, penetrationDirection, penetrationForce, penetrationGiveXP, penetrationShotFired, penetrationSpecialMulti, penetrationPlayerWeapons, sUniqueAttributes);
         }
     }
 }

@@ -168,7 +168,7 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
         int i;
         // The loop length comes from the first array only. The other arrays read with the same
         // index must be at least as long, or an index exception is thrown.
-        for (i = 0; i < ((Array)DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_3c9225c053537938fd8fa5d62f52e0da88e260ce).Length; i++)
+        for (i = 0; i < ((System.Array)DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_3c9225c053537938fd8fa5d62f52e0da88e260ce).Length; i++)
         {
             if (i == 1)letter = "b"; if (i == 2)letter = "c"; if (i == 3)letter = "d";
 

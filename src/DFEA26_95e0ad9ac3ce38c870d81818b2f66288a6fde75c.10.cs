@@ -650,9 +650,9 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
 					pointerPosition.y = pointerY;
 					DFEA26_568bbaca807d2ac093e8998439d4e1b5d4b1f444.transform.position = pointerPosition;
 					DFEA26_6835d67b50e662387f8e059f49578aa54db1609b = (int)dee;
-					((DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)DFEA26_568bbaca807d2ac093e8998439d4e1b5d4b1f444.GetComponent(typeof(DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimX = DFEA26_905d64ff31ced6e95c45dd5d15b8c95835839c41;
+					((AimLookAt)DFEA26_568bbaca807d2ac093e8998439d4e1b5d4b1f444.GetComponent(typeof(AimLookAt))).aimX = DFEA26_905d64ff31ced6e95c45dd5d15b8c95835839c41;
 					DFEA26_c4623ef7c9eaed67214014d288a7ba496a32f1d9 = (int)def;
-					((DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)DFEA26_568bbaca807d2ac093e8998439d4e1b5d4b1f444.GetComponent(typeof(DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimZ = DFEA26_e8dcd1f425ed9218f21abd395d672ad8bd8acd2d;
+					((AimLookAt)DFEA26_568bbaca807d2ac093e8998439d4e1b5d4b1f444.GetComponent(typeof(AimLookAt))).aimZ = DFEA26_e8dcd1f425ed9218f21abd395d672ad8bd8acd2d;
 					DFEA26_2b053b491a538ac44a26999600e8811262ef2344 -= DFEA26_de7d8b96e1b400dbbb8f17f30addbd86da3fb893;
 				}
 				// The label falls back to the outer material, but the label is drawn only when one
@@ -679,9 +679,9 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
 					pointerPosition.y = pointerY;
 					DFEA26_d697ac780122cddee4948e962bc4ab1cbd8a42b4.transform.position = pointerPosition;
 					DFEA26_c4623ef7c9eaed67214014d288a7ba496a32f1d9 = (int)(DFEA26_63a7655522920d907a197c7e4c0ad1a95b04fc9a - DFEA26_5cd8c888974d0fc5c7f8621a4e7312cb2d6b90a4);
-					((DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)DFEA26_d697ac780122cddee4948e962bc4ab1cbd8a42b4.GetComponent(typeof(DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimX = DFEA26_ff9306c7fb9666ab90534f2094e7f1236a38070d;
+					((AimLookAt)DFEA26_d697ac780122cddee4948e962bc4ab1cbd8a42b4.GetComponent(typeof(AimLookAt))).aimX = DFEA26_ff9306c7fb9666ab90534f2094e7f1236a38070d;
 					DFEA26_c3a8b986a81bc90e6e940626f8fadde3cea9a18e = 48f - DFEA26_1b66c4c63b4c2efc0be45d59ddda182602917bbd;
-					((DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)DFEA26_d697ac780122cddee4948e962bc4ab1cbd8a42b4.GetComponent(typeof(DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimZ = DFEA26_6f9e3b93d78233ef8c407b6f93b2be4898f90894;
+					((AimLookAt)DFEA26_d697ac780122cddee4948e962bc4ab1cbd8a42b4.GetComponent(typeof(AimLookAt))).aimZ = DFEA26_6f9e3b93d78233ef8c407b6f93b2be4898f90894;
 					DFEA26_63a7655522920d907a197c7e4c0ad1a95b04fc9a = 91.25f;
 				}
 				// Each settlement's cell position is read from grid data, so these blocks can
@@ -704,9 +704,9 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
 					pointerPosition.y = pointerY;
 					DFEA26_833db6aa5d04b3b387d0fee0c3935d35d45927bd.transform.position = pointerPosition;
 					DFEA26_5cd8c888974d0fc5c7f8621a4e7312cb2d6b90a4 = (int)(DFEA26_cb757551052619c102790a418baf3f9905426869 - DFEA26_6db7b7c11729c0551a4dd213d7a255f669ba26d3);
-					((DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)DFEA26_833db6aa5d04b3b387d0fee0c3935d35d45927bd.GetComponent(typeof(DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimX = DFEA26_af96808b4d56fe05e8e6341ac26cadf8e7468725;
+					((AimLookAt)DFEA26_833db6aa5d04b3b387d0fee0c3935d35d45927bd.GetComponent(typeof(AimLookAt))).aimX = DFEA26_af96808b4d56fe05e8e6341ac26cadf8e7468725;
 					DFEA26_5cd8c888974d0fc5c7f8621a4e7312cb2d6b90a4 = (int)(DFEA26_485fa7e574fa9b332caf3783941104d0f2f0b725 + DFEA26_fe9090eb1bd20b8f285db88dae324dca60aba49b);
-					((DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)DFEA26_833db6aa5d04b3b387d0fee0c3935d35d45927bd.GetComponent(typeof(DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimZ = DFEA26_9ea891c6e9ca4e703e90942b85a63f1f958b2267;
+					((AimLookAt)DFEA26_833db6aa5d04b3b387d0fee0c3935d35d45927bd.GetComponent(typeof(AimLookAt))).aimZ = DFEA26_9ea891c6e9ca4e703e90942b85a63f1f958b2267;
 					DFEA26_d05c677b567a1ef8fda345d073f997a80519fa10 = 128.5f;
 				}
 				if (row == DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2bc7fa016d6b82c7cfdf78ca660e1be49829ea6d && column == DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e12d62f602a5bb6b82873a9f8d9faff03fcd973a)
@@ -726,9 +726,9 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
 					pointerPosition.y = pointerY;
 					DFEA26_e245235bea3ed815c9c74e250b17ddaa9b104da9.transform.position = pointerPosition;
 					DFEA26_de7d8b96e1b400dbbb8f17f30addbd86da3fb893 = (int)del;
-					((DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)DFEA26_e245235bea3ed815c9c74e250b17ddaa9b104da9.GetComponent(typeof(DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimX = DFEA26_fd3da6e9121422c39d7fa826585e4d54dadcb741;
+					((AimLookAt)DFEA26_e245235bea3ed815c9c74e250b17ddaa9b104da9.GetComponent(typeof(AimLookAt))).aimX = DFEA26_fd3da6e9121422c39d7fa826585e4d54dadcb741;
 					DFEA26_5cd8c888974d0fc5c7f8621a4e7312cb2d6b90a4 = (int)dem;
-					((DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)DFEA26_e245235bea3ed815c9c74e250b17ddaa9b104da9.GetComponent(typeof(DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimZ = DFEA26_a9a59290348c5b4dab87ae421934547e839d1d96;
+					((AimLookAt)DFEA26_e245235bea3ed815c9c74e250b17ddaa9b104da9.GetComponent(typeof(AimLookAt))).aimZ = DFEA26_a9a59290348c5b4dab87ae421934547e839d1d96;
 					DFEA26_05f3bd6bc22ab1f02d3b5208de6015d709d667d4 = DFEA26_d05c677b567a1ef8fda345d073f997a80519fa10 - DFEA26_603078bdbb6c446694afaa0a9b806d9d536b2e7c;
 				}
 				if (row == DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_fdd91c5989a42c9d30e6a5ff2bc0d149ad0a7444 && column == DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_b63720357fb5b5ea8b671ee250c408f722785534)
@@ -748,9 +748,9 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
 					pointerPosition.y = pointerY;
 					DFEA26_2ddb0799f1c262575401311c21f529811d482ead.transform.position = pointerPosition;
 					DFEA26_9665fa867b92a15e1eb8497f4d20770b66550cf3 = 58;
-					((DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)DFEA26_2ddb0799f1c262575401311c21f529811d482ead.GetComponent(typeof(DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimX = DFEA26_53cfa6b7b66a3218bbe2d5bc79dc3bb37d7539e8;
+					((AimLookAt)DFEA26_2ddb0799f1c262575401311c21f529811d482ead.GetComponent(typeof(AimLookAt))).aimX = DFEA26_53cfa6b7b66a3218bbe2d5bc79dc3bb37d7539e8;
 					DFEA26_1217e6c94e42f8165bc2390cf1668ea66682f741 = (int)deo;
-					((DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)DFEA26_2ddb0799f1c262575401311c21f529811d482ead.GetComponent(typeof(DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimZ = DFEA26_94f79cc777cd376fb87ec73278ab10046f7e91d2;
+					((AimLookAt)DFEA26_2ddb0799f1c262575401311c21f529811d482ead.GetComponent(typeof(AimLookAt))).aimZ = DFEA26_94f79cc777cd376fb87ec73278ab10046f7e91d2;
 					DFEA26_485fa7e574fa9b332caf3783941104d0f2f0b725 = 84.5f;
 				}
 				if (row == DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_effa8a613d9724a9023c5419caed9fc732897e54 && column == DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_f390bd0d39d64a1eb638a98f63ffb5c8cdd770d8)
@@ -770,9 +770,9 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
 					pointerPosition.y = pointerY;
 					DFEA26_8bb82f49eabb201293b8a8dc2e931aee3e4d8665.transform.position = pointerPosition;
 					DFEA26_05f3bd6bc22ab1f02d3b5208de6015d709d667d4 = 87 + DFEA26_cb757551052619c102790a418baf3f9905426869;
-					((DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)DFEA26_8bb82f49eabb201293b8a8dc2e931aee3e4d8665.GetComponent(typeof(DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimX = DFEA26_1dbecfc784dc329380663ec2b3da74cdbf21113e;
+					((AimLookAt)DFEA26_8bb82f49eabb201293b8a8dc2e931aee3e4d8665.GetComponent(typeof(AimLookAt))).aimX = DFEA26_1dbecfc784dc329380663ec2b3da74cdbf21113e;
 					DFEA26_6835d67b50e662387f8e059f49578aa54db1609b = 100;
-					((DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)DFEA26_8bb82f49eabb201293b8a8dc2e931aee3e4d8665.GetComponent(typeof(DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimZ = DFEA26_a42dd5074aae1b15942ad227670575a26294fdad;
+					((AimLookAt)DFEA26_8bb82f49eabb201293b8a8dc2e931aee3e4d8665.GetComponent(typeof(AimLookAt))).aimZ = DFEA26_a42dd5074aae1b15942ad227670575a26294fdad;
 					DFEA26_1b66c4c63b4c2efc0be45d59ddda182602917bbd = (int)(6 - DFEA26_2b053b491a538ac44a26999600e8811262ef2344);
 				}
 				// This label uses a fixed cell inside the special rectangle.
@@ -793,9 +793,9 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
 					pointerPosition.y = pointerY;
 					DFEA26_8e0e4b3d219262e2c8b9de18f674183c2a7abe37.transform.position = pointerPosition;
 					DFEA26_9665fa867b92a15e1eb8497f4d20770b66550cf3 = -20;
-					((DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)DFEA26_8e0e4b3d219262e2c8b9de18f674183c2a7abe37.GetComponent(typeof(DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimX = DFEA26_b945d655dee2e09d319f373bfb0aa0c6f234e1f2;
+					((AimLookAt)DFEA26_8e0e4b3d219262e2c8b9de18f674183c2a7abe37.GetComponent(typeof(AimLookAt))).aimX = DFEA26_b945d655dee2e09d319f373bfb0aa0c6f234e1f2;
 					DFEA26_1217e6c94e42f8165bc2390cf1668ea66682f741 = 135;
-					((DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)DFEA26_8e0e4b3d219262e2c8b9de18f674183c2a7abe37.GetComponent(typeof(DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimZ = DFEA26_433414c6f986e356238d842a8bf124c59837c6b6;
+					((AimLookAt)DFEA26_8e0e4b3d219262e2c8b9de18f674183c2a7abe37.GetComponent(typeof(AimLookAt))).aimZ = DFEA26_433414c6f986e356238d842a8bf124c59837c6b6;
 					DFEA26_cb757551052619c102790a418baf3f9905426869 = 33 + DFEA26_fe9090eb1bd20b8f285db88dae324dca60aba49b;
 				}
 				if (row == DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_434d112e2b972fb20277b23e4d97cae63d595db2 && column == DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_47766426512f1fc32fa813fee3cba548efb067a6)
@@ -814,9 +814,9 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
 					pointerPosition.y = pointerY;
 					DFEA26_40df845dc5a9085bb6c0604c5b921024de8d63eb.transform.position = pointerPosition;
 					DFEA26_485fa7e574fa9b332caf3783941104d0f2f0b725 = 20.25f;
-					((DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)DFEA26_40df845dc5a9085bb6c0604c5b921024de8d63eb.GetComponent(typeof(DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimX = DFEA26_79d9a4d9b937bdddf0f8393e810c034a195a2d42;
+					((AimLookAt)DFEA26_40df845dc5a9085bb6c0604c5b921024de8d63eb.GetComponent(typeof(AimLookAt))).aimX = DFEA26_79d9a4d9b937bdddf0f8393e810c034a195a2d42;
 					DFEA26_9665fa867b92a15e1eb8497f4d20770b66550cf3 = 106.5f;
-					((DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9)DFEA26_40df845dc5a9085bb6c0604c5b921024de8d63eb.GetComponent(typeof(DFEA26_d38c4403914c31f67cb2e1d45517a045a2dd7ce9))).aimZ = DFEA26_254515275d9b4d14b1b8ff17cd174324ceb7d82c;
+					((AimLookAt)DFEA26_40df845dc5a9085bb6c0604c5b921024de8d63eb.GetComponent(typeof(AimLookAt))).aimZ = DFEA26_254515275d9b4d14b1b8ff17cd174324ceb7d82c;
 					DFEA26_1217e6c94e42f8165bc2390cf1668ea66682f741 = (int)(74 + DFEA26_cb757551052619c102790a418baf3f9905426869);
 				}
 				// Label layers: the name quad sits 0.003 above the tile and the outpost marker

@@ -43,15 +43,15 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
             DFEA26_6db7b7c11729c0551a4dd213d7a255f669ba26d3 = 154;
             // The shared instance's routine runs before the title is composed, and the title reads
             // the area type and coordinate text from that same instance.
-            DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.DFEA26_f55f687fd660c7aae4d79067bacd7f13ef1658cc();
+            MinimapControl.instance.DisplayAreaType();
             DFEA26_2b053b491a538ac44a26999600e8811262ef2344 = 44.25f + DFEA26_2b053b491a538ac44a26999600e8811262ef2344;
             // The label width is measured from the same composed string that is drawn next, so the
             // title can be centred on the screen. If the two strings ever differ, the centring
             // will be off.
-            UnityEngine.Vector2 titleSize = UnityEngine.GUI.skin.label.CalcSize(new UnityEngine.GUIContent(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaTypeText, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_360bf4ca687dc354a39a4a323ae3a5b0e591912cf(), DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaCoordinateText)));
+            UnityEngine.Vector2 titleSize = UnityEngine.GUI.skin.label.CalcSize(new UnityEngine.GUIContent(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(MinimapControl.instance.areaTypeText, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_360bf4ca687dc354a39a4a323ae3a5b0e591912cf(), MinimapControl.instance.areaCoordinateText)));
             // The title sits at the window's top edge and is 16 px high, inside the 20 px gap left
             // above the map view.
-            UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - titleSize.x / 2, UnityEngine.Screen.height / 2 - 290, titleSize.x, 16f), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaTypeText, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_360bf4ca687dc354a39a4a323ae3a5b0e591912cf(), DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaCoordinateText));
+            UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - titleSize.x / 2, UnityEngine.Screen.height / 2 - 290, titleSize.x, 16f), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(MinimapControl.instance.areaTypeText, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_360bf4ca687dc354a39a4a323ae3a5b0e591912cf(), MinimapControl.instance.areaCoordinateText));
             // The main skin is put back here. Each GUI.skin.label change after this applies to
             // mainSkin, not hudSkin.
             UnityEngine.GUI.skin = mainSkin;
@@ -91,13 +91,13 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
                 // is set back to 32 from the shared instance.
                 DFEA26_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.orthographicSize = 2.5f;
                 DFEA26_73c836aa6d36480d0190642e487b9c4748dcd15c = DFEA26_cb757551052619c102790a418baf3f9905426869 + DFEA26_05f3bd6bc22ab1f02d3b5208de6015d709d667d4;
-                DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapOrthagraphicSize = 32;
+                MinimapControl.instance.minimapOrthagraphicSize = 32;
                 DFEA26_fe9090eb1bd20b8f285db88dae324dca60aba49b = 146;
-                DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.orthographicSize = DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapOrthagraphicSize;
+                DFEA26_c8536d97353b87bc463b1918a3d5a87f802d2aaf.orthographicSize = MinimapControl.instance.minimapOrthagraphicSize;
                 DFEA26_05f3bd6bc22ab1f02d3b5208de6015d709d667d4 = 90 + DFEA26_63a7655522920d907a197c7e4c0ad1a95b04fc9a;
                 // Both the map object and the map camera are turned off only when the snippet view
                 // is not toggled on. With the snippet on, they are left running.
-                if (!DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.mapSnippetToggled) {
+                if (!MinimapControl.instance.mapSnippetToggled) {
                     DFEA26_243658ea30bdcf2b2c49095e3249db6d68ebc589.SetActive(false);
                     DFEA26_1b66c4c63b4c2efc0be45d59ddda182602917bbd = -30;
                     DFEA26_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.enabled = false;
@@ -786,7 +786,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
                     DFEA26_6db7b7c11729c0551a4dd213d7a255f669ba26d3 = -45;
                     // Closing by key hides the map object and camera under the same rule as the
                     // close button: only when the snippet view is not toggled on.
-                    if (!DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.mapSnippetToggled) {
+                    if (!MinimapControl.instance.mapSnippetToggled) {
                         DFEA26_243658ea30bdcf2b2c49095e3249db6d68ebc589.SetActive(false);
                         DFEA26_603078bdbb6c446694afaa0a9b806d9d536b2e7c = 114;
                         DFEA26_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.enabled = false;
@@ -794,7 +794,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
                     }
                     // The shared instance is told the map closed after the local close routines
                     // have run.
-                    DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.DFEA26_cbd7f98e56432bc9e0fbd3dc8f95a62932aa84ee();
+                    MinimapControl.instance.ApplyMapSnippet();
                     DFEA26_1217e6c94e42f8165bc2390cf1668ea66682f741 = (int)(29.75f - DFEA26_9665fa867b92a15e1eb8497f4d20770b66550cf3);
                     // The map camera zoom is reset to 5 on close, so the next opening starts from
                     // that size and not from the last slider or wheel value. 5 lies inside the 3

@@ -16,14 +16,14 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 	public static void DFEA26_a2ffca9dd4a4e86c4432ba7e822411cca601f4e3 (){ //Draw Minimap UI
 		// Returns before any drawing whenever the HUD is hidden or the instance is missing, so
 		// none of the Y positions below are touched in that case.
-		if(hideHud == true || DFEA26_82987a439d21942f905f8ee4bd1c3927182128a8 == false || DFEA26_06b667e37ec5ea0048a99956c41416f8ed43218f == true || !DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance ) //If we dont want to have these onscreen elements visible
+		if(hideHud == true || DFEA26_82987a439d21942f905f8ee4bd1c3927182128a8 == false || DFEA26_06b667e37ec5ea0048a99956c41416f8ed43218f == true || !MinimapControl.instance ) //If we dont want to have these onscreen elements visible
 			return; //Stop this function
 		
-		float minimapSize = DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize; //Grab referene to this for easier readability below
+		float minimapSize = MinimapControl.instance.minimapSize; //Grab referene to this for easier readability below
 		// In snippet mode, unless enlarged, the previous size is used for placement. The Y reset
 		// is 30+20+7 = 57 plus the current offset.
-		if(DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.mapSnippetToggled == true && DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap == false){ //If we're in map snippet mode
-			minimapSize = DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.previousMinimapSize; //Hacky, but for this version of the game it is okay;
+		if(MinimapControl.instance.mapSnippetToggled == true && MinimapControl.instance.enlargedMinimap == false){ //If we're in map snippet mode
+			minimapSize = MinimapControl.instance.previousMinimapSize; //Hacky, but for this version of the game it is okay;
 			DFEA26_5cd8c888974d0fc5c7f8621a4e7312cb2d6b90a4 = 30+20+7 + DFEA26_6db7b7c11729c0551a4dd213d7a255f669ba26d3; //Reset the Y position
 		}
 		// Without the minimap texture nothing is drawn, and the min/max button is skipped as well,
@@ -43,14 +43,14 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 		
 		// Enlarged mode centres on the screen and lifts the map 60 px, e.g. x = 960-100 = 860 for
 		// a 200 px map on 1920 px.
-		if(DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap)
+		if(MinimapControl.instance.enlargedMinimap)
 			minimapRect = new Rect( Screen.width/2 - minimapSize/2, Screen.height/2 - minimapSize/2 - 60, DFEA26_eb9aad3439e94c95797607fcca8a1bfc77025482.width/2, DFEA26_eb9aad3439e94c95797607fcca8a1bfc77025482.height/2); //Define a Rect
 		
 		GUI.DrawTexture (minimapRect, DFEA26_eb9aad3439e94c95797607fcca8a1bfc77025482);
 		// The hit test uses the rect just drawn, so the tooltip follows whichever layout is
 		// active.
 		if( minimapRect.Contains(Event.current.mousePosition) ) //If we're hovering over the Minimap
-			if(DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 || DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap){ //If the flag is set or we're in full-map mode
+			if(DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 || MinimapControl.instance.enlargedMinimap){ //If the flag is set or we're in full-map mode
 				display_minimap_label = true; //Set a flag 
 				DFEA26_2b053b491a538ac44a26999600e8811262ef2344 = 108f; //Shift down the MiniMap Label
 			}
@@ -74,12 +74,12 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 		// The button shares the minimap's X. Its Y of 63 places it below the map's top edge at 18.
 		var minMaxRect = new Rect( Screen.width - (minimapSize+75), 63, DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409.width/2, DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409.height/2); //Define a Rect
 		
-		if(DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap)
+		if(MinimapControl.instance.enlargedMinimap)
 			minMaxRect = new Rect( Screen.width/2 - minimapSize/2 +40, Screen.height/2 - minimapSize/2 - 60, DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409.width/2, DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409.height/2); //Define a Rect
 		
 		GUI.DrawTexture (minMaxRect, DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409); //Draw the min/max button
 		if( minMaxRect.Contains(Event.current.mousePosition) ) //If the mouse position is over the min/max button
-			if(DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 || DFEA26_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap){ //If the flag is set or we're in full-map mode
+			if(DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 || MinimapControl.instance.enlargedMinimap){ //If the flag is set or we're in full-map mode
 				display_minmax_label = true; //Set the display_minmax_label flag to true
 				DFEA26_63a7655522920d907a197c7e4c0ad1a95b04fc9a = 1 - DFEA26_6835d67b50e662387f8e059f49578aa54db1609b;
 			}

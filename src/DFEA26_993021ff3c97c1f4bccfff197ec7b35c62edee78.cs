@@ -93,7 +93,7 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
     public virtual void DFEA26_e8da3441ca5fc9ef0f3910a477e06d6874d31990(string url, string requestType, int sequence, int retries, int failMode, List<String> keys, List<String> values, System.Object context, bool queued)
     {
         if (queued)
-            DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Enqueue(new DFEA26_981e92c027540cae8bf56262707a20be3f334562(sequence, url, requestType, retries, failMode, keys, values, context));
+            ServerState.MessageQueue.Enqueue(new DFEA26_981e92c027540cae8bf56262707a20be3f334562(sequence, url, requestType, retries, failMode, keys, values, context));
         else
             DFEA26_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(new DFEA26_981e92c027540cae8bf56262707a20be3f334562(sequence, url, requestType, retries, failMode, keys, values, context));
     }
@@ -105,7 +105,7 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
     /// </summary>
     private IEnumerator RunQueuedRequest(object url, object requestType, object sequence, object retries, object failMode, object keys, object values, object context)
     {
-        int requestId = DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_d33b75a3539fbbf726e682a78f80c59f25800dc7;
+        int requestId = ServerState.NextId;
         // Seeded before any yield so the check after SendQueuedRequest always finds a key.
         requestResults[requestId] = 0;
         int failCount = 0;
@@ -119,11 +119,11 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
             timeout = UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9fb748c2dcebfe48ce0411b1dad79f9a68ce0b86f()));
         // The counter must advance before the first yield, or another request started in the same
         // frame would get the same id.
-        DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_d33b75a3539fbbf726e682a78f80c59f25800dc7++;
-        DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_b18cf2f796637936b7408b83aeef0d16b2506dea.Enqueue(requestId);
+        ServerState.NextId++;
+        ServerState.IdQueue.Enqueue(requestId);
         // Only the head of the queue proceeds. Every exit must dequeue this id, or all later
         // requests would wait forever.
-        while (DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_b18cf2f796637936b7408b83aeef0d16b2506dea.Peek() != requestId)
+        while (ServerState.IdQueue.Peek() != requestId)
             yield return null;
         // The loop keeps sending while the result is neither 1 nor exhausted -2.
         while (true)
@@ -156,7 +156,7 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
                         // every later request.
                         Application.LoadLevel(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a1c72077a2891498d0e7332fddb9d48889075bfdf());
                         requestResults.Remove(requestId);
-                        DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_b18cf2f796637936b7408b83aeef0d16b2506dea.Dequeue();
+                        ServerState.IdQueue.Dequeue();
                         Debug.Log((object) DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_570ae3910dfb573fb6f09e35d3e7235b27fd9f34f());
                         yield break;
                     }
@@ -191,7 +191,7 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
         // the queue head for the next request.
         retryCount = 0;
         requestResults.Remove(requestId);
-        DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_b18cf2f796637936b7408b83aeef0d16b2506dea.Dequeue();
+        ServerState.IdQueue.Dequeue();
         activeRequestId = 0;
     }
 
@@ -323,7 +323,7 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
         }
         // The sequence number no longer matches the current one for this context, so the response
         // is dropped. It is still marked 1 so the request is not retried.
-        if (RuntimeServices.EqualityOperator(requestType, (object) DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b945de95a817384efe9e95eeeac8d892cd902ca3f()) && !RuntimeServices.EqualityOperator(sequence, (object) DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_1c038e11b99f2357e602f17e3d5a5ec97f834e53(RuntimeServices.UnboxInt32(context))))
+        if (RuntimeServices.EqualityOperator(requestType, (object) DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b945de95a817384efe9e95eeeac8d892cd902ca3f()) && !RuntimeServices.EqualityOperator(sequence, (object) ServerState.GetCounter(RuntimeServices.UnboxInt32(context))))
         {
             requestResults[RuntimeServices.UnboxInt32(requestId)] = 1;
             yield break;
@@ -365,7 +365,7 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
         {
             // The sequence is checked before every attempt, so a request superseded while it
             // waited is finished as a success without being sent.
-            if (request.DFEA26_d5e41ecee003dddc2191c1f1acecd915003785de() == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b945de95a817384efe9e95eeeac8d892cd902ca3f() && request.DFEA26_ebc3b6c9be48117c32a49cb73f1a4bb550522380() != DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_1c038e11b99f2357e602f17e3d5a5ec97f834e53(RuntimeServices.UnboxInt32(request.DFEA26_055d09145c7dc33075ff3aca500c7b81be52234d())))
+            if (request.DFEA26_d5e41ecee003dddc2191c1f1acecd915003785de() == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b945de95a817384efe9e95eeeac8d892cd902ca3f() && request.DFEA26_ebc3b6c9be48117c32a49cb73f1a4bb550522380() != ServerState.GetCounter(RuntimeServices.UnboxInt32(request.DFEA26_055d09145c7dc33075ff3aca500c7b81be52234d())))
             {
                 request.DFEA26_bf1008f1c587e6ac08b2714545c587280d4f9be7(1);
                 request.DFEA26_fbd546ee277463ae5e8daa87ae887599c8355083(true);
@@ -517,7 +517,7 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
             request.DFEA26_bf1008f1c587e6ac08b2714545c587280d4f9be7(-2);
             yield break;
         }
-        if (request.DFEA26_d5e41ecee003dddc2191c1f1acecd915003785de() == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b945de95a817384efe9e95eeeac8d892cd902ca3f() && request.DFEA26_ebc3b6c9be48117c32a49cb73f1a4bb550522380() != DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_1c038e11b99f2357e602f17e3d5a5ec97f834e53(RuntimeServices.UnboxInt32(request.DFEA26_055d09145c7dc33075ff3aca500c7b81be52234d())))
+        if (request.DFEA26_d5e41ecee003dddc2191c1f1acecd915003785de() == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b945de95a817384efe9e95eeeac8d892cd902ca3f() && request.DFEA26_ebc3b6c9be48117c32a49cb73f1a4bb550522380() != ServerState.GetCounter(RuntimeServices.UnboxInt32(request.DFEA26_055d09145c7dc33075ff3aca500c7b81be52234d())))
         {
             request.DFEA26_bf1008f1c587e6ac08b2714545c587280d4f9be7(1);
             request.DFEA26_fbd546ee277463ae5e8daa87ae887599c8355083(true);

@@ -248,10 +248,10 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
                     {
                         {
                             visibleRenderers[i].material.shader =
-                                GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(visibleRenderers[i].material);
+                                GlobalPlayerManifest.getAssignedShader(visibleRenderers[i].material);
                             DFEA26_555f6ea488b40845659469304db7123d3adf84da = 135.75f;
 
-                            if (GlobalPlayerManifest.DFEA26_1078d488c34535b4fa5cf943e6faab98f92fa0c1(visibleRenderers[i].material.shader))
+                            if (GlobalPlayerManifest.isFallbackShader(visibleRenderers[i].material.shader))
                             {
                                 if (GlobalPlayerManifest.areShadersSupported())
                                 {

@@ -218,7 +218,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 					UnityEngine.Object.Destroy( wearableRenderer.material );
 				}
 				wearableRenderer.material = material;
-				wearableRenderer.material.shader = GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6( wearableRenderer.material );
+				wearableRenderer.material.shader = GlobalPlayerManifest.getAssignedShader( wearableRenderer.material );
 				if( hasRimColor && GlobalPlayerManifest.DFEA26_5992b68a517a5f7f9054b0816b50284340888339( wearableRenderer.material.shader ) )
 				{
 					// Rim strength is the requested value minus the shader's base strength,

@@ -83,7 +83,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
         // Shader and alpha are read from the current material as defaults. Both are then
         // overwritten below.
         UnityEngine.Material material = itemRenderer.material;
-        UnityEngine.Shader shader = GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(material);
+        UnityEngine.Shader shader = GlobalPlayerManifest.getAssignedShader(material);
         float alpha = material.color.a;
         DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(objectName).SetActive(true);
         visibleRenderers.Add(itemRenderer);

@@ -15,6 +15,6 @@ public class DeathZone : MonoBehaviour
         // Origin and direction must box a Vector3 or the casts throw; the ray reaches 9 units and
         // only a collider tagged as the player triggers the item.
         if (Physics.Raycast((Vector3)penetrationOrigin, (Vector3)direction, out hit, 9, layer_mask) && hit.collider.CompareTag(_EntityDefaults.GetPlayerTag()))
-            ToolBelt.UseToolBeltItem(hit, source, item, amount, direction, penetrationForce, penetrationGiveXP, penetrationShotFired, penetrationSpecialMulti, penetrationPlayerWeapons, sUniqueAttributes);
+            BuildingPenetrationHit.HandlePenetrationHit(hit, source, item, amount, direction, penetrationForce, penetrationGiveXP, penetrationShotFired, penetrationSpecialMulti, penetrationPlayerWeapons, sUniqueAttributes);
     }
 }

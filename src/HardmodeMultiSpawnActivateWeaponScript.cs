@@ -136,7 +136,7 @@ public class HardmodeMultiSpawnActivateWeaponScript : MonoBehaviour {
             }
             copies[i] = (Material) Instantiate(materialValues[i].Key);
             // pick the shader for the original material
-            copies[i].shader = GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(materialValues[i].Key);
+            copies[i].shader = GlobalPlayerManifest.getAssignedShader(materialValues[i].Key);
             
             // no stored values
             if (materialValues[i].Value == null) {

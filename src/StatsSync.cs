@@ -49,7 +49,7 @@ public partial class StatsSync
         if (localValue < storedValue || RuntimeServices.ToBool(force) || storedValue == -1L)
         {
             string keyPrefix = Strings.TypedStatSyncedPrefix();
-            SyncedStorage.Set(BuildKey(keyPrefix, AsString(type)), localValue);
+            SyncedStorage.Set(StringHelper.Concat(keyPrefix, AsString(type)), localValue);
         }
     }
 

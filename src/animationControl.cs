@@ -11,7 +11,7 @@ public class animationControl : MonoBehaviour
 	public bool cCall;
 	public float aRad = 1.0f;
 	public float vRad = 1.0f;
-	public VortexBox vBx;
+	public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 	public ParticleEmitter vEm;
 	private string gender = AnimNames.Male();
 	public Transform mainMale;

@@ -92,8 +92,8 @@ public class l : UnityEngine.MonoBehaviour
 	/// </summary>
 	public virtual void DFEA26_5ba83e7b3b5f701a9022b3055046ee8e494088f9(UnityEngine.Material tmat, float detailScale)
 	{
-		UnityEngine.Shader detailShader = GlobalPlayerManifest.DFEA26_6271e228a8305ea9e4a9df0847c529f9f50234f6(tmat);
-		if (GlobalPlayerManifest.DFEA26_1078d488c34535b4fa5cf943e6faab98f92fa0c1(detailShader) && GlobalPlayerManifest.areShadersSupported() && GlobalPlayerManifest.DFEA26_0ff602d69fcc65be991e3e2063acc01c45550c2e(tmat.shader) && DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634)
+		UnityEngine.Shader detailShader = GlobalPlayerManifest.getAssignedShader(tmat);
+		if (GlobalPlayerManifest.isFallbackShader(detailShader) && GlobalPlayerManifest.areShadersSupported() && GlobalPlayerManifest.DFEA26_0ff602d69fcc65be991e3e2063acc01c45550c2e(tmat.shader) && DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634)
 		{
 			// Materials without a shader or main texture are skipped, since the tiling step reads
 			// mainTexture.width; the emission shader and shaders whose name matches the excluded
@@ -135,7 +135,7 @@ public class l : UnityEngine.MonoBehaviour
 	public virtual void DFEA26_f90e6bdf960c7391141b54e8a5696becd6c808bd(UnityEngine.Material tmat)
 	{
 		// Only shaders that pass this check are swapped back; all others are left unchanged.
-		if (GlobalPlayerManifest.DFEA26_1078d488c34535b4fa5cf943e6faab98f92fa0c1(tmat.shader))
+		if (GlobalPlayerManifest.isFallbackShader(tmat.shader))
 		{
 			tmat.shader = GlobalPlayerManifest.DFEA26_ce4e9ae11043eba24e5029fe7db11318ad170895(tmat.shader);
 		}

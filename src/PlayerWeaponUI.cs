@@ -1,0 +1,7 @@
+// PlayerWeaponUI: the HUD panel that HUDManager finds on its own object (Awake) and hands to callers as
+// HUDManager.instance.playerWeaponUI. The panel's members are declared where their callers need them.
+using UnityEngine;
+
+public partial class PlayerWeaponUI : MonoBehaviour
+{
+}
