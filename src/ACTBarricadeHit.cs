@@ -194,7 +194,7 @@ public partial class ACTBarricadeHit : MonoBehaviour
 						MessageDisplay.ShowMessage(Strings.BarricadePlacedText(), 1.35f);
 						scratch24 = (int)pad6;
 						// A placed barricade is logged as a random value from 1 to 9999.
-						barricadeLog[StringHelper.Concat(ProfileStorage.GetString(Strings.ProfileKey()), "_", ProfileStorage.GetString(Strings.LevelKey()), "_", ProfileStorage.GetString(Strings.BuildingKey()), "_", currentExit.exitNum.ToString())] = RandomUtil.Rand(1, 9999);
+						barricadeLog[StringHelper.Concat(ProfileStorage.GetString(Strings.ProfileKey()), "_", ProfileStorage.GetString(Strings.LevelKey()), "_", ProfileStorage.GetString(Strings.BuildingKey()), "_", currentExit.exitNum.ToString())] = DiceRoller.Rand(1, 9999);
 						scratch27 = 55.5f;
 						SyncBarricade(false, currentExit.exitNum, 0, false);
 						scratch17 = (int)(45.5f - scratch38);

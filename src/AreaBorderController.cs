@@ -93,7 +93,7 @@ public partial class AreaBorderController : UnityEngine.MonoBehaviour {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)100))) z = 172; else z = 28;
             // Jitter of (Rand(1,1000) - 500) * 0.006, roughly -3 to +3. For example, Rand giving 1
             // adds -2.994, so 172 becomes 169.006.
-            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((RandomUtil.Rand(1, 1000) - 500) * 0.006f));
+            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((DiceRoller.Rand(1, 1000) - 500) * 0.006f));
             // The first two arguments are the step to the neighbouring area, here +1 along x. The
             // player enters at x = 20, just inside the opposite edge, facing 90.
             Teleport((object)1, (object)0, (object)20, z, (object)90);
@@ -103,7 +103,7 @@ public partial class AreaBorderController : UnityEngine.MonoBehaviour {
             fillerAE = 33.5f;
         } else {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)100))) z = 172; else z = 28;
-            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((RandomUtil.Rand(1, 1000) - 500) * 0.006f));
+            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((DiceRoller.Rand(1, 1000) - 500) * 0.006f));
             // Leaving west steps -1 along x and enters at x = 182, so both entry points sit clear
             // of the 13 and 189 triggers.
             Teleport((object)(-1), (object)0, (object)182, z, (object)270);
@@ -113,7 +113,7 @@ public partial class AreaBorderController : UnityEngine.MonoBehaviour {
             fillerAB = -51;
         } else {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)100))) x = 172; else x = 28;
-            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((RandomUtil.Rand(1, 1000) - 500) * 0.006f));
+            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((DiceRoller.Rand(1, 1000) - 500) * 0.006f));
             // Crossing north steps -1 on the second axis and enters at z = 20 facing 0.
             Teleport((object)0, (object)(-1), x, (object)20, (object)0);
             fillerD = (int)(fillerK + fillerAG);
@@ -125,12 +125,12 @@ public partial class AreaBorderController : UnityEngine.MonoBehaviour {
             fillerAG = (int)e;
         } else {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)100))) x = 172; else x = 28;
-            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((RandomUtil.Rand(1, 1000) - 500) * 0.006f));
+            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((DiceRoller.Rand(1, 1000) - 500) * 0.006f));
             // Crossing south enters at z = 182 facing 180.
             Teleport((object)0, (object)1, x, (object)182, (object)180);
             fillerF = -42f;
         } else if (GameState.IsEnclosedArea) if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) {
-            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((RandomUtil.Rand(1, 1000) - 500) * 0.006f));
+            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((DiceRoller.Rand(1, 1000) - 500) * 0.006f));
             fillerP = 56;
             Teleport((object)1, (object)0, (object)15, z, (object)90);
             fillerAC = 67;
@@ -142,7 +142,7 @@ public partial class AreaBorderController : UnityEngine.MonoBehaviour {
             z = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(z), 20, 180);
             fillerAH = (int)g;
         } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, (object)13))) {
-            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((RandomUtil.Rand(1, 1000) - 500) * 0.006f));
+            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((DiceRoller.Rand(1, 1000) - 500) * 0.006f));
             fillerU = (int)h;
             Teleport((object)(-1), (object)0, (object)185, z, (object)270);
             fillerAI = (int)i;
@@ -151,7 +151,7 @@ public partial class AreaBorderController : UnityEngine.MonoBehaviour {
             z = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(z), 20, 180);
             fillerAJ = 162;
         } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)189))) {
-            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((RandomUtil.Rand(1, 1000) - 500) * 0.006f));
+            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((DiceRoller.Rand(1, 1000) - 500) * 0.006f));
             fillerAK = 18;
             Teleport((object)0, (object)(-1), x, (object)15, (object)0);
             fillerO = (int)(fillerAI - fillerAD);
@@ -160,7 +160,7 @@ public partial class AreaBorderController : UnityEngine.MonoBehaviour {
             z = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(z), 20, 180);
             fillerAB = fillerAG - fillerW;
         } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, (object)13))) {
-            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((RandomUtil.Rand(1, 1000) - 500) * 0.006f));
+            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((DiceRoller.Rand(1, 1000) - 500) * 0.006f));
             fillerZ = 110.5f;
             Teleport((object)0, (object)1, x, (object)185, (object)180);
             fillerT = fillerAE + fillerV;

@@ -70,17 +70,17 @@ public partial class AttackPrepare : MonoBehaviour
                 // succeeds, animationName stays empty.
                 for (int attempt = 1; attempt <= 100; attempt++)
                 {
-                    if (animationMesh[AnimationNames.MainAttack] != null && RandomUtil.Rand(1, 3) == 1)
+                    if (animationMesh[AnimationNames.MainAttack] != null && DiceRoller.Rand(1, 3) == 1)
                     {
                         animationName = AnimationNames.MainAttack;
                     }
 
-                    if (animationMesh[AnimationNames.LeftAttack] != null && enemyData.leftArmDamage == 0 && RandomUtil.Rand(1, 3) == 1)
+                    if (animationMesh[AnimationNames.LeftAttack] != null && enemyData.leftArmDamage == 0 && DiceRoller.Rand(1, 3) == 1)
                     {
                         animationName = AnimationNames.LeftAttack;
                     }
 
-                    if (animationMesh[AnimationNames.RightAttack] != null && enemyData.rightArmDamage == 0 && RandomUtil.Rand(1, 3) == 1)
+                    if (animationMesh[AnimationNames.RightAttack] != null && enemyData.rightArmDamage == 0 && DiceRoller.Rand(1, 3) == 1)
                     {
                         animationName = AnimationNames.RightAttack;
                     }

@@ -6,7 +6,7 @@ public class Bandit : MonoBehaviour {
 	public float banditStartingHP = 19000f;
 	[System.NonSerialized]
 	public float banditTotalEXP = 200f;
-	BanditAI banditAI;
+	DFEA26_099715388181797a0b81aeed1117e738b54bace7 banditAI;
 	CharacterData charData;
 	CharacterWeapons charWeapons;
 	CharacterHealth charHealth;
@@ -21,7 +21,7 @@ public class Bandit : MonoBehaviour {
 	GameObject tracerTopObject;
 	BulletTracer tracer;
 	BulletTracer tracerTop;
-	LaserBeam laserBeam;
+	AccuracyConeRenderer laserBeam;
 	[System.NonSerialized]
 	public CircleLineRenderer grenadeCircleLineRenderer;
 	GameObject grenadeCircle;
@@ -42,7 +42,7 @@ public class Bandit : MonoBehaviour {
 	public float lootEligibityAFKThresholdTimer;
 	
 	void Awake () {
-		banditAI = gameObject.GetComponent<BanditAI>();
+		banditAI = gameObject.GetComponent<DFEA26_099715388181797a0b81aeed1117e738b54bace7>();
 		charData = gameObject.GetComponent<CharacterData>();
 		charWeapons = gameObject.GetComponent<CharacterWeapons>();
 		charHealth = gameObject.GetComponent<CharacterHealth>();
@@ -185,7 +185,7 @@ public class Bandit : MonoBehaviour {
 		// Set up laser beam stuff
 		objCache = new GameObject(CachedConstants.GetBanditLaserName());
 		objCache.transform.position = new Vector3(10000,10000, 10000);
-		laserBeam = objCache.AddComponent<LaserBeam>();
+		laserBeam = objCache.AddComponent<AccuracyConeRenderer>();
 		laserBeam.accuracyConeStartColor = new Color (0.5f,   0.35f,   0,   0.18f);
 		laserBeam.accuracyConeEndColor = new Color (0.3f,   0.15f,   0,   0.25f);
 		// The cone's end width is half the weapon's accuracy value.
@@ -404,7 +404,7 @@ public class Bandit : MonoBehaviour {
 			GUI.color = Color.red;
 			// The bar width is the health fraction times 62.5 px, so full health nearly fills the
 			// 65 px black backing.
-			GUI.DrawTexture(new Rect(screenPos.x - 39, Screen.height - screenPos.y + 34, banditHP / banditStartingHP * 100 / 1.6f, 2f), CachedReferences.instance.uiBarTexture);
+			GUI.DrawTexture(new Rect(screenPos.x - 39, Screen.height - screenPos.y + 34, CachedSFS.DecryptFloat(banditHP) / CachedSFS.DecryptFloat(banditStartingHP) * 100 / 1.6f, 2f), CachedReferences.instance.uiBarTexture);
 			
 			GUI.color = Color.black;
 			GUI.DrawTexture(new Rect(screenPos.x + 27, Screen.height - screenPos.y + 32, 13, 6f), CachedReferences.instance.uiBarTexture);

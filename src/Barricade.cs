@@ -51,7 +51,7 @@ public partial class Barricade : MonoBehaviour {
 			for(int i = 0; i < parts.Length; i++){
 				if(parts[i] != null && parts[i].Length > 0){
 					// Any value above zero marks the key as sealed when it is saved again.
-					barricadeLog[parts[i]] = GameRandom.Rand(1, 9999);
+					barricadeLog[parts[i]] = DiceRoller.Rand(1, 9999);
 				}
 			}
 		}

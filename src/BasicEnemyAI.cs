@@ -44,7 +44,7 @@ public partial class BasicEnemyAI : MonoBehaviour
 
     private EnemyHealth healthComp;
 
-    private VomitBox vomitBox;
+    private DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vomitBox;
 
     private ParticleEmitter vomitEmitter;
 

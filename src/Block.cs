@@ -154,7 +154,7 @@ public partial class Block : MonoBehaviour
             string[] str = data.Split(ceparator[0]);
             for(int i = 0; i < str.Length; i++)
                 if(str[i] != null && str[i].Length > 0)
-                    barricadeLog[str[i]] = ArrayAPI.Rand(1, 9999);
+                    barricadeLog[str[i]] = DiceRoller.Rand(1, 9999);
         }
     }
 

@@ -14,8 +14,8 @@ public partial class BodyController : MonoBehaviour
     public ParticleEmitter vEm;
 
     public Transform animationTorso;
-    private EffectSettings effectSettings;
-    private EffectState effectState;
+    private DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 effectSettings;
+    private DFEA26_010e10534a83a53423bfc440a185aa5731373c0f effectState;
     private int effectIndex = 0;
     private bool isActive;
     /// <summary>

@@ -210,7 +210,7 @@ public partial class BulletNetPlayer : MonoBehaviour
 					targetSource;
 				object 
 					loadedClip;
-				(targetSource = voiceSource).clip = (AudioClip)RuntimeServices.Coerce((loadedClip = UnityRuntimeServices.Invoke(soundLibrary, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{StringHelper.Concat(gender, NameBuilder.HurtSoundPrefix(), Randomizer.Rand(1, 2).ToString())}, typeof(MonoBehaviour))) is AudioClip ? loadedClip : RuntimeServices.Coerce(loadedClip, typeof(AudioClip)), typeof(AudioClip));
+				(targetSource = voiceSource).clip = (AudioClip)RuntimeServices.Coerce((loadedClip = UnityRuntimeServices.Invoke(soundLibrary, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{StringHelper.Concat(gender, NameBuilder.HurtSoundPrefix(), DiceRoller.Rand(1, 2).ToString())}, typeof(MonoBehaviour))) is AudioClip ? loadedClip : RuntimeServices.Coerce(loadedClip, typeof(AudioClip)), typeof(AudioClip));
 				scratch14 = 55 + scratch32;
 				voiceSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
 				scratch20 = (int)valueC;
@@ -285,7 +285,7 @@ public partial class BulletNetPlayer : MonoBehaviour
 					targetSource;
 				object 
 					loadedClip;
-				(targetSource = voiceSource).clip = (AudioClip)RuntimeServices.Coerce((loadedClip = UnityRuntimeServices.Invoke(soundLibrary, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{StringHelper.Concat(gender, NameBuilder.HurtSoundPrefix(), Randomizer.Rand(1, 2).ToString())}, typeof(MonoBehaviour))) is AudioClip ? loadedClip : RuntimeServices.Coerce(loadedClip, typeof(AudioClip)), typeof(AudioClip));
+				(targetSource = voiceSource).clip = (AudioClip)RuntimeServices.Coerce((loadedClip = UnityRuntimeServices.Invoke(soundLibrary, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{StringHelper.Concat(gender, NameBuilder.HurtSoundPrefix(), DiceRoller.Rand(1, 2).ToString())}, typeof(MonoBehaviour))) is AudioClip ? loadedClip : RuntimeServices.Coerce(loadedClip, typeof(AudioClip)), typeof(AudioClip));
 				scratch39 = -32;
 				voiceSource.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
 				scratch8 = 69.25f;

@@ -151,7 +151,7 @@ public partial class CityBuilder : UnityEngine.MonoBehaviour {
 							blockName = CityLayout.blockNames[gridX, gridY, blockX, blockY];
 							// A name that fills several cells is loaded only once, at the first
 							// cell reached. Later cells with the same name are skipped.
-							if (remainingSlots <= 0 || ScriptHelpers.IndexOf(loadedBlocks, blockName) != -1) {
+							if (remainingSlots <= 0 || DiceRoller.IndexOf(loadedBlocks, blockName) != -1) {
 								blockY++;
 								continue;
 							}
@@ -207,7 +207,7 @@ public partial class CityBuilder : UnityEngine.MonoBehaviour {
 							// covers both cells.
 							if (blockX == 0 && blockY == 0) {
 								blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
-								blockRotation = ScriptHelpers.RandomRange(0, 3) * 90;
+								blockRotation = DiceRoller.SeededRange(0, 3) * 90;
 								CityBuilder.scratch2 = -1;
 								pivot = new UnityEngine.Vector3(64.8486f, 0f, 136.0201f);
 								CityBuilder.scratch22 = (int)value3;
@@ -233,7 +233,7 @@ public partial class CityBuilder : UnityEngine.MonoBehaviour {
 								// 21.36634 - (-50.63365) = 71.99999 apart in z. The y of 0.03
 								// lifts blocks just above the base.
 								blockPosition = new UnityEngine.Vector3(47.61055f + origin.x, 0.03f, 21.36634f + origin.z);
-								blockRotation = ScriptHelpers.RandomRange(0, 3) * 90;
+								blockRotation = DiceRoller.SeededRange(0, 3) * 90;
 								CityBuilder.scratch10 = CityBuilder.scratch13 - CityBuilder.scratch14;
 								pivot = new UnityEngine.Vector3(136.7946f, 0f, 136.0201f);
 								CityBuilder.scratch10 = -54f;
@@ -256,7 +256,7 @@ public partial class CityBuilder : UnityEngine.MonoBehaviour {
 							}
 							if (blockX == 0 && blockY == 1) {
 								blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, -50.63365f + origin.z);
-								blockRotation = ScriptHelpers.RandomRange(0, 3) * 90;
+								blockRotation = DiceRoller.SeededRange(0, 3) * 90;
 								CityBuilder.scratch5 = (int)(CityBuilder.scratch23 + CityBuilder.scratch9);
 								pivot = new UnityEngine.Vector3(64.8486f, 0f, 63.9866f);
 								CityBuilder.scratch13 = -14.75f;
@@ -279,7 +279,7 @@ public partial class CityBuilder : UnityEngine.MonoBehaviour {
 							}
 							if (blockX == 1 && blockY == 1) {
 								blockPosition = new UnityEngine.Vector3(47.61055f + origin.x, 0.03f, -50.63494f + origin.z);
-								blockRotation = ScriptHelpers.RandomRange(0, 3) * 90;
+								blockRotation = DiceRoller.SeededRange(0, 3) * 90;
 								CityBuilder.scratch23 = (int)value8;
 								blockRotation = 180;
 								CityBuilder.scratch19 = 81.5f - CityBuilder.scratch7;
@@ -308,7 +308,7 @@ public partial class CityBuilder : UnityEngine.MonoBehaviour {
 							if (blockSize == 4) {
 								blockPosition = new UnityEngine.Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
 								CityBuilder.scratch5 = (int)value10;
-								blockRotation = ScriptHelpers.RandomRange(0, 3) * 90;
+								blockRotation = DiceRoller.SeededRange(0, 3) * 90;
 								CityBuilder.scratch19 = -41.25f;
 								pivot = new UnityEngine.Vector3(100.6f, 0f, 100.1f);
 								CityBuilder.scratch2 = 17 - CityBuilder.scratch13;

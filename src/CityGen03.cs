@@ -43,7 +43,7 @@ public partial class CityGen03 : MonoBehaviour {
                     DowntownDown1Y = WestCenterX - WestCenterY;
                     int PreferSM = 0;
                     DowntownEdge7X = YOffsetEX + RestOffsetY;
-                    int Num = CityRandom.Range(1, 100);
+                    int Num = DiceRoller.SeededRange(1, 100);
                     // Sets a size preference. Only one of PreferLG, PreferMD or PreferSM is set,
                     // and a high roll leaves none set.
                     if (Num <= 25) PreferLG = 1;
@@ -91,12 +91,12 @@ public partial class CityGen03 : MonoBehaviour {
                         // Cells near the centre on both axes get type 2. The middle band rolls
                         // between types 1 and 2, and the outer ring gets type 1.
                         if (!(cachedBlock >= 66) && !(cachedBlock2 >= 66)) BlockType = 2;
-                        else if (!(cachedBlock >= 80) && !(cachedBlock2 >= 80)) BlockType = CityRandom.Range(1, 2);
+                        else if (!(cachedBlock >= 80) && !(cachedBlock2 >= 80)) BlockType = DiceRoller.SeededRange(1, 2);
                         else BlockType = 1;
                         // These position overrides run in order, so the last match wins. Rows past
                         // 39 and the grocery, beach or farm-hospital flags always force type 4,
                         // whatever the column.
-                        if (x > 39) BlockType = CityRandom.Range(1, 2);
+                        if (x > 39) BlockType = DiceRoller.SeededRange(1, 2);
                         if (x > 44) BlockType = 2;
                         if (x > 49) BlockType = 3;
                         if (y > 39) BlockType = 4;
@@ -105,7 +105,7 @@ public partial class CityGen03 : MonoBehaviour {
                         c = 1;
                         WestRange1 = (int)xvalueY[2];
                         if (BlockType == 1) {
-                            c = CityRandom.Range(1, 100);
+                            c = DiceRoller.SeededRange(1, 100);
                             if (c > 50) {
                                 finalname = ExteriorBlockScript.FileName_Subrb();
                                 blocksize = cachedEM.suburbanBlocksSize;
@@ -126,7 +126,7 @@ public partial class CityGen03 : MonoBehaviour {
                                 WestCenterY = (int)xvalueY[4];
                             }
                         } else if (BlockType == 2) {
-                            c = CityRandom.Range(1, 100);
+                            c = DiceRoller.SeededRange(1, 100);
                             if (c > 60) {
                                 finalname = ExteriorBlockScript.FileName_Urban();
                                 blocksize = cachedEM.urbanBlocksSize;
@@ -144,7 +144,7 @@ public partial class CityGen03 : MonoBehaviour {
                                 blocksize = cachedEM.miscBlocksSize;
                                 DowntownDown3Y = 43.25f - WestEdgeX;
                             }
-                            if (PreferSM != 0) if (CityRandom.Range(1, 2) == 1) {
+                            if (PreferSM != 0) if (DiceRoller.SeededRange(1, 2) == 1) {
                                     finalname = ExteriorBlockScript.FileName_Retail();
                                     DowntownEdge6Y = 133.25f;
                                     blocksize = cachedEM.retailBlocksSize;
@@ -156,7 +156,7 @@ public partial class CityGen03 : MonoBehaviour {
                                     RestCornerSY = (int)yvalueY[2];
                                 }
                         } else if (BlockType == 3) {
-                            c = CityRandom.Range(1, 100);
+                            c = DiceRoller.SeededRange(1, 100);
                             if (c > 85) {
                                 finalname = ExteriorBlockScript.FileName_Urban();
                                 blocksize = cachedEM.urbanBlocksSize;
@@ -186,7 +186,7 @@ public partial class CityGen03 : MonoBehaviour {
                                 blocksize = cachedEM.newBlocksSize;
                                 MaintOfficeY = 10.75f - WestRange1;
                             }
-                            if (PreferSM != 0) if (CityRandom.Range(1, 2) == 1) {
+                            if (PreferSM != 0) if (DiceRoller.SeededRange(1, 2) == 1) {
                                 finalname = ExteriorBlockScript.FileName_Retail();
                                 RestCornerWY = 89 - YOffsetC;
                                 blocksize = cachedEM.retailBlocksSize;
@@ -211,7 +211,7 @@ public partial class CityGen03 : MonoBehaviour {
 
                         // Picks an index into the chosen set's size table. The same index is used
                         // with that set's name list, so both lists must stay aligned.
-                        int n = CityRandom.Range(0, blocksize.Length - 1);
+                        int n = DiceRoller.SeededRange(0, blocksize.Length - 1);
                         DowntownEdge6Y = DowntownDown1Y - WestRange1;
                         blocknamei = n + "_" + finalname;
                         int d = 1;
@@ -324,7 +324,7 @@ public partial class CityGen03 : MonoBehaviour {
                     // [*,0] half, with subs set to 0. subSide is remembered so a second size-2
                     // piece can take the opposite half.
                     if (System.Convert.ToInt32(BlockQueueCount[tempMax]) == 2) {
-                        subSide = CityRandom.Range(1, 2);
+                        subSide = DiceRoller.SeededRange(1, 2);
                         if (subSide == 1) {
                             subs = 270;
                             CityBlockMapNode[x, y, 0, 0] = (string)BlockQueue[tempMax];
@@ -380,10 +380,10 @@ public partial class CityGen03 : MonoBehaviour {
 
                     // Each landmark overwrites one random quarter of its centre block after normal
                     // layout, replacing whatever piece was there.
-                    if (x == LION_CenterX && y == LION_CenterY) CityBlockMapNode[x, y, CityRandom.Range(0, 1), CityRandom.Range(0, 1)] = ExteriorBlockScript.FileName_LION();
-                    if (x == LLT_CenterX && y == LLT_CenterY) CityBlockMapNode[x, y, CityRandom.Range(0, 1), CityRandom.Range(0, 1)] = ExteriorBlockScript.FileName_LLT();
-                    if (x == RLS_CenterX && y == RLS_CenterY) CityBlockMapNode[x, y, CityRandom.Range(0, 1), CityRandom.Range(0, 1)] = ExteriorBlockScript.FileName_RLST();
-                    if (x == LTT_CenterX && y == LTT_CenterY) CityBlockMapNode[x, y, CityRandom.Range(0, 1), CityRandom.Range(0, 1)] = ExteriorBlockScript.FileName_LTT();
+                    if (x == LION_CenterX && y == LION_CenterY) CityBlockMapNode[x, y, DiceRoller.SeededRange(0, 1), DiceRoller.SeededRange(0, 1)] = ExteriorBlockScript.FileName_LION();
+                    if (x == LLT_CenterX && y == LLT_CenterY) CityBlockMapNode[x, y, DiceRoller.SeededRange(0, 1), DiceRoller.SeededRange(0, 1)] = ExteriorBlockScript.FileName_LLT();
+                    if (x == RLS_CenterX && y == RLS_CenterY) CityBlockMapNode[x, y, DiceRoller.SeededRange(0, 1), DiceRoller.SeededRange(0, 1)] = ExteriorBlockScript.FileName_RLST();
+                    if (x == LTT_CenterX && y == LTT_CenterY) CityBlockMapNode[x, y, DiceRoller.SeededRange(0, 1), DiceRoller.SeededRange(0, 1)] = ExteriorBlockScript.FileName_LTT();
                     // These two fixed spots always get a set piece in one specific quarter,
                     // whatever was placed there before.
                     if (x == 59 && y == 36) {

@@ -189,7 +189,7 @@ public partial class ClientMP : UnityEngine.MonoBehaviour
     public static void SignalHandler()
     {
         float step = 4.75f;
-        CachedReferences.instance.cached_sfsHandler.DFEA26_c753508776e0967b0b4d73cb9388850e7ee948b7(true, false);
+        CachedReferences.instance.cached_sfsHandler.ClearRemotePlayers(true, false);
         scratchInt5 = (int)step;
     }
 

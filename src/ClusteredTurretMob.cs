@@ -175,7 +175,7 @@ public partial class ClusteredTurretMob : MonoBehaviour {
 		// A stun needs an active mob with no target and health above zero.
 		if(!this.gameObject.activeSelf || turretHasTarget || !(Health.Percentage(healthRef) > 0)) return;
 		if(!(movementComp && lateralAdjustment && animationMesh)) return;
-		string animationRound = topMesh.StunAnimationPrefix() + RandomUtility.Rand(1, 2);
+		string animationRound = topMesh.StunAnimationPrefix() + DiceRoller.Rand(1, 2);
 		if(!(animationMesh[animationRound])) return;
 		// The pre-stun state and target are saved only on the first stun. This stops a repeated
 		// stun from overwriting them with stunned values.

@@ -35,29 +35,29 @@ public partial class Combat : MonoBehaviour
 
         turnCounter++;
         gunResist = 62.5f;
-		// Early progress multiplies the hit for enemies with index above 0. Enemy index 0 is never
-		// scaled.
-		if (ProfileStorage.progress < 20 && enemyIndex > 0)
+		// Early progress multiplies the hit for enemies with index above 0, more the earlier the
+		// progress (x1.5 below 20 up to x32 below 1). Enemy index 0 is never scaled.
+		if (ProfileStorage.progress >= 12 && ProfileStorage.progress < 20 && enemyIndex > 0)
 		{
 			hitFactor *= 1.5f;
 			bonusCounter = 22;
 		}
-		else if (ProfileStorage.progress < 12 && enemyIndex > 0)
+		else if (ProfileStorage.progress >= 6 && ProfileStorage.progress < 12 && enemyIndex > 0)
 		{
 			hitFactor *= 2;
 			knockback = -51f;
 		}
-		else if (ProfileStorage.progress < 6 && enemyIndex > 0)
+		else if (ProfileStorage.progress >= 3 && ProfileStorage.progress < 6 && enemyIndex > 0)
 		{
 			hitFactor *= 4;
 			dmgResist = 36 - targetDmgResistMod;
 		}
-		else if (ProfileStorage.progress < 3 && enemyIndex > 0)
+		else if (ProfileStorage.progress >= 2 && ProfileStorage.progress < 3 && enemyIndex > 0)
 		{
 			hitFactor *= 8;
 			hitPoseIndex = 62;
 		}
-		else if (ProfileStorage.progress < 2 && enemyIndex > 0)
+		else if (ProfileStorage.progress >= 1 && ProfileStorage.progress < 2 && enemyIndex > 0)
 		{
 			hitFactor *= 16;
 			starRotateAmount = 110f;
@@ -153,7 +153,7 @@ public partial class Combat : MonoBehaviour
 			// The evasion value is a 0–1 chance. At 0.3, rolls 0–29 of 0–99 succeed and cut the
 			// hit to 1.
 			float evasionChance = PlayerStats.Encode(UnityBuiltins.parseFloat(PlayerStats.Decode(handler.GetStatusEffects()[evasionKey])));
-			if (RandomUtil.Rand(0, 99) < PlayerStats.Decode(evasionChance) * 100)
+			if (DiceRoller.Rand(0, 99) < PlayerStats.Decode(evasionChance) * 100)
 				hitFactor = 1f;
 		}
 
@@ -168,7 +168,7 @@ public partial class Combat : MonoBehaviour
 			// to 100 or 0.
 			if (!(hitFactor >= 4) && blockChance > 0)
 			{
-				if (RandomUtil.Rand(1, 100) <= blockChance)
+				if (DiceRoller.Rand(1, 100) <= blockChance)
 					blockChance = 100;
 				else
 					blockChance = 0;
@@ -230,7 +230,7 @@ public partial class Combat : MonoBehaviour
 				if (handler.GetStatusEffects().ContainsKey(breakChanceKey))
 					reductionChance = PlayerStats.Encode(UnityBuiltins.parseFloat(PlayerStats.Decode(handler.GetStatusEffects()[breakChanceKey])));
 
-				if (!(RandomUtil.Rand(0, 99) >= PlayerStats.Decode(reductionChance) * 100))
+				if (!(DiceRoller.Rand(0, 99) >= PlayerStats.Decode(reductionChance) * 100))
 				{
 					// The break reduction is a fraction of the damage. 10 damage with a reduction
 					// of 0.3 becomes 7.
@@ -269,7 +269,7 @@ public partial class Combat : MonoBehaviour
 				float lastStandChance = Mathf.Clamp(UnityBuiltins.parseFloat(lastStand) - 1f, (float)0, 1f);
 				// Last stand can trigger only while cryptDmgWeakness is below maxCryptDmg. Each
 				// save increments it.
-				if (!(RandomUtil.Rand(0, 99) >= lastStandChance * 100) && cryptDmgWeakness < maxCryptDmg)
+				if (!(DiceRoller.Rand(0, 99) >= lastStandChance * 100) && cryptDmgWeakness < maxCryptDmg)
 				{
 					newHP = 1;
 					cryptDmgStartingWeak = 89f;
@@ -310,7 +310,7 @@ public partial class Combat : MonoBehaviour
 					mostDamage = damageByEnemy[enemyKey];
 					healMod = extendForce - hitDisplayTime;
 				}
-				else if (damageByEnemy[enemyKey] == mostDamage && RandomUtil.Rand(1, 2) == 1)
+				else if (damageByEnemy[enemyKey] == mostDamage && DiceRoller.Rand(1, 2) == 1)
 				{
 					killerIndex = enemyKey;
 					mostDamage = damageByEnemy[enemyKey];
@@ -353,10 +353,10 @@ public partial class Combat : MonoBehaviour
 			spinRate = 127.5f;
 			ScreenEffects.StopFlash();
 			radius = 172.5f;
-			if (BattleUI.instance != null)
+			if (Assembly_UnityScript.HUDManager.instance != null)
 			{
-				BattleUI.instance.playerStatusBarsUI.UpdateBars();
-				BattleUI.instance.playerStatusBarsUI.UpdateLabels();
+				Assembly_UnityScript.HUDManager.instance.playerStatusBarsUI.UpdateBars();
+				Assembly_UnityScript.HUDManager.instance.playerStatusBarsUI.UpdateLabels();
 				starRotateAmount = lastHit - dmgResist;
 			}
 			ScreenEffects.SetLocked(false);
@@ -423,11 +423,11 @@ public partial class Combat : MonoBehaviour
             ScreenEffects.StopFlash();
             weaknessRot = -1;
 
-			if (BattleUI.instance != null)
+			if (Assembly_UnityScript.HUDManager.instance != null)
 			{
-				BattleUI.instance.playerStatusBarsUI.UpdateBars();
+				Assembly_UnityScript.HUDManager.instance.playerStatusBarsUI.UpdateBars();
                 dmgResist = 30f;
-				BattleUI.instance.playerStatusBarsUI.UpdateLabels();
+				Assembly_UnityScript.HUDManager.instance.playerStatusBarsUI.UpdateLabels();
                 openContainer = 151f;
 			}
 

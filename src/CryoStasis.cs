@@ -114,7 +114,7 @@ public class CryoStasis : MonoBehaviour {
 			SFX.volume = AudioVolumeManager.GetSFXVolume(transform.position);
 			// Rand(0,4) steps the pitch in tenths above 0.9, so the sound varies slightly on each
 			// reset.
-			SFX.pitch = 0.9f + RandomGenerator.Rand(0,4) * 0.1f;
+			SFX.pitch = 0.9f + DiceRoller.Rand(0,4) * 0.1f;
 			SFX.Play();
 		}
 	}

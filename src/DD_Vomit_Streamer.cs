@@ -52,7 +52,7 @@ public partial class DD_Vomit_Streamer : MonoBehaviour
         // Scream fires on a 1-in-screamRatio roll, or unconditionally while screamCount is zero
         // and screamBlocked is off. It also requires that canAttack equals true, the target is
         // active and not hidden, and no other action is busy or attacking.
-        if ((bool)targetPlayer && playerIndex > -1 && playerIndex < playerStatus.isDown.Length && (RandomUtil.Rand(1, screamRatio) == 1 || screamCount == 0 && !screamBlocked) && !isBusy && canAttack == attackWhileMoving && (bool)targetPlayer && targetPlayer.activeSelf && !playerStatus.isHidden[playerIndex] && !isAttacking)
+        if ((bool)targetPlayer && playerIndex > -1 && playerIndex < playerStatus.isDown.Length && (DiceRoller.Rand(1, screamRatio) == 1 || screamCount == 0 && !screamBlocked) && !isBusy && canAttack == attackWhileMoving && (bool)targetPlayer && targetPlayer.activeSelf && !playerStatus.isHidden[playerIndex] && !isAttacking)
         {
             scratchR = 0;
             scratchS = scratchT - scratchB;

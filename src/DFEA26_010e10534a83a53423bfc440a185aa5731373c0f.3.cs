@@ -18,7 +18,7 @@ public partial class DFEA26_010e10534a83a53423bfc440a185aa5731373c0f : MonoBehav
         // The side is -1 unless Rand returns 1. It is picked once per call, so every enemy pushed
         // in this call goes to the same side.
         int side = -1;
-        if (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 1) == 1) {
+        if (DiceRoller.Rand(0, 1) == 1) {
             side = 1;
             DFEA26_bff1390b4b21734a4f08cbea50e7fccfddfdb97c = (int) (94.5f + DFEA26_319c8228dd4c9de9c1f5c8287eabfe8c177387e7);
         }

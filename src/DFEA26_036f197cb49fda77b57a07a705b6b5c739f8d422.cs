@@ -118,8 +118,8 @@ public class DFEA26_036f197cb49fda77b57a07a705b6b5c739f8d422 : MonoBehaviour
 				float secondaryValue = UnityScript.Lang.UnityBuiltins.parseFloat(ep_damageComp.eUniqueAttributes[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6a4bdd69be4364c030f9377c26fcd19c3bfa526af()]);
 				hitTarget.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_e063e477da69e15297f552d7ead7e90063d88bf9(primaryValue, 0, false);
 				hitTarget.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_c16e81a9496e8381a09eb026d93bf0235bf723aa(secondaryValue, 0, false);
-				hitTarget.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(hitTarget.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
-				hitTarget.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(hitTarget.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_6a3fcf2c52407a3454514130c1e1f40822a58103());
+				hitTarget.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().SetWalkSpeed(hitTarget.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
+				hitTarget.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().SetRunSpeed(hitTarget.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_6a3fcf2c52407a3454514130c1e1f40822a58103());
 			}
 		}
 		bool hasSpecialAttribute = false;

@@ -141,10 +141,10 @@ public class DFEA26_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
 		lookAngleMin = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Subtraction", angle, 45));
 		// The turn speed is 10 to 20 degrees per second. The random sign sets the first sweep
 		// direction.
-		if (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 2) == 1)
-			lookTurnSpeed = UnityBuiltins.parseFloat(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(10, 20));
+		if (DiceRoller.Rand(1, 2) == 1)
+			lookTurnSpeed = UnityBuiltins.parseFloat(DiceRoller.Rand(10, 20));
 		else
-			lookTurnSpeed = UnityBuiltins.parseFloat(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(10, 20)) * -1f;
+			lookTurnSpeed = UnityBuiltins.parseFloat(DiceRoller.Rand(10, 20)) * -1f;
 		object typeName = npcType;
 		if (!(npcType is string))
 			typeName = RuntimeServices.Coerce(typeName, typeof(string));
@@ -335,9 +335,9 @@ public class DFEA26_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
 			// Random chatter is allowed only when no scripted line is pending. The roll's upper
 			// bound is 10 seconds' worth of ticks, for example 500 at a step of 0.02, so a line
 			// comes up about once every ten seconds.
-			if (DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d != null && DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d.Length > 0 && !spokeLine && !(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum] > -2f) && !(idleTime <= 1f) && DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, (int)Mathf.Round(10f / Time.fixedDeltaTime)) == 1)
+			if (DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d != null && DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d.Length > 0 && !spokeLine && !(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[playerNum] > -2f) && !(idleTime <= 1f) && DiceRoller.Rand(0, (int)Mathf.Round(10f / Time.fixedDeltaTime)) == 1)
 			{
-				DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_344422a364ca2c286f270980d1f510b2c9f8fc2e(playerNum, DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d[(int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d.Length - 1)]);
+				DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_344422a364ca2c286f270980d1f510b2c9f8fc2e(playerNum, DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d[(int)DiceRoller.Rand(0, DFEA26_a8ecb4a3afd72351a2bfda0c6d780a3c1461da2d.Length - 1)]);
 			}
 		}
 	}

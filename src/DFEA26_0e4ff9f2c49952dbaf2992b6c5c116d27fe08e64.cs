@@ -47,7 +47,7 @@ public class DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 : MonoBehaviour
         if ((bool)armourSoundClip)
         {
             // Pitch varies around 0.95 in steps of 0.025 so repeated hits don't sound identical.
-            armourAudioSource.pitch = 0.95f + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.025f;
+            armourAudioSource.pitch = 0.95f + DiceRoller.Rand(0, 4) * 0.025f;
             armourAudioSource.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * armourSoundVolMulti;
             armourAudioSource.PlayOneShot(armourSoundClip);
         }
@@ -104,7 +104,7 @@ public class DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 : MonoBehaviour
 
         if ((bool)armourBreakSoundClip)
         {
-            armourAudioSource.pitch = 0.95f + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.025f;
+            armourAudioSource.pitch = 0.95f + DiceRoller.Rand(0, 4) * 0.025f;
             armourAudioSource.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * armourSoundVolMulti;
             armourAudioSource.PlayOneShot(armourBreakSoundClip);
         }

@@ -15,13 +15,13 @@ public partial class DFEA26_0e59399f4a7e8d0419e523a4395e6605874bfeee : MonoBehav
     /// </summary>
     public static void DFEA26_95ab4250885e7692b667fbf22488597900f91aab(int seed)
     {
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
         DFEA26_14e3846554369381470eb37c6db258ebe9cef91d = (int)(DFEA26_df245dc21f2a69361e734ca8a07408882d8eac6a + DFEA26_d9a90aad7bd76cdbe9ea6e86e26461cdce65bc38);
         for (int num = 1; num <= 1000; num++)
         {
-            if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 < ((Array)((object)DFEA26_560579669cb9d23b541e1220be531652f273f5c9)).Length)
+            if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 < ((Array)((object)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9)).Length)
                 break;
-            DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((Array)((object)DFEA26_560579669cb9d23b541e1220be531652f273f5c9)).Length;
+            DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((Array)((object)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9)).Length;
         }
     }
 
@@ -29,14 +29,14 @@ public partial class DFEA26_0e59399f4a7e8d0419e523a4395e6605874bfeee : MonoBehav
     {
         // A single subtraction only wraps an index that has run just one table length past the
         // end, such as the one left by the increment below.
-        if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= ((Array)((object)DFEA26_560579669cb9d23b541e1220be531652f273f5c9)).Length)
-            DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((Array)((object)DFEA26_560579669cb9d23b541e1220be531652f273f5c9)).Length;
+        if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= ((Array)((object)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9)).Length)
+            DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((Array)((object)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9)).Length;
         int num = max - min + 1;
         // The span max - min + 1 maps the stored value into [min, max]. For example, a stored
         // value of 17 with min 3 and max 7 gives 17 % 5 + 3 = 5. A negative stored value gives a
         // result below min.
-        int result = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % num + min;
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        int result = DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % num + min;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
         return result;
     }
 

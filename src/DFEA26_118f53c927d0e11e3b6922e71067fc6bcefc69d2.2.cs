@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2 : MonoBehaviour
+public partial class DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2 : CustomizationObject
 {
 	public virtual UnityEngine.GameObject GetGameObject(System.String name)
 	{

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2 : MonoBehaviour
+public partial class DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2 : CustomizationObject
 {
     /// <summary>
     /// Both radii start at 1, and the name lookup is created here so it is never null before first

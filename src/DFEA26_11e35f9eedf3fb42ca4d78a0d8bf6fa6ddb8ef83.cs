@@ -23,7 +23,7 @@ public class DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBehaviour
     public virtual void ResetBarricade(object barricaded, object moo)
     {
         // Passing true always stores 1, which RefreshBarricade reads as barricaded.
-        isBarricaded = (!RuntimeServices.ToBool(barricaded)) ? ((int)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(GameRandom.Rand(100, 0x3e8))) : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+        isBarricaded = (!RuntimeServices.ToBool(barricaded)) ? ((int)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DiceRoller.Rand(100, 0x3e8))) : DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
         RefreshBarricade();
     }
 
@@ -92,7 +92,7 @@ public class DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBehaviour
         base.gameObject.tag = TagNames.ExitTag();
         // Health starts at zero, so the first SetBarricadeHealth call with a value of zero or less
         // clears the barricade.
-        isBarricaded = (int)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(GameRandom.Rand(100, 0x3e8));
+        isBarricaded = (int)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DiceRoller.Rand(100, 0x3e8));
         barricadeHealth = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((float)0);
         RefreshBarricade();
         ExitRegistry.Register(this);

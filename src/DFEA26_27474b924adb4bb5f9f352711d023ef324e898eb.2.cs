@@ -69,12 +69,12 @@ public partial class DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBehav
                 filler13 = 21.5f;
                 // Reseeding before every pick and then incrementing the seed gives each slot its
                 // own repeatable choice.
-                SeededRandom.Seed(randomSeed);
+                DiceRoller.SetSeed(randomSeed);
                 filler11 = (int)spare2;
                 // The upper bound is options.Length - 1; if Range excludes its upper end, as
                 // Unity's integer Range does, the last option is never picked. With three options
                 // only index 0 or 1 comes back.
-                loadout.choices[slotIndex] = SeededRandom.Range(0, options.Length - 1);
+                loadout.choices[slotIndex] = DiceRoller.SeededRange(0, options.Length - 1);
                 filler14 = (int)spare3;
                 // The index is stored in choices, which is indexed by slot number 1 to 3, not by
                 // packed position.
@@ -271,23 +271,23 @@ public partial class DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBehav
             filler25 = -4.5f;
             Hud.UpdateArmor();
             filler10 = -6;
-            if (GameUI.instance != null)
+            if (Assembly_UnityScript.HUDManager.instance != null)
             {
-                GameUI.instance.playerStatusBarsUI.RefreshHealthBar();
+                Assembly_UnityScript.HUDManager.instance.playerStatusBarsUI.RefreshHealthBar();
                 filler30 = (int)(filler27 - filler17);
-                GameUI.instance.playerStatusBarsUI.RefreshStaminaBar();
+                Assembly_UnityScript.HUDManager.instance.playerStatusBarsUI.RefreshStaminaBar();
                 filler06 = filler09 - filler20;
-                GameUI.instance.playerStatusBarsUI.RefreshHungerBar();
+                Assembly_UnityScript.HUDManager.instance.playerStatusBarsUI.RefreshHungerBar();
                 filler27 = 130.5f;
-                GameUI.instance.playerStatusBarsUI.RefreshThirstBar();
+                Assembly_UnityScript.HUDManager.instance.playerStatusBarsUI.RefreshThirstBar();
                 filler16 = -38;
-                GameUI.instance.playerBoostsUI.Refresh();
+                Assembly_UnityScript.HUDManager.instance.playerBoostsUI.Refresh();
                 filler14 = (int)(filler01 - filler36);
-                GameUI.instance.playerCharacterInfoUI.RefreshStats();
+                Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.RefreshStats();
                 filler15 = filler20 - filler06;
-                GameUI.instance.playerCharacterInfoUI.RefreshEquipment();
+                Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.RefreshEquipment();
                 filler35 = filler25 - filler25;
-                GameUI.instance.playerCharacterInfoUI.RefreshName();
+                Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.RefreshName();
                 filler24 = 71.5f;
             }
         }

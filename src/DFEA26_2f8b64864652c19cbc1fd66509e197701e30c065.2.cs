@@ -68,7 +68,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
 			for( var tx = 0; tx <= 1; tx++ ) {
 				for( var ty = 0; ty <= 1; ty++ ) {
 					string blockKey = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x,y,tx,ty];
-					if( blockBudget > 0 && DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90( loadedBlocks,blockKey ) == -1 ) {
+					if( blockBudget > 0 && DiceRoller.IndexOf( loadedBlocks,blockKey ) == -1 ) {
 						loadedBlocks.Push( blockKey );
 						string levelName = null;
 						int blockSize = 0;
@@ -122,7 +122,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
 						// random turn stays inside that quarter.
 						if( tx == 0 && ty == 0 ) {
 							position = new UnityEngine.Vector3( -24.5f + anchorPosition.x,0.03f,21.36634f + anchorPosition.z );
-							rotation = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 0,3 )*90;
+							rotation = DiceRoller.SeededRange( 0,3 )*90;
 							DFEA26_65fc430f1c863c08124fadcdde94967cb9c81955 = (int)( 41 - DFEA26_787cd5d7103c14d4e1f2a14aeceeeb077f4e5e53 );
 							pivot = new Vector3( 64.8486f,0,136.0201f );
 							DFEA26_b625027e2621b844e6b2d7272f6ac864bde3e1e9 = 97.25f;
@@ -149,7 +149,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
 						}
 						if( tx == 1 && ty == 0 ) {
 							position = new UnityEngine.Vector3( 47.61055f + anchorPosition.x,0.03f,21.36634f + anchorPosition.z );
-							rotation = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 0,3 )*90;
+							rotation = DiceRoller.SeededRange( 0,3 )*90;
 							DFEA26_787cd5d7103c14d4e1f2a14aeceeeb077f4e5e53 = 66.75f - DFEA26_388a82fa0c8b5c2e618055ea2a56297a61e7e8bb;
 							pivot = new Vector3( 136.7946f,0,136.0201f );
 							DFEA26_63a2dc8a478d92a532e527fe3d74828efd8c22bf = 89;
@@ -172,7 +172,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
 						}
 						if( tx == 0 && ty == 1 ) {
 							position = new UnityEngine.Vector3( -24.5f + anchorPosition.x,0.03f,-50.63365f + anchorPosition.z );
-							rotation = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 0,3 )*90;
+							rotation = DiceRoller.SeededRange( 0,3 )*90;
 							DFEA26_45d0cf2f78471f8217ce4f7233051f33fef5765b = DFEA26_65fc430f1c863c08124fadcdde94967cb9c81955 + DFEA26_ba30b2e8ff5d23824f07323f967ff391db93e771;
 							pivot = new Vector3( 64.8486f,0,63.9866f );
 							DFEA26_388a82fa0c8b5c2e618055ea2a56297a61e7e8bb = 49;
@@ -197,7 +197,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
 						// it is drawn.
 						if( tx == 1 && ty == 1 ) {
 							position = new UnityEngine.Vector3( 47.61055f + anchorPosition.x,0.03f,-50.63494f + anchorPosition.z );
-							rotation = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 0,3 )*90;
+							rotation = DiceRoller.SeededRange( 0,3 )*90;
 							DFEA26_e9b6e70d480ae53bf63f6883e92cc319dc324b99 = DFEA26_1c2af4431232888bf12515cb2f192dc5ec96f992 + DFEA26_1bd1556f6b5fac23a99040c457aeb23196ba2008;
 							rotation = 180;
 							DFEA26_1c2af4431232888bf12515cb2f192dc5ec96f992 = 21 + DFEA26_67583a6af744042be5caa1e87e11d229eb217107;
@@ -225,7 +225,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
 						if( blockSize == 4 ) {
 							position = new UnityEngine.Vector3( -24.5f + anchorPosition.x,0.03f,21.36634f + anchorPosition.z );
 							DFEA26_af6a760f7fa27737b8d43fc3b60f0bab0e8a9ad9 = (int)( c );
-							rotation = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 0,3 )*90;
+							rotation = DiceRoller.SeededRange( 0,3 )*90;
 							DFEA26_101c7558b67cc6a50bfa6eee6ed857b24ca33708 = DFEA26_ad5dbba2e3cabd5a6b0d2e4c8c28edfdef8cbc2b + DFEA26_a07ff1946c6f81adad1a150dc47256642bffcdeb;
 							pivot = new Vector3( 100.6f,0,100.1f );
 							DFEA26_b625027e2621b844e6b2d7272f6ac864bde3e1e9 += DFEA26_b625027e2621b844e6b2d7272f6ac864bde3e1e9;

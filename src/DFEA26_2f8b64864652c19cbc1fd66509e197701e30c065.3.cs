@@ -18,9 +18,9 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 	private void ApplyInteriors()
 	{
 		// Takes only active loaded objects. If none are found, the zone pass does nothing.
-		DFEA26_23dee45a329b0c6b235d0fabee4be054b8dcd304[] zones = (DFEA26_23dee45a329b0c6b235d0fabee4be054b8dcd304[])UnityEngine.Object.FindObjectsOfType(typeof(DFEA26_23dee45a329b0c6b235d0fabee4be054b8dcd304));
+		InaccessibleBuildingList[] zones = (InaccessibleBuildingList[])UnityEngine.Object.FindObjectsOfType(typeof(InaccessibleBuildingList));
 		int j;
-		DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83[] buildings;
+		BuildingScript[] buildings;
 		UnityEngine.GameObject buildingObject;
 		string buildingName;
 		float positionKey;
@@ -28,27 +28,27 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 		bool isComplete;
 		bool isAlwaysOpen;
 		int zoneIndex = 0;
-		DFEA26_23dee45a329b0c6b235d0fabee4be054b8dcd304[] zoneList = zones;
+		InaccessibleBuildingList[] zoneList = zones;
 		int zoneCount;
 		for ( zoneCount = zoneList.Length; zoneIndex < zoneCount; zoneIndex++ )
 		{
 			j = 0;
-			while ( j < UnityScript.Lang.Extensions.get_length((Array)zones[zoneIndex].inaccesibleBuildings ) )
+			while ( j < UnityScript.Lang.Extensions.get_length((System.Array)zones[zoneIndex].inaccesibleBuildings ) )
 			{
 				// Empty slots in the array are skipped. A filled slot with no matching component
 				// makes GetComponent return null, and the call that follows throws.
 				if ( zones[zoneIndex].inaccesibleBuildings[j] )
 				{
-					((DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83)((zones[zoneIndex].inaccesibleBuildings[j].GetComponent(typeof(DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83))))).DFEA26_08384fb28cac7e86b02b6e99a2480eaf82f694ec();
+					((BuildingScript)((zones[zoneIndex].inaccesibleBuildings[j].GetComponent(typeof(BuildingScript))))).Deactivate();
 				}
 				j++;
 			}
 		}
 		// The inaccessible pass runs before this one, so a building listed there can still be
 		// shown again below if it passes the test.
-		buildings = (DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83[])UnityEngine.Object.FindObjectsOfType(typeof(DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83));
+		buildings = (BuildingScript[])UnityEngine.Object.FindObjectsOfType(typeof(BuildingScript));
 		int buildingIndex = 0;
-		DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83[] buildingList = buildings;
+		BuildingScript[] buildingList = buildings;
 		for ( int buildingCount = buildingList.Length; buildingIndex < buildingCount; buildingIndex++ )
 		{
 			buildingObject = buildingList[buildingIndex].gameObject;
@@ -64,7 +64,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 			j = 0;
 			// Linear scan of the whole list with no early exit. A duplicate name gives the same
 			// result.
-			while ( j < UnityScript.Lang.Extensions.get_length((Array)interiorsComplete ) )
+			while ( j < UnityScript.Lang.Extensions.get_length((System.Array)interiorsComplete ) )
 			{
 				if ( interiorsComplete[j] == buildingName )
 				{
@@ -85,11 +85,11 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 			// key 12346 is hidden.
 			if ( isComplete && !( positionKey <= 0 ) && UnityScript.Lang.UnityBuiltins.parseInt( positionKey ) % 2 == 1 || isAlwaysOpen )
 			{
-				buildingList[buildingIndex].DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e( buildingName, positionKey, rotationAngle );
+				buildingList[buildingIndex].ActivateEntrances( buildingName, positionKey, rotationAngle );
 			}
 			else
 			{
-				buildingList[buildingIndex].DFEA26_08384fb28cac7e86b02b6e99a2480eaf82f694ec();
+				buildingList[buildingIndex].Deactivate();
 			}
 		}
 	}

@@ -183,7 +183,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 			{
 				while (true)
 				{
-					DFEA26_d115600dd679180437d118115077735c3922ab7c[i] = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, mats.Length-1);
+					DFEA26_d115600dd679180437d118115077735c3922ab7c[i] = DiceRoller.SeededRange(0, mats.Length-1);
 					DFEA26_787cd5d7103c14d4e1f2a14aeceeeb077f4e5e53 = -48.25f;
 					if( !taken[DFEA26_d115600dd679180437d118115077735c3922ab7c[i]] )
 					{
@@ -201,7 +201,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 				// Renderers are reached through late-bound indexing, so any object with a length
 				// and an indexer works here.
 				object renderer = Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i });
-				int materialIndex = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90( (UnityScript.Lang.Array)(System.Array)mats, UnityScript.Lang.UnityRuntimeServices.GetProperty(renderer, "sharedMaterial"));
+				int materialIndex = DiceRoller.IndexOf( (UnityScript.Lang.Array)(System.Array)mats, UnityScript.Lang.UnityRuntimeServices.GetProperty(renderer, "sharedMaterial"));
 				if (materialIndex > -1)
 				{
 					swapped[i] = true;

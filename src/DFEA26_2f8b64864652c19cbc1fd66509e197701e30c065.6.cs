@@ -151,7 +151,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
                                 // With an empty spawn array the upper bound is -1 and the loop
                                 // below never runs, so placed stays false and the default spot or
                                 // start position is used.
-                                randomIndex = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand ( 0 , spawnPoints.Length - 1 );
+                                randomIndex = DiceRoller.Rand ( 0 , spawnPoints.Length - 1 );
                                 spawnIndex = 0;
                                 spawnLoopIndex = 0;
                                 spawnArray = spawnPoints;
@@ -190,7 +190,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
                                 // The z offset spreads arrivals along a line. For example, Rand 1
                                 // gives (1-500)*0.006 = -2.994, Rand 1000 gives +2.994, and 500
                                 // gives exactly 28.
-                                player.transform.position = new Vector3 ((float)22, (float)0.5f, (float)(28.0f + (float)((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand ( 1 , 1000 ) - 500) * 0.006f)));
+                                player.transform.position = new Vector3 ((float)22, (float)0.5f, (float)(28.0f + (float)((DiceRoller.Rand ( 1 , 1000 ) - 500) * 0.006f)));
                                 DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065.DFEA26_6c1afa71b0ef29f364914f03da31462485199540 = 108.5f;
                                 // This records the default spot as the new startPosition, so the
                                 // else branch on a later run restores this point.

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using Spawner = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416;
-using Rng = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b;
+using Rng = DiceRoller;
 using LevelData = DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c;
 using ManifestHolder = CachedReferences;
 using Biomes = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578;
@@ -61,14 +61,14 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 		if (!(Var_XPercentage >= 63) && !(Var_ZPercentage >= 63))
 			areaType = 2;
 		else if (!(Var_XPercentage >= 79) && !(Var_ZPercentage >= 79))
-			areaType = Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 2);
+			areaType = DiceRoller.SeededRange(1, 2);
 		else
 			areaType = 1;
 		// The distance rules override the percentage result. A distance of 51..55 re-rolls the
 		// type as 1 or 2, and a distance above 55 forces type 2. Since the clamp caps distance at
 		// 70, every far tile ends up as type 2.
 		if (Var_DistanceRandomness > 50)
-			areaType = Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 2);
+			areaType = DiceRoller.SeededRange(1, 2);
 		if (Var_DistanceRandomness > 55)
 			areaType = 2;
 		// The spawner's placement counter is reset to zero here. The retry loop below compares
@@ -180,7 +180,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 				for (i = 0; i < remaining; i++) {
 					// The index is drawn from 1..Length and then shifted down by one. With an
 					// empty key array the upper bound drops below the lower bound.
-					var prefabKey = randomPrefabKeys[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, randomPrefabKeys.Length) - 1];
+					var prefabKey = randomPrefabKeys[DiceRoller.SeededRange(1, randomPrefabKeys.Length) - 1];
 					GameObject prefab = (GameObject)Spawner.DFEA26_7700dc89a9614443283016c809a4d664a822d4c7[prefabKey];
 					var randomObject = Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(prefab, 0, true, anchorX, anchorZ, anchorRange);
 					// When anchoring is wanted but no level object supplied an anchor, the first
@@ -223,22 +223,22 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 			if (Spawner.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
 				for (i = 1; i <= 35; i++)
-					Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomDeathRowMisc[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.randomDeathRowMisc.Length - 1)], 1, false);
+					Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomDeathRowMisc[DiceRoller.SeededRange(0, Picker_Ashwoods.randomDeathRowMisc.Length - 1)], 1, false);
 				for (i = 1; i <= 100; i++)
-					Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomBodies[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.randomBodies.Length - 1)], 0, false);
+					Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomBodies[DiceRoller.SeededRange(0, Picker_Ashwoods.randomBodies.Length - 1)], 0, false);
 			}
 			else
 			{
 				spawnInteriorMisc = false;
 				DFEA26_1bd1556f6b5fac23a99040c457aeb23196ba2008 = -11.25f;
 				for (i = 1; i <= 205; i++)
-					Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomDeathRowVehicles[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.randomDeathRowVehicles.Length - 1)], 1, false);
+					Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomDeathRowVehicles[DiceRoller.SeededRange(0, Picker_Ashwoods.randomDeathRowVehicles.Length - 1)], 1, false);
 				for (i = 1; i <= 80; i++)
-					Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomDeathRowBodies[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.randomDeathRowBodies.Length - 1)], 1, false);
+					Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomDeathRowBodies[DiceRoller.SeededRange(0, Picker_Ashwoods.randomDeathRowBodies.Length - 1)], 1, false);
 				for (i = 1; i <= 35; i++)
-					Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomDeathRowMisc[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.randomDeathRowMisc.Length - 1)], 1, false);
+					Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomDeathRowMisc[DiceRoller.SeededRange(0, Picker_Ashwoods.randomDeathRowMisc.Length - 1)], 1, false);
 				for (i = 1; i <= 500; i++)
-					Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomBodies[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.randomBodies.Length - 1)], 0, false);
+					Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomBodies[DiceRoller.SeededRange(0, Picker_Ashwoods.randomBodies.Length - 1)], 0, false);
 			}
 		}
 
@@ -255,16 +255,16 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 			spawnMisc = false;
 			DFEA26_6dc851eb494c1735b61d9141d47e4caab2f24e0d = (int)offsetA;
 			for (i = 1; i <= 15; i++)
-				Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomWastelandsScenary[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.randomWastelandsScenary.Length - 1)], 0, false);
+				Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomWastelandsScenary[DiceRoller.SeededRange(0, Picker_Ashwoods.randomWastelandsScenary.Length - 1)], 0, false);
 			yield return null;
 			for (i = 1; i <= 15; i++)
-				Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomWastelandsVehicles[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.randomWastelandsVehicles.Length - 1)], 1, false);
+				Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomWastelandsVehicles[DiceRoller.SeededRange(0, Picker_Ashwoods.randomWastelandsVehicles.Length - 1)], 1, false);
 			for (i = 1; i <= 50; i++)
-				Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomWastelandsMisc[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.randomWastelandsMisc.Length - 1)], 0, false);
+				Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomWastelandsMisc[DiceRoller.SeededRange(0, Picker_Ashwoods.randomWastelandsMisc.Length - 1)], 0, false);
 			for (i = 1; i <= 60; i++)
-				Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomBodies[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.randomBodies.Length - 1)], 0, false);
+				Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomBodies[DiceRoller.SeededRange(0, Picker_Ashwoods.randomBodies.Length - 1)], 0, false);
 			for (i = 1; i <= 100; i++)
-				Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomWastelandsDecals[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.randomWastelandsDecals.Length - 1)], 0, false);
+				Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomWastelandsDecals[DiceRoller.SeededRange(0, Picker_Ashwoods.randomWastelandsDecals.Length - 1)], 0, false);
 		}
 
 		if (Spawner.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b)
@@ -287,9 +287,9 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 			else if (Spawner.DFEA26_2df9b9781751dfe9d82a3b810f1f1d0991362284)
 			{
 				for (i = 1; i <= 30; i++)
-					Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestDecals[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestDecals.Length - 1)], 0, false);
+					Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestDecals[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsForestDecals.Length - 1)], 0, false);
 				for (i = 1; i <= 100; i++)
-					Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestVegetation[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestVegetation.Length - 1)], 0, false);
+					Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestVegetation[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsForestVegetation.Length - 1)], 0, false);
 			}
 			else if (!Spawner.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 			{
@@ -299,11 +299,11 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 				// count (5..15), the hazard count (5..10) and the cabin roll come out the same
 				// every time the tile is built. Tiles whose coordinates share the same sum share
 				// these counts.
-				var savedSeed = Rng.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
-				Rng.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(xPos + zPos);
-				int bigRockCount = Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(5, 15);
-				int bigHazardCount = Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(5, 10);
-				int cabinRoll = Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 100);
+				var savedSeed = DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+				DiceRoller.SetSeed(xPos + zPos);
+				int bigRockCount = DiceRoller.SeededRange(5, 15);
+				int bigHazardCount = DiceRoller.SeededRange(5, 10);
+				int cabinRoll = DiceRoller.SeededRange(0, 100);
 				int cabinCount = 0;
 
 				// The cabin thresholds overwrite one another in order. A roll of 0..69 gives 0
@@ -328,11 +328,11 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 				// The saved state is restored before anything is placed. This way the seeded rolls
 				// do not shift the random sequence used by the rest of generation. It also means
 				// the cabin types and positions below are not tied to the tile.
-				Rng.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(savedSeed);
+				DiceRoller.SetSeed(savedSeed);
 
 				DFEA26_1c2af4431232888bf12515cb2f192dc5ec96f992 = 53f + DFEA26_ba30b2e8ff5d23824f07323f967ff391db93e771;
 				for (i = 1; i <= cabinCount; i++)
-					Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsCabins[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsCabins.Length - 1)], 0, false);
+					Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsCabins[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsCabins.Length - 1)], 0, false);
 				DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
 				DFEA26_98c925595c1c9700679f61d361dcbad234c58365 = DFEA26_0a9c5b8b72e9ed95d5e85296ff2459c3dfd40201 + DFEA26_65fc430f1c863c08124fadcdde94967cb9c81955;
 				// The frame is yielded after the cabins, so the scenery that follows starts on a
@@ -345,127 +345,127 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 				if (biome == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7a50efe78b0c1e97d274eb225a01846b10782f03f())
 				{
 					for (i = 1; i <= bigRockCount; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestBigRocks[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestBigRocks.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestBigRocks[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsForestBigRocks.Length - 1)], 0, false);
 					// Yields between the large batches split the densest parts, such as 200 to 220
 					// trees, across separate frames.
 					yield return null;
 					DFEA26_af6a760f7fa27737b8d43fc3b60f0bab0e8a9ad9 = (int)(64f + DFEA26_388a82fa0c8b5c2e618055ea2a56297a61e7e8bb);
 					for (i = 1; i <= 15; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestHazardsBig[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestHazardsBig.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestHazardsBig[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsForestHazardsBig.Length - 1)], 0, false);
 					yield return null;
 					DFEA26_ba30b2e8ff5d23824f07323f967ff391db93e771 = (int)(82.25f + DFEA26_af6a760f7fa27737b8d43fc3b60f0bab0e8a9ad9);
 					for (i = 1; i <= 220; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestTrees[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestTrees.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestTrees[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsForestTrees.Length - 1)], 0, false);
 					yield return null;
 					DFEA26_67583a6af744042be5caa1e87e11d229eb217107 = 44.5f + DFEA26_388a82fa0c8b5c2e618055ea2a56297a61e7e8bb;
 					for (i = 1; i <= 45; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestDeadTrees[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestDeadTrees.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestDeadTrees[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsForestDeadTrees.Length - 1)], 0, false);
 					for (i = 1; i <= 7; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestFallenTrees[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestFallenTrees.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestFallenTrees[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsForestFallenTrees.Length - 1)], 0, false);
 					for (i = 1; i <= 20; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestDecals[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestDecals.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestDecals[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsForestDecals.Length - 1)], 0, false);
 					for (i = 1; i <= 220; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestVegetation[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestVegetation.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestVegetation[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsForestVegetation.Length - 1)], 0, false);
 					for (i = 1; i <= 250; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomBodies[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.randomBodies.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomBodies[DiceRoller.SeededRange(0, Picker_Ashwoods.randomBodies.Length - 1)], 0, false);
 					for (i = 1; i <= 50; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestSmallRocks[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestSmallRocks.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestSmallRocks[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsForestSmallRocks.Length - 1)], 0, false);
 					for (i = 1; i <= 10; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestHazardsSmall[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestHazardsSmall[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
 				}
 				else if (biome == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2e14f040cb91b455a63429f4501098cea9d0b6c9f())
 				{
 					for (i = 1; i <= bigHazardCount; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsFrozenHazardsBig[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsFrozenHazardsBig.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsFrozenHazardsBig[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsFrozenHazardsBig.Length - 1)], 0, false);
 					yield return null;
 					DFEA26_af6a760f7fa27737b8d43fc3b60f0bab0e8a9ad9 = (int)offsetE;
 					for (i = 1; i <= 100; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsFrozenTrees[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsFrozenTrees.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsFrozenTrees[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsFrozenTrees.Length - 1)], 0, false);
 					yield return null;
 					DFEA26_ba30b2e8ff5d23824f07323f967ff391db93e771 = (int)(75.25f + DFEA26_79c652033cbb779476abb217f8928552e4f796d5);
 					for (i = 1; i <= 25; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsFrozenDeadTrees[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsFrozenDeadTrees.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsFrozenDeadTrees[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsFrozenDeadTrees.Length - 1)], 0, false);
 					for (i = 1; i <= 7; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsFrozenFallenTrees[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsFrozenFallenTrees.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsFrozenFallenTrees[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsFrozenFallenTrees.Length - 1)], 0, false);
 					for (i = 1; i <= 40; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsFrozenDecals[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsFrozenDecals.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsFrozenDecals[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsFrozenDecals.Length - 1)], 0, false);
 					for (i = 1; i <= 220; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsFrozenVegetation[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsFrozenVegetation.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsFrozenVegetation[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsFrozenVegetation.Length - 1)], 0, false);
 					for (i = 1; i <= 250; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomBodies[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.randomBodies.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomBodies[DiceRoller.SeededRange(0, Picker_Ashwoods.randomBodies.Length - 1)], 0, false);
 					for (i = 1; i <= 20; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsFrozenHazardsSmall[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsFrozenHazardsSmall.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsFrozenHazardsSmall[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsFrozenHazardsSmall.Length - 1)], 0, false);
 				}
 				else if (biome == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_dfdc5e36d07d93a972acc28110f09a4696e1dde5f())
 				{
 					for (i = 1; i <= bigRockCount; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsBurningBigRocks[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsBurningBigRocks.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsBurningBigRocks[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsBurningBigRocks.Length - 1)], 0, false);
 					yield return null;
 					DFEA26_a07ff1946c6f81adad1a150dc47256642bffcdeb = (int)(DFEA26_98c925595c1c9700679f61d361dcbad234c58365 + DFEA26_a8878a53ffd5d5f4b4865c6a0d1b472948e485d8);
 					for (i = 1; i <= bigHazardCount; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsBurningHazardsBig[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsBurningHazardsBig.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsBurningHazardsBig[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsBurningHazardsBig.Length - 1)], 0, false);
 					yield return null;
 					DFEA26_6c1afa71b0ef29f364914f03da31462485199540 = DFEA26_a07ff1946c6f81adad1a150dc47256642bffcdeb + DFEA26_67583a6af744042be5caa1e87e11d229eb217107;
 					for (i = 1; i <= 200; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsBurningTrees[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsBurningTrees.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsBurningTrees[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsBurningTrees.Length - 1)], 0, false);
 					yield return null;
 					DFEA26_79c652033cbb779476abb217f8928552e4f796d5 = 170.25f;
 					for (i = 1; i <= 45; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsBurningDeadTrees[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsBurningDeadTrees.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsBurningDeadTrees[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsBurningDeadTrees.Length - 1)], 0, false);
 					for (i = 1; i <= 7; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsBurningFallenTrees[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsBurningFallenTrees.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsBurningFallenTrees[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsBurningFallenTrees.Length - 1)], 0, false);
 					for (i = 1; i <= 220; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsBurningVegetation[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsBurningVegetation.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsBurningVegetation[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsBurningVegetation.Length - 1)], 0, false);
 					for (i = 1; i <= 250; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomBodies[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.randomBodies.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomBodies[DiceRoller.SeededRange(0, Picker_Ashwoods.randomBodies.Length - 1)], 0, false);
 					for (i = 1; i <= 50; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsBurningSmallRocks[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsBurningSmallRocks.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsBurningSmallRocks[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsBurningSmallRocks.Length - 1)], 0, false);
 					for (i = 1; i <= 15; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsBurningHazardsSmall[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsBurningHazardsSmall.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsBurningHazardsSmall[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsBurningHazardsSmall.Length - 1)], 0, false);
 				}
 				else if (biome == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_bb6be67910cc846a56fa8579e0e6e1e8611b2abcf())
 				{
 					for (i = 1; i <= bigHazardCount; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsToxicHazardsBig[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsToxicHazardsBig.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsToxicHazardsBig[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsToxicHazardsBig.Length - 1)], 0, false);
 					yield return null;
 					DFEA26_63a2dc8a478d92a532e527fe3d74828efd8c22bf = 50 - DFEA26_ba30b2e8ff5d23824f07323f967ff391db93e771;
 					for (i = 1; i <= 150; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsToxicTrees[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsToxicTrees.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsToxicTrees[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsToxicTrees.Length - 1)], 0, false);
 					yield return null;
 					DFEA26_a8878a53ffd5d5f4b4865c6a0d1b472948e485d8 = DFEA26_af6a760f7fa27737b8d43fc3b60f0bab0e8a9ad9 + DFEA26_a07ff1946c6f81adad1a150dc47256642bffcdeb;
 					for (i = 1; i <= 45; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsToxicDeadTrees[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsToxicDeadTrees.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsToxicDeadTrees[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsToxicDeadTrees.Length - 1)], 0, false);
 					for (i = 1; i <= 20; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsToxicDecals[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsToxicDecals.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsToxicDecals[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsToxicDecals.Length - 1)], 0, false);
 					for (i = 1; i <= 250; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomBodies[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.randomBodies.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomBodies[DiceRoller.SeededRange(0, Picker_Ashwoods.randomBodies.Length - 1)], 0, false);
 					for (i = 1; i <= 15; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsToxicHazardsSmall[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsToxicHazardsSmall.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsToxicHazardsSmall[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsToxicHazardsSmall.Length - 1)], 0, false);
 				}
 				else
 				{
 					for (i = 1; i <= bigRockCount; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestBigRocks[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestBigRocks.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestBigRocks[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsForestBigRocks.Length - 1)], 0, false);
 					yield return null;
 					DFEA26_0a9c5b8b72e9ed95d5e85296ff2459c3dfd40201 = 116;
 					yield return null;
 					DFEA26_a07ff1946c6f81adad1a150dc47256642bffcdeb = (int)offsetF;
 					for (i = 1; i <= 200; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestTrees[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestTrees.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestTrees[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsForestTrees.Length - 1)], 0, false);
 					yield return null;
 					DFEA26_af6a760f7fa27737b8d43fc3b60f0bab0e8a9ad9 = 104;
 					for (i = 1; i <= 45; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestDeadTrees[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestDeadTrees.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestDeadTrees[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsForestDeadTrees.Length - 1)], 0, false);
 					for (i = 1; i <= 7; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestFallenTrees[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestFallenTrees.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestFallenTrees[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsForestFallenTrees.Length - 1)], 0, false);
 					for (i = 1; i <= 220; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestVegetation[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestVegetation.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestVegetation[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsForestVegetation.Length - 1)], 0, false);
 					for (i = 1; i <= 250; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomBodies[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.randomBodies.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomBodies[DiceRoller.SeededRange(0, Picker_Ashwoods.randomBodies.Length - 1)], 0, false);
 					for (i = 1; i <= 50; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestSmallRocks[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestSmallRocks.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestSmallRocks[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsForestSmallRocks.Length - 1)], 0, false);
 					for (i = 1; i <= 7; i++)
-						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestHazardsSmall[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
+						Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.ashwoodsForestHazardsSmall[DiceRoller.SeededRange(0, Picker_Ashwoods.ashwoodsForestHazardsSmall.Length - 1)], 0, false);
 				}
 			}
 		}
@@ -495,7 +495,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 			if (extraVehicles < 0)
 				extraVehicles = 0;
 			for (i = 1; i <= 200 + extraVehicles * 3; i++) {
-				if (Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1)
+				if (DiceRoller.SeededRange(1, 50) == 1)
 				{
 					yield return null;
 				}
@@ -505,55 +505,55 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 				Var_Random = 0;
 				if (areaType == 1)
 				{
-					Var_Random = Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 100);
+					Var_Random = DiceRoller.SeededRange(1, 100);
 					if (Var_Random > 5)
 					{
 						vehiclePool = Picker_Ashwoods.randomVehiclesSuburban;
-						if (Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1)
+						if (DiceRoller.SeededRange(1, 4) == 1)
 							vehiclePool = Picker_Ashwoods.randomVehiclesSuburbanCrashed;
 					}
 					else
 					{
 						vehiclePool = Picker_Ashwoods.randomVehiclesServices;
-						if (Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1)
+						if (DiceRoller.SeededRange(1, 4) == 1)
 							vehiclePool = Picker_Ashwoods.randomVehiclesServicesCrashed;
 					}
 				}
 				else
 				{
-					Var_Random = Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 100);
+					Var_Random = DiceRoller.SeededRange(1, 100);
 					if (Var_Random > 50)
 					{
 						vehiclePool = Picker_Ashwoods.randomVehiclesSuburban;
-						if (Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1)
+						if (DiceRoller.SeededRange(1, 4) == 1)
 							vehiclePool = Picker_Ashwoods.randomVehiclesSuburbanCrashed;
 					}
 					else if (Var_Random > 20)
 					{
 						vehiclePool = Picker_Ashwoods.randomVehiclesUrban;
-						if (Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1)
+						if (DiceRoller.SeededRange(1, 4) == 1)
 							vehiclePool = Picker_Ashwoods.randomVehiclesUrbanCrashed;
 					}
 					else if (Var_Random > 3)
 					{
 						vehiclePool = Picker_Ashwoods.randomVehiclesServices;
-						if (Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1)
+						if (DiceRoller.SeededRange(1, 4) == 1)
 							vehiclePool = Picker_Ashwoods.randomVehiclesServicesCrashed;
 					}
 					else
 					{
 						vehiclePool = Picker_Ashwoods.randomVehiclesMilitary;
-						if (Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1)
+						if (DiceRoller.SeededRange(1, 4) == 1)
 							vehiclePool = Picker_Ashwoods.randomVehiclesMilitaryCrashed;
 					}
 				}
-				if (Var_DistanceRandomness >= 37 && Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 3) == 1)
+				if (Var_DistanceRandomness >= 37 && DiceRoller.SeededRange(1, 3) == 1)
 				{
 					vehiclePool = Picker_Ashwoods.randomVehiclesMilitary;
-					if (Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 4) == 1)
+					if (DiceRoller.SeededRange(1, 4) == 1)
 						vehiclePool = Picker_Ashwoods.randomVehiclesMilitaryCrashed;
 				}
-				Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(vehiclePool[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, vehiclePool.Length - 1)], 1, false);
+				Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(vehiclePool[DiceRoller.SeededRange(0, vehiclePool.Length - 1)], 1, false);
 			}
 		}
 
@@ -572,11 +572,11 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 				// A 1-in-50 roll yields a frame, which gives about one pause per 50 placements.
 				// Because the pauses come from the same generator, the frame spread shifts with
 				// the random sequence.
-				if (Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1)
+				if (DiceRoller.SeededRange(1, 50) == 1)
 				{
 					yield return null;
 				}
-				Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomMisc[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.randomMisc.Length - 1)], 0, false);
+				Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomMisc[DiceRoller.SeededRange(0, Picker_Ashwoods.randomMisc.Length - 1)], 0, false);
 			}
 		}
 		if (spawnInteriorMisc)
@@ -588,11 +588,11 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 			spawnCount = (int)DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b(spawnCount);
 			DFEA26_b6eb5110887f279b7e2f08ea3fdde7b14e89bb06 = 59 + DFEA26_e9b6e70d480ae53bf63f6883e92cc319dc324b99;
 			for (i = 1; i <= spawnCount; i++) {
-				if (Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1)
+				if (DiceRoller.SeededRange(1, 50) == 1)
 				{
 					yield return null;
 				}
-				Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomMiscInterior[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.randomMiscInterior.Length - 1)], 0, false);
+				Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomMiscInterior[DiceRoller.SeededRange(0, Picker_Ashwoods.randomMiscInterior.Length - 1)], 0, false);
 			}
 		}
 		if (spawnBodies)
@@ -604,11 +604,11 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
 			spawnCount = (int)DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b(spawnCount);
 			DFEA26_b625027e2621b844e6b2d7272f6ac864bde3e1e9 = 20 - DFEA26_67583a6af744042be5caa1e87e11d229eb217107;
 			for (i = 1; i <= spawnCount; i++) {
-				if (Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, 50) == 1)
+				if (DiceRoller.SeededRange(1, 50) == 1)
 				{
 					yield return null;
 				}
-				Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomBodies[Rng.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, Picker_Ashwoods.randomBodies.Length - 1)], 0, false);
+				Spawner.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(Picker_Ashwoods.randomBodies[DiceRoller.SeededRange(0, Picker_Ashwoods.randomBodies.Length - 1)], 0, false);
 			}
 		}
 		// A final yield lets the last placements settle before the coroutine ends.

@@ -62,7 +62,7 @@ static bool DFEA26_26cf8a1b69a39639c94d63966b428acdf93d94a7(int zNum)
 				{
 					// Only a roll of exactly 1 counts as a drop. The upper bound of the roll comes
 					// from this entry's own value.
-					if (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, DFEA26_86809b6a5064552605939cda7fc39e2e4ca66f99[i]) == 1)
+					if (DiceRoller.Rand(1, DFEA26_86809b6a5064552605939cda7fc39e2e4ca66f99[i]) == 1)
 					{
 						dropped = true;
 						DFEA26_dd7108481bd5e07a8e45509eb319cdfa7086dc52 = (int) (DFEA26_5ed0f2281960d7eff99d300398ca835f0c0b42a5 + DFEA26_556b5fdf761575d44b2bdb14d921149c512164ba);
@@ -151,7 +151,7 @@ static bool DFEA26_26cf8a1b69a39639c94d63966b428acdf93d94a7(int zNum, DFEA26_70b
 			{
 				if (DFEA26_02da84a59d426a52f8ebb255507b29e3f7214658[i] > 0)
 				{
-					if (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, DFEA26_86809b6a5064552605939cda7fc39e2e4ca66f99[i]) == 1)
+					if (DiceRoller.Rand(1, DFEA26_86809b6a5064552605939cda7fc39e2e4ca66f99[i]) == 1)
 					{
 						dropped = true;
 						DFEA26_556b5fdf761575d44b2bdb14d921149c512164ba = 3 + DFEA26_a6cee3648edbfe8c0f1d8171236b81e97b462695;

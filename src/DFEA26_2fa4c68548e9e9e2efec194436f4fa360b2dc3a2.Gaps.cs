@@ -1,4 +1,4 @@
-// Fields of DFEA26_2fa4c685… that its own code uses and no file declares: the scratch values its
+// Members of DFEA26_2fa4c685… that its own code or its callers use and no file declares: the scratch values its
 // routines shuffle and the state they keep (types taken from their uses).
 using System;
 using System.Collections;
@@ -12,11 +12,11 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
 	[NonSerialized]
 	public static bool[] DFEA26_03eb47ca82b8bc2c26424559fe4e625ef0ba8a48 = new bool[0];
 	[NonSerialized]
-	public static float DFEA26_0810eddda51cabb87108a9de8fe83126987e009f;
+	public static UnityEngine.GameObject DFEA26_0810eddda51cabb87108a9de8fe83126987e009f;
 	[NonSerialized]
 	public static Hashtable DFEA26_11074751fd4b6f7bafc67f2814caaf7863215a8a = new Hashtable();
 	[NonSerialized]
-	public static float DFEA26_13ab22c4475b48825207e3b6801a71d8f968035e;
+	public static DFEA26_010e10534a83a53423bfc440a185aa5731373c0f DFEA26_13ab22c4475b48825207e3b6801a71d8f968035e;
 	[NonSerialized]
 	public static float[] DFEA26_1925c5840abfa4ff81fba9cf10bd5af0ba9dd7a0;
 	[NonSerialized]
@@ -62,7 +62,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
 	[NonSerialized]
 	public static float DFEA26_671ffead578c5c7b5c4a10129e92c672f43632a8;
 	[NonSerialized]
-	public static float DFEA26_68f10f74c8c3dbc50ae4beca841874209468a51a;
+	public static DFEA26_70e7810173927cca4b28112355754a621d182903 DFEA26_68f10f74c8c3dbc50ae4beca841874209468a51a;
 	[NonSerialized]
 	public static int DFEA26_6b291f086ea5810b679d671bfc10deb4cb44cb93;
 	[NonSerialized]
@@ -126,7 +126,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
 	[NonSerialized]
 	public static Dictionary<string, GameObject[]> DFEA26_e68b449d4b3d02a79425d7ec116f0ff010d18400 = new Dictionary<string, GameObject[]>();
 	[NonSerialized]
-	public static float DFEA26_ee5e850d8a77e479c51f3c2341bc876fb0b8bc95;
+	public static DFEA26_691fae3234a772cc84addbce07dc33943c804958 DFEA26_ee5e850d8a77e479c51f3c2341bc876fb0b8bc95;
 	[NonSerialized]
 	public static float DFEA26_efe6b43dd2796eb931047c57b6fa54a3ec09b262;
 	[NonSerialized]

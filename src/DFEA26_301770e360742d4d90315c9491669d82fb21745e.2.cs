@@ -37,22 +37,22 @@ public partial class DFEA26_301770e360742d4d90315c9491669d82fb21745e {
     }
     public static void DFEA26_4c0da3b8a69df208c17817b11463550364be86a5(){}
     public static void DFEA26_95ab4250885e7692b667fbf22488597900f91aab(int seed) {
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
         DFEA26_c01018e62bdc7f1ed217eb88f5f97ccdc89983bf = (int)(57 + DFEA26_6de64d6a336784c6994ad0d88a4a47a0d6b3fc36 - DFEA26_b0d1812cbb23a249a6416f1ba52486750e730023);
         // Folds the seed into table range by subtracting the table length up to 1000 times. With
         // length 50, a seed of 120 becomes 20.
-        for (int i = 1; i <= 1000; i++) if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length; else break;
+        for (int i = 1; i <= 1000; i++) if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length) DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length; else break;
     }
     public static int DFEA26_e560e9013e738db931379919b54b955cbbc74243(int min, int max) {
 		// Subtracts only once per call, so the index wraps back to 0 when it reaches the table
 		// length.
-		if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+		if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length) DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
 		int range = max - min + 1;
 		// With non-negative table entries the result falls in [min, max]. An entry of 17 with min
 		// 1 and max 6 gives 17 % 6 + 1 = 6. max == min - 1 makes range zero and throws
 		// DivideByZeroException.
-		int ranNum = (((DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range) + min));
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+		int ranNum = (((DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range) + min));
+		DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
 		return ranNum;
 	}
     public static float Rand(int min, int max) {

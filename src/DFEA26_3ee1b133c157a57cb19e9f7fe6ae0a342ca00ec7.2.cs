@@ -44,7 +44,7 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : UnityEngi
     private void SetMoveValue(float value, float temp, bool forced) {
         // Unless forced, an already stored key leaves both fields unchanged; forced always
         // overwrites them.
-        if (!forced && DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6ae52540e9e45dcbe4a6a18888dd3581946f535ef()))) return;
+        if (!forced && linkedComponent.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6ae52540e9e45dcbe4a6a18888dd3581946f535ef()))) return;
         DFEA26_5f03fab3710aa5a31f3b4bc80db0b3bfd831bb08 = DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(value);
         DFEA26_db4b357fdba51589b6a254986a57e83e5889387e = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(value);
     }

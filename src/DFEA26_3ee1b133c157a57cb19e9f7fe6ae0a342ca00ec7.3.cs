@@ -3,7 +3,7 @@ using UnityEngine;
 public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehaviour {
     private void DFEA26_91f76d17f5acabf2e8302850dea739545210066d(float amount, float temp, bool force) {
         DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 self = this;
-        if (!force && DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6ae52540e9e45dcbe4a6a18888dd3581946f535ef()))) return;
+        if (!force && linkedComponent.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6ae52540e9e45dcbe4a6a18888dd3581946f535ef()))) return;
         DFEA26_e2db62dfe2980f0bbd57a908fd75a737b897eacb = self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(amount);
         DFEA26_06352ce063345db40afbc012e026b08d45aebc18 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(amount);
     }
@@ -17,7 +17,7 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
         DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 self = this;
         // A present key blocks recording unless force is set; when blocked, both fields keep their
         // previous values.
-        if (!force && DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6ae52540e9e45dcbe4a6a18888dd3581946f535ef()))) return;
+        if (!force && linkedComponent.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6ae52540e9e45dcbe4a6a18888dd3581946f535ef()))) return;
         DFEA26_32a0c6adeed8bed1234f6f7c535ebb1a5f88c8c0 = self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(amount);
         DFEA26_f0b68689ca81d764f3a9caf11e031adb807f6081 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(amount);
     }
@@ -29,7 +29,7 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
 
     private void DFEA26_635694a72bb4c60cb93849677be47a32c8399a5f(float amount, float temp, bool force) {
         DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 self = this;
-        if (!force && DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6ae52540e9e45dcbe4a6a18888dd3581946f535ef()))) return;
+        if (!force && linkedComponent.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6ae52540e9e45dcbe4a6a18888dd3581946f535ef()))) return;
         DFEA26_f497ebcf0d8eebc1a5c0dc34b1605d07e584adae = self.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(amount);
         DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(amount);
     }
@@ -51,7 +51,7 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
     private void DFEA26_f74f9ad3dd6f067a2839d1f095cada65ce378a57() {
         // Unlike the recording methods, this gate needs the key to be present; when it is missing,
         // no alert happens.
-        if (!DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6ae52540e9e45dcbe4a6a18888dd3581946f535ef()))) return;
+        if (!linkedComponent.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6ae52540e9e45dcbe4a6a18888dd3581946f535ef()))) return;
         if (!runOn && !DFEA26_215721a6db6b538c5b86ce2177c8866e937c1986) return;
         // A squared speed of 0.3 equals about 0.55 units per second; slower movement never
         // triggers an alert.

@@ -1,5 +1,5 @@
-// Fields of DFEA26_3ee1b133… that its own code uses and no file declares: the scratch values its
-// routines shuffle and the state they keep (types taken from their uses).
+// Members of DFEA26_3ee1b133… that its own code or its callers use and no file declares: the scratch values its
+// routines shuffle and the state they keep (types taken from their uses). Methods first, each saying what it does.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +7,62 @@ using UnityEngine;
 
 public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7
 {
+	// The secured copy of a value (the walk and run speeds and two stats, kept beside their masked
+	// "hidden" form): the same encoding as this method of DFEA26_301770e3…, the one float body of
+	// this name in the sources, (value - score factor + 1) * 66.
+	public float DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(float value)
+	{
+		int modifier = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820;
+		return (value - modifier + 1) * 66;
+	}
+
+	// The check that RestartGenerator starts every five seconds: stats A and B (masked in Awake and
+	// changed by nothing after) must still reveal to the values their secured copies were made from,
+	// within 0.1, as in the stat check of DFEA26_3ea3b5d0…. A mismatch is logged and raises the alert.
+	public IEnumerator DFEA26_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b()
+	{
+		int mismatch = 0;
+		if (Mathf.Abs(DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hiddenStatA)) - securedStatA) > 0.1f)
+			mismatch = 1;
+		if (Mathf.Abs(DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hiddenStatB)) - securedStatB) > 0.1f)
+			mismatch = 2;
+		if (mismatch > 0)
+		{
+			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF DFEA26_8fdbba2cac6e70ac5365383b57ff04d7a5c2025b DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 " + mismatch, string.Empty);
+			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5dfe616134d62e3e20b402ace4401b597bb0a0ecf());
+		}
+		yield break;
+	}
+
+	// Player 0 passes a new walk (run = false) or run speed on to its body's animation, which sets
+	// the clip speeds and the step timing from it.
+	private void DFEA26_c0377a14845689b4440f68e6b3805baf07385fd9(float speed, bool run)
+	{
+		animationControl body = linkedComponent ? linkedComponent.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863() : null;
+		if (!body) return;
+		if (run) body.SetRunSpeed(speed);
+		else body.SetWalkSpeed(speed);
+	}
+
+	// Starts the body's turn to the heading just set on the direction marker.
+	private void DFEA26_36061e2ea7be2ad0f252176633e82be553690430(int angle, int mode, float rate)
+	{
+		animationControl body = linkedComponent ? linkedComponent.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863() : null;
+		if (body) body.Turn(angle);
+	}
+
+	// Called in Awake after the values are masked. Its body is in no file; the five step settings
+	// (settingA-E) it would load keep their defaults.
+	private void DFEA26_8b3210ec61cbbf75fd0cef14ef347d051ad8b7ed()
+	{
+	}
+
+	// Called each physics step before the upward clamp. The one body of this name in the sources
+	// (DFEA26_2fa4c685…) only rewrites scratch values; there is nothing observable to do here.
+	public virtual void DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e()
+	{
+	}
+
 	[NonSerialized]
 	public static int DFEA26_016f4d6492b041686d9a1cdbc1e214a50066d2e4;
 	[NonSerialized]

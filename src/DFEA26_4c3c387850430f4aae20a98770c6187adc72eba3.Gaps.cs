@@ -1,4 +1,4 @@
-// Fields of DFEA26_4c3c3878… that its own code uses and no file declares: the scratch values its
+// Members of DFEA26_4c3c3878… that its own code or its callers use and no file declares: the scratch values its
 // routines shuffle and the state they keep (types taken from their uses).
 using System;
 using System.Collections;

@@ -7,15 +7,15 @@ public partial class DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 : MonoBehav
 {
     public static void SetRandomSeed(int seed)
     {
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
         DFEA26_cab742d9af9bec68b5603240d6a79650496d2b95 = DFEA26_4162dcec3f48a2da6b298f239953e38e50f999ed - DFEA26_8563cb055df29f33a8a6862eb23a6ec6c62be0ed;
         // Wraps the seed into the table by whole table lengths, at most 1000 times, so a seed up
         // to 1000 lengths past the end lands on a valid position.
         for (int increment = 1; increment <= 1000; increment++)
         {
-            if ((DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= ((System.Array) DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length))
+            if ((DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= ((System.Array) DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length))
             {
-                DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array) DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length;
+                DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array) DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length;
             }
             else
             {
@@ -28,14 +28,14 @@ public partial class DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 : MonoBehav
     {
         // Only one length is subtracted here, which is enough because the position moves by one
         // per call and so wraps right after the last entry.
-        if ((DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= ((System.Array) DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length))
+        if ((DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= ((System.Array) DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length))
         {
-            DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array) DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length;
+            DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array) DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length;
         }
         int range = (max - min + 1);
         // Example: entry 17 with min 3 and max 8 gives range 6, and 17 % 6 + 3 = 8.
-        int result = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        int result = DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
         return result;
     }
 

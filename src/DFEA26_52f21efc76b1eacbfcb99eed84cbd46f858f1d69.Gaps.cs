@@ -1,4 +1,4 @@
-// Fields of DFEA26_52f21efc… that its own code uses and no file declares: the scratch values its
+// Members of DFEA26_52f21efc… that its own code or its callers use and no file declares: the scratch values its
 // routines shuffle and the state they keep (types taken from their uses).
 using System;
 using System.Collections;
@@ -15,8 +15,6 @@ public partial class DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69
 	public static float DFEA26_1e22ba9ba29cc1637a32f3e70862580032c1dd4b;
 	[NonSerialized]
 	public static float DFEA26_1ff283a6ae6be72f567b9b48b55cf88d0f0144e2;
-	[NonSerialized]
-	public static int DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
 	[NonSerialized]
 	public static int DFEA26_28106e69500c860a844978d8a6f643df59f09ada;
 	[NonSerialized]
@@ -80,9 +78,13 @@ public partial class DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69
 	[NonSerialized]
 	public static int DFEA26_fcbb84cd59520f0a73cfffc25b4c595073982422;
 	[NonSerialized]
+	public SphereCollider DFEA26_0d60d0fb3bf5b3d6aea8a00596d070266c6b699b;
+	[NonSerialized]
 	public int DFEA26_203a6148c08fc587a4567716e8cf52b42c5c0510;
 	[NonSerialized]
 	public int DFEA26_300989c9fd953ae3929061721ae71e7d14baa3f6;
+	[NonSerialized]
+	public List<GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
 	[NonSerialized]
 	public float DFEA26_5968a04721baa28321a976df7c564e72d7607f5a;
 	[NonSerialized]
@@ -102,6 +104,10 @@ public partial class DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69
 	[NonSerialized]
 	public int DFEA26_e500edcbbe03c0d235b87b5280c733e9e0278355;
 	[NonSerialized]
+	public Detonator DFEA26_ff908d4621a678ecdcae27045971de51c42a2661;
+	[NonSerialized]
+	public AudioSource audioComponent;
+	[NonSerialized]
 	public int doHitTimes;
 	[NonSerialized]
 	public bool explodeAltFire;
@@ -111,6 +117,8 @@ public partial class DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69
 	public int explodeNum;
 	[NonSerialized]
 	public float explosionDamage;
+	[NonSerialized]
+	public float explosionDelayTime;
 	[NonSerialized]
 	public float explosionRange;
 	[NonSerialized]
@@ -122,7 +130,11 @@ public partial class DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69
 	[NonSerialized]
 	public float memberID;
 	[NonSerialized]
+	public DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 pWeapon;
+	[NonSerialized]
 	public int playerNum;
+	[NonSerialized]
+	public int pvpStatus;
 	[NonSerialized]
 	public float wElementalAmount;
 	[NonSerialized]
@@ -131,6 +143,8 @@ public partial class DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69
 	public string wElementalType;
 	[NonSerialized]
 	public float wSelected;
+	[NonSerialized]
+	public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
 	[NonSerialized]
 	public int willGrantExp;
 }

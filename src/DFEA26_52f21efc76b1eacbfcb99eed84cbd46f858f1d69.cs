@@ -44,7 +44,7 @@ public partial class DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 : MonoBehav
                     transform.position);
             // Rand(0, 4) * 0.1 is added to 0.8, so the pitch starts at 0.8 and rises in steps of
             // 0.1.
-            audioComponent.pitch = 0.8f + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
+            audioComponent.pitch = 0.8f + DiceRoller.Rand(0, 4) * 0.1f;
             DFEA26_a3ec35f8071aa03930b8b15956a044a2c607d2c8 = 42 - DFEA26_a20a3f950ab58cdb3bfc78de6520e8568f5670cc;
             audioComponent.Play();
             DFEA26_d9e20645679ad6cc2389e164134c7b2b6d3c26c0 = 88 + DFEA26_e500edcbbe03c0d235b87b5280c733e9e0278355;

@@ -145,8 +145,7 @@ void ExecuteAttack (){
 			maxTargets=Mathf.FloorToInt(UnityBuiltins.parseFloat(wUniqueAttributes[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_183be643d03af912fb41c13edfacc221beb0189df()]));
 			DFEA26_01313974427d3b593d468198b5c696b13522fa63 = 3.25f;
 	}
-	// Entries whose objects were destroyed test false and are skipped, but their index still
-	// counts against maxTargets.
+	// Entries whose objects were destroyed test false and are skipped.
 	for(var i = 0; i<DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count;i++){
 		if(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i]){
 			float distance;
@@ -160,9 +159,8 @@ void ExecuteAttack (){
 			if(distance < maxDistance){
 				hitIndex=i;
 				DFEA26_78f4dec98249664e6c911633dfc96fff703c42a6 = 91.25f;
-				// The limit compares list positions, not the number of targets added, so only
-				// entries among the first maxTargets slots can be hit.
-				if(i<maxTargets){
+				// At most maxTargets targets are added.
+				if(targets.Count<maxTargets){
 					targets.Add(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i]);
 					DFEA26_9426bd3baf82e0ef28239e88fdfb8f86cf384648 = -25.25f;
 				}
@@ -263,7 +261,7 @@ void ExecuteAttack (){
 					}
 					// Only unflagged entries take area damage here. Flagged ones are handled only
 					// by the single-target path.
-					if(!DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308[j]){
+					if(!DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308[DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.IndexOf(targets[j])]){
 						// For player 0 with hit type 1, a counter goes up by one for each target
 						// hit.
 						if(DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53==1 && playerNum==0){

@@ -54,16 +54,16 @@ public partial class DFEA26_5a361f0d8c729d117794a04092c830a264941e88 : MonoBehav
     {
         // The starting point is stored before wrapping, so NextInt reads from it directly on its
         // next call.
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
         DFEA26_9426bd3baf82e0ef28239e88fdfb8f86cf384648 =
             DFEA26_f0f031a0105f6b9060a09dcced17b4e1d4f1e6a4 - (float) DFEA26_0238f8e633f0d1b05559785dc115464e4e7cb4b6;
         for (int _ = 1; _ <= 1000; _++)
         {
             // Wrapping stops as soon as the position is below the table length, so a seed already
             // in range is left unchanged.
-            if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= Extensions.get_length(DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
+            if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= Extensions.get_length(DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
             {
-                DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+                DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
             }
             else
             {
@@ -106,18 +106,18 @@ public partial class DFEA26_5a361f0d8c729d117794a04092c830a264941e88 : MonoBehav
     {
         // Wraps only once here. This covers the position stepping exactly one past the end after
         // the previous call.
-        if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= Extensions.get_length(DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
+        if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= Extensions.get_length(DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
         {
-            DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+            DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
         }
 
         // Span size, counting both ends. For min 3 and max 7 it is 5.
         int a = max - min + 1;
         // For a table value of 12 with min 3 and max 7: 12 % 5 = 2, and 2 + 3 = 5.
-        int b = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % a +
+        int b = DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % a +
                 min;
         // Advances after the read, so the next call uses the following entry.
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
         return b;
     }
 

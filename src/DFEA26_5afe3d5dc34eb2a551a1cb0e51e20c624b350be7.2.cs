@@ -7,8 +7,8 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBehav
     {
         // Both keys start at 1 and are drawn once, on first use. After that, every later call and
         // every Reveal use the same values.
-        if (DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 == 1) DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 9);
-        if (DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa == 1) DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 8);
+        if (DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 == 1) DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 = (int)DiceRoller.Rand(2, 9);
+        if (DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa == 1) DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = (int)DiceRoller.Rand(2, 8);
         // Adding 1 before scaling keeps 0 from mapping to 0. With key 3, 5 becomes 18. Int
         // multiplication is unchecked by default, so large inputs wrap around.
         value = (value + 1) * DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5;
@@ -22,8 +22,8 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBehav
 
     private static long Obscure(long value)
     {
-        if (DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 == 1) DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 9);
-        if (DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa == 1) DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 8);
+        if (DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 == 1) DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 = (int)DiceRoller.Rand(2, 9);
+        if (DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa == 1) DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = (int)DiceRoller.Rand(2, 8);
         // Same scheme as the int overload, done in long arithmetic so the product does not wrap at
         // int range.
         value = (value + 1L) * DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5;
@@ -46,8 +46,8 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBehav
         }
         else
         {
-            if (DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 == 1) DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 9);
-            if (DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa == 1) DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 8);
+            if (DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 == 1) DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 = (int)DiceRoller.Rand(2, 9);
+            if (DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa == 1) DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = (int)DiceRoller.Rand(2, 8);
             char[] chars = new char[value.Length];
             DFEA26_1e725fd6ec236103bfb1b68179cb968ecc173687 = (int)marker;
             int index = 0;

@@ -23,8 +23,8 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : MonoBehav
 
     private static float Obscure(float value)
     {
-        if (DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 == 1) DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 9);
-        if (DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa == 1) DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 8);
+        if (DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 == 1) DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5 = (int)DiceRoller.Rand(2, 9);
+        if (DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa == 1) DFEA26_041437ea6d3bfe41e41709a00ed8278ed5edcaaa = (int)DiceRoller.Rand(2, 8);
         // Same scheme as the int overload, in float arithmetic; Reveal(float) undoes it.
         value = (value + 1) * DFEA26_e76c39e17d30d9ad02a4304bd180f79b99e3adf5;
         return value;

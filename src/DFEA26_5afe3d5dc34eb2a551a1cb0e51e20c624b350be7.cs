@@ -137,7 +137,7 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : UnityEngi
         // The multiplier starts at 1 and is drawn only once, on the first numeric store, from
         // Rand(2, 999). After that every masked value in the session shares it, so the lookup can
         // reverse any of them with the same number.
-        if (DFEA26_fad94e6212d0423621eda25ae29d7a97717a9bbf == 1) DFEA26_fad94e6212d0423621eda25ae29d7a97717a9bbf = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 999);
+        if (DFEA26_fad94e6212d0423621eda25ae29d7a97717a9bbf == 1) DFEA26_fad94e6212d0423621eda25ae29d7a97717a9bbf = (int)DiceRoller.Rand(2, 999);
         long masked;
         masked = default(long);
         // Adding 1 before multiplying means a zero does not store as zero. With multiplier 7, the
@@ -181,7 +181,7 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : UnityEngi
         float filler = 11f;
         // Draws the multiplier here too, so whichever numeric overload runs first fixes the
         // multiplier for the rest of the session.
-        if (DFEA26_fad94e6212d0423621eda25ae29d7a97717a9bbf == 1) DFEA26_fad94e6212d0423621eda25ae29d7a97717a9bbf = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 999);
+        if (DFEA26_fad94e6212d0423621eda25ae29d7a97717a9bbf == 1) DFEA26_fad94e6212d0423621eda25ae29d7a97717a9bbf = (int)DiceRoller.Rand(2, 999);
         double masked;
         masked = default(double);
         masked = (value + 1) * DFEA26_fad94e6212d0423621eda25ae29d7a97717a9bbf;
@@ -234,7 +234,7 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : UnityEngi
     {
         // This branch does not draw the multiplier. If no long or float store has run yet, the
         // multiplier is still 1, so "5" is stored as "6".
-        if (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(value))
+        if (DiceRoller.IsNumeric(value))
         {
             double masked = System.Convert.ToDouble(value) + 1;
             masked *= DFEA26_fad94e6212d0423621eda25ae29d7a97717a9bbf;
@@ -369,7 +369,7 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : UnityEngi
             // / multiplier, the inverse of (value + 1) * multiplier. With multiplier 7, "294"
             // gives "41". The result is written with double ToString, so a masked long comes back
             // as plain digits but a masked float may show extra decimals.
-            if (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(stored))
+            if (DiceRoller.IsNumeric(stored))
             {
                 // This must run with the multiplier that was current at store time. Because the
                 // multiplier is drawn once and never changed afterwards, values stored before the

@@ -1,4 +1,4 @@
-// Fields of DFEA26_5d489bed… that its own code uses and no file declares: the scratch values its
+// Members of DFEA26_5d489bed… that its own code or its callers use and no file declares: the scratch values its
 // routines shuffle and the state they keep (types taken from their uses).
 using System;
 using System.Collections;
@@ -9,8 +9,6 @@ public partial class DFEA26_5d489bedffa48c8ab63eb370e3d602773e01796d
 {
 	[NonSerialized]
 	public static int DFEA26_0549338c9c710097dcbe9e556f431d80c93d6a65;
-	[NonSerialized]
-	public static int DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
 	[NonSerialized]
 	public static int DFEA26_27046919a07fa7d0be9456c7254f4c2920b987d2;
 	[NonSerialized]

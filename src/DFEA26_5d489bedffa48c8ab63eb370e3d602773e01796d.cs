@@ -11,11 +11,11 @@ public partial class DFEA26_5d489bedffa48c8ab63eb370e3d602773e01796d : UnityEngi
 	/// </summary>
 	public static void SeedTable(int seed)
 	{
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+		DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
 		DFEA26_0549338c9c710097dcbe9e556f431d80c93d6a65 = 49;
 		for (int a = 1; a <= 1000; a++)
-		if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length;
+		if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
+		DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length;
 		else
 		{
 			break;
@@ -25,12 +25,12 @@ public partial class DFEA26_5d489bedffa48c8ab63eb370e3d602773e01796d : UnityEngi
 	public static int NextFromTable(int min, int max)
 	{
 		// Wraps the index once before reading, so an index one past the end restarts at zero.
-		if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9)) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length;
+		if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9)) DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length;
 		int a = max - min + 1;
 		// Maps a table value into min..max by remainder. With min 3 and max 7, a width of 5 and a
 		// value 12 give 5. A negative table value would give a result below min.
-		int b = (DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % a + min);
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+		int b = (DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % a + min);
+		DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
 		return b;
 	}
 

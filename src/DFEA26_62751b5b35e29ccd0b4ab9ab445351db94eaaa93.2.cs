@@ -20,7 +20,7 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
                 // continue here skips the reconnect and the assignment below for this pass only;
                 // the loop waits another 5 seconds and tests again.
                 if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_9a25a94c36d7d9930880e7a55405af077b414180) continue;
-                DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_acc8ff6100e1a01c132f12245c3e1d923bbb0ccc();
+                WebData.ConnectToServer();
                 DFEA26_6ae614773dea9be8436d5738a827c87e0174726a = 108.5f;
             }
         }

@@ -78,8 +78,8 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
                         ;
 
                     ProfileStorage
-                        .SelectProfile((DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd
-                            .DFEA26_fd70e1969c09080d4d0bf9f9b5041439c5876187).ToString());
+                        .SelectProfile((WebData
+                            .userID).ToString());
 
                     DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
                         .DFEA26_52edf9a450ffcda71bd7b9360addd760a673dad1 = ((int)startValue);
@@ -122,8 +122,8 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
                     // first-time setup. The default is false when nothing is stored.
                     DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
                         .DFEA26_15c0e1e6865580a8b06d057fcba1f311d69f0ed9 = ProfileStorage
-                        .LoadGlobalBool(RuntimeServices.op_Addition((object)(DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd
-                            .DFEA26_fd70e1969c09080d4d0bf9f9b5041439c5876187), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
+                        .LoadGlobalBool(RuntimeServices.op_Addition((object)(WebData
+                            .userID), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578
                             .DFEA26_8d2a77a51480f7bb96ac68e126b05e97253f1af2f()), false);
 
                     DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
@@ -287,7 +287,7 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
                     CachedReferences
                         .instance
                         .cached_musicAI
-                        .DFEA26_8cea64eb0ef9e699a7f284303bbde83c3f3206e7();
+                        .PlayRandomTrack();
                     DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
                         .DFEA26_9299ff773c0696ff6027ef8d9437a9e2829c78a6 = 71.5f;
                     DFEA26_fe5e867af6ad14baa125f549286b61f83e952131
@@ -339,7 +339,7 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
                     // The coroutine is started and not waited on. It runs alongside the rest of
                     // this sequence, and the waits below do not depend on it finishing unless it
                     // sets the fields they poll.
-                    adq.StartCoroutine(adq.DFEA26_e9f26fe843494b1d915d7a2c840fc2155834f820(0, 0));
+                    adq.StartCoroutine(adq.MonitorConnection(0, 0));
                     DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
                         .DFEA26_b6622b78df53a28acdff7d9907255c0323cffc51 = (int)fourthValue;
 
@@ -439,7 +439,7 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
                 // The result is cast to int, and both lookups below use this same number, so the
                 // two fields they set always refer to the same entry.
                 adp = (int)
-                    DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b
+                    DiceRoller
                         .Rand(1, 999);
 
                 DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e

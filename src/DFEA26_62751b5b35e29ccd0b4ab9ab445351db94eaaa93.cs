@@ -130,9 +130,9 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
         DFEA26_40f63a7089995750cc64c0b2ed51445c03f07918 = -19f;
         // This is the default for this field. The marker scan of the launch argument may overwrite
         // it.
-        DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_53b47554e2b77b32bcbe24a925b5e4b6fd2ad985 = DFEA26_f8fa045d65f9b87b0ac43676c3ab7b68a49e43e3.DFEA26_e9e6b43113f1ffaa4f87e1ce2ceecc2c45fcebf2;
+        WebData.DFEA26_53b47554e2b77b32bcbe24a925b5e4b6fd2ad985 = DFEA26_f8fa045d65f9b87b0ac43676c3ab7b68a49e43e3.DFEA26_e9e6b43113f1ffaa4f87e1ce2ceecc2c45fcebf2;
         DFEA26_a8ffc1f37118f14de11296b07bfb985c24d840e1 = 41.25f - DFEA26_10f555ed176bf4ac6eae631c84e01fe72ba5720e;
-        DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45 = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_dc238087075447545cb13cf1048aee7b6180cf87f();
+        WebData.contentUrl = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_dc238087075447545cb13cf1048aee7b6180cf87f();
         DFEA26_1b2e014be8b38ccf7f5cdb972ccafa0b94d0bc33 = (int)fifthOffset;
         DFEA26_b6622b78df53a28acdff7d9907255c0323cffc51 = (int)sixthOffset;
         string extraText = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_03944db9a1779b0bcf7580e72c66c06ed281341cf();
@@ -188,7 +188,7 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
                 DFEA26_a3cd19fea29a668ec45568b02f010adbb4a2be31 = 39.25f;
                 // The decoded text holds the session and password with their characters
                 // interleaved. Each pass of the loop below moves one character.
-                string decoded = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_f826a0092563102e86507dcff6b821e3682d0089(parts[1], -5);
+                string decoded = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_77b4c0dc1c8e3b21e507f006df7042f0b365a298(parts[1], -5);
                 bool takeSession = true;
                 string session = string.Empty;
                 string password = string.Empty;
@@ -218,7 +218,7 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
                 // marker, both or neither may be present. Contains is case-sensitive, and a marker
                 // anywhere inside a part counts.
                 for (int partIndex = 0; partIndex < parts.Length; partIndex++) {
-                    if (parts[partIndex].Contains(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_31a878a05f31a9356cac9a4f457dfbb276587a69f())) DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_53b47554e2b77b32bcbe24a925b5e4b6fd2ad985 = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5a9c9b6faa62569a180690db9248cb1cc50ee486f();
+                    if (parts[partIndex].Contains(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_31a878a05f31a9356cac9a4f457dfbb276587a69f())) WebData.DFEA26_53b47554e2b77b32bcbe24a925b5e4b6fd2ad985 = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5a9c9b6faa62569a180690db9248cb1cc50ee486f();
                     if (parts[partIndex].Contains(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3ec809010c95bcaf00922e0bcdec9612babcb9c2f())) startupGDSetting = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6c795e8a08f26f3bf7c7b907d10ec93573436436f();
                 }
                 // The server object receives the user id, then the password, then the session.

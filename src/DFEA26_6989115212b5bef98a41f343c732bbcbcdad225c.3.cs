@@ -217,7 +217,7 @@ public partial class DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c : UnityEngi
 				UnityEngine.AudioSource source = DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950;
 				// The clip method is invoked by name, so renaming it breaks only at run time.
 				// gender is passed in together with the value from Rand(1, 2) as a string.
-				object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(DFEA26_e41a5a10ca932acb069e86740f534880efce30e7, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] {DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7ae7f682b7e7b8b349053aa39ae42bd1fd0aaa56f(), DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 2).ToString())}, typeof(UnityEngine.MonoBehaviour));
+				object clip = UnityScript.Lang.UnityRuntimeServices.Invoke(DFEA26_e41a5a10ca932acb069e86740f534880efce30e7, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[] {DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(gender, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7ae7f682b7e7b8b349053aa39ae42bd1fd0aaa56f(), DiceRoller.Rand(1, 2).ToString())}, typeof(UnityEngine.MonoBehaviour));
 				// A result that is not already an AudioClip is coerced before the assignment.
 				if (!((object) clip is UnityEngine.AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(UnityEngine.AudioClip));
 				source.clip = (UnityEngine.AudioClip) clip;

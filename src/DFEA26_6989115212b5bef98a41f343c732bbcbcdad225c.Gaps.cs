@@ -1,5 +1,5 @@
-// Fields of DFEA26_69891152… that its own code uses and no file declares: the scratch values its
-// routines shuffle and the state they keep (types taken from their uses).
+// Members of DFEA26_69891152… that its own code or its callers use and no file declares: the scratch values its
+// routines shuffle and the state they keep (types taken from their uses). Methods first, each saying what it does.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +7,68 @@ using UnityEngine;
 
 public partial class DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c
 {
+	// The getters of the body's own components that its death routine uses (.4/.5). Each fills the
+	// class's private field for that component on first use, as the same getters do on the player
+	// class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163…, whose fields this class repeats; the weapon getter is the one
+	// DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7… reads as the player's DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18….
+	public virtual Rigidbody DFEA26_78dcf20829ae17eff56eb532bea86440440f41c8()
+	{
+		if (!DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3) DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3 = GetComponent<Rigidbody>();
+		return DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3;
+	}
+
+	public virtual Collider DFEA26_de1545667bf3da03389e6b4cc78359f70f153083()
+	{
+		if (!playerCollider) playerCollider = GetComponent<Collider>();
+		return playerCollider;
+	}
+
+	// The body's animation component (the male and female bodies), as on the player class.
+	[NonSerialized]
+	private animationControl bodyAnimation;
+
+	public virtual animationControl DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863()
+	{
+		if (!bodyAnimation) bodyAnimation = GetComponent<animationControl>();
+		return bodyAnimation;
+	}
+
+	public virtual DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a DFEA26_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6()
+	{
+		if (!DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b) DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b = GetComponent<DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
+		return DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b;
+	}
+
+	public virtual DFEA26_099715388181797a0b81aeed1117e738b54bace7 DFEA26_3a0c0276c4afccf9ed410c926402094d25399d86()
+	{
+		if (!DFEA26_1f7612013b5526a99cd4ebc55c87513887f78570) DFEA26_1f7612013b5526a99cd4ebc55c87513887f78570 = GetComponent<DFEA26_099715388181797a0b81aeed1117e738b54bace7>();
+		return DFEA26_1f7612013b5526a99cd4ebc55c87513887f78570;
+	}
+
+	public virtual DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 DFEA26_ac48b14f6e6dc72c311e8b185816ed196bef1bb0()
+	{
+		if (!DFEA26_4b55d32b257cefb5862477e7d6ee1f58f61dea79) DFEA26_4b55d32b257cefb5862477e7d6ee1f58f61dea79 = GetComponent<DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443>();
+		return DFEA26_4b55d32b257cefb5862477e7d6ee1f58f61dea79;
+	}
+
+	public virtual DFEA26_29567e8ea510730a544922db23192dc37cb4ec78 DFEA26_0af5f68914d4a63d7eca1b2c01774809e1a03f02()
+	{
+		if (!DFEA26_1daf979c275bea05048b5224c383ef8ca8088372) DFEA26_1daf979c275bea05048b5224c383ef8ca8088372 = GetComponent<DFEA26_29567e8ea510730a544922db23192dc37cb4ec78>();
+		return DFEA26_1daf979c275bea05048b5224c383ef8ca8088372;
+	}
+
+	public virtual DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 DFEA26_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8()
+	{
+		if (!DFEA26_77d1f2fdb778ddc46d594d3341669bb59129af4f) DFEA26_77d1f2fdb778ddc46d594d3341669bb59129af4f = GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+		return DFEA26_77d1f2fdb778ddc46d594d3341669bb59129af4f;
+	}
+
+	// Called each physics step after the bounds clamp. The one body of this name in the sources
+	// (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2…) only rewrites scratch values; there is nothing observable to do here.
+	public virtual void DFEA26_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e()
+	{
+	}
+
 	[NonSerialized]
 	public static float DFEA26_14f269675b2b849b8231aeb7f8c635e6ce7ef3fc;
 	[NonSerialized]

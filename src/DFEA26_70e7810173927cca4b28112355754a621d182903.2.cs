@@ -409,7 +409,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
                             alu = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.audioSourcePool, ObjectPoolManager.instance.audioSourcePrefab, ObjectPoolManager.instance.audioSourcePoolHolder).GetComponent<AudioSource>();
                             alu.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
                             alu.volume = 0.55f;
-                            alu.pitch = 0.65f + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
+                            alu.pitch = 0.65f + DiceRoller.Rand(0, 4) * 0.1f;
                             alu.clip = CachedReferences.instance.cached_globalPlayerManifest.DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f(GetAttributeString(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0f858951e7e63aa73b7976423d781854c988ba9df()));
                             alu.Play();
                         }
@@ -441,7 +441,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
                         }
                         // Index -1 means aom is not in the list yet, so each aom is pushed at most
                         // once, and negative values are never pushed.
-                        if (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(aoy.DFEA26_4f4a08630582ab1cbd27145a8d7cb74dc91092a5, aom) == -1 && aom > -1)
+                        if (DiceRoller.IndexOf(aoy.DFEA26_4f4a08630582ab1cbd27145a8d7cb74dc91092a5, aom) == -1 && aom > -1)
                         {
                             aoy.DFEA26_4f4a08630582ab1cbd27145a8d7cb74dc91092a5.Push(aom);
                         }
@@ -496,7 +496,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
                         // aon is forced to 1 on heavy overkill (the value falls to -10 or below).
                         // Otherwise, when aop is above 1, it is forced to 1 whenever Rand(1,
                         // aop*2) returns 1, so larger aop makes this less likely.
-                        if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aoy.DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) <= -10 || (aop > 1 && DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, aop * 2) == 1))
+                        if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aoy.DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) <= -10 || (aop > 1 && DiceRoller.Rand(1, aop * 2) == 1))
                         {
                             aon = 1;
                         }
@@ -533,21 +533,21 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
                         {
                             // Dismembering needs a guaranteed gib, or else aon/attribute plus a
                             // one-in-three chance plus the value being below aly.
-                            if (alw || (RuntimeServices.ToBool(alz) && DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 3) == 1 && !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aoy.DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) >= aly)))
+                            if (alw || (RuntimeServices.ToBool(alz) && DiceRoller.Rand(1, 3) == 1 && !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aoy.DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) >= aly)))
                             {
                                 // Two of three rolls, or any roll when noTG is set, choose limbs.
                                 // Otherwise only the torso is used.
-                                if (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 3) < 3 || aoy.noTG)
+                                if (DiceRoller.Rand(1, 3) < 3 || aoy.noTG)
                                 {
                                     if (alw)
                                     {
                                         // The guaranteed case removes 4 to 5 pieces. The random
                                         // case removes 1 to 3.
-                                        alx = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(4, 5);
+                                        alx = (int)DiceRoller.Rand(4, 5);
                                     }
                                     else
                                     {
-                                        alx = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 3);
+                                        alx = (int)DiceRoller.Rand(1, 3);
                                     }
                                     DFEA26_70e7810173927cca4b28112355754a621d182903.DFEA26_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[0] = aoy.HeadBone;
                                     DFEA26_70e7810173927cca4b28112355754a621d182903.DFEA26_9f88b1b8e5441ffb764730b9e141733ed3e3a2b9[0] = aoy.DFEA26_6abac22d5cdb00386db562104d6e46b5ff0cf502;
@@ -595,7 +595,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
                             // actually come off.
                             while (ama < alx)
                             {
-                                amb = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, DFEA26_70e7810173927cca4b28112355754a621d182903.DFEA26_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3 - 1);
+                                amb = (int)DiceRoller.Rand(0, DFEA26_70e7810173927cca4b28112355754a621d182903.DFEA26_5aa3e8d5e54a3130e8fc9bd182867b81d8ff0db3 - 1);
                                 var bone = DFEA26_70e7810173927cca4b28112355754a621d182903.DFEA26_8b7f715829adfa2e5a4c2aee1352a9685655ef1a[amb];
                                 // A scale of 0.01 marks a removed bone, which keeps it from being
                                 // removed twice.
@@ -729,9 +729,9 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
                             }
                             // On a kill, the overkill part is excluded. For example, value -30 and
                             // damage 50 give (50 - 30) / 200 × 100 = 10.
-                            if (!(aoy.DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf >= 0))
+                            if (!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aoy.DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) >= 0))
                             {
-                                amh = Mathf.RoundToInt(UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aoy.totalEnemyExp)) * ((UnityBuiltins.parseFloat(aok) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Mathf.Abs(aoy.DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf))) / UnityBuiltins.parseFloat(aoy.DFEA26_63ecbdea772724dbb4934363c37f86f80b331b59)));
+                                amh = Mathf.RoundToInt(UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aoy.totalEnemyExp)) * ((UnityBuiltins.parseFloat(aok) - Mathf.Abs(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aoy.DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf))) / UnityBuiltins.parseFloat(aoy.DFEA26_63ecbdea772724dbb4934363c37f86f80b331b59)));
                             }
                             DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_77f94b64ea31f0cdd258365e095264c8a87ec235(amh);
                             DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_649e4ef41faaa269b193da35f5e835886225a826(amh);
@@ -788,7 +788,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
                                     {
                                         continue;
                                     }
-                                    amr = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f2d8f864cc31e924c8d52fe31794f7829bec3db9f() + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 2);
+                                    amr = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f2d8f864cc31e924c8d52fe31794f7829bec3db9f() + DiceRoller.Rand(1, 2);
                                     if (amq.animationMesh && amq.animationMesh[amr])
                                     {
                                         amq.animationMesh.CrossFade(amr, 0.1f);
@@ -880,7 +880,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
                             }
                             else if (HasAttribute(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_afd5dc149ccf08237b891fd38788001e08189a99f()) && !(amu > alj) && UnityEngine.Random.Range(0, 100) <= alj / ParseAttribute(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_afd5dc149ccf08237b891fd38788001e08189a99f()))
                             {
-                                amw = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f2d8f864cc31e924c8d52fe31794f7829bec3db9f() + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 2);
+                                amw = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f2d8f864cc31e924c8d52fe31794f7829bec3db9f() + DiceRoller.Rand(1, 2);
                                 // A missing animation ends the routine outright, with no stun.
                                 if (!aoy.animationMesh[amw])
                                 {
@@ -907,7 +907,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
                             // whenever it is at or below 10% of its maximum.
                             if (aok * aop + aox > amx || !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aoy.DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf) > UnityBuiltins.parseFloat(aoy.DFEA26_63ecbdea772724dbb4934363c37f86f80b331b59) * 0.1f))
                             {
-                                amy = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f2d8f864cc31e924c8d52fe31794f7829bec3db9f() + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 2);
+                                amy = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f2d8f864cc31e924c8d52fe31794f7829bec3db9f() + DiceRoller.Rand(1, 2);
                                 if (aoy.animationMesh[amy])
                                 {
                                     aoy.animationMesh.CrossFade(amy, 0.1f);

@@ -250,7 +250,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEngi
                     // The spread angle is drawn from a range four spread units wide and then
                     // shifted down by two, which centres it on zero. A spread of 5 gives an angle
                     // between -10 and +10 degrees.
-                    spreadAngle = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner
+                    spreadAngle = DiceRoller.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner
                             .DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2) * 4) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2) * 2;
                     DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.DFEA26_b88428752ec0965b61b865461ec98de1ec73943e = (int) (DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.DFEA26_af4df9ed23b7e2b17c86ab7d6ef62cd1e782ee1e - DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.DFEA26_1d391719b3894045e00cab9f7939d73c605a8dcd);
                     // Before each pellet the nozzle is turned back to the saved base yaw so the

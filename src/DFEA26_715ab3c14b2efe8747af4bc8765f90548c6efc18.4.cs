@@ -73,7 +73,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 			{
 				// A 0..4×spread draw shifted by 2×spread, so spread 3 gives about -6..6 degrees of
 				// yaw.
-				float w_7 = oTrackers.Rand(0, wShotSpread*4) - wShotSpread * 2;
+				float w_7 = DiceRoller.Rand(0, wShotSpread*4) - wShotSpread * 2;
 				// Restores the base yaw before each pellet so offsets don't add up across pellets.
 				float wYAngle = wYAngle2;
                 Quaternion wQuaternion = gNozz.transform.rotation;

@@ -104,6 +104,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
         if (!DFEA26_b73c479f6746eab8d776def86338b4feed2c819e(state.cnr, direction, damage, force, damageType, crit, originalRange, hitEffect, layerMask, shooter)) yield break;
 
         DFEA26_1a3ada34a87356f40ada75ee7d8d66fe9894d991.Add(state.cnr.collider.transform.root.gameObject);
+        ++currentWeaponHitCount;
         DFEA26_f527b4a2801dedf838381464d14d6613afb5e389 = DFEA26_db29ad5f0cf91f9dc53547bd702b2c3427c44637 - DFEA26_bf550a044ae544e43eebaa3fb9e3a2b0051a042d;
         bool chaining = true;
         Vector3 chainOrigin = state.cnr.point;
@@ -145,7 +146,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
                     // Sorting with a comparer that shares state with the first hit means
                     // candidates are tried in that order. The first one that passes every check
                     // takes the jump, and only one target is hit per jump.
-                    Array.Sort(colliders, new Comparison<Collider>(new od(state).Invoke));
+                    System.Array.Sort(colliders, new Comparison<Collider>(new od(state).Invoke));
                     DFEA26_9a04b6b127c238659c30c4ea713648eaa6751238 = (int)filler2;
                     bool foundTarget = false;
                     for (var j = 0; j < colliders.Length && !foundTarget; j++)
@@ -171,7 +172,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
                         // Hits are sorted so that the walk below meets them in order. The first
                         // root not yet hit decides line of sight: if it is the target, the target
                         // is visible, and any other root blocks the jump.
-                        Array.Sort(hits, new Comparison<RaycastHit>(new oe(state).Invoke));
+                        System.Array.Sort(hits, new Comparison<RaycastHit>(new oe(state).Invoke));
                         DFEA26_db29ad5f0cf91f9dc53547bd702b2c3427c44637 = (int)(DFEA26_e7581e4540461436749a3bd29458fbcfef36f4fb - DFEA26_b88428752ec0965b61b865461ec98de1ec73943e);
 
                         RaycastHit chainHit = new RaycastHit();
@@ -223,6 +224,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
                         // The target is recorded only after damage has been applied, so a rejected
                         // target can still be chosen on a later jump.
                         DFEA26_1a3ada34a87356f40ada75ee7d8d66fe9894d991.Add(target);
+                        ++currentWeaponHitCount;
                         DFEA26_dd1d4bb1510601c8dee80ea090a44c27ccfa0153 = (int)filler5;
 
                         if (showEffects)

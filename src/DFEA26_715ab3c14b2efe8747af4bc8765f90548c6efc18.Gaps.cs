@@ -1,4 +1,4 @@
-// Fields of DFEA26_715ab3c1… that its own code uses and no file declares: the scratch values its
+// Members of DFEA26_715ab3c1… that its own code or its callers use and no file declares: the scratch values its
 // routines shuffle and the state they keep (types taken from their uses).
 using System;
 using System.Collections;
@@ -82,9 +82,13 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 	[NonSerialized]
 	public float oLastAltFire;
 	[NonSerialized]
+	public float sAmmoIndex;
+	[NonSerialized]
 	public int sDefaultSpread;
 	[NonSerialized]
 	public float sFiredShotClone;
+	[NonSerialized]
+	public float sLastWeapon;
 	[NonSerialized]
 	public int sShotCount;
 	[NonSerialized]

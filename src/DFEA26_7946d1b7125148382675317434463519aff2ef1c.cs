@@ -37,9 +37,9 @@ public partial class DFEA26_7946d1b7125148382675317434463519aff2ef1c : MonoBehav
                         player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_accf43874bd32c32517829289b91cacbf1d9168e().DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()), (float)0f, false);
                         player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(explosionEnemyHandlerComponent.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_accf43874bd32c32517829289b91cacbf1d9168e().DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()), 1f, false);
                         DFEA26_63286d38f85ffdb41cb71260d7e6fa10624e436e = 70;
-                        player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
+                        player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().SetWalkSpeed(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
                         DFEA26_863cca35e1116cf1de2e0efb49de3a8e32f96f03 = 89.75f;
-                        player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_6a3fcf2c52407a3454514130c1e1f40822a58103());
+                        player.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().SetRunSpeed(player.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_6a3fcf2c52407a3454514130c1e1f40822a58103());
                         DFEA26_8d48df808664ce394d04130ae22ad8a7f8b21f65 = DFEA26_be9945bb4010dd90a5233a1ac4af86da5f8910f6 + DFEA26_969b08c36d1714f7e148fb68ed7606b00a7c6147;
                     }
                 }
@@ -86,13 +86,13 @@ public partial class DFEA26_7946d1b7125148382675317434463519aff2ef1c : MonoBehav
     public static void DFEA26_95ab4250885e7692b667fbf22488597900f91aab(int seed)
     {
         float marker = 14.75f;
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
         DFEA26_83b2fd5692d0577b643615ccb940fab2a91e1d1b = (int)marker;
         // Subtracts the table length until the cursor fits, at most 1000 times. A seed larger than
         // 1000 table lengths stays out of range.
         for (int attempt = 1; attempt <= 1000; attempt++)
-            if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= Extensions.get_length(DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
-                DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length;
+            if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= Extensions.get_length(DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
+                DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length;
             else
             {
                 break;
@@ -101,14 +101,14 @@ public partial class DFEA26_7946d1b7125148382675317434463519aff2ef1c : MonoBehav
     public static int DFEA26_e560e9013e738db931379919b54b955cbbc74243(int min, int max)
     {
         // Wraps the cursor once so it stays inside the table, provided the seed was reduced first.
-        if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= Extensions.get_length(DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
-            DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length;
+        if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= Extensions.get_length(DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
+            DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length;
         int span = max - min + 1;
         // Maps a table entry into [min, max] with both ends inclusive. With min 2 and max 5, span
         // is 4, so an entry of 11 gives 11 % 4 + 2 = 5. A negative entry yields a result below
         // min.
-        int result = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % span + min;
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        int result = DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % span + min;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
         return result;
     }
     public static float Rand(int min, int max)

@@ -119,11 +119,11 @@ public partial class DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 : MonoBehav
     }
 
     new public static void DFEA26_95ab4250885e7692b667fbf22488597900f91aab(int seed) {
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
         DFEA26_41fc9e9ac1b31d7d0f8d417108b1b65bb12cbfea = 70 - DFEA26_9e18d15f1f44f035cf2209767d6d1450041edf74;
         // Reduces the seed by the array length until it is a valid index, stopping after at most
         // 1000 subtractions, so a very large seed can still end out of range.
-        for (int i = 1; i <= 1000; i++) if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= (UnityScript.Lang.Extensions.get_length((Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9))) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length; else {
+        for (int i = 1; i <= 1000; i++) if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= (UnityScript.Lang.Extensions.get_length((Array)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9))) DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((Array)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length; else {
                 break;
             }
     }

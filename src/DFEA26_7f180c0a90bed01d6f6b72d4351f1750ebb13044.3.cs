@@ -5,12 +5,12 @@ public partial class DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 : MonoBehav
     {
         // Wraps the shared table cursor back by one table length once it runs past the end, so
         // lookups cycle through the table; this assumes the cursor never exceeds twice the length.
-        if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+        if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length) DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
         int range = (max - min + 1);
         // Maps the table entry into [min, max] by remainder; with min 3, max 5 and entry 10, range
         // is 3 and the result is 10 % 3 + 3 = 4. A negative entry would fall below min.
-        int result = ((DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range) + min);
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        int result = ((DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range) + min);
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
         return result;
     }
     public static float Rand(int min, int max)

@@ -22,6 +22,16 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
 		return prefix + name;
 	}
 
+	// Reply handlers that the command dispatch (DFEA26_2d3f259b…) and the number reply
+	// (DFEA26_15c03d38…) call; their bodies are in none of the sources and what they do cannot be
+	// read from their callers, so they do nothing here.
+	static void DFEA26_70c43134db1e02c22444b5de321b12878f26a669(KeyValuePair<List<string>, List<string>> data, object context) {}
+	static void DFEA26_2a606fa365c8f39b4af88d7506e615e50870412b(KeyValuePair<List<string>, List<string>> data, object context) {}
+	static void DFEA26_a6418d07e1b57d2ed996843348c4be608323a1e4(KeyValuePair<List<string>, List<string>> data, object context) {}
+	static void DFEA26_76718366b67884c6f2b15466167921bb9cee17c6(KeyValuePair<List<string>, List<string>> data) {}
+	static void DFEA26_64ba0da8388ef0769d9b90de0655064686ab7044(KeyValuePair<List<string>, List<string>> data, object context) {}
+	static void DFEA26_f7712485cea0b3758a69d052965f08796db46c71(KeyValuePair<List<string>, List<string>> data, int value) {}
+
 	// Scratch fields written by this class's routines.
 	[System.NonSerialized]
 	static int DFEA26_08931dbb0200883f95d6d3c72fce15f432074f95;

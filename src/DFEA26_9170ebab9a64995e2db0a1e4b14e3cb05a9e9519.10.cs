@@ -193,7 +193,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
                                 // Pick an index from 0 to length minus 1. With no spawn points the
                                 // loop below runs zero times, placed stays false, and the default
                                 // or restore branch takes over.
-                                randomIndex = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0,
+                                randomIndex = DiceRoller.Rand(0,
                                           UnityScript.Lang.Extensions.get_length(spawnPoints) - 1);
                                 spawnIndex = 0;
                                 spawnLoopIndex = 0;
@@ -240,7 +240,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
                                 player.transform.position = new Vector3(22f,
                                     0.5f,
                                     28f +
-                                    (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) *
+                                    (DiceRoller.Rand(1, 1000) - 500) *
                                     0.006f);
                                 DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_73d24c6d9a41ad38a8b6fae964822641c6836731 =
                                     DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.DFEA26_e04bad183737dd33051470bc445cb248dc4d9a1d +

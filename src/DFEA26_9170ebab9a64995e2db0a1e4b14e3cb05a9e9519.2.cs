@@ -83,7 +83,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
                 while (ty <= 1)
                 {
                     string blockName = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[x, y, tx, ty];
-                    if (blockLimit > 0 && DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(loadedBlocks, blockName) == -1)
+                    if (blockLimit > 0 && DiceRoller.IndexOf(loadedBlocks, blockName) == -1)
                     {
                         loadedBlocks.Push(blockName);
                         string sceneName = null;
@@ -155,7 +155,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
                             position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                             // Random whole-quarter turn: the call returns 0..3 and times 90 gives
                             // 0, 90, 180 or 270 degrees, turned about this quarter's own pivot.
-                            angle = (int) DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                            angle = (int) DiceRoller.SeededRange(0, 3) * 90;
                             DFEA26_d4600542f18cff75d6cc12803f0eb0c14256649f = (int) 161;
                             pivot = new Vector3(64.8486f, 0, 136.0201f);
                             DFEA26_2e80890d850a891b858c9ba3a2475d577842354e = 75 - DFEA26_06a149eb1394ce72a20ecf7f65aa267b6677cb81;
@@ -181,7 +181,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
                         if (tx == 1 && ty == 0)
                         {
                             position = new Vector3(47.61055f + origin.x, 0.03f, 21.36634f + origin.z);
-                            angle = (int) DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                            angle = (int) DiceRoller.SeededRange(0, 3) * 90;
                             DFEA26_fd9c788fdce807df0ae820af10385551e2759575 = (int) 20 - DFEA26_d4600542f18cff75d6cc12803f0eb0c14256649f;
                             pivot = new Vector3(136.7946f, 0, 136.0201f);
                             DFEA26_c05f39a1db22f082b9a9ac590a177cfd9cd0299a = 65.5f;
@@ -207,7 +207,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
                         if (tx == 0 && ty == 1)
                         {
                             position = new Vector3(-24.5f + origin.x, 0.03f, -50.63365f + origin.z);
-                            angle = (int) DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                            angle = (int) DiceRoller.SeededRange(0, 3) * 90;
                             DFEA26_707ebfdc559b68c05bf851ab6d691ec2a0c8b3e9 = (int) 139;
                             pivot = new Vector3(64.8486f, 0, 63.9866f);
                             DFEA26_c07aff911c7f8ea50eca6557c4fa46ec0b5b39d2 = (int) ((int) (DFEA26_87b95fcce32f98927edc2809465ea4cd20fea919 + DFEA26_abeb693a0fb28f175f74d8c16e5c8ad8520cb31a));
@@ -233,7 +233,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
                         if (tx == 1 && ty == 1)
                         {
                             position = new Vector3(47.61055f + origin.x, 0.03f, -50.63494f + origin.z);
-                            angle = (int) DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                            angle = (int) DiceRoller.SeededRange(0, 3) * 90;
                             DFEA26_25a97062ee4067a68c3efad7f643f7ff4cfa632d = (int) 58;
                             // This quarter's random angle is overwritten here, so a single-quarter
                             // block at (1,1) is always turned 180 degrees.
@@ -267,7 +267,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
                         {
                             position = new Vector3(-24.5f + origin.x, 0.03f, 21.36634f + origin.z);
                             DFEA26_e04bad183737dd33051470bc445cb248dc4d9a1d -= DFEA26_2e80890d850a891b858c9ba3a2475d577842354e;
-                            angle = (int) DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                            angle = (int) DiceRoller.SeededRange(0, 3) * 90;
                             DFEA26_06a149eb1394ce72a20ecf7f65aa267b6677cb81 = (int) fillerC;
                             pivot = new Vector3(100.6f, 0, 100.1f);
                             DFEA26_84787927e9b1a8b351816919753e95e66becdf5a = 11 - DFEA26_2e5d2ab343587e9e0a3ccdecc5d59d683173e070;

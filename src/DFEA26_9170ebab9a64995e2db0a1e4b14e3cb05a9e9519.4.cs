@@ -122,11 +122,11 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
                 break;
             }
             
-            int pick = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, candidates.Count - 1);
+            int pick = (int)DiceRoller.Rand(0, candidates.Count - 1);
             
             // Rotate adds to the rotation the copy already has and turns only about the vertical
             // axis, so every placed copy stays upright.
-            candidates[pick].transform.Rotate(0, DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 360), 0);
+            candidates[pick].transform.Rotate(0, DiceRoller.Rand(0, 360), 0);
             candidates[pick].SetActive(true);
             
             DFEA26_1852285a05051e29f072255f4dbc7a8b2730e543 = DFEA26_25ce083c7fc39d9a81cbf3f6419f3fcab9f61e1d - DFEA26_2719d4ccfea65a4e190f22e21bfbda7ad63a4213;

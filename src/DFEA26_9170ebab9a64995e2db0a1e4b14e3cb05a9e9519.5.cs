@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using System;
 using UnityEngine;
 
-[System.Serializable]
 public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehaviour {
 
 	private static void DFEA26_52222ad880d8a2c7f0c2773ef8b833743b92d0af(System.Object arg1, System.Object arg2, System.Object arg3, System.Object arg4, System.Object arg5) {
@@ -93,7 +92,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 		// multiplying by range/1000 scales it so the offset stays within about half of range to
 		// either side. Example: Rand gives 750 and range is 10. Then (750 - 500) * (10 / 1000) =
 		// 2.5 units. A range of zero always gives an offset of zero.
-		Single a = UnityScript.Lang.UnityBuiltins.parseFloat((Convert.ToInt32((Convert.ToInt32(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000)) - Convert.ToInt32(500))) * (Convert.ToSingle(UnityScript.Lang.UnityBuiltins.parseFloat(range)) / 1000)));
+		Single a = UnityScript.Lang.UnityBuiltins.parseFloat((Convert.ToInt32((Convert.ToInt32(DiceRoller.Rand(1, 1000)) - Convert.ToInt32(500))) * (Convert.ToSingle(UnityScript.Lang.UnityBuiltins.parseFloat(range)) / 1000)));
 		// The height is not taken from obj's own y. It is 0.1 plus obj.yHeightBonus, measured as
 		// an absolute world height. TransformDirection turns the local x offset into obj's rotated
 		// sideways axis, so the offset follows obj's heading and ignores its scale.
@@ -129,7 +128,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 	public virtual new void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e obj, GameObject player, Single range) {
 		// The offset is centred on zero and scaled by range/1000. Example: Rand gives 100 and
 		// range is 20. Then (100 - 500) * 0.02 = -8, which is 8 units to obj's left.
-		Single a = UnityScript.Lang.UnityBuiltins.parseFloat((Convert.ToInt32((Convert.ToInt32(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000)) - Convert.ToInt32(500))) * (Convert.ToSingle(UnityScript.Lang.UnityBuiltins.parseFloat(range)) / 1000)));
+		Single a = UnityScript.Lang.UnityBuiltins.parseFloat((Convert.ToInt32((Convert.ToInt32(DiceRoller.Rand(1, 1000)) - Convert.ToInt32(500))) * (Convert.ToSingle(UnityScript.Lang.UnityBuiltins.parseFloat(range)) / 1000)));
 		Vector3 b = (new Vector3(obj.transform.position.x, (Convert.ToSingle(0.1f) + Convert.ToSingle(obj.yHeightBonus)), obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(a, ((Single)(0)), ((Single)(0)))));
 		DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(b, player, range, obj.transform.eulerAngles.y);
 	}
@@ -161,7 +160,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 	public virtual new void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad obj, GameObject player, Single range) {
 		// The random value is shifted by 500 so that both sides of obj can be chosen. With range 4
 		// the result lies within about 2 units either way.
-		Single a = UnityScript.Lang.UnityBuiltins.parseFloat((Convert.ToInt32((Convert.ToInt32(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000)) - Convert.ToInt32(500))) * (Convert.ToSingle(UnityScript.Lang.UnityBuiltins.parseFloat(range)) / 1000)));
+		Single a = UnityScript.Lang.UnityBuiltins.parseFloat((Convert.ToInt32((Convert.ToInt32(DiceRoller.Rand(1, 1000)) - Convert.ToInt32(500))) * (Convert.ToSingle(UnityScript.Lang.UnityBuiltins.parseFloat(range)) / 1000)));
 		Vector3 b = (new Vector3(obj.transform.position.x, (Convert.ToSingle(0.1f) + Convert.ToSingle(obj.yHeightBonus)), obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(a, ((Single)(0)), ((Single)(0)))));
 		DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(b, player, range, obj.transform.eulerAngles.y);
 	}
@@ -190,7 +189,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 	public virtual new void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, GameObject player, Single range) {
 		// The offset scales linearly with range. Doubling range doubles how far from obj the
 		// player can land.
-		Single a = UnityScript.Lang.UnityBuiltins.parseFloat((Convert.ToInt32((Convert.ToInt32(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000)) - Convert.ToInt32(500))) * (Convert.ToSingle(UnityScript.Lang.UnityBuiltins.parseFloat(range)) / 1000)));
+		Single a = UnityScript.Lang.UnityBuiltins.parseFloat((Convert.ToInt32((Convert.ToInt32(DiceRoller.Rand(1, 1000)) - Convert.ToInt32(500))) * (Convert.ToSingle(UnityScript.Lang.UnityBuiltins.parseFloat(range)) / 1000)));
 		Vector3 b = (new Vector3(obj.transform.position.x, (Convert.ToSingle(0.1f) + Convert.ToSingle(obj.yHeightBonus)), obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(a, ((Single)(0)), ((Single)(0)))));
 		DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(b, player, range, obj.transform.eulerAngles.y);
 	}
@@ -226,7 +225,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 	/// </summary>
 	public virtual new void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj, GameObject player, Single range) {
 		// The offset is centred on zero and scaled by range/1000, as in the other overloads.
-		Single a = UnityScript.Lang.UnityBuiltins.parseFloat((Convert.ToInt32((Convert.ToInt32(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000)) - Convert.ToInt32(500))) * (Convert.ToSingle(UnityScript.Lang.UnityBuiltins.parseFloat(range)) / 1000)));
+		Single a = UnityScript.Lang.UnityBuiltins.parseFloat((Convert.ToInt32((Convert.ToInt32(DiceRoller.Rand(1, 1000)) - Convert.ToInt32(500))) * (Convert.ToSingle(UnityScript.Lang.UnityBuiltins.parseFloat(range)) / 1000)));
 		Vector3 b = (new Vector3(obj.transform.position.x, (Convert.ToSingle(0.1f) + Convert.ToSingle(obj.yHeightBonus)), obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(a, ((Single)(0)), ((Single)(0)))));
 		DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(b, player, range, obj.transform.eulerAngles.y);
 		DFEA26_d4600542f18cff75d6cc12803f0eb0c14256649f = (Convert.ToSingle(93f) - Convert.ToSingle(DFEA26_f340b4134fa5e8d4cf49111cd07325eabb8f46fd));

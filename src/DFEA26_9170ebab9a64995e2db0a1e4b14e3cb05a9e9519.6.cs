@@ -342,7 +342,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
             for (int index = 0; index < mats.Length; index++)
                 for (; ; )
                 {
-                    DFEA26_d115600dd679180437d118115077735c3922ab7c[index] = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, mats.Length - 1);
+                    DFEA26_d115600dd679180437d118115077735c3922ab7c[index] = DiceRoller.SeededRange(0, mats.Length - 1);
                     DFEA26_b345426e9bc8edf7d73e75a0507eebd6ce5149ce = 25.5f - DFEA26_1db4249f10b36d0b52897b7fa3d45bf466d809af;
                     if (!used[DFEA26_d115600dd679180437d118115077735c3922ab7c[index]])
                     {
@@ -359,7 +359,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
             {
                 // Finds where the renderer's current shared material sits in mats. Renderers whose
                 // material is not in the set return -1 and are left unchanged.
-                int materialIndex = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(System.Array)mats, UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial"));
+                int materialIndex = DiceRoller.IndexOf((UnityScript.Lang.Array)(System.Array)mats, UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial"));
                 
                 if (materialIndex > -1)
                 {

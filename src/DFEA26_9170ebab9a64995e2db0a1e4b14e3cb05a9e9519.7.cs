@@ -21,13 +21,13 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 		// The bound and element access go through the Boo runtime, so a renderers value without
 		// "length" fails at run time, not compile time.
 		for (int i = 0; Boo.Lang.Runtime.RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", i, UnityRuntimeServices.GetProperty(renderers, "length"))); i++)
-			if (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1)
+			if (DiceRoller.SeededRange(1, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chance)) == 1)
 			{
-				int materialIndex = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)mats, UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial"));
+				int materialIndex = DiceRoller.IndexOf((UnityScript.Lang.Array)mats, UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial"));
 				// Only renderers whose current shared material is already in mats get swapped; a
 				// result of -1 leaves the renderer untouched.
 				if (materialIndex > -1)
-					Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial", mats[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length(mats) - 1)]);
+					Boo.Lang.Runtime.RuntimeServices.SetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial", mats[DiceRoller.SeededRange(0, UnityScript.Lang.Extensions.get_length(mats) - 1)]);
 			}
 	}
 

@@ -362,10 +362,10 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 						{
 							break;
 						}
-						pick = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, pool.Count - 1);
+						pick = (int)DiceRoller.Rand(0, pool.Count - 1);
 						// Each spawned copy gets a random yaw between 0 and 360 degrees about the
 						// vertical axis.
-						pool[pick].transform.Rotate(0f, DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 360), 0f);
+						pool[pick].transform.Rotate(0f, DiceRoller.Rand(0, 360), 0f);
 						pool[pick].SetActive(true);
 						DFEA26_1852285a05051e29f072255f4dbc7a8b2730e543 = DFEA26_25ce083c7fc39d9a81cbf3f6419f3fcab9f61e1d - DFEA26_2719d4ccfea65a4e190f22e21bfbda7ad63a4213;
 						// This expects a component of this type somewhere under each copy. The
@@ -388,7 +388,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 						DFEA26_fa1bcc0b19f6661a969fe28f27aa24b551d9adc2 = 72.5f;
 						// Counts how many copies are actually spawned, which can be fewer than
 						// spawnCount.
-						owner.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = owner.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 + 1f;
+						owner.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = owner.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 + 1;
 						DFEA26_2719d4ccfea65a4e190f22e21bfbda7ad63a4213 = 144;
 						spawned++;
 					}
@@ -416,7 +416,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 					// previous run are destroyed and the list is cleared, so nothing carries over
 					// between runs. The spawn counter is also reset to 0.
 					exteriorKey = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4528bc1ccefbbff6028810532555bed5eb40f81af());
-					owner.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = 0f;
+					owner.DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 = 0;
 					if (owner.DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count > 0)
 					{
 						clearIndex = 0;

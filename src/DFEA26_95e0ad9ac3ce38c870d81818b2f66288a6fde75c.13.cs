@@ -6,7 +6,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
         // test, so a destroyed object counts as absent. Its amount must be above zero, a settings
         // instance must exist, and that instance must have progress bars switched on. If any check
         // fails, nothing is drawn and GUI.color is left as it was.
-        if ((bool) (UnityEngine.Object) DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b.DFEA26_902f50f1521ae590e8320bfcb9d8b1418246d1bd > 0 && (UnityEngine.Object) GameSettings.instance != (UnityEngine.Object) null && GameSettings.instance.progressBarsOn)
+        if ((bool) (UnityEngine.Object) DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b.searchProgress > 0 && (UnityEngine.Object) GameSettings.instance != (UnityEngine.Object) null && GameSettings.instance.progressBarsOn)
         {
             DFEA26_28799a15c04ab8137d5ecfb9884d8fae3493a526();
             int num = 38;
@@ -33,11 +33,11 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEngi
             // The fill grows by 65.96 per unit less 2 and is capped once it would reach the 197
             // wide track. An amount of 2 gives 129.92, and an amount of 3 gives 195.88, which
             // fails the "less than" test and draws the full 197.
-            if ((double) DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b.DFEA26_902f50f1521ae590e8320bfcb9d8b1418246d1bd * 65.959999084472656 - 2.0 < 195.88000488281251)
+            if ((double) DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b.searchProgress * 65.959999084472656 - 2.0 < 195.88000488281251)
             {
                 // The fill sits 1 px inside the track on the left and 3 px below its top, so a 197
                 // by 2 strip lies within the 200 by 7 track.
-                UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((float) (UnityEngine.Screen.width / 2 - 99.0), (float) (UnityEngine.Screen.height - 36), (float) ((double) DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b.DFEA26_902f50f1521ae590e8320bfcb9d8b1418246d1bd * 65.959999084472656 - 2.0), 2f), (UnityEngine.Texture) barTexture);
+                UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((float) (UnityEngine.Screen.width / 2 - 99.0), (float) (UnityEngine.Screen.height - 36), (float) ((double) DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b.searchProgress * 65.959999084472656 - 2.0), 2f), (UnityEngine.Texture) barTexture);
                 DFEA26_cb757551052619c102790a418baf3f9905426869 = -61.5f;
             }
             else

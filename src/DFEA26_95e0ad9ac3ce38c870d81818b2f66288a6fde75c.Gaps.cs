@@ -6,11 +6,11 @@ using UnityEngine;
 
 public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
 {
-	// State the HUD's routines read and write.
+	// State the HUD's routines read and write. The Colour_ values are the palette HUDManager sets up.
 	[System.NonSerialized]
-	public static Color Colour_status_green;
+	public static Color Colour_status_green = new Color(0.07f, 1f, 0f);
 	[System.NonSerialized]
-	public static Color Colour_white100;
+	public static Color Colour_white100 = new Color(1f, 1f, 1f, 1f);
 	[System.NonSerialized]
 	public static GUISkin hudSkin;
 	[System.NonSerialized]
@@ -42,7 +42,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
 	[System.NonSerialized]
 	public static GameObject DFEA26_2ddb0799f1c262575401311c21f529811d482ead;
 	[System.NonSerialized]
-	public static Color Colour_status_yellow;
+	public static Color Colour_status_yellow = new Color(1f, 0.8f, 0f);
 	[System.NonSerialized]
 	public static Font miniFont;
 	[System.NonSerialized]
@@ -124,7 +124,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
 	[System.NonSerialized]
 	public static List<float> DFEA26_000fa81547bebafca18b31ea5bf9b9191fedc7eb = new List<float>();
 	[System.NonSerialized]
-	public static Color Colour_black;
+	public static Color Colour_black = new Color(0f, 0f, 0f, 0f);
 
 	[System.NonSerialized]
 	public static string DFEA26_3b32a2457ca012c49a3e4b66d479e814cdc9bab2 = string.Empty;

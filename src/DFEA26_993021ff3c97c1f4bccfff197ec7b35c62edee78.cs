@@ -204,7 +204,7 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
         object keyArray = keys;
         if (!(keyArray is string[]))
             keyArray = RuntimeServices.Coerce(keyArray, typeof (string[]));
-        int tokenIndex = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90((string[]) keyArray, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ae36645e2dc5d850fc26fdf51caaf45061e7282df());
+        int tokenIndex = DiceRoller.IndexOf((string[]) keyArray, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ae36645e2dc5d850fc26fdf51caaf45061e7282df());
         // This block runs only when that key is present and its value differs from the configured
         // one. It then also resets two dependent fields.
         if (tokenIndex > -1 && !RuntimeServices.EqualityOperator((object) RuntimeServices.GetSlice(values, string.Empty, new object[] { tokenIndex }), (object) DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4de5b4167051e1a712faa3a4cad333628a4153bbf())))
@@ -213,7 +213,7 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
             keyArray = keys;
             if (!(keyArray is string[]))
                 keyArray = RuntimeServices.Coerce(keyArray, typeof (string[]));
-            int resetIndex = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90((string[]) keyArray, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e6e18600d96d49de5108343ddea7de26dd87fb9bf());
+            int resetIndex = DiceRoller.IndexOf((string[]) keyArray, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e6e18600d96d49de5108343ddea7de26dd87fb9bf());
             if (resetIndex > -1)
             {
                 RuntimeServices.SetSlice(values, string.Empty, new object[] { resetIndex, 0 });
@@ -221,7 +221,7 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
             keyArray = keys;
             if (!(keyArray is string[]))
                 keyArray = RuntimeServices.Coerce(keyArray, typeof (string[]));
-            int defaultIndex = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90((string[]) keyArray, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2ccba17e4bf16a485ac1cbd2583dcd5a326147fdf());
+            int defaultIndex = DiceRoller.IndexOf((string[]) keyArray, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2ccba17e4bf16a485ac1cbd2583dcd5a326147fdf());
             if (defaultIndex > -1)
             {
                 RuntimeServices.SetSlice(values, string.Empty, new object[] { defaultIndex, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_518ab25b18e0364fc749cd401171850ac1161cbef() });
@@ -230,7 +230,7 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
         keyArray = keys;
         if (!(keyArray is string[]))
             keyArray = RuntimeServices.Coerce(keyArray, typeof (string[]));
-        int extraIndex = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90((string[]) keyArray, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a646771bbde2943c3fe5647984c4821ba5bd9f4bf());
+        int extraIndex = DiceRoller.IndexOf((string[]) keyArray, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a646771bbde2943c3fe5647984c4821ba5bd9f4bf());
         if (extraIndex > -1)
         {
             RuntimeServices.SetSlice(values, string.Empty, new object[] { extraIndex, DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f608528dc4ac75ca6060a3a24312a368d5a55035f()) });
@@ -244,14 +244,14 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
                 urlValue = RuntimeServices.Coerce(urlValue, typeof (string));
             // A random number from 0 to 999999 is appended, so repeated attempts of the same
             // request post to different URLs.
-            url = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245((string) urlValue, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9ba5e77813e8aba690c03fcc34e4ba467950a30af(), DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(0, 999999).ToString());
+            url = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245((string) urlValue, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9ba5e77813e8aba690c03fcc34e4ba467950a30af(), DiceRoller.RandInt(0, 999999).ToString());
         }
         else
         {
             object urlValue = url;
             if (!(urlValue is string))
                 urlValue = RuntimeServices.Coerce(urlValue, typeof (string));
-            url = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245((string) urlValue, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_30d203f7a6b1be088a81fec0876c135c78cc5cedf(), DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(0, 999999).ToString());
+            url = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245((string) urlValue, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_30d203f7a6b1be088a81fec0876c135c78cc5cedf(), DiceRoller.RandInt(0, 999999).ToString());
         }
         if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", UnityRuntimeServices.Invoke((object) url, "IndexOf", new object[] { "?", 0 }, typeof (MonoBehaviour)), -1)))
         {
@@ -474,9 +474,9 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
         // Same parameter appending as the queued path: a random number from 0 to 999999, then the
         // shared value, then a suffix, each choosing its form by whether "?" is already present.
         if (requestUrl.IndexOf("?", 0) > -1)
-            requestUrl = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(requestUrl, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9ba5e77813e8aba690c03fcc34e4ba467950a30af(), DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(0, 999999).ToString());
+            requestUrl = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(requestUrl, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9ba5e77813e8aba690c03fcc34e4ba467950a30af(), DiceRoller.RandInt(0, 999999).ToString());
         else
-            requestUrl = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(requestUrl, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_30d203f7a6b1be088a81fec0876c135c78cc5cedf(), DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(0, 999999).ToString());
+            requestUrl = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(requestUrl, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_30d203f7a6b1be088a81fec0876c135c78cc5cedf(), DiceRoller.RandInt(0, 999999).ToString());
         if (requestUrl.IndexOf("?", 0) > -1)
             requestUrl = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(requestUrl, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_63dabab86b54a8ddc6f0e514a4c239d3af47810ff(), DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_5762e1655b61fc5e45eb3cf40fee683c3e7b5c44.ToString());
         else

@@ -7,24 +7,24 @@ public partial class DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20 : UnityEngi
     /// </summary>
     public static void DFEA26_95ab4250885e7692b667fbf22488597900f91aab(int seed) {
         float f = 121.25f;
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
         DFEA26_e03829eb5b6aae6d0543a407e40c06cd15cadb15 = (int) f;
         for (int i = 1;; i++) {
             if (!(i <= 1000)) break;
-            if (!(DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array) DFEA26_560579669cb9d23b541e1220be531652f273f5c9))) {
+            if (!(DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array) DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9))) {
                 break;
             }
-            DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((int) ((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length);
+            DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((int) ((System.Array)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length);
         }
     }
     public static int DFEA26_e560e9013e738db931379919b54b955cbbc74243(int min, int max) {
         // Wraps the position back by one table length before reading.
-        if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array) DFEA26_560579669cb9d23b541e1220be531652f273f5c9)) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((int) ((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length);
+        if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array) DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9)) DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((int) ((System.Array)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length);
         int a = max - min + 1;
         // Maps a table value into min..max inclusive. With min 1 and max 6 the span is 6, so a
         // table value of 17 gives 17 % 6 + 1 = 6.
-        int b = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % a + min;
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        int b = DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % a + min;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
         return b;
     }
     public static float Rand(int min, int max) {

@@ -17,22 +17,22 @@ public class DFEA26_ba639b0807de097a4568dce655e7909740a74084 : UnityEngine.MonoB
     public static void DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, int value, object extra) {
         // encodeFactor starts at 1, which marks it as not yet chosen, so the random factor is
         // picked once on the first write and then shared by every later encode and decode.
-        if (encodeFactor == 1) encodeFactor = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 999);
+        if (encodeFactor == 1) encodeFactor = (int)DiceRoller.Rand(2, 999);
         // Example: value 5 with factor 10 is stored as 60, and the read path reverses it as (60 -
         // 10) / 10 = 5. The +1 keeps a zero from being stored as zero.
         value = (value + 1)*encodeFactor;
         DFEA26_08a9e8c65d9ad3afdd3e728e8db7a3bab13425fe(key, value, extra);
     }
     public static void DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, float value, object extra) {
-        if (encodeFactor == 1) encodeFactor = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 999);
+        if (encodeFactor == 1) encodeFactor = (int)DiceRoller.Rand(2, 999);
         value = (value + 1)*encodeFactor;
         DFEA26_08a9e8c65d9ad3afdd3e728e8db7a3bab13425fe(key, value, extra);
     }
     public static void DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, string value, object extra) {
-        if (encodeFactor == 1) encodeFactor = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(2, 999);
+        if (encodeFactor == 1) encodeFactor = (int)DiceRoller.Rand(2, 999);
         // Numeric strings get the same arithmetic encoding as int and float. Other strings go
         // through a separate transform, which the read path has to mirror.
-        if (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(value)) {
+        if (DiceRoller.IsNumeric(value)) {
             double a = System.Convert.ToDouble(value) + 1;
             a *= encodeFactor;
             value = a.ToString();
@@ -51,7 +51,7 @@ public class DFEA26_ba639b0807de097a4568dce655e7909740a74084 : UnityEngine.MonoB
         // A key that was never committed yields a fallback string instead of null.
         if (!savedValues.TryGetValue(key, out value)) result = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_efdca6709645d9cbcd6893e8b8d8abf6c0074f34f();
         else {
-            if (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02(value)) {
+            if (DiceRoller.IsNumeric(value)) {
                 // This only undoes the numeric encoding correctly while encodeFactor is the same
                 // value that was used when the entry was written.
                 value = ((System.Convert.ToDouble(value) - encodeFactor) / encodeFactor).ToString();

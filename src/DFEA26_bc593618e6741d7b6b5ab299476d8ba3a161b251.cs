@@ -54,7 +54,7 @@ public class DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 		bones [ i ].gameObject.tag = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1ef043dc397024f8b7f3cba1c3a47c8d70b687daf ();
 				}
 				
-				haltComponent = ( DFEA26_1ca57e185140c7aa9f55582814beecb7a8f01c76 ) GetComponent ( typeof ( DFEA26_1ca57e185140c7aa9f55582814beecb7a8f01c76 ) ) ;
+				haltComponent = ( Landface ) GetComponent ( typeof ( Landface ) ) ;
 		
 		bodyRenderer = body.GetComponent<Renderer>();
 if ( ragdollIsProp )
@@ -131,8 +131,8 @@ if ( ObjectPoolManager.instance != null  )
 				{ Boo.Lang.Runtime.RuntimeServices.SetProperty(haltComponent, "rigidbodiesToHalt", bones);
 				}
 				else if ( 		DFEA26_e1474f9b35ad377c4f787314444e50025e2fe386 != DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_cd2701f62a2ea8e26d26c660c13cac86b164ce6df()  )
-				{ DFEA26_1ca57e185140c7aa9f55582814beecb7a8f01c76 handle = gameObject.AddComponent<DFEA26_1ca57e185140c7aa9f55582814beecb7a8f01c76>();
-bones[0].gameObject.gameObject.AddComponent<DFEA26_1ca57e185140c7aa9f55582814beecb7a8f01c76>();
+				{ Landface handle = gameObject.AddComponent<Landface>();
+bones[0].gameObject.gameObject.AddComponent<Landface>();
 				handle.rigidbodiesToHalt = bones;
 				}
 			}
@@ -160,7 +160,7 @@ yield return new WaitForSeconds ( ( float ) 3 );
 					// The picked index runs from 0 to bones.Count - 1, so bone 0 can be pushed a
 					// second time and the same bone can be picked twice. A null entry at the
 					// picked slot is skipped, but bone 0 is never null-checked.
-					float boneIndex = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, bones.Count - 1);
+					float boneIndex = DiceRoller.Rand(0, bones.Count - 1);
 					if (bones[(int)boneIndex]) bones[(int)boneIndex].AddForce(force * multiplier);
 				}
 			}
@@ -171,7 +171,7 @@ yield return new WaitForSeconds ( ( float ) 3 );
 				for (var n = 1; n <= extraBones; n++) {
 					// Matches the method above but with the multiplier fixed at 2: bone 0 gets
 					// force*2 and two randomly picked bones get force*2 each.
-					float boneIndex = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, bones.Count - 1);
+					float boneIndex = DiceRoller.Rand(0, bones.Count - 1);
 					if (bones[(int)boneIndex]) bones[(int)boneIndex].AddForce(force * 2);
 				}
 			}

@@ -211,7 +211,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
             // Random jitter keeps repeated crossings from landing on the same spot. For Rand
             // results 1..1000 the offset runs from (1-500)*0.006 = -2.994 to (1000-500)*0.006 =
             // 3.0. For example, z = 150 snaps to 172, and Rand = 750 gives 172 + 1.5 = 173.5.
-            z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, ((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, ((DiceRoller.Rand(1, 1000) - 500) * 0.006f));
             // Enters the eastern neighbour at x = 20, facing 90. That is inside the 13..189 band,
             // so the arrival position does not trip the west edge check again.
             DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(1, 0, 20, z, 90);
@@ -223,7 +223,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
                 z = 172;
             else
                 z = 28;
-            z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, ((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, ((DiceRoller.Rand(1, 1000) - 500) * 0.006f));
             // Mirror of the east case: the western neighbour is entered at x = 182, facing 270,
             // still below the 189 trigger.
             DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(-1, 0, 182, z, 270);
@@ -236,7 +236,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
                 x = 172;
             else
                 x = 28;
-            x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, ((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, ((DiceRoller.Rand(1, 1000) - 500) * 0.006f));
             // The grid step is my = -1 here. Entry is at z = 20, facing 0.
             DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, -1, x, 20, 0);
             DFEA26_cb78d36a40866b04d6a0db785e9e4a0e5501da4b = (int)first;
@@ -258,7 +258,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
                     x = 172;
                 else
                     x = 28;
-                x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, ((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+                x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, ((DiceRoller.Rand(1, 1000) - 500) * 0.006f));
                 // The grid step is my = +1, with entry at z = 182, facing 180.
                 DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, 1, x, 182, 180);
                 DFEA26_aae6a098c220b6801f39561b1bffcfe6b8392c00 = (int)second;
@@ -271,7 +271,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
             // 20..180 inclusive, using Mathf's int overload.
             if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189)))
             {
-                z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, ((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+                z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, ((DiceRoller.Rand(1, 1000) - 500) * 0.006f));
                 DFEA26_aae6a098c220b6801f39561b1bffcfe6b8392c00 = (int)third;
                 DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(1, 0, 15, z, 90);
                 DFEA26_5f4f8b12cab18919ecf89658bf31e9b8718d50b9 = 71.75f;
@@ -282,7 +282,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
             }
             else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13)))
             {
-                z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, ((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+                z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, ((DiceRoller.Rand(1, 1000) - 500) * 0.006f));
                 DFEA26_cfbac4ea466c0ecb8f3eaf417d16104a206edbe5 = (int)fourth;
                 DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(-1, 0, 185, z, 270);
                 DFEA26_91426f48f56c09f62828557db15dcb7ddef59f6a += DFEA26_302cf4b1d5702aa43d52c02b317e57d216c402d3;
@@ -293,7 +293,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
             }
             else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189)))
             {
-                x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, ((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+                x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, ((DiceRoller.Rand(1, 1000) - 500) * 0.006f));
                 DFEA26_a93d7ffd93c9fff970b9ae1992a30279401e0ff6 = DFEA26_91426f48f56c09f62828557db15dcb7ddef59f6a - DFEA26_a2a2c7685292880604925f0819aeebfaa4bb913f;
                 DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, -1, x, 15, 0);
                 DFEA26_da22e60d5a42866f44675ae00f6de87f9e24b247 = -19.75f;
@@ -304,7 +304,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
             }
             else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13)))
             {
-                x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, ((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+                x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, ((DiceRoller.Rand(1, 1000) - 500) * 0.006f));
                 DFEA26_7a17a0a0bc47925419bab063a3fa765981d30115 = DFEA26_9e7617d71edf803ff7e0ba3fd9e8839875968e2d + DFEA26_343bb98c16749cf51145ee9e90ba75bcc37ed708;
                 DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, 1, x, 185, 180);
                 DFEA26_563e7d9458f24a5fb4bac158924ff8f25a4a9f5d = (DFEA26_beafa43d7a1fa8c14b27f01fee536eafe23311d5 - DFEA26_beafa43d7a1fa8c14b27f01fee536eafe23311d5);

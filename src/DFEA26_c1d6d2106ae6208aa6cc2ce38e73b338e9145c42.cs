@@ -88,7 +88,7 @@ public partial class DFEA26_c1d6d2106ae6208aa6cc2ce38e73b338e9145c42 : UnityEngi
             ((UnityEngine.AudioSource)GetComponent(typeof(UnityEngine.AudioSource))).volume =
                 DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
             ((UnityEngine.AudioSource)GetComponent(typeof(UnityEngine.AudioSource))).pitch =
-                0.8f + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
+                0.8f + DiceRoller.Rand(0, 4) * 0.1f;
             DFEA26_4c123a2cce073ff576a8333141e68fb2873ba3de = (int)b;
             ((UnityEngine.AudioSource)GetComponent(typeof(UnityEngine.AudioSource))).Play();
             DFEA26_cf1364c7e8decea56723d8488c6d33d44f448fc4 = 62f + DFEA26_5f2ee616b90c679a37cdeaf0d9a103a2a24fe015;
@@ -115,7 +115,7 @@ public partial class DFEA26_c1d6d2106ae6208aa6cc2ce38e73b338e9145c42 : UnityEngi
         if (
             other.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8af36dad8ef21d1cbac5e7f976073a224a9135e8f())
             && !other.isTrigger
-            && DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4,
+            && DiceRoller.IndexOf(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4,
                 other.gameObject) == -1)
         {
             DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Push(other.gameObject);

@@ -7,7 +7,6 @@ using UnityEngine;
 using RuntimeServices = Boo.Lang.Runtime.RuntimeServices;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
-[Serializable()]
 public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehaviour
 {
     /// <summary>
@@ -246,10 +245,10 @@ public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehav
     /// </summary>
     public static void DFEA26_95ab4250885e7692b667fbf22488597900f91aab(int seed)
     {
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
         DFEA26_1cc7dc10890ea946efd116e3b166e1e8ea6baa0a = DFEA26_415edb344bf757509026560d4ea2773cfe84ed44 + DFEA26_c7459c88040b41e3ba79245495f49299b3de22ee;
         for (int attempt = 1; attempt <= 1000; attempt++)
-            if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+            if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length) DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
             else
             {
                 break;
@@ -277,12 +276,12 @@ public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehav
     {
         // The cursor wraps back by one table length, so reads cycle through the table in a fixed
         // order.
-        if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+        if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length) DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
         int range = max - min + 1;
         // With a table value of 17, min = 1 and max = 6, the range is 6, so 17 % 6 + 1 = 6. The
         // same seed always yields the same sequence.
-        int result = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        int result = DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
         return result;
     }
 

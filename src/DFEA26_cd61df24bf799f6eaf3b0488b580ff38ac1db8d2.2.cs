@@ -139,11 +139,11 @@ public partial class DFEA26_cd61df24bf799f6eaf3b0488b580ff38ac1db8d2 : MonoBehav
         start = (float)167.25;
         int startInt;
         startInt = ((int)(float)start);
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
         // 167.25 truncates to 167.
         DFEA26_b6d427e45e932f7b23d5706bcd66bf088b4c78f7 = startInt;
         for (int attempt = 1; attempt <= 1000; attempt++)
-            if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= Extensions.get_length(DFEA26_560579669cb9d23b541e1220be531652f273f5c9)) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+            if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= Extensions.get_length(DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9)) DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
             else
             {
                 {
@@ -160,12 +160,12 @@ public partial class DFEA26_cd61df24bf799f6eaf3b0488b580ff38ac1db8d2 : MonoBehav
     public static int DFEA26_e560e9013e738db931379919b54b955cbbc74243(int min, int max)
     {
         // The index is wrapped before it is read, so reaching the table length starts over at 0.
-        if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= Extensions.get_length(DFEA26_560579669cb9d23b541e1220be531652f273f5c9)) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+        if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= Extensions.get_length(DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9)) DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
         int num;
         num = max - min + 1;
         int result;
-        result = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % num + min;
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        result = DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % num + min;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
         return result;
     }
 }

@@ -43,7 +43,7 @@ DFEA26_4f2a2812d17721c75ca0e67afcba9307701ba837 = -25.5f;
 if ((bool)((AudioSource)(AudioSource)(System.Object)(this).GetComponent(typeof(AudioSource))))
 {
 ((AudioSource)(AudioSource)(System.Object)(this).GetComponent(typeof(AudioSource))).volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);
-((AudioSource)(AudioSource)(System.Object)(this).GetComponent(typeof(AudioSource))).pitch = (float)(0.8f+DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0,4)*0.1f);
+((AudioSource)(AudioSource)(System.Object)(this).GetComponent(typeof(AudioSource))).pitch = (float)(0.8f+DiceRoller.Rand(0,4)*0.1f);
 DFEA26_f04a511e112a39d67217b96a3be22cdd68bf8979 = 52-DFEA26_aca305d42426fa6338ca5654de31e291563e91c6;
 ((AudioSource)(AudioSource)(System.Object)(this).GetComponent(typeof(AudioSource))).Play();
 DFEA26_aff02d92401f4e3542150739882c96380fd2b979 = (int)scratch;
@@ -62,7 +62,7 @@ public void OnTriggerStay(Collider other) {
 if (doHitTimes == 0) return;
 // Only non-trigger colliders with the tag that are not already listed are added, so a body
 // touching for several steps is stored once.
-if (other.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8af36dad8ef21d1cbac5e7f976073a224a9135e8f())&&!other.isTrigger&&DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4,(System.Object)other.gameObject)==-1){{DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Push((System.Object)other.gameObject);
+if (other.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8af36dad8ef21d1cbac5e7f976073a224a9135e8f())&&!other.isTrigger&&DiceRoller.IndexOf(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4,(System.Object)other.gameObject)==-1){{DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Push((System.Object)other.gameObject);
 DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308.Push((System.Object)true);
 DFEA26_a5c8f91a04a3686913c1280403b5c228dcd99313 = (110);
  }}
@@ -106,9 +106,9 @@ public void Awake() {
 public static void DFEA26_4c0da3b8a69df208c17817b11463550364be86a5() {
 }
 public static void DFEA26_95ab4250885e7692b667fbf22488597900f91aab(int seed) {float scratch = 72.75f;
-DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
 DFEA26_a6353378011e7dc9b9ad9942af0683f541769b28 = (int)scratch;
 // Folds the seed into the range below the length by repeated subtraction, e.g. seed 23 with length
 // 10 becomes 13 then 3; after 999 passes it stops even if still out of range.
-for (int attempt = (1); ((float)(attempt)) < (1000); attempt++)if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length(DFEA26_560579669cb9d23b541e1220be531652f273f5c9)) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= UnityScript.Lang.Extensions.get_length(DFEA26_560579669cb9d23b541e1220be531652f273f5c9); else { break; }}
+for (int attempt = (1); ((float)(attempt)) < (1000); attempt++)if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length(DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9)) DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= UnityScript.Lang.Extensions.get_length(DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9); else { break; }}
 }

@@ -14,12 +14,12 @@ public partial class DFEA26_d485a3ba65f28c82f297da01de3b84fd6af3a032 : MonoBehav
     {
         // Wraps the shared cursor by one table length so it stays a valid index; this assumes it
         // never runs more than one length past the end.
-        if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+        if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length) DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
         var a = max - min + 1;
         // The modulo keeps the pick within min..max, e.g. a table value of 17 with min 1, max 6
         // gives 17 % 6 + 1 = 6. A negative table value would give a result below min.
-        var b = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % a + min;
-        ++DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+        var b = DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % a + min;
+        ++DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
         return b;
     }
 

@@ -5,17 +5,17 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEngi
     {
         // The table cursor wraps by subtracting the length once, so it stays in range only if it
         // is at most one full length past the end.
-        if ((DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length(((System.Array)(DFEA26_560579669cb9d23b541e1220be531652f273f5c9)))))
+        if ((DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length(((System.Array)(DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9)))))
         {
-            DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 - ((System.Array)(DFEA26_560579669cb9d23b541e1220be531652f273f5c9)).Length);
+            DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 - ((System.Array)(DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9)).Length);
         }
         int range = ((max - min) + 1);
         // The table value modulo range, shifted by min, gives a result in [min, max] only for
         // non-negative table values. Example: value 17, min 3, max 7 gives range 5 and 17 % 5 + 3
         // = 5. A negative table value can fall below min, and max < min makes range zero or
         // negative.
-        int val = ((DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range) + min);
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        int val = ((DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range) + min);
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
         return val;
     }
     

@@ -1,6 +1,8 @@
 // Members that callers use on the player class DFEA26_d7e1592b... and that no file declares: the
 // getters of its own Rigidbody and of its DFEA26_3ee1b133... component. Each fills the class's
 // private field for that component on first use (nothing else assigns those fields) and returns it.
+// DFEA26_05ae5126 returns the body's animation component, animationControl (the male and female
+// bodies, walk and run speed), found on the player's object the same way.
 using UnityEngine;
 
 public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163
@@ -15,5 +17,22 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163
     {
         if (!DFEA26_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4) DFEA26_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4 = GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
         return DFEA26_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4;
+    }
+
+    [System.NonSerialized]
+    private animationControl bodyAnimation;
+
+    public virtual animationControl DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863()
+    {
+        if (!bodyAnimation) bodyAnimation = GetComponent<animationControl>();
+        return bodyAnimation;
+    }
+
+    // The player's table of masked keys that DFEA26_3ee1b133… checks before it records a speed or
+    // stat (a key present blocks the recording unless forced). Of the class's three tables that
+    // nothing else reads, the first; no code of the sources adds to any of them.
+    public virtual System.Collections.Generic.Dictionary<string, string> DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65()
+    {
+        return DFEA26_83ba97bc8c6a14b95e4d336eb946012552f5c960;
     }
 }

@@ -287,7 +287,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 			seed = DFEA26_0a3e39b7f9d236f05495eac2a9382daea37a3b65;
 			DFEA26_0a3e39b7f9d236f05495eac2a9382daea37a3b65++;
 		}
-		DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_95ab4250885e7692b667fbf22488597900f91aab( seed );
-		return choices[ DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 0, choices.Length - 1 ) ];
+		DiceRoller.SetSeed( seed );
+		return choices[ DiceRoller.SeededRange( 0, choices.Length - 1 ) ];
 	}
 }

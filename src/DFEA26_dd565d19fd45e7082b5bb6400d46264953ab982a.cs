@@ -42,13 +42,13 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a : UnityEngi
 
     public static void DFEA26_95ab4250885e7692b667fbf22488597900f91aab(int seed)
     {
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
         DFEA26_879b8731d4e7f772992b4985f35beba2df50ef9f = 28f;
         // Wraps the seed into the table's index range by repeated subtraction, capped at 1000
         // rounds; a seed of 2500 with a table of 1000 ends at 500.
         for (var i = 1; i <= 1000; i++)
-            if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length)
-                DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+            if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length)
+                DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
             else
                 break;
     }
@@ -57,13 +57,13 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a : UnityEngi
     {
         // Only one wrap is done per call, so the index must already be below twice the table
         // length.
-        if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length)
-            DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+        if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length)
+            DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
         var range = max - min + 1;
         // With min 3 and max 5 the range is 3, so a table entry of 10 gives 10 % 3 + 3 = 4; a
         // negative entry would give a result below min.
-        var result = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        var result = DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
         return result;
     }
 

@@ -70,7 +70,7 @@ public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehav
             audioComponent.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
             // The pitch is stepped by 0.1 from a base of 0.8. For example, Rand returning 2 gives
             // 1.0.
-            audioComponent.pitch = 0.8f + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
+            audioComponent.pitch = 0.8f + DiceRoller.Rand(0, 4) * 0.1f;
             DFEA26_f9f33203ac43591579b84f6edfd354fb514fcd86 = 70;
             audioComponent.Play();
             DFEA26_b812b78e03bd5fb994eea5d4a7e1d7b3691d6367 = (int)seedD;

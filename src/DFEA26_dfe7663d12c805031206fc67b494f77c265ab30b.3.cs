@@ -1,7 +1,6 @@
 using System.Collections;
 using UnityEngine;
 using UnityScript.Lang;
-[System.Serializable]
 public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehaviour
 {
 	public virtual void DFEA26_81d6432059bc89707f4622d2b5492da6f96907bd()
@@ -135,14 +134,14 @@ public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehav
 	}
 	public static void DFEA26_95ab4250885e7692b667fbf22488597900f91aab(int seed)
 	{
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+		DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
 		int attempt;
 		// Brings the seed into the table's index range by repeated subtraction, for at most 1000
 		// passes. With a length of 100, a seed of 250 becomes 150 and then 50.
 		for(attempt = 1; attempt <= 1000; attempt++)
 		{
-			if(DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
-				DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+			if(DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
+				DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
 			else
 			{
 				break;
@@ -154,13 +153,13 @@ public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehav
 	{
 		// The cursor grows by one per call, so a single subtraction of the table length brings it
 		// back to the start.
-		if(DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
-			DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+		if(DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
+			DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
 		int result;
 		// Picks the table entry at the cursor, folds it into min..max and advances the cursor.
 		// With min 2, max 5 and entry 9, the span is 4 and the result is 9 % 4 + 2 = 3.
-		result = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % (max - min + 1) + min;
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+		result = DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % (max - min + 1) + min;
+		DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
 		return result;
 	}
 }

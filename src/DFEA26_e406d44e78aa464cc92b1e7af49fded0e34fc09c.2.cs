@@ -5,10 +5,8 @@ using System.Collections.Generic;
 [System.Serializable]
 public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c : MonoBehaviour
 {
-    [System.Serializable]
     internal sealed partial class jy : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
-        [System.Serializable]
         internal sealed partial class jz : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
             public override bool MoveNext()

@@ -2,14 +2,14 @@ public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c : UnityEngi
 {
 	public static  void DFEA26_95ab4250885e7692b667fbf22488597900f91aab( int seed )
 	{
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+		DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
 		DFEA26_23754908272d21983e2c2e751929e63f7afe02e5 = 19 - DFEA26_0eb267c97b1484bff54aaa42b0025dc60c539e22;
 		// Subtracts the table length until the seed lies inside the table, stopping after 1000
 		// passes. A seed of 2500 with a table of 1000 becomes 500.
 		for ( int i = 1;i <= 1000; i++ )
 		{
-			if ( DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)( DFEA26_560579669cb9d23b541e1220be531652f273f5c9 )) ) {
-				DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)( DFEA26_560579669cb9d23b541e1220be531652f273f5c9 )).Length;
+			if ( DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)( DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9 )) ) {
+				DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)( DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9 )).Length;
 			}
 			else
 			{
@@ -28,12 +28,12 @@ public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c : UnityEngi
 	{
 		// Wraps the cursor only once, so callers rely on the seed step having already brought it
 		// inside the table.
-		if ( DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)( DFEA26_560579669cb9d23b541e1220be531652f273f5c9 )) ) {
-			DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)( DFEA26_560579669cb9d23b541e1220be531652f273f5c9 )).Length;
+		if ( DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)( DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9 )) ) {
+			DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)( DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9 )).Length;
 		}
 		int delta = max - min + 1;
-		int result = (int)(DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % delta + min);
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+		int result = (int)(DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % delta + min);
+		DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
 		return result;
 	}
 	

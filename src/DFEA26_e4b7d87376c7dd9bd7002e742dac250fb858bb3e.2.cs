@@ -2,7 +2,6 @@ using System;
 using Boo.Lang.Runtime;
 using UnityEngine;
 
-[Serializable]
 public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehaviour
 {
     /// <summary>
@@ -20,9 +19,9 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
         setupStepCounter++;
         noise01 = 41f;
 
-        if ((bool)attackEmitter)
+        if ((bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e)
         {
-            Renderer component = attackEmitter.GetComponent<Renderer>();
+            Renderer component = DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.GetComponent<Renderer>();
             // Swaps in a fallback shader when the emitter's material cannot render on this device.
             if (!component.material.shader.isSupported)
             {
@@ -61,23 +60,23 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
             noise14 - noise15;
 
         // The emitter stays off until an attack turns it on.
-        if ((bool)attackEmitter)
-            attackEmitter.emit = false;
+        if ((bool)DFEA26_d376247830ec781d5fcc59fde63715118ec6704e)
+            DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.emit = false;
 
-        fadeComp = GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
+        DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377 = GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
         noise09 = 7.75f;
         movementComp = GetComponent<DFEA26_010e10534a83a53423bfc440a185aa5731373c0f>();
         noise16 = 24.5f;
-        animationComp = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+        DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
         noise17 = 81;
         helperComp = GetComponent<DFEA26_c2f9b4cd483174cdbcf211d98d6b130366122d68>();
         noise05 = 36 - noise18;
         body = GetComponent<Rigidbody>();
         noise19 = (int)seedA;
 
-        if ((bool)animationComp)
+        if ((bool)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1)
         {
-            animationMesh = animationComp.animationMesh;
+            animationMesh = DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.animationMesh;
             noise08 = 54 - noise07;
         }
 
@@ -224,11 +223,11 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
             noise06 = 55;
         }
 
-        if ((bool)fadeComp)
+        if ((bool)DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377)
         {
-            fadeAlpha = fadeComp.fadeAlpha;
+            fadeAlpha = DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
             noise17 = (int)seedD;
-            fadeDirection = fadeComp.fadeDirection;
+            fadeDirection = DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.fadeDirection;
             noise18 = (int)seedE;
         }
 

@@ -127,15 +127,15 @@ if ((((bool)(((UnityEngine.TrackedReference)animationMesh[DFEA26_2fa4c68548e9e9e
 // its initial value.
 while (i <= 100){
 #line 188 "./Assets/Resources/AI/ProtoAIHead.js"
-if ((bool)(((UnityEngine.TrackedReference)animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520])) && DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 3) == 1){
+if ((bool)(((UnityEngine.TrackedReference)animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520])) && DiceRoller.Rand(1, 3) == 1){
 #line 188 "./Assets/Resources/AI/ProtoAIHead.js"
 anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;}
 #line 189 "./Assets/Resources/AI/ProtoAIHead.js"
-if ((bool)(((UnityEngine.TrackedReference)animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32])) && (attPreset.leftArmDamage == 0) && DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 3) == 1){
+if ((bool)(((UnityEngine.TrackedReference)animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32])) && (attPreset.leftArmDamage == 0) && DiceRoller.Rand(1, 3) == 1){
 #line 189 "./Assets/Resources/AI/ProtoAIHead.js"
 anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;}
 #line 190 "./Assets/Resources/AI/ProtoAIHead.js"
-if ((bool)(((UnityEngine.TrackedReference)animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11])) && (attPreset.rightArmDamage == 0) && DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 3) == 1){
+if ((bool)(((UnityEngine.TrackedReference)animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11])) && (attPreset.rightArmDamage == 0) && DiceRoller.Rand(1, 3) == 1){
 #line 190 "./Assets/Resources/AI/ProtoAIHead.js"
 anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;}
 #line 190 "./Assets/Resources/AI/ProtoAIHead.js"
@@ -501,11 +501,11 @@ if (!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e
 #line 400 "./Assets/Resources/AI/ProtoAIHead.js"
  DFEA26_7a2ecdf1d38f6c0d0b00b937bb9271533f31e78a = 47 + DFEA26_36a2d48a1a8d8583952688af903b537369ed8bda;
 #line 401 "./Assets/Resources/AI/ProtoAIHead.js"
- playerScript.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_249a84a71416bdc701871df3c2687d271006a32b(playerScript.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
+ playerScript.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().SetWalkSpeed(playerScript.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
 #line 402 "./Assets/Resources/AI/ProtoAIHead.js"
  DFEA26_2166ae25e2a942741163414b28632d5fda04c643 = 49.5f - DFEA26_780bb347f298389217de904b182d24ab529a8df3;
 #line 403 "./Assets/Resources/AI/ProtoAIHead.js"
- playerScript.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_6f840e8e27f10c3f83f01d88b5cee95fecd79246(playerScript.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_6a3fcf2c52407a3454514130c1e1f40822a58103());
+ playerScript.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().SetRunSpeed(playerScript.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_6a3fcf2c52407a3454514130c1e1f40822a58103());
 #line 404 "./Assets/Resources/AI/ProtoAIHead.js"
 DFEA26_4eceb25cc9c5e03844434504b49cf36da2849038 = (int)czg;
 #line 405 "./Assets/Resources/AI/ProtoAIHead.js"

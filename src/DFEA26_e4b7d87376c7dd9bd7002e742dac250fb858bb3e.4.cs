@@ -192,16 +192,16 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
 	/// </summary>
 	public static void SetSeed(int seed)
 	{
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = (int) seed;
+		DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = (int) seed;
 		DFEA26_13144e6a946cb7ba09a12e279ee52aa7fbe85724 = (float)98f - DFEA26_f53231d8046794c71495158117f9a222e939e050;
 		// Subtracting instead of taking a remainder keeps a seed already inside the table
 		// unchanged. With a table of 100 entries, a seed of 250 ends at 50 after two passes.
 		for (var attempt = 1; attempt <= 1000; attempt++)
 		{
-			if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >=
-			    Extensions.get_length(DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
-				DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -=
-					DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+			if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >=
+			    Extensions.get_length(DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
+				DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -=
+					DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
 			else
 			{
 				break;
@@ -255,8 +255,8 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
 	/// </summary>
 	public static int NextSeeded(int min, int max)
 	{
-		if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= Extensions.get_length(DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
-			DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+		if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= Extensions.get_length(DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
+			DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
 		// The range is inclusive of max, hence the plus one. For min 1 and max 6 the range is 6,
 		// and a table entry of 17 gives 17 % 6 + 1 = 6.
 		int range = 
@@ -267,9 +267,9 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
 		// throws.
 		var result = 
 			(int)
-			(DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min);
+			(DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min);
 		// The index advances after the read, so the next call uses the following entry.
-		DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+		DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
 		return result;
 	}
 

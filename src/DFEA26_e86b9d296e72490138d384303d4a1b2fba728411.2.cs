@@ -13,7 +13,7 @@ public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : UnityEngi
     public static void SetSeed(int seed)
     {
         float result = 40.75f;
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
         // Truncates 40.75 to 40.
         DFEA26_86d9268ce163cb0a9aa66e852313120fe768d697 = (int)result;
         int attempt = 1;
@@ -21,9 +21,9 @@ public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : UnityEngi
         {
             // Wraps the seed back into the table by subtracting its length, at most 1000 times; a
             // seed of length*1000 or more stays out of range. A negative seed is never raised.
-            if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
+            if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
             {
-                DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+                DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
             }
             else
             {
@@ -37,17 +37,17 @@ public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : UnityEngi
     {
         // Only one subtraction happens here, so the index must already be less than twice the
         // table length.
-        if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
+        if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
         {
-            DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+            DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
         }
         int range = max - min + 1;
         // Seed-driven draw: with min 1, max 6, range is 6 and a table value of 17 gives 17 % 6 + 1
         // = 6. A negative table value gives a result below min.
-        int result = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
+        int result = DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
         // Advances so each call reads the next table entry, making the sequence repeatable for a
         // given seed.
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
         return result;
     }
 

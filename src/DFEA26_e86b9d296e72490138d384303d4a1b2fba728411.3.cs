@@ -37,7 +37,7 @@ public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBehav
 				buy = 5;
 				// Only the first five hit targets count toward the damage share, so with eight
 				// targets buz is 5, not 8.
-				buz = Mathf.Min(bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count, buy);
+				buz = Mathf.Min(bvq.hitObjects.Count, buy);
 				// A unique attribute can override the damage share. It is a colon-separated list
 				// indexed by target count, so "1:0.6:e" gives 0.6 for two targets and an even
 				// split, 1/3, for three.
@@ -68,8 +68,8 @@ public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBehav
 					DFEA26_e86b9d296e72490138d384303d4a1b2fba728411.DFEA26_9eceb6c38bc682efeed8e5e11bc9d4d03341d3f6 = -77.5f;
 				}
 				// The count passed to the weapon is capped at five, the same as buy.
-				if (bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count > 0 && bvq.pWeapon) {
-					bvc = bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count;
+				if (bvq.hitObjects.Count > 0 && bvq.pWeapon) {
+					bvc = bvq.hitObjects.Count;
 					if (bvc > 5) bvc = 5;
 					bvq.pWeapon.DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(bvc, bvq.wSelected);
 				}
@@ -77,15 +77,15 @@ public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBehav
 				// Every target in the list is visited, including those past the fifth. Null and
 				// inactive entries are skipped. The tagged branch handles players, and all other
 				// objects are treated as enemies.
-				for ( ; bvd < bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count; bvd++) if (bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bvd] && bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bvd].activeSelf) if (!bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bvd].CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8af36dad8ef21d1cbac5e7f976073a224a9135e8f())) {
+				for ( ; bvd < bvq.hitObjects.Count; bvd++) if (bvq.hitObjects[bvd] && bvq.hitObjects[bvd].activeSelf) if (!bvq.hitObjects[bvd].CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8af36dad8ef21d1cbac5e7f976073a224a9135e8f())) {
 					bve = default(Vector3);
 					bvf = default(float);
 					// Normal fire pushes the target away from the explosion's centre on the XZ
 					// plane. The larger axis is set to 1, and the other axis is divided by its
 					// absolute value.
 					if (!bvq.explodeAltFire) {
-						bvg = bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bvd].transform.position.x - bvq.transform.position.x;
-						bvh = bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bvd].transform.position.z - bvq.transform.position.z;
+						bvg = bvq.hitObjects[bvd].transform.position.x - bvq.transform.position.x;
+						bvh = bvq.hitObjects[bvd].transform.position.z - bvq.transform.position.z;
 						if (!( Mathf.Abs(bvg) <= Mathf.Abs(bvh) )) {
 							bvg = 1f;
 							bvh /= Mathf.Abs(bvg);
@@ -121,7 +121,7 @@ public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBehav
 					if (!( bvq.maxDamStamp <= DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_2ea1f5f27f57c47046b9b9b2845dfe08f25bf0f2 - 0.1f ) && !( bvq.maxDamStamp >= DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_2ea1f5f27f57c47046b9b9b2845dfe08f25bf0f2 + 0.1f )) bvk = true;
 					// There is no null check, so an enemy-tagged object without this component
 					// will throw here.
-					bvl = bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bvd].GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903)) as DFEA26_70e7810173927cca4b28112355754a621d182903;
+					bvl = bvq.hitObjects[bvd].GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903)) as DFEA26_70e7810173927cca4b28112355754a621d182903;
 					bvm = bvq.wElementalType;
 					// Each elemental type marks the effect active and resets its timer. Only the
 					// first type also writes wElementalAmount into the movement speed multiplier.
@@ -154,10 +154,10 @@ public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBehav
 					bvn *= 5;
 					bvn *= bux;
 					DFEA26_e86b9d296e72490138d384303d4a1b2fba728411.DFEA26_6f4c8c35e999c4398db675f93514dd38142369b2 = 29 - DFEA26_e86b9d296e72490138d384303d4a1b2fba728411.DFEA26_685b686d048ede3b0bcd3a4d83d26cac889dd22c;
-					bvl.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(bvn, bvi, bvj, 0, false, 1, 1f, bvk, false, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_22d1c82cce4e6674d5b967166740f95699f36ee1f(), bvq.wElementalDuration, bvq.wElementalAmount, bvq.wUniqueAttributes, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bvd].transform.position), 0);
+					bvl.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(bvn, bvi, bvj, 0, false, 1, 1f, bvk, false, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_22d1c82cce4e6674d5b967166740f95699f36ee1f(), bvq.wElementalDuration, bvq.wElementalAmount, bvq.wUniqueAttributes, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(bvq.hitObjects[bvd].transform.position), 0);
 					DFEA26_e86b9d296e72490138d384303d4a1b2fba728411.DFEA26_cf35d0753ac584ee5562130941e6a5db21a31ff5 = 73.25f;
 				} else {
-					bvo = bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bvd].GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163)) as DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163;
+					bvo = bvq.hitObjects[bvd].GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163)) as DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163;
 					// This records stats only when the player is hit by another player's
 					// explosion, and only after the stored time has passed. The time stamp is
 					// refreshed before the total is added to.
@@ -176,7 +176,7 @@ public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBehav
 						// share gives 35.
 						bvo.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(bvq.explosionDamage * 5 * bux * bvp, 0, false, bvq.memberID, bvq.playerNum, false);
 						DFEA26_e86b9d296e72490138d384303d4a1b2fba728411.DFEA26_9eceb6c38bc682efeed8e5e11bc9d4d03341d3f6 = 36.75f - DFEA26_e86b9d296e72490138d384303d4a1b2fba728411.DFEA26_658a6db6f6f616d03f30d0750c054b2a375189ed;
-						DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(bvq.playerNum, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bvd].transform.position), bvq.explosionDamage * 5 * bux * bvp, bvq.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bvd].transform.forward * (float) (-1), 0);
+						DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(bvq.playerNum, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(bvq.hitObjects[bvd].transform.position), bvq.explosionDamage * 5 * bux * bvp, bvq.hitObjects[bvd].transform.forward * (float) (-1), 0);
 						DFEA26_e86b9d296e72490138d384303d4a1b2fba728411.DFEA26_757ae02d12de7d32d45ee7a4dfc840ead5e73143 = (int) secondPad;
 					} else {
 						// Other players take explosionDamage / 5 × 0.5, independent of the share,

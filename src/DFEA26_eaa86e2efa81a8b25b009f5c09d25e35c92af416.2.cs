@@ -102,8 +102,8 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngi
 		DFEA26_d256f1ed481b33cc1c8f0520ea7ce336ef96bb27 = (58 + DFEA26_916e10282685377c4973c50419d4a3de4c3c7917);
 		// The value read here is put back after the loops, so 999 is in effect only while the
 		// blocks are picked.
-		int savedSeed = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
-		DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(999);
+		int savedSeed = DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+		DiceRoller.SetSeed(999);
 		for (int blockX = 1000;
 			(blockX < 1060); blockX = (blockX + 7)) {
 			for (int blockY = 981;
@@ -200,7 +200,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngi
 				}
 			}
 		}
-		DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(savedSeed);
+		DiceRoller.SetSeed(savedSeed);
 		DFEA26_d256f1ed481b33cc1c8f0520ea7ce336ef96bb27 = 46.75f;
 	}
 	private static void DFEA26_04211f791c6332c9a3933c1088c525381c4af38f(object value1, object value2, object value3, object value4, object value5) {
@@ -242,7 +242,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngi
 		else {
 			// The bounds are 0 and Count - 1. The name is removed right after it is read, so the
 			// next call cannot pick it again.
-			int index = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,(DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b.Count - 1));
+			int index = DiceRoller.SeededRange(0,(DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b.Count - 1));
 			string name = DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b[index];
 			DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b.RemoveAt(index);
 			result = name;

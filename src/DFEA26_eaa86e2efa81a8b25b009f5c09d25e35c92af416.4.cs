@@ -87,9 +87,9 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
                 // spread is a float, so halving it keeps the fraction. For example, centerX 100
                 // with spread 10 gives 94 plus the first draw plus the hundredths part, and the
                 // int cast truncates the result.
-                posX = (int)( centerX - spread / 2 + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 0, (int)spread) - 1 + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 0, 99) * 0.01f);
+                posX = (int)( centerX - spread / 2 + DiceRoller.SeededRange( 0, (int)spread) - 1 + DiceRoller.SeededRange( 0, 99) * 0.01f);
                 DFEA26_1988b6c71873b53b436454c1ae30e88337d889a2 = (int)(70.75f + DFEA26_d3753b3e69c4988d1843ef0650674d292c6462de);
-                posZ = (int)( centerZ - spread / 2 + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 0, (int)spread) - 1 + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 0, 99) * 0.01f);
+                posZ = (int)( centerZ - spread / 2 + DiceRoller.SeededRange( 0, (int)spread) - 1 + DiceRoller.SeededRange( 0, 99) * 0.01f);
                 DFEA26_337176a598ebb24996b92817d3090f32c2891407 = 145.75f;
                 if( !( posX < DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0) && !( posX > DFEA26_55b9297a763b64e9470d495aab1e97ef44752941) && !( posZ < DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919) && !( posZ > DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488)) {
                     // Corners are the four squares where both X and Z are under 34 or over 165.
@@ -101,13 +101,13 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
         }
         else {
             if( !useSeededRandom) {
-                posX = (int)( DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand( (int)DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0, (int)DFEA26_55b9297a763b64e9470d495aab1e97ef44752941) + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand( 0, 99) * 0.01f);
-                posZ = (int)( DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand( (int)DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919, (int)DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488) + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand( 0, 99) * 0.01f);
+                posX = (int)( DiceRoller.Rand( (int)DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0, (int)DFEA26_55b9297a763b64e9470d495aab1e97ef44752941) + DiceRoller.Rand( 0, 99) * 0.01f);
+                posZ = (int)( DiceRoller.Rand( (int)DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919, (int)DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488) + DiceRoller.Rand( 0, 99) * 0.01f);
                 DFEA26_eaef5af182e6c85e4d6ee0db28d8faed134accd5 = DFEA26_4faba35f2c2225d963af43c0be05d9c325628bf6 - DFEA26_547dc0be886a6762edf3ceb45a7102fa63d8ae1d;
             }
             else {
-                posX = (int)( DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( (int)DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0, (int)DFEA26_55b9297a763b64e9470d495aab1e97ef44752941) + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 0, 99) * 0.01f);
-                posZ = (int)( DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( (int)DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919, (int)DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488) + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 0, 99) * 0.01f);
+                posX = (int)( DiceRoller.SeededRange( (int)DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0, (int)DFEA26_55b9297a763b64e9470d495aab1e97ef44752941) + DiceRoller.SeededRange( 0, 99) * 0.01f);
+                posZ = (int)( DiceRoller.SeededRange( (int)DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919, (int)DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488) + DiceRoller.SeededRange( 0, 99) * 0.01f);
                 DFEA26_d3753b3e69c4988d1843ef0650674d292c6462de = 22;
             }
             // This path does not retry. A corner spot drops the object and returns null.
@@ -118,7 +118,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
         var objectName = obj.name;
         // Placed just above ground level, turned about the vertical axis by a random angle drawn
         // between 1 and 360.
-        GameObject NewObj = (GameObject)Instantiate( obj, new Vector3( (float)posX, 0.027f, (float)posZ), Quaternion.AngleAxis( (float)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 1, 360), Vector3.up));
+        GameObject NewObj = (GameObject)Instantiate( obj, new Vector3( (float)posX, 0.027f, (float)posZ), Quaternion.AngleAxis( (float)DiceRoller.SeededRange( 1, 360), Vector3.up));
         // Instantiate appends "(Clone)" to the name. Putting the plain name back keeps later name
         // checks, such as the one above, matching.
         NewObj.name = objectName;
@@ -212,9 +212,9 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
         // them. Nothing in this method sets them.
         if( ( centerX != 0 && centerZ != 0 && spread != 0)) {
             while( true) {
-                posX = (int)( centerX - spread / 2 + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 0, (int)spread) - 1 + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 0, 99) * 0.01f);
+                posX = (int)( centerX - spread / 2 + DiceRoller.SeededRange( 0, (int)spread) - 1 + DiceRoller.SeededRange( 0, 99) * 0.01f);
                 DFEA26_fe2daee01896ffe45b6a0981dcbc435cf3dd8446 = 115.5f;
-                posZ = (int)( centerZ - spread / 2 + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 0, (int)spread) - 1 + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 0, 99) * 0.01f);
+                posZ = (int)( centerZ - spread / 2 + DiceRoller.SeededRange( 0, (int)spread) - 1 + DiceRoller.SeededRange( 0, 99) * 0.01f);
                 DFEA26_337176a598ebb24996b92817d3090f32c2891407 = 19f + DFEA26_916e10282685377c4973c50419d4a3de4c3c7917;
                 if( !( posX < DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0) && !( posX > DFEA26_55b9297a763b64e9470d495aab1e97ef44752941) && !( posZ < DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919) && !( posZ > DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488)) {
                     if( ( posX < 34 && posZ < 34 || posX < 34 && posZ > 165 || posX > 165 && posZ > 165 || posX > 165 && posZ < 34)) continue;
@@ -223,9 +223,9 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
             }
         }
         else for( ; ; ) {
-            posX = (int)( DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( (int)DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0, (int)DFEA26_55b9297a763b64e9470d495aab1e97ef44752941) + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 0, 99) * 0.01f);
+            posX = (int)( DiceRoller.SeededRange( (int)DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0, (int)DFEA26_55b9297a763b64e9470d495aab1e97ef44752941) + DiceRoller.SeededRange( 0, 99) * 0.01f);
             DFEA26_5aea587dc289fcaea206cd327b61b726a99b6d61 = 114.75f;
-            posZ = (int)( DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( (int)DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919, (int)DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488) + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 0, 99) * 0.01f);
+            posZ = (int)( DiceRoller.SeededRange( (int)DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919, (int)DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488) + DiceRoller.SeededRange( 0, 99) * 0.01f);
             DFEA26_eaef5af182e6c85e4d6ee0db28d8faed134accd5 = DFEA26_8ca1343f09ff2001f46f22fbacaa271731b40545 - DFEA26_bb2186649c85fa5f1aca9a393ef535c8ebdbad45;
             if( ( posX < 34 && posZ < 34 || posX < 34 && posZ > 165 || posX > 165 && posZ > 165 || posX > 165 && posZ < 34)) {
             }
@@ -233,7 +233,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
                 break;
             }
         }
-        GameObject NewObj = (GameObject)Instantiate( marker, new Vector3( (float)posX, 0.027f, (float)posZ), Quaternion.AngleAxis( (float)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243( 1, 360), Vector3.up));
+        GameObject NewObj = (GameObject)Instantiate( marker, new Vector3( (float)posX, 0.027f, (float)posZ), Quaternion.AngleAxis( (float)DiceRoller.SeededRange( 1, 360), Vector3.up));
         // Looks only on the root of the copy. Without the component, the object is returned with
         // none of the data below applied.
         var npc = (DFEA26_5ee6c276630476accaee9a9b5e09029f745fb063)NewObj.GetComponent( typeof( DFEA26_5ee6c276630476accaee9a9b5e09029f745fb063));

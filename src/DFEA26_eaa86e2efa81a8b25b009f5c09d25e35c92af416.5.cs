@@ -96,7 +96,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngi
                 // 2, row 20 gives (1 * 49 + 20) * 350 = 24150 before the parsed part is added.
                 // This must run before the rotation and two-way rolls below, or the cell's layout
                 // stops being repeatable.
-                DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(((((column - 1) * 49 + row) * 350)) + UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_772bcc0b03eef49a33dec6fde0e8ca19f0c212edf())));
+                DiceRoller.SetSeed(((((column - 1) * 49 + row) * 350)) + UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_772bcc0b03eef49a33dec6fde0e8ca19f0c212edf())));
                 DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_a7354e70378d0b5cab8926dca500839d7b452f39 = 0f - 40.5f;
                 // When this flag is set, the piece is not built from its neighbours; a prebuilt
                 // piece is loaded through the other loader call instead. The same flag is passed
@@ -127,7 +127,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngi
                     tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(tileSet, "4");
                     // The rotation is 0, 90, 180 or 270, assuming the call returns 0..3 as its use
                     // here implies.
-                    rotation = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+                    rotation = DiceRoller.SeededRange(0, 3) * 90;
                     // The neighbour patterns below are mutually exclusive, so at most one of them
                     // fires. Together they cover the three-way, corner, straight and end pieces,
                     // each at a fixed rotation that points the piece's openings at the occupied
@@ -177,12 +177,12 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngi
                         // Straight pieces look the same when turned 180 degrees, so a random half
                         // turn only varies the look. Vertical uses 0 or 180, and the horizontal
                         // case below uses 90 or 270.
-                        rotation = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 1) * 180 + 0;
+                        rotation = DiceRoller.SeededRange(0, 1) * 180 + 0;
                         DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_bb2186649c85fa5f1aca9a393ef535c8ebdbad45 = 66;
                     }
                     if (hasDown == 0 && hasRight == 1 && hasUp == 0 && hasLeft == 1) {
                         tileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(tileSet, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d73b95d3f6645675e9859274ef900755672df55bf());
-                        rotation = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 1) * 180 + 90;
+                        rotation = DiceRoller.SeededRange(0, 1) * 180 + 90;
                         DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_c2dc9819cea86caff245b352a34c2697f8610327 = ((int)(21.75f + DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_bb2186649c85fa5f1aca9a393ef535c8ebdbad45));
                     }
                     if (hasDown == 1 && hasRight == 0 && hasUp == 0 && hasLeft == 0) {

@@ -114,7 +114,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
           // quadrant in loop order (0,0), (0,1), (1,0), (1,1). The quadrant checks below move such
           // a shared block to the base position with the (100.6, 0, 100.1) pivot and a fixed
           // rotation, so it covers the quadrants it spans.
-          if (maxBlocks > 0 && DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(loadedBlocks, blockName) == -1)
+          if (maxBlocks > 0 && DiceRoller.IndexOf(loadedBlocks, blockName) == -1)
           {
             loadedBlocks.Push(blockName);
             string sceneName = null;
@@ -196,7 +196,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
             if (i == 0 && j == 0)
             {
               blockPosition = new Vector3(-24.5f + anchorPosition.x, 0.03f, 21.36634f + anchorPosition.z);
-              blockRotation = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+              blockRotation = DiceRoller.SeededRange(0, 3) * 90;
               DFEA26_ee767760b9e6be5f22e3f923f35a3d19c5710701 = (int) (83.5f - DFEA26_dc0cc90a16b1767cfbbb51ae1a420025af6f1f89);
               pivot = new Vector3(64.8486f, 0f, 136.0201f);
               DFEA26_4755ef6f47bd34913922a2cacd031315f7c7aa2d = 19 + DFEA26_a1c4951600ffa430ccfc4d9f94e77927a602fcbf;
@@ -225,7 +225,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
             if (i == 1 && j == 0)
             {
               blockPosition = new Vector3(47.61055f + anchorPosition.x, 0.03f, 21.36634f + anchorPosition.z);
-              blockRotation = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+              blockRotation = DiceRoller.SeededRange(0, 3) * 90;
               DFEA26_edd67a2ec12810e72aad3d45e00b734c2620ba35 = (int) valueD;
               pivot = new Vector3(136.7946f, 0f, 136.0201f);
               DFEA26_ea9f0c75ec40bf6344cd72733aaa99831c8844dd = 77.5f - DFEA26_4755ef6f47bd34913922a2cacd031315f7c7aa2d;
@@ -254,7 +254,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
             if (i == 0 && j == 1)
             {
               blockPosition = new Vector3(-24.5f + anchorPosition.x, 0.03f, -50.63365f + anchorPosition.z);
-              blockRotation = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+              blockRotation = DiceRoller.SeededRange(0, 3) * 90;
               DFEA26_234ce7138d123436a09f261c4c81b13353deb465 = 23f - DFEA26_102e8d4523b8834d8bf4ab59b41a1993779782fb;
               pivot = new Vector3(64.8486f, 0f, 63.9866f);
               DFEA26_4755ef6f47bd34913922a2cacd031315f7c7aa2d = 79 + DFEA26_dc0cc90a16b1767cfbbb51ae1a420025af6f1f89;
@@ -285,7 +285,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
             if (i == 1 && j == 1)
             {
               blockPosition = new Vector3(47.61055f + anchorPosition.x, 0.03f, -50.63494f + anchorPosition.z);
-              blockRotation = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+              blockRotation = DiceRoller.SeededRange(0, 3) * 90;
               DFEA26_a4c438f431d4d3e90258fc2406ac748ed2374714 = 81 - DFEA26_6aa52e098a5a4cebc5adab3802c78178f295d40b;
               blockRotation = 180;
               DFEA26_c93ae699fabb0dc6d38f0073dd3d32d1d6a579f8 = (int) valueH;
@@ -319,7 +319,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
             {
               blockPosition = new Vector3(-24.5f + anchorPosition.x, 0.03f, 21.36634f + anchorPosition.z);
               DFEA26_102e8d4523b8834d8bf4ab59b41a1993779782fb = -42.75f;
-              blockRotation = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+              blockRotation = DiceRoller.SeededRange(0, 3) * 90;
               DFEA26_43ecce56c69c26ddf1ae151754f809c99c7eb838 = DFEA26_b6c290ed53b94f5fe77cce6a444332f133a7d032 + DFEA26_6aa52e098a5a4cebc5adab3802c78178f295d40b;
               pivot = new Vector3(100.6f, 0f, 100.1f);
               DFEA26_102e8d4523b8834d8bf4ab59b41a1993779782fb = 77;

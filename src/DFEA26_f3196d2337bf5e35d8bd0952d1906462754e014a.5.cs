@@ -396,10 +396,10 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
                             }
                             // The pick is removed from candidates below, so no box is chosen
                             // twice.
-                            pick = (int) DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, candidates.Count - 1);
+                            pick = (int) DiceRoller.Rand(0, candidates.Count - 1);
                             // Each active box gets a random turn about its y axis so that placed
                             // boxes do not all face the same way.
-                            candidates[pick].transform.Rotate(0, DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 360), 0);
+                            candidates[pick].transform.Rotate(0, DiceRoller.Rand(0, 360), 0);
                             candidates[pick].SetActive(true);
                             DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_adbaf86e1d99a16698ff4d8c262899fb80344f09 = 106.25F;
                             // The component is assumed to be on the copy or one of its children.

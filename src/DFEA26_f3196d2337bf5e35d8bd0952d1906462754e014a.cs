@@ -144,7 +144,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
         // roughly -499 to 499, and scaling by range / 1000 maps that to about ±range/2. For
         // example, with range 8 and a roll of 750 the offset is 250 * 0.008 = 2. A range of 0
         // always gives 0, which spawns the player on the marker's centre line.
-        float lateralOffset = UnityBuiltins.parseFloat(((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)));
+        float lateralOffset = UnityBuiltins.parseFloat(((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)));
         // Height is not taken from the marker's y. It is fixed at 0.1 above zero plus
         // yHeightBonus. The offset is built on the local x axis and rotated into world space by
         // TransformDirection, so it runs across the marker in whatever direction the marker faces.
@@ -182,7 +182,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
     /// change to the offset or the height must be made in every copy.
     /// </summary>
     public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e obj, GameObject player, float range){
-        float lateralOffset = UnityBuiltins.parseFloat(((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)));
+        float lateralOffset = UnityBuiltins.parseFloat(((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)));
         Vector3 spawnPosition = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(lateralOffset, 0, 0));
         DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
     }
@@ -205,7 +205,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
     /// it in step with them.
     /// </summary>
     public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad obj, GameObject player, float range){
-        float lateralOffset = UnityBuiltins.parseFloat(((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)));
+        float lateralOffset = UnityBuiltins.parseFloat(((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)));
         Vector3 spawnPosition = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(lateralOffset, 0, 0));
         DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
     }
@@ -228,7 +228,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
     /// it in step with them.
     /// </summary>
     public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, GameObject player, float range){
-        float lateralOffset = UnityBuiltins.parseFloat(((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)));
+        float lateralOffset = UnityBuiltins.parseFloat(((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)));
         Vector3 spawnPosition = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(lateralOffset, 0, 0));
         DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
     }
@@ -250,7 +250,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
     /// the spawn, this variant alone also updates one static field.
     /// </summary>
     public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj, GameObject player, float range){
-        float lateralOffset = UnityBuiltins.parseFloat(((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)));
+        float lateralOffset = UnityBuiltins.parseFloat(((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)));
         Vector3 spawnPosition = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(lateralOffset, 0, 0));
         DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
         DFEA26_dc0cc90a16b1767cfbbb51ae1a420025af6f1f89 = (int)(DFEA26_234ce7138d123436a09f261c4c81b13353deb465 - DFEA26_5ab40a7ea9569c045fd424217ccb6ba18875f396);

@@ -24,9 +24,9 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 		// Otherwise the type is 1. Lines 25 and 26 then override this from dangerLevel: above 50
 		// the type is random again, and above 55 it is always 2.
 		if(distanceX<63 && distanceZ<63){areaType=2;}
-		else if(distanceX<79 && distanceZ<79){areaType=DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1,2);}
+		else if(distanceX<79 && distanceZ<79){areaType=DiceRoller.SeededRange(1,2);}
 		else{areaType=1;}
-		if(dangerLevel>50){areaType=DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1,2);}
+		if(dangerLevel>50){areaType=DiceRoller.SeededRange(1,2);}
 		if(dangerLevel>55){areaType=2;}
 		DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_f78a032148c77f0a20b39b4438419f4ec664d980=0;
 		DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_f22ff4cbd656de06d9804844891623edbf36998f=-39f;
@@ -120,7 +120,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 				while(i<remaining){
 					// The random pick runs from 1 to extraIds.Length and 1 is subtracted to get a
 					// zero-based index. An empty extraIds would give index -1.
-					var extraId=extraIds[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1,extraIds.Length)-1];
+					var extraId=extraIds[DiceRoller.SeededRange(1,extraIds.Length)-1];
 					var extra=DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9((GameObject)DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_7700dc89a9614443283016c809a4d664a822d4c7[extraId],0,true,anchorX,anchorZ,anchorRadius);
 					if(anchorExtras && extra!=null){
 						// The extra wait happens only while there is no anchor at all. It is
@@ -154,17 +154,17 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 			if(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47){
 				// Each pick passes the range 0..Length-1 of its manifest array, so every array
 				// used here must be non-empty.
-				i=1;while(i<=35){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomDeathRowMisc[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.randomDeathRowMisc.Length-1)],1,false);i++;}
-				i=1;while(i<=100){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomBodies[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.randomBodies.Length-1)],0,false);i++;}
+				i=1;while(i<=35){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomDeathRowMisc[DiceRoller.SeededRange(0,manifest.randomDeathRowMisc.Length-1)],1,false);i++;}
+				i=1;while(i<=100){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomBodies[DiceRoller.SeededRange(0,manifest.randomBodies.Length-1)],0,false);i++;}
 			}else{
 				spawnInterior=false;
 				DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_b33b019633b06a0c272977648718d29deca9a748=-71.25f;
 				// Without the flag checked at 118, this area gets the full vehicle, body, misc and
 				// corpse fill: 205, 80, 35 and 500 spawns.
-				i=1;while(i<=205){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomDeathRowVehicles[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.randomDeathRowVehicles.Length-1)],1,false);i++;}
-				i=1;while(i<=80){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomDeathRowBodies[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.randomDeathRowBodies.Length-1)],1,false);i++;}
-				i=1;while(i<=35){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomDeathRowMisc[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.randomDeathRowMisc.Length-1)],1,false);i++;}
-				i=1;while(i<=500){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomBodies[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.randomBodies.Length-1)],0,false);i++;}}}
+				i=1;while(i<=205){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomDeathRowVehicles[DiceRoller.SeededRange(0,manifest.randomDeathRowVehicles.Length-1)],1,false);i++;}
+				i=1;while(i<=80){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomDeathRowBodies[DiceRoller.SeededRange(0,manifest.randomDeathRowBodies.Length-1)],1,false);i++;}
+				i=1;while(i<=35){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomDeathRowMisc[DiceRoller.SeededRange(0,manifest.randomDeathRowMisc.Length-1)],1,false);i++;}
+				i=1;while(i<=500){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomBodies[DiceRoller.SeededRange(0,manifest.randomBodies.Length-1)],0,false);i++;}}}
 		if(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0ca986e718ddbc33c9a39d289c408bc4cc04f894){
 			spawnVehicles=false;
 			DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_8bacae4ee2b2435c471bba048bd322e66463c635=(int)(DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_434ef4cec412ba24db6faf3defdabc79f65b760f-DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_e1b038d34a13f43912fa194d0dae6d006678fd5f);
@@ -174,14 +174,14 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 			DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_b0232ef47362dfe649a87644e1da2688866dea6b=32+DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_e540939896ce4e5ce0fc029f5016825bcb0f4507;
 			spawnMisc=false;
 			DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_96e155a88e298ec51f62ce3d6686a2cde4a87c19=48;
-			i=1;while(i<=15){var scenery=DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomWastelandsScenary[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.randomWastelandsScenary.Length-1)],0,false);i++;}
+			i=1;while(i<=15){var scenery=DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomWastelandsScenary[DiceRoller.SeededRange(0,manifest.randomWastelandsScenary.Length-1)],0,false);i++;}
 			// Yielding here separates the scenery pass from the smaller items that follow, so they
 			// are created on a later frame.
 			yield return null;
-			i=1;while(i<=15){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomWastelandsVehicles[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.randomWastelandsVehicles.Length-1)],1,false);i++;}
-			i=1;while(i<=50){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomWastelandsMisc[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.randomWastelandsMisc.Length-1)],0,false);i++;}
-			i=1;while(i<=60){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomBodies[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.randomBodies.Length-1)],0,false);i++;}
-			i=1;while(i<=100){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomWastelandsDecals[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.randomWastelandsDecals.Length-1)],0,false);i++;}}
+			i=1;while(i<=15){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomWastelandsVehicles[DiceRoller.SeededRange(0,manifest.randomWastelandsVehicles.Length-1)],1,false);i++;}
+			i=1;while(i<=50){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomWastelandsMisc[DiceRoller.SeededRange(0,manifest.randomWastelandsMisc.Length-1)],0,false);i++;}
+			i=1;while(i<=60){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomBodies[DiceRoller.SeededRange(0,manifest.randomBodies.Length-1)],0,false);i++;}
+			i=1;while(i<=100){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomWastelandsDecals[DiceRoller.SeededRange(0,manifest.randomWastelandsDecals.Length-1)],0,false);i++;}}
 		if(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b){
 			spawnVehicles=false;
 			DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_8d85a1f0f57d6929a2f0a69ba5a910d1be90175f=-58.75f;
@@ -195,8 +195,8 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 				spawnMisc=true;
 				DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_26435d93d6cb8f714f72ebe1436a6e237ac1e829=DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_b33b019633b06a0c272977648718d29deca9a748+DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_afe7a6227b6673b126a01baec6cb7a03ef844f3e;
 			}else if(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2df9b9781751dfe9d82a3b810f1f1d0991362284){
-				i=1;while(i<=30){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestDecals[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsForestDecals.Length-1)],0,false);i++;}
-				i=1;while(i<=100){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestVegetation[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsForestVegetation.Length-1)],0,false);i++;}
+				i=1;while(i<=30){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestDecals[DiceRoller.SeededRange(0,manifest.ashwoodsForestDecals.Length-1)],0,false);i++;}
+				i=1;while(i<=100){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestVegetation[DiceRoller.SeededRange(0,manifest.ashwoodsForestVegetation.Length-1)],0,false);i++;}
 			}else if(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47){
 			}else{
 				spawnInterior=false;
@@ -206,11 +206,11 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 				// same counts. The old seed is restored at 177, so later rolls in this method and
 				// elsewhere keep their own sequence. Any roll added between 163 and 177 also
 				// becomes fixed for each area.
-				var savedSeed=DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
-				DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(cfm+cfn);
-				var bigRockCount=DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(5,15);
-				var bigHazardCount=DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(5,10);
-				var cabinRoll=DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,100);
+				var savedSeed=DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+				DiceRoller.SetSeed(cfm+cfn);
+				var bigRockCount=DiceRoller.SeededRange(5,15);
+				var bigHazardCount=DiceRoller.SeededRange(5,10);
+				var cabinRoll=DiceRoller.SeededRange(0,100);
 				var cabinCount=0;
 				// The checks run in order and each one overwrites the last. A roll below 70 gives
 				// no cabins, 70..79 gives 2, 80..89 gives 3, and 90 and up gives 6.
@@ -223,9 +223,9 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 				if(cabinRoll>=90){
 					cabinCount=6;
 					DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_d9aed1d2bd1f11598543237eac50fd79ccfeaa4c=-52;}
-				DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(savedSeed);
+				DiceRoller.SetSeed(savedSeed);
 				DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_afe7a6227b6673b126a01baec6cb7a03ef844f3e=DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_8bacae4ee2b2435c471bba048bd322e66463c635-DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_454fcb36d5cdfa7cb91a4695e6181b20b17988bf;
-				i=1;while(i<=cabinCount){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsCabins[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsCabins.Length-1)],0,false);i++;}
+				i=1;while(i<=cabinCount){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsCabins[DiceRoller.SeededRange(0,manifest.ashwoodsCabins.Length-1)],0,false);i++;}
 				// This cfs call runs after the cabins and before any forest scenery. Reordering it
 				// would change which objects exist when it runs.
 				cfs.DFEA26_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
@@ -237,81 +237,81 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 				// Anything that matches none of them falls through to the default forest set at
 				// 243.
 				if(variant==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7a50efe78b0c1e97d274eb225a01846b10782f03f()){
-					i=1;while(i<=bigRockCount){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestBigRocks[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsForestBigRocks.Length-1)],0,false);i++;}
+					i=1;while(i<=bigRockCount){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestBigRocks[DiceRoller.SeededRange(0,manifest.ashwoodsForestBigRocks.Length-1)],0,false);i++;}
 					// Each large batch is followed by a yield so the heaviest groups of spawns
 					// land on separate frames.
 					yield return null;
 					DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_afe7a6227b6673b126a01baec6cb7a03ef844f3e=27;
-					i=1;while(i<=15){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestHazardsBig[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsForestHazardsBig.Length-1)],0,false);i++;}
+					i=1;while(i<=15){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestHazardsBig[DiceRoller.SeededRange(0,manifest.ashwoodsForestHazardsBig.Length-1)],0,false);i++;}
 					yield return null;
 					DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_b28fec2ad8f6fcfd8102a0a93db5d28a1dd505aa=33.25f;
-					i=1;while(i<=220){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestTrees[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsForestTrees.Length-1)],0,false);i++;}
+					i=1;while(i<=220){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestTrees[DiceRoller.SeededRange(0,manifest.ashwoodsForestTrees.Length-1)],0,false);i++;}
 					yield return null;
 					DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_bb8d4cc3dbd750e57279e8fce222de2174e90f4f=70;
-					i=1;while(i<=45){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestDeadTrees[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsForestDeadTrees.Length-1)],0,false);i++;}
-					i=1;while(i<=7){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestFallenTrees[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsForestFallenTrees.Length-1)],0,false);i++;}
-					i=1;while(i<=20){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestDecals[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsForestDecals.Length-1)],0,false);i++;}
-					i=1;while(i<=220){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestVegetation[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsForestVegetation.Length-1)],0,false);i++;}
-					i=1;while(i<=250){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomBodies[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.randomBodies.Length-1)],0,false);i++;}
-					i=1;while(i<=50){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestSmallRocks[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsForestSmallRocks.Length-1)],0,false);i++;}
-					i=1;while(i<=10){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestHazardsSmall[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsForestHazardsSmall.Length-1)],0,false);i++;}}
+					i=1;while(i<=45){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestDeadTrees[DiceRoller.SeededRange(0,manifest.ashwoodsForestDeadTrees.Length-1)],0,false);i++;}
+					i=1;while(i<=7){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestFallenTrees[DiceRoller.SeededRange(0,manifest.ashwoodsForestFallenTrees.Length-1)],0,false);i++;}
+					i=1;while(i<=20){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestDecals[DiceRoller.SeededRange(0,manifest.ashwoodsForestDecals.Length-1)],0,false);i++;}
+					i=1;while(i<=220){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestVegetation[DiceRoller.SeededRange(0,manifest.ashwoodsForestVegetation.Length-1)],0,false);i++;}
+					i=1;while(i<=250){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomBodies[DiceRoller.SeededRange(0,manifest.randomBodies.Length-1)],0,false);i++;}
+					i=1;while(i<=50){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestSmallRocks[DiceRoller.SeededRange(0,manifest.ashwoodsForestSmallRocks.Length-1)],0,false);i++;}
+					i=1;while(i<=10){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestHazardsSmall[DiceRoller.SeededRange(0,manifest.ashwoodsForestHazardsSmall.Length-1)],0,false);i++;}}
 				else if(variant==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2e14f040cb91b455a63429f4501098cea9d0b6c9f()){
 					// Frozen and toxic areas use bigHazardCount (5..10) for their large hazards
 					// instead of big rocks. Forest and burning areas use bigRockCount (5..15).
-					i=1;while(i<=bigHazardCount){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsFrozenHazardsBig[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsFrozenHazardsBig.Length-1)],0,false);i++;}
+					i=1;while(i<=bigHazardCount){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsFrozenHazardsBig[DiceRoller.SeededRange(0,manifest.ashwoodsFrozenHazardsBig.Length-1)],0,false);i++;}
 					yield return null;
 					DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_434ef4cec412ba24db6faf3defdabc79f65b760f=(int)(DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_f22ff4cbd656de06d9804844891623edbf36998f-DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_5ce640574cf5cc7c55b92ff92b1c61b774d5309f);
-					i=1;while(i<=100){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsFrozenTrees[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsFrozenTrees.Length-1)],0,false);i++;}
+					i=1;while(i<=100){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsFrozenTrees[DiceRoller.SeededRange(0,manifest.ashwoodsFrozenTrees.Length-1)],0,false);i++;}
 					yield return null;
 					DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_6c93d79caedceb50558769c01174b942a94dcc00=82-DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_55fd1c6f1478c4fe3cf26c803e4f25c1bf42e61a;
-					i=1;while(i<=25){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsFrozenDeadTrees[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsFrozenDeadTrees.Length-1)],0,false);i++;}
-					i=1;while(i<=7){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsFrozenFallenTrees[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsFrozenFallenTrees.Length-1)],0,false);i++;}
-					i=1;while(i<=40){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsFrozenDecals[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsFrozenDecals.Length-1)],0,false);i++;}
-					i=1;while(i<=220){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsFrozenVegetation[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsFrozenVegetation.Length-1)],0,false);i++;}
-					i=1;while(i<=250){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomBodies[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.randomBodies.Length-1)],0,false);i++;}
-					i=1;while(i<=20){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsFrozenHazardsSmall[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsFrozenHazardsSmall.Length-1)],0,false);i++;}}
+					i=1;while(i<=25){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsFrozenDeadTrees[DiceRoller.SeededRange(0,manifest.ashwoodsFrozenDeadTrees.Length-1)],0,false);i++;}
+					i=1;while(i<=7){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsFrozenFallenTrees[DiceRoller.SeededRange(0,manifest.ashwoodsFrozenFallenTrees.Length-1)],0,false);i++;}
+					i=1;while(i<=40){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsFrozenDecals[DiceRoller.SeededRange(0,manifest.ashwoodsFrozenDecals.Length-1)],0,false);i++;}
+					i=1;while(i<=220){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsFrozenVegetation[DiceRoller.SeededRange(0,manifest.ashwoodsFrozenVegetation.Length-1)],0,false);i++;}
+					i=1;while(i<=250){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomBodies[DiceRoller.SeededRange(0,manifest.randomBodies.Length-1)],0,false);i++;}
+					i=1;while(i<=20){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsFrozenHazardsSmall[DiceRoller.SeededRange(0,manifest.ashwoodsFrozenHazardsSmall.Length-1)],0,false);i++;}}
 				else if(variant==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_dfdc5e36d07d93a972acc28110f09a4696e1dde5f()){
-					i=1;while(i<=bigRockCount){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsBurningBigRocks[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsBurningBigRocks.Length-1)],0,false);i++;}
+					i=1;while(i<=bigRockCount){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsBurningBigRocks[DiceRoller.SeededRange(0,manifest.ashwoodsBurningBigRocks.Length-1)],0,false);i++;}
 					yield return null;
 					DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_6dc37e7d85b96bc8cc88098fdabc58c27ee7dec8=-9;
-					i=1;while(i<=bigHazardCount){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsBurningHazardsBig[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsBurningHazardsBig.Length-1)],0,false);i++;}
+					i=1;while(i<=bigHazardCount){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsBurningHazardsBig[DiceRoller.SeededRange(0,manifest.ashwoodsBurningHazardsBig.Length-1)],0,false);i++;}
 					yield return null;
 					DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_8d85a1f0f57d6929a2f0a69ba5a910d1be90175f=-4;
-					i=1;while(i<=200){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsBurningTrees[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsBurningTrees.Length-1)],0,false);i++;}
+					i=1;while(i<=200){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsBurningTrees[DiceRoller.SeededRange(0,manifest.ashwoodsBurningTrees.Length-1)],0,false);i++;}
 					yield return null;
 					DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_e1b038d34a13f43912fa194d0dae6d006678fd5f=58.5f;
-					i=1;while(i<=45){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsBurningDeadTrees[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsBurningDeadTrees.Length-1)],0,false);i++;}
-					i=1;while(i<=7){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsBurningFallenTrees[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsBurningFallenTrees.Length-1)],0,false);i++;}
-					i=1;while(i<=220){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsBurningVegetation[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsBurningVegetation.Length-1)],0,false);i++;}
-					i=1;while(i<=250){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomBodies[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.randomBodies.Length-1)],0,false);i++;}
-					i=1;while(i<=50){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsBurningSmallRocks[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsBurningSmallRocks.Length-1)],0,false);i++;}
-					i=1;while(i<=15){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsBurningHazardsSmall[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsBurningHazardsSmall.Length-1)],0,false);i++;}}
+					i=1;while(i<=45){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsBurningDeadTrees[DiceRoller.SeededRange(0,manifest.ashwoodsBurningDeadTrees.Length-1)],0,false);i++;}
+					i=1;while(i<=7){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsBurningFallenTrees[DiceRoller.SeededRange(0,manifest.ashwoodsBurningFallenTrees.Length-1)],0,false);i++;}
+					i=1;while(i<=220){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsBurningVegetation[DiceRoller.SeededRange(0,manifest.ashwoodsBurningVegetation.Length-1)],0,false);i++;}
+					i=1;while(i<=250){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomBodies[DiceRoller.SeededRange(0,manifest.randomBodies.Length-1)],0,false);i++;}
+					i=1;while(i<=50){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsBurningSmallRocks[DiceRoller.SeededRange(0,manifest.ashwoodsBurningSmallRocks.Length-1)],0,false);i++;}
+					i=1;while(i<=15){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsBurningHazardsSmall[DiceRoller.SeededRange(0,manifest.ashwoodsBurningHazardsSmall.Length-1)],0,false);i++;}}
 				else if(variant==DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_bb6be67910cc846a56fa8579e0e6e1e8611b2abcf()){
-					i=1;while(i<=bigHazardCount){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsToxicHazardsBig[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsToxicHazardsBig.Length-1)],0,false);i++;}
+					i=1;while(i<=bigHazardCount){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsToxicHazardsBig[DiceRoller.SeededRange(0,manifest.ashwoodsToxicHazardsBig.Length-1)],0,false);i++;}
 					yield return null;
 					DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_bb8d4cc3dbd750e57279e8fce222de2174e90f4f=DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_f6d81ab9cc72dd5877d22a956dcb55feb309ddb2-DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_b28fec2ad8f6fcfd8102a0a93db5d28a1dd505aa;
-					i=1;while(i<=150){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsToxicTrees[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsToxicTrees.Length-1)],0,false);i++;}
+					i=1;while(i<=150){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsToxicTrees[DiceRoller.SeededRange(0,manifest.ashwoodsToxicTrees.Length-1)],0,false);i++;}
 					yield return null;
 					DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_6eff103625d03b25431eb4debb816b63cafca5ce=79.75f;
-					i=1;while(i<=45){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsToxicDeadTrees[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsToxicDeadTrees.Length-1)],0,false);i++;}
-					i=1;while(i<=20){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsToxicDecals[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsToxicDecals.Length-1)],0,false);i++;}
-					i=1;while(i<=250){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomBodies[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.randomBodies.Length-1)],0,false);i++;}
-					i=1;while(i<=15){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsToxicHazardsSmall[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsToxicHazardsSmall.Length-1)],0,false);i++;}}
+					i=1;while(i<=45){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsToxicDeadTrees[DiceRoller.SeededRange(0,manifest.ashwoodsToxicDeadTrees.Length-1)],0,false);i++;}
+					i=1;while(i<=20){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsToxicDecals[DiceRoller.SeededRange(0,manifest.ashwoodsToxicDecals.Length-1)],0,false);i++;}
+					i=1;while(i<=250){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomBodies[DiceRoller.SeededRange(0,manifest.randomBodies.Length-1)],0,false);i++;}
+					i=1;while(i<=15){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsToxicHazardsSmall[DiceRoller.SeededRange(0,manifest.ashwoodsToxicHazardsSmall.Length-1)],0,false);i++;}}
 				else{
-					i=1;while(i<=bigRockCount){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestBigRocks[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsForestBigRocks.Length-1)],0,false);i++;}
+					i=1;while(i<=bigRockCount){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestBigRocks[DiceRoller.SeededRange(0,manifest.ashwoodsForestBigRocks.Length-1)],0,false);i++;}
 					yield return null;
 					DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_e540939896ce4e5ce0fc029f5016825bcb0f4507=44.25f;
 					yield return null;
 					DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_afe7a6227b6673b126a01baec6cb7a03ef844f3e=(int)(47f+DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_4c0d7b28830128052bae67a5e73ab16930eecb8f);
-					i=1;while(i<=200){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestTrees[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsForestTrees.Length-1)],0,false);i++;}
+					i=1;while(i<=200){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestTrees[DiceRoller.SeededRange(0,manifest.ashwoodsForestTrees.Length-1)],0,false);i++;}
 					yield return null;
 					DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_0f1d09e507d37f763800944e3a97b7c6068d56ed=DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_f1cc8ac9927ebcc287948efa33c8c8c19d46de67+DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_e540939896ce4e5ce0fc029f5016825bcb0f4507;
-					i=1;while(i<=45){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestDeadTrees[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsForestDeadTrees.Length-1)],0,false);i++;}
-					i=1;while(i<=7){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestFallenTrees[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsForestFallenTrees.Length-1)],0,false);i++;}
-					i=1;while(i<=220){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestVegetation[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsForestVegetation.Length-1)],0,false);i++;}
-					i=1;while(i<=250){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomBodies[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.randomBodies.Length-1)],0,false);i++;}
-					i=1;while(i<=50){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestSmallRocks[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsForestSmallRocks.Length-1)],0,false);i++;}
-					i=1;while(i<=7){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestHazardsSmall[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.ashwoodsForestHazardsSmall.Length-1)],0,false);i++;}}}}
+					i=1;while(i<=45){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestDeadTrees[DiceRoller.SeededRange(0,manifest.ashwoodsForestDeadTrees.Length-1)],0,false);i++;}
+					i=1;while(i<=7){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestFallenTrees[DiceRoller.SeededRange(0,manifest.ashwoodsForestFallenTrees.Length-1)],0,false);i++;}
+					i=1;while(i<=220){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestVegetation[DiceRoller.SeededRange(0,manifest.ashwoodsForestVegetation.Length-1)],0,false);i++;}
+					i=1;while(i<=250){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomBodies[DiceRoller.SeededRange(0,manifest.randomBodies.Length-1)],0,false);i++;}
+					i=1;while(i<=50){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestSmallRocks[DiceRoller.SeededRange(0,manifest.ashwoodsForestSmallRocks.Length-1)],0,false);i++;}
+					i=1;while(i<=7){DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.ashwoodsForestHazardsSmall[DiceRoller.SeededRange(0,manifest.ashwoodsForestHazardsSmall.Length-1)],0,false);i++;}}}}
 		if(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 || DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_cf0906a8ec43eee71bb6f8ad714b270feef7b313){
 			spawnVehicles=false;
 			DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_0e8158478d9812f4b33c09f2158d2a1217bfdb08=-7;
@@ -334,7 +334,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 			i=1;while(i<=200+(vehicleBonus*3)){
 				// About one spawn in fifty gives up the rest of the frame, so a few hundred spawns
 				// spread over several frames.
-				if(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1,50)==1){yield return null;}
+				if(DiceRoller.SeededRange(1,50)==1){yield return null;}
 				GameObject[] vehiclePool=null;
 				var vehicleRoll=0;
 				// For areaType 1, rolls above 5 use the suburban pool and the rest use services.
@@ -342,36 +342,36 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 				// the lowest rolls military. In every branch a further 1-in-4 roll swaps in the
 				// crashed pool.
 				if(areaType==1){
-					vehicleRoll=DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1,100);
+					vehicleRoll=DiceRoller.SeededRange(1,100);
 					if(vehicleRoll>5){
 						vehiclePool = manifest.randomVehiclesSuburban;
-						if(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1,4)==1){vehiclePool = manifest.randomVehiclesSuburbanCrashed;}}
+						if(DiceRoller.SeededRange(1,4)==1){vehiclePool = manifest.randomVehiclesSuburbanCrashed;}}
 					else{
 						vehiclePool = manifest.randomVehiclesServices;
-						if(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1,4)==1){vehiclePool = manifest.randomVehiclesServicesCrashed;}}}
+						if(DiceRoller.SeededRange(1,4)==1){vehiclePool = manifest.randomVehiclesServicesCrashed;}}}
 				else{
-					vehicleRoll=DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1,100);
+					vehicleRoll=DiceRoller.SeededRange(1,100);
 					if(vehicleRoll>50){
 						vehiclePool = manifest.randomVehiclesSuburban;
-						if(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1,4)==1){vehiclePool = manifest.randomVehiclesSuburbanCrashed;}}
+						if(DiceRoller.SeededRange(1,4)==1){vehiclePool = manifest.randomVehiclesSuburbanCrashed;}}
 					else if(vehicleRoll>20){
 						vehiclePool = manifest.randomVehiclesUrban;
-						if(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1,4)==1){vehiclePool = manifest.randomVehiclesUrbanCrashed;}}
+						if(DiceRoller.SeededRange(1,4)==1){vehiclePool = manifest.randomVehiclesUrbanCrashed;}}
 					else if(vehicleRoll>3){
 						vehiclePool = manifest.randomVehiclesServices;
-						if(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1,4)==1){vehiclePool = manifest.randomVehiclesServicesCrashed;}}
+						if(DiceRoller.SeededRange(1,4)==1){vehiclePool = manifest.randomVehiclesServicesCrashed;}}
 					else{
 						vehiclePool = manifest.randomVehiclesMilitary;
-						if(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1,4)==1){vehiclePool = manifest.randomVehiclesMilitaryCrashed;}}}
+						if(DiceRoller.SeededRange(1,4)==1){vehiclePool = manifest.randomVehiclesMilitaryCrashed;}}}
 				// From dangerLevel 37 upward, a 1-in-3 roll replaces the chosen pool with
 				// military. This replaces the terrain-based choice above it, including its crashed
 				// pick.
-				if(dangerLevel>=37 && DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1,3)==1){
+				if(dangerLevel>=37 && DiceRoller.SeededRange(1,3)==1){
 					vehiclePool = manifest.randomVehiclesMilitary;
-					if(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1,4)==1){vehiclePool = manifest.randomVehiclesMilitaryCrashed;}}
+					if(DiceRoller.SeededRange(1,4)==1){vehiclePool = manifest.randomVehiclesMilitaryCrashed;}}
 				// Every pool is indexed from 0 to Length-1. An empty pool would give a range
 				// ending at -1.
-				var spawned = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(vehiclePool[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,vehiclePool.Length-1)],1,false);
+				var spawned = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(vehiclePool[DiceRoller.SeededRange(0,vehiclePool.Length-1)],1,false);
 				i++;}}
 		var spawnCount=0;
 		if(spawnMisc==true){
@@ -382,8 +382,8 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 			spawnCount=(int)cfs.DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b(spawnCount);
 			DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_96e155a88e298ec51f62ce3d6686a2cde4a87c19=DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_e1b038d34a13f43912fa194d0dae6d006678fd5f-DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_6dc37e7d85b96bc8cc88098fdabc58c27ee7dec8;
 			i=1;while(i<=spawnCount){
-				if(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1,50)==1){yield return null;}
-				var spawned = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomMisc[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.randomMisc.Length-1)],0,false);
+				if(DiceRoller.SeededRange(1,50)==1){yield return null;}
+				var spawned = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomMisc[DiceRoller.SeededRange(0,manifest.randomMisc.Length-1)],0,false);
 				i++;}}
 		if(spawnInterior==true){
 			// This uses the same 400..600 base as the misc props and passes through the same cfs
@@ -393,8 +393,8 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 			spawnCount=(int)cfs.DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b(spawnCount);
 			DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_e540939896ce4e5ce0fc029f5016825bcb0f4507=-16;
 			i=1;while(i<=spawnCount){
-				if(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1,50)==1){yield return null;}
-				var spawned = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomMiscInterior[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.randomMiscInterior.Length-1)],0,false);
+				if(DiceRoller.SeededRange(1,50)==1){yield return null;}
+				var spawned = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomMiscInterior[DiceRoller.SeededRange(0,manifest.randomMiscInterior.Length-1)],0,false);
 				i++;}}
 		if(spawnBodies==true){
 			// The bodies base runs from 250 to 450 across the clamped danger range.
@@ -403,8 +403,8 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 			spawnCount=(int)cfs.DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b(spawnCount);
 			DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_b0232ef47362dfe649a87644e1da2688866dea6b=-23;
 			i=1;while(i<=spawnCount){
-				if(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1,50)==1){yield return null;}
-				var spawned = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomBodies[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0,manifest.randomBodies.Length-1)],0,false);
+				if(DiceRoller.SeededRange(1,50)==1){yield return null;}
+				var spawned = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(manifest.randomBodies[DiceRoller.SeededRange(0,manifest.randomBodies.Length-1)],0,false);
 				i++;}}
 		// The method ends with one more frame wait, so the final assignment runs a frame after the
 		// last spawn.

@@ -43,7 +43,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
                 // Only the shortfall is added. For example, a target of 30 with 12 already active
                 // gives 18 steps.
                 for (int step = 0; step < targetCount - DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0; step++) {
-                    int index = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(0, DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
+                    int index = DiceRoller.RandInt(0, DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
                     GameObject candidate = DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e[index];
                     // Entries that are destroyed or already active are dropped from the reserve
                     // and a new pick is made. If the reserve runs out, the method returns at once
@@ -52,7 +52,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
                         DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.RemoveAt(index);
                         DFEA26_afe7a6227b6673b126a01baec6cb7a03ef844f3e = (int)first;
                         if (DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count <= 0) { return spawned; }
-                        index = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_02ed064849749a994024ccc458232c0a7a68319b(0, DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
+                        index = DiceRoller.RandInt(0, DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
                         DFEA26_454fcb36d5cdfa7cb91a4695e6181b20b17988bf = (int)second;
                         candidate = DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e[index];
                         DFEA26_29fa01ca3d49b5a56ccd22bb7051f99c872c382f = (int)third;
@@ -148,9 +148,9 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
         while (activated < targetCount)
         {
             if (pool.Count <= 0) { break; }
-            int pick = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, pool.Count - 1);
+            int pick = (int)DiceRoller.Rand(0, pool.Count - 1);
             // Each activated copy gets a random yaw, with x and z rotation left at zero.
-            pool[pick].transform.Rotate(0, DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 360), 0);
+            pool[pick].transform.Rotate(0, DiceRoller.Rand(0, 360), 0);
             pool[pick].SetActive(true);
             DFEA26_6eff103625d03b25431eb4debb816b63cafca5ce = DFEA26_0e8158478d9812f4b33c09f2158d2a1217bfdb08 + DFEA26_bb8d4cc3dbd750e57279e8fce222de2174e90f4f;
             SearchBoxCollider eventObject = pool[pick].GetComponentInChildren<SearchBoxCollider>();

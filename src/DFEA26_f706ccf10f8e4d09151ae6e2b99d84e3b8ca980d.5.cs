@@ -94,7 +94,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEngi
             // Redraws each slot until it hits an index not taken yet, so no two materials map to
             // the same target. If mats is empty, nothing is drawn.
             for (; i < mats.Length; i++) for (; ; ) {
-                DFEA26_d115600dd679180437d118115077735c3922ab7c[i] = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, mats.Length - 1);
+                DFEA26_d115600dd679180437d118115077735c3922ab7c[i] = DiceRoller.SeededRange(0, mats.Length - 1);
                 if (!used[DFEA26_d115600dd679180437d118115077735c3922ab7c[i]]) {
                     used[DFEA26_d115600dd679180437d118115077735c3922ab7c[i]] = true;
                     break;
@@ -105,7 +105,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : UnityEngi
         for (; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", i, UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, "length"))); i++) if (!assigned[i]) {
             // Finds the renderer's current shared material in this set. A result of -1 means the
             // renderer uses a material outside the set and is left alone.
-            int index = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(System.Array)mats, UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{i}), "sharedMaterial"));
+            int index = DiceRoller.IndexOf((UnityScript.Lang.Array)(System.Array)mats, UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(renderers, string.Empty, new object[]{i}), "sharedMaterial"));
             if (index > -1) {
                 assigned[i] = true;
                 // A material at position k is replaced by the material at position permutation[k].

@@ -388,10 +388,10 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 							}
 							// The upper bound passed is Count - 1, so the pick stays a valid index
 							// only if Rand includes its maximum. With 1 left, Rand(0, 0) gives 0.
-							pick = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, available.Count - 1);
+							pick = (int)DiceRoller.Rand(0, available.Count - 1);
 							// Adds a random yaw from 0 to 360 degrees on top of the prefab's own
 							// rotation.
-							available[pick].transform.Rotate(0, DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 360), 0);
+							available[pick].transform.Rotate(0, DiceRoller.Rand(0, 360), 0);
 							available[pick].SetActive(true);
 							DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_6eff103625d03b25431eb4debb816b63cafca5ce = DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_0e8158478d9812f4b33c09f2158d2a1217bfdb08 + DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_bb8d4cc3dbd750e57279e8fce222de2174e90f4f;
 							// The code assumes every prefab instance has this component in its

@@ -75,7 +75,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
                 var spawnPoints = FindObjectsOfType<DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863>();
                 // The pick is compared to an integer index, so it only takes effect when Rand
                 // returns a whole number.
-                float pick = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, spawnPoints.Length - 1);
+                float pick = DiceRoller.Rand(0, spawnPoints.Length - 1);
                 for (var index = 0; index < spawnPoints.Length; index++)
                 {
                     if (pick == index)
@@ -99,7 +99,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
             {
                 // The fixed start spot spreads z by about ±3. For example, Rand 1000 gives 28 +
                 // 500 × 0.006 = 31.
-                player.transform.position = new Vector3(22, 0.5f, 28 + ((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+                player.transform.position = new Vector3(22, 0.5f, 28 + ((DiceRoller.Rand(1, 1000) - 500) * 0.006f));
                 vec = player.transform.position;
                 // Clears the flag so the fixed start spot is used only once.
                 DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;

@@ -92,7 +92,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
           // A name that fills several quadrants is loaded only once: the first quadrant that meets
           // it pushes it into loadedBlocks, and later quadrants with the same name are skipped.
           // maxBlocks is never decremented, so this check alone never limits the count.
-          if (maxBlocks > 0 && DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90(loadedBlocks, blockName) == -1)
+          if (maxBlocks > 0 && DiceRoller.IndexOf(loadedBlocks, blockName) == -1)
           {
             loadedBlocks.Push(blockName);
             string sceneToLoad = null;
@@ -164,7 +164,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
               position = new Vector3(-24.5f + blockOrigin.x, 0.03f, 21.36634f + blockOrigin.z);
               // The random range is (0, 3) times 90, so the angle is one of the values from 0 up
               // to 180 or 270, depending on whether the upper bound is included.
-              angle = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+              angle = DiceRoller.SeededRange(0, 3) * 90;
               DFEA26_26435d93d6cb8f714f72ebe1436a6e237ac1e829 = -1;
               pivot = new Vector3(64.8486f, 0, 136.0201f);
               DFEA26_454fcb36d5cdfa7cb91a4695e6181b20b17988bf = (int)cornerValue;
@@ -190,7 +190,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
             if (tx == 1 && ty == 0)
             {
               position = new Vector3(47.61055f + blockOrigin.x, 0.03f, 21.36634f + blockOrigin.z);
-              angle = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+              angle = DiceRoller.SeededRange(0, 3) * 90;
               DFEA26_0f1d09e507d37f763800944e3a97b7c6068d56ed = DFEA26_b33b019633b06a0c272977648718d29deca9a748 - DFEA26_bb8d4cc3dbd750e57279e8fce222de2174e90f4f;
               pivot = new Vector3(136.7946f, 0, 136.0201f);
               DFEA26_0f1d09e507d37f763800944e3a97b7c6068d56ed = -54f;
@@ -216,7 +216,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
             if (tx == 0 && ty == 1)
             {
               position = new Vector3(-24.5f + blockOrigin.x, 0.03f, -50.63365f + blockOrigin.z);
-              angle = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+              angle = DiceRoller.SeededRange(0, 3) * 90;
               DFEA26_f595c97435a111b264f60a77722e9935affb6c45 = (int)(DFEA26_afe7a6227b6673b126a01baec6cb7a03ef844f3e + DFEA26_f22ff4cbd656de06d9804844891623edbf36998f);
               pivot = new Vector3(64.8486f, 0, 63.9866f);
               DFEA26_b33b019633b06a0c272977648718d29deca9a748 = -14.75f;
@@ -242,7 +242,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
             if (tx == 1 && ty == 1)
             {
               position = new Vector3(47.61055f + blockOrigin.x, 0.03f, -50.63494f + blockOrigin.z);
-              angle = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+              angle = DiceRoller.SeededRange(0, 3) * 90;
               DFEA26_afe7a6227b6673b126a01baec6cb7a03ef844f3e = (int)farValue;
               // This quadrant's random angle is always replaced by 180 right after it is drawn.
               angle = 180;
@@ -275,7 +275,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
             {
               position = new Vector3(-24.5f + blockOrigin.x, 0.03f, 21.36634f + blockOrigin.z);
               DFEA26_f595c97435a111b264f60a77722e9935affb6c45 = (int)largeValue;
-              angle = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, 3) * 90;
+              angle = DiceRoller.SeededRange(0, 3) * 90;
               DFEA26_6eff103625d03b25431eb4debb816b63cafca5ce = -41.25f;
               pivot = new Vector3(100.6f, 0, 100.1f);
               DFEA26_26435d93d6cb8f714f72ebe1436a6e237ac1e829 = 17 - DFEA26_b33b019633b06a0c272977648718d29deca9a748;

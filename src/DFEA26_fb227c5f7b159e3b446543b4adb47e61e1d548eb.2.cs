@@ -185,7 +185,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBehav
 				}
 				// Jitter is (Rand(1,1000) - 500) * 0.006, from -2.994 to +3.0, so a lane value of
 				// 172 ends up between about 169.0 and 175.0.
-				z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)(((float)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+				z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)(((float)DiceRoller.Rand(1, 1000) - 500) * 0.006f));
 				// The first two arguments are the unit direction toward the interior and the last
 				// is the facing angle: the entity sits at x = 20 on the opposite side, facing 90
 				// degrees.
@@ -202,7 +202,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBehav
 				{
 					z = 28;
 				}
-				z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)(((float)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+				z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)(((float)DiceRoller.Rand(1, 1000) - 500) * 0.006f));
 				// Mirror of the x > 189 case: the entity is placed at x = 182 and faces 270
 				// degrees, pointing back toward the interior.
 				DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(-1, 0, 182, z, 270);
@@ -218,7 +218,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBehav
 				{
 					x = 28;
 				}
-				x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)(((float)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+				x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)(((float)DiceRoller.Rand(1, 1000) - 500) * 0.006f));
 				// Here z is the edge being crossed, so x takes the lane snap and jitter, and the
 				// entity is placed at z = 20 facing 0 degrees.
 				DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, -1, x, 20, 0);
@@ -245,7 +245,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBehav
 					{
 						x = 28;
 					}
-					x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)(((float)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+					x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)(((float)DiceRoller.Rand(1, 1000) - 500) * 0.006f));
 					// Default z < 13 placement: the entity goes to z = 182 facing 180 degrees,
 					// mirroring the z > 189 case.
 					DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, 1, x, 182, 180);
@@ -265,7 +265,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBehav
 				// 15 or 185 instead of 20 or 182.
 				if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189)))
 				{
-					z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)(((float)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+					z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)(((float)DiceRoller.Rand(1, 1000) - 500) * 0.006f));
 					DFEA26_9cb88be271ff6573e45e3dfc87fd376d33e403d1 = (int)valueC;
 					DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(1, 0, 15, z, 90);
 					DFEA26_13e0e15fe5019ad686a58e4c46dadbf72ea41575 = 79f;
@@ -280,7 +280,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBehav
 				}
 				else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13)))
 				{
-					z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)(((float)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+					z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)(((float)DiceRoller.Rand(1, 1000) - 500) * 0.006f));
 					DFEA26_9cb88be271ff6573e45e3dfc87fd376d33e403d1 = (int)valueE;
 					DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(-1, 0, 185, z, 270);
 					DFEA26_0e96e31e76c3b285606ce1f6d6b63e7d07c2962e = (int)(11.5f + DFEA26_04eaba38958dffd18ae8536df0586d43479255a3);
@@ -291,7 +291,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBehav
 				}
 				else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189)))
 				{
-					x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)(((float)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+					x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)(((float)DiceRoller.Rand(1, 1000) - 500) * 0.006f));
 					DFEA26_ec1d948340e199084f0964265d1e48f06ebdad2c = 89;
 					DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, -1, x, 15, 0);
 					DFEA26_8105f7c08db36ada8d0f7ee142c2b5c5b95a9b95 = 149;
@@ -302,7 +302,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBehav
 				}
 				else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13)))
 				{
-					x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)(((float)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+					x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)(((float)DiceRoller.Rand(1, 1000) - 500) * 0.006f));
 					DFEA26_8ea39c127123ed9844027438a7049b3a8e3bcde3 = 35.75f;
 					DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, 1, x, 185, 180);
 					DFEA26_27049bc8294573055ae21ada927f1e73de32a54d = 107;

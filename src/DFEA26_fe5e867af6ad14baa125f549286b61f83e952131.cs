@@ -108,7 +108,7 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
             // Each decal takes its prefab from a random index in the manifest's bloodDecal list,
             // chosen by Rand(0, 2) and then parseInt. Whether index 2 can come up depends on
             // Rand's bounds.
-            object prefab = RuntimeServices.GetSlice(DFEA26_e0e64f3677941178e04026a52dc413831431872a, "bloodDecal", new object[] { (object)UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 2)) });
+            object prefab = RuntimeServices.GetSlice(DFEA26_e0e64f3677941178e04026a52dc413831431872a, "bloodDecal", new object[] { (object)UnityScript.Lang.UnityBuiltins.parseInt(DiceRoller.Rand(0, 2)) });
             if (!(prefab is UnityEngine.Object))
                 prefab = RuntimeServices.Coerce(prefab, typeof(UnityEngine.Object));
             object instance = UnityEngine.Object.Instantiate((UnityEngine.Object)prefab, new Vector3(0f, -100000f, 0f), Quaternion.identity);
@@ -199,11 +199,11 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
             mainPlayer = CachedReferences.instance.cached_player0;
         if (!(bool)(UnityEngine.Object)mainPlayer)
             return;
-        float x = mainPlayer.transform.position.x + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(-9, 9);
+        float x = mainPlayer.transform.position.x + DiceRoller.Rand(-9, 9);
         float y = 12;
         Vector3 spawnPosition;
         Vector3 playerPosition = mainPlayer.transform.position;
-        spawnPosition = new Vector3(x, y, playerPosition.z + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(-9, 9));
+        spawnPosition = new Vector3(x, y, playerPosition.z + DiceRoller.Rand(-9, 9));
         // The normal and toxic pools are both 100 long and share one index, so switching between
         // them continues from the same slot. If the pool lengths ever differ, the index could go
         // out of bounds.
@@ -241,11 +241,11 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
             mainPlayer = CachedReferences.instance.cached_player0;
         if (!(bool)(UnityEngine.Object)mainPlayer)
             return;
-        float x = mainPlayer.transform.position.x + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(-9, 9);
+        float x = mainPlayer.transform.position.x + DiceRoller.Rand(-9, 9);
         float y = 8;
         Vector3 spawnPosition;
         Vector3 playerPosition = mainPlayer.transform.position;
-        spawnPosition = new Vector3(x, y, playerPosition.z + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(-9, 9));
+        spawnPosition = new Vector3(x, y, playerPosition.z + DiceRoller.Rand(-9, 9));
         DFEA26_4b2510b1254f3c476ba83f8bd44f0e9853583e3c[DFEA26_4e19dfd1a81a025fb861cb982dce9668ee7f7421].transform.position = spawnPosition;
         DFEA26_5d654748c60b84e7ad56c220d04245519eec563b[DFEA26_4e19dfd1a81a025fb861cb982dce9668ee7f7421].SetActive(true);
         DFEA26_4e19dfd1a81a025fb861cb982dce9668ee7f7421++;
@@ -484,10 +484,10 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
         // A crit (crit == 1) spawns Rand(3,4) bursts, truncated to an int. Otherwise there is
         // exactly one.
         if (crit == 1)
-            count = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(3, 4);
+            count = (int)DiceRoller.Rand(3, 4);
         for (int n = 1; n <= count; n++)
         {
-            Vector3 point = new Vector3(position.x + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 10) * spread - 5 * spread, position.y + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 10) * spread - 5 * spread, position.z + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 10) * spread - 5 * spread);
+            Vector3 point = new Vector3(position.x + DiceRoller.Rand(1, 10) * spread - 5 * spread, position.y + DiceRoller.Rand(1, 10) * spread - 5 * spread, position.z + DiceRoller.Rand(1, 10) * spread - 5 * spread);
             DFEA26_8353bc9e6e6229f3a76a5395b0037e0915f97db2[DFEA26_950700568582a40233ab9acedd08b03c7558c50a].SetActive(true);
             DFEA26_8353bc9e6e6229f3a76a5395b0037e0915f97db2[DFEA26_950700568582a40233ab9acedd08b03c7558c50a].transform.position = point;
             DFEA26_8353bc9e6e6229f3a76a5395b0037e0915f97db2[DFEA26_950700568582a40233ab9acedd08b03c7558c50a].transform.rotation = rotation;
@@ -504,7 +504,7 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
                 Vector3 angles = rotation.eulerAngles;
                 angles.x = 0;
                 rotation.eulerAngles = angles;
-                float yaw = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 360);
+                float yaw = DiceRoller.Rand(1, 360);
                 angles = rotation.eulerAngles;
                 angles.y = yaw;
                 rotation.eulerAngles = angles;
@@ -534,12 +534,12 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
         DFEA26_6d3b9f1b7a04448ffbeb3d77adb0f51717826145 = Time.realtimeSinceStartup;
         int count = 1;
         if (crit == 1)
-            count = (int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(10, 15);
+            count = (int)DiceRoller.Rand(10, 15);
         // A crit can ask for up to 15 bursts while the pool holds 30, so large crits quickly
         // recycle bursts that are still playing.
         for (int n = 1; n <= count; n++)
         {
-            Vector3 point = new Vector3(position.x + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 15) * spread - 7 * spread, position.y + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 15) * spread - 7 * spread, position.z + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 15) * spread - 7 * spread);
+            Vector3 point = new Vector3(position.x + DiceRoller.Rand(1, 15) * spread - 7 * spread, position.y + DiceRoller.Rand(1, 15) * spread - 7 * spread, position.z + DiceRoller.Rand(1, 15) * spread - 7 * spread);
             DFEA26_8353bc9e6e6229f3a76a5395b0037e0915f97db2[DFEA26_950700568582a40233ab9acedd08b03c7558c50a].SetActive(true);
             DFEA26_8353bc9e6e6229f3a76a5395b0037e0915f97db2[DFEA26_950700568582a40233ab9acedd08b03c7558c50a].transform.position = point;
             DFEA26_8353bc9e6e6229f3a76a5395b0037e0915f97db2[DFEA26_950700568582a40233ab9acedd08b03c7558c50a].transform.rotation = rotation;
@@ -553,7 +553,7 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
                 Vector3 angles = rotation.eulerAngles;
                 angles.x = 0;
                 rotation.eulerAngles = angles;
-                float yaw = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 360);
+                float yaw = DiceRoller.Rand(1, 360);
                 angles = rotation.eulerAngles;
                 angles.y = yaw;
                 rotation.eulerAngles = angles;

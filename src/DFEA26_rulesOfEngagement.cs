@@ -28,7 +28,7 @@ public partial class DFEA26_rulesOfEngagement : MonoBehaviour {
 		for( int i =0 ; i < (DFEA26_saftey - DFEA26_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0); i++ ){
 		
 			// The upper bound passed is Count - 1, so it is treated as inclusive here.
-			int listCount = DFEA26_func.DFEA26_Rand(0, DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
+			int listCount = DiceRoller.RandInt(0, DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
 			GameObject potential = DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e[listCount];
 			// The picked entry is dropped if it has been destroyed or is already active, and
 			// another is picked until a hidden one is found; an empty list ends the method early
@@ -41,7 +41,7 @@ public partial class DFEA26_rulesOfEngagement : MonoBehaviour {
 					return(DFEA26_newMats);
 				}
 				
-				listCount = DFEA26_func.DFEA26_Rand(0, DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
+				listCount = DiceRoller.RandInt(0, DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
 				potential =  DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e[listCount];
 				
 			}
@@ -158,11 +158,11 @@ public partial class DFEA26_rulesOfEngagement : MonoBehaviour {
 					break;
 				}
 				
-				int 	exteriorIndex = (int)(DFEA26_func.Rand(0, oldMats.Count - 1));
+				int 	exteriorIndex = (int)(DiceRoller.Rand(0, oldMats.Count - 1));
 				
 				
 				
-				oldMats[exteriorIndex].transform.Rotate(0, DFEA26_func.Rand(0, (360)), 0);
+				oldMats[exteriorIndex].transform.Rotate(0, DiceRoller.Rand(0, (360)), 0);
 				oldMats[exteriorIndex].SetActive(true);
 				
 				

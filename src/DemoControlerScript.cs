@@ -26,7 +26,7 @@ public partial class DemoControlerScript : MonoBehaviour
 		}
 		if (DFEA26_47efbc9882b62a0bce4747b3f7af45b827fd06fc[playerNum])
 		{
-			Rigidbody component = DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum].GetComponent<Rigidbody>();
+			Rigidbody component = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum].GetComponent<Rigidbody>();
 			Vector3 step = DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[playerNum];
 			Vector3 velocity = component.velocity;
 			// A component counts as resting only when it lies strictly between -0.01 and 0.01, so
@@ -59,7 +59,7 @@ public partial class DemoControlerScript : MonoBehaviour
 		float num = 15f;
 		if (DFEA26_47efbc9882b62a0bce4747b3f7af45b827fd06fc[playerNum])
 		{
-			Rigidbody component = DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum].GetComponent<Rigidbody>();
+			Rigidbody component = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum].GetComponent<Rigidbody>();
 			float centerX = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_e4ef71470a63536adce14be30ec7752af18c7725[playerNum]);
 			float centerZ = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_3e4327ee93cf7f4f98ef12488c06bd311895279f[playerNum]);
 			// The allowed area is a square on x and z with half-width 15 around the centre, and y
@@ -85,7 +85,7 @@ public partial class DemoControlerScript : MonoBehaviour
 		// Only player 0 is counted. An exactly zero start point or a null step skips the update.
 		if (DFEA26_47efbc9882b62a0bce4747b3f7af45b827fd06fc[num] && DFEA26_3f2f32019af75329330d0208485c70e11ed99273 != Vector3.zero && !RuntimeServices.EqualityOperator(DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[num], null))
 		{
-			Rigidbody component = DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[num].GetComponent<Rigidbody>();
+			Rigidbody component = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[num].GetComponent<Rigidbody>();
 			if (!(DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[num].x >= 0.01f) && !(DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[num].z >= 0.01f) && !(DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[num].y >= 0.01f) && !(DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[num].x <= -0.01f) && !(DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[num].z <= -0.01f) && !(DFEA26_bd832b1a6916601c3084198a60fedb7be7a8207e[num].y <= -0.01f) && !(component.velocity.x >= 0.01f) && !(component.velocity.z >= 0.01f) && !(component.velocity.y >= 0.01f) && !(component.velocity.x <= -0.01f) && !(component.velocity.z <= -0.01f) && !(component.velocity.y <= -0.01f))
 			{
 				float num2 = Mathf.Abs(component.position.x - DFEA26_3f2f32019af75329330d0208485c70e11ed99273.x);

@@ -61,7 +61,7 @@ public partial class DepthPortal : MonoBehaviour
                 DepthBuilding [] buildings = (DepthBuilding[])FindObjectsOfType(typeof(DepthBuilding));
                 // Pick is compared to loop indices, so it must land on an integer 0..Length-1;
                 // with no buildings nothing is chosen and found stays false.
-                float pick = RandomUtil.Rand(0, buildings.Length - 1);
+                float pick = DiceRoller.Rand(0, buildings.Length - 1);
                 for (int i = 0,j = buildings.Length; i < j; i++)
                 {
                     if (pick == i)
@@ -84,7 +84,7 @@ public partial class DepthPortal : MonoBehaviour
             {
                 // Z spread: Rand(1,1000) gives 1..1000, so (n-500)*0.006 ranges about -3.0 to +3.0
                 // around z=28; e.g. 750 gives 29.5.
-                player.transform.position = new Vector3(22f, 0.5f, 28f + (RandomUtil.Rand(1, 1000) - 500) * 0.006f);
+                player.transform.position = new Vector3(22f, 0.5f, 28f + (DiceRoller.Rand(1, 1000) - 500) * 0.006f);
                 lastPosition = player.transform.position;
                 // The flag is cleared so the fixed drop spot is only used once per fall.
                 LocationData.hasFallenInBefore = false;

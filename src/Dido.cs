@@ -24,7 +24,7 @@ public partial class Dido : MonoBehaviour
 				// as fewer targets stay free.
 				while (true)
 				{
-					DFEA26_d115600dd679180437d118115077735c3922ab7c[i] = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, mats.Length - 1);
+					DFEA26_d115600dd679180437d118115077735c3922ab7c[i] = DiceRoller.SeededRange(0, mats.Length - 1);
 					DFEA26_6aa52e098a5a4cebc5adab3802c78178f295d40b = (int)g;
 					if (!taken[DFEA26_d115600dd679180437d118115077735c3922ab7c[i]])
 					{
@@ -43,7 +43,7 @@ public partial class Dido : MonoBehaviour
 			object renderer = RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i });
 			// Maps by the renderer's current material, not by renderer index. With mats = [A,B,C]
 			// and table [2,0,1], every renderer showing A gets C, every B gets A, every C gets B.
-			int index = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(System.Array)mats, UnityRuntimeServices.GetProperty(renderer, "sharedMaterial"));
+			int index = DiceRoller.IndexOf((UnityScript.Lang.Array)(System.Array)mats, UnityRuntimeServices.GetProperty(renderer, "sharedMaterial"));
 			// Renderers whose material is not in mats are left unchanged.
 			if (index > -1)
 			{
@@ -118,15 +118,15 @@ public partial class Dido : MonoBehaviour
 		for (int i = 0; RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", i, UnityRuntimeServices.GetProperty(renderers, "length"))); i++)
 		{
 			// A chance of 1 picks every renderer.
-			if (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(1, RuntimeServices.UnboxInt32(chance)) != 1)
+			if (DiceRoller.SeededRange(1, RuntimeServices.UnboxInt32(chance)) != 1)
 			{
 				continue;
 			}
 			object renderer = RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i });
-			int index = DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(System.Array)mats, UnityRuntimeServices.GetProperty(renderer, "sharedMaterial"));
+			int index = DiceRoller.IndexOf((UnityScript.Lang.Array)(System.Array)mats, UnityRuntimeServices.GetProperty(renderer, "sharedMaterial"));
 			if (index > -1)
 			{
-				RuntimeServices.SetProperty(renderer, "sharedMaterial", mats[DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.DFEA26_e560e9013e738db931379919b54b955cbbc74243(0, mats.Length - 1)]);
+				RuntimeServices.SetProperty(renderer, "sharedMaterial", mats[DiceRoller.SeededRange(0, mats.Length - 1)]);
 			}
 		}
 	}

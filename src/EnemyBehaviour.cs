@@ -33,7 +33,7 @@ public partial class EnemyBehaviour : UnityEngine.MonoBehaviour
 		fillerO = fillerA + fillerR;
 		if (targetPlayer != null && playerIndex > -1 && playerIndex < PlayerStatus.dead.Length)
 		{
-			if (RandomUtil.Rand(1, screamRatio) == 1 || (screamCount == 0 && !hasScreamed))
+			if (DiceRoller.Rand(1, screamRatio) == 1 || (screamCount == 0 && !hasScreamed))
 			{
 				if (!isStunned && targetInRange == expected && targetPlayer != null && targetPlayer.activeSelf && !PlayerStatus.downed[playerIndex] && !isDying)
 				{

@@ -85,7 +85,7 @@ public partial class EnemyComponent : MonoBehaviour
 					aks.lastKnownMovementState = aks.movementComp.state;
 					// Picks one of the numbered stun animation variants by appending a random
 					// number to the prefix; the clip is only played if the mesh has it.
-					akp = (string)Boo.Lang.Runtime.RuntimeServices.op_Addition(StringTable.StunAnimationPrefix(), (object)RandomHelper.Rand(1, 2));
+					akp = (string)Boo.Lang.Runtime.RuntimeServices.op_Addition(StringTable.StunAnimationPrefix(), (object)DiceRoller.Rand(1, 2));
 					if (aks.animationMesh[akp])
 					{
 						aks.animationMesh.CrossFade(akp, 0.1f);

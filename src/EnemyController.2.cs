@@ -84,9 +84,9 @@ public partial class EnemyController : MonoBehaviour {
 					if (separator > -1) {
 						xText = NetworkData.GetString(networkId, GameKeys.DestinationKey()).Substring(0, separator);
 						zText = NetworkData.GetString(networkId, GameKeys.DestinationKey()).Substring(separator + 1, NetworkData.GetString(networkId, GameKeys.DestinationKey()).Length - (separator + 1));
-						bool numeric = TextUtils.IsNumeric(xText);
+						bool numeric = DiceRoller.IsNumeric(xText);
 						if (numeric) {
-							numeric = TextUtils.IsNumeric(zText);
+							numeric = DiceRoller.IsNumeric(zText);
 						}
 						isCoordinate = numeric;
 					}

@@ -88,7 +88,7 @@ public partial class EnemyController : UnityEngine.MonoBehaviour {
         noise22 = 134;
         // && binds tighter than ||, so this reads Rand(...) == 1 || (screamCount == 0 &&
         // !screamSuppressed): a random hit screams even while screams are suppressed.
-        if ((bool)(UnityEngine.Object)targetPlayer && targetIndex > -1 && targetIndex < ((System.Array)PlayerStates.isDead).Length) if (RandomUtil.Rand(1, screamRatio) == 1 || screamCount == 0 && !screamSuppressed) if (!isBusy && isAlive == expectedAlive && (bool)(UnityEngine.Object)targetPlayer && targetPlayer.activeSelf && !PlayerStates.isProtected[targetIndex] && !isStunned) {
+        if ((bool)(UnityEngine.Object)targetPlayer && targetIndex > -1 && targetIndex < ((System.Array)PlayerStates.isDead).Length) if (DiceRoller.Rand(1, screamRatio) == 1 || screamCount == 0 && !screamSuppressed) if (!isBusy && isAlive == expectedAlive && (bool)(UnityEngine.Object)targetPlayer && targetPlayer.activeSelf && !PlayerStates.isProtected[targetIndex] && !isStunned) {
             screamGuard = 0;
             noise25 = (int)noiseValue;
             StartCoroutine_Auto(self.ScreamRoutine());

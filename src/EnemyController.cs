@@ -30,7 +30,7 @@ public partial class EnemyController
 		targetRotation = Quaternion.identity;
 
 		// Start out wandering around a point close to the spawn position
-		wanderTarget.transform.position = transform.position + new Vector3(RandomHelper.Rand(-5, 5), 0f, RandomHelper.Rand(-5, 5));
+		wanderTarget.transform.position = transform.position + new Vector3(DiceRoller.Rand(-5, 5), 0f, DiceRoller.Rand(-5, 5));
 		target = wanderTarget;
 		targetTransform = target.transform;
 		isWandering = true;

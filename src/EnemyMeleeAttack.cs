@@ -79,13 +79,13 @@ public partial class EnemyMeleeAttack : MonoBehaviour
                 // arm has no damage. If every roll fails, anim stays empty.
                 while (i <= 100)
                 {
-                    if (animationMesh[AttackAnims.Attack] && RandomUtil.Rand(1, 3) == 1)
+                    if (animationMesh[AttackAnims.Attack] && DiceRoller.Rand(1, 3) == 1)
                         anim = AttackAnims.Attack;
                     if (animationMesh[AttackAnims.AttackLeft] && stats.leftArmDamage == 0
-                        && RandomUtil.Rand(1, 3) == 1)
+                        && DiceRoller.Rand(1, 3) == 1)
                         anim = AttackAnims.AttackLeft;
                     if (animationMesh[AttackAnims.AttackRight] && stats.rightArmDamage == 0
-                        && RandomUtil.Rand(1, 3) == 1)
+                        && DiceRoller.Rand(1, 3) == 1)
                         anim = AttackAnims.AttackRight;
                     ++i;
                 }

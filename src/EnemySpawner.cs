@@ -99,24 +99,24 @@ public partial class EnemySpawner : UnityEngine.MonoBehaviour
                         }
                         // Rand(1, 4) is treated as covering sides 1 to 4, each a band about 10
                         // units deep along one edge of the 20..179 square.
-                        side = (int)RandomHelper.Rand(1, 4);
+                        side = (int)DiceRoller.Rand(1, 4);
                         if (side == 1)
                         {
-                            position = new UnityEngine.Vector3(RandomHelper.Rand(20, 179) + RandomHelper.Rand(0, 99) * 0.01f, 0, RandomHelper.Rand(170, 179) + RandomHelper.Rand(0, 99) * 0.01f);
-                            rotation = UnityEngine.Quaternion.AngleAxis(RandomHelper.Rand(1, 360), UnityEngine.Vector3.up);
+                            position = new UnityEngine.Vector3(DiceRoller.Rand(20, 179) + DiceRoller.Rand(0, 99) * 0.01f, 0, DiceRoller.Rand(170, 179) + DiceRoller.Rand(0, 99) * 0.01f);
+                            rotation = UnityEngine.Quaternion.AngleAxis(DiceRoller.Rand(1, 360), UnityEngine.Vector3.up);
                             dummy13 = 29f;
                         }
                         if (side == 2)
                         {
-                            position = new UnityEngine.Vector3(RandomHelper.Rand(20, 179) + RandomHelper.Rand(0, 99) * 0.01f, 0, RandomHelper.Rand(20, 30) + RandomHelper.Rand(0, 99) * 0.01f);
+                            position = new UnityEngine.Vector3(DiceRoller.Rand(20, 179) + DiceRoller.Rand(0, 99) * 0.01f, 0, DiceRoller.Rand(20, 30) + DiceRoller.Rand(0, 99) * 0.01f);
                         }
                         if (side == 3)
                         {
-                            position = new UnityEngine.Vector3(RandomHelper.Rand(170, 179) + RandomHelper.Rand(0, 99) * 0.01f, 0, RandomHelper.Rand(20, 179) + RandomHelper.Rand(0, 99) * 0.01f);
+                            position = new UnityEngine.Vector3(DiceRoller.Rand(170, 179) + DiceRoller.Rand(0, 99) * 0.01f, 0, DiceRoller.Rand(20, 179) + DiceRoller.Rand(0, 99) * 0.01f);
                         }
                         if (side == 4)
                         {
-                            position = new UnityEngine.Vector3(RandomHelper.Rand(20, 30) + RandomHelper.Rand(0, 99) * 0.01f, 0, RandomHelper.Rand(20, 179) + RandomHelper.Rand(0, 99) * 0.01f);
+                            position = new UnityEngine.Vector3(DiceRoller.Rand(20, 30) + DiceRoller.Rand(0, 99) * 0.01f, 0, DiceRoller.Rand(20, 179) + DiceRoller.Rand(0, 99) * 0.01f);
                         }
                         // A point is accepted once it is more than 18 units from the player on x
                         // or z. This is a square test, not a distance test, so a diagonal point
@@ -127,7 +127,7 @@ public partial class EnemySpawner : UnityEngine.MonoBehaviour
                         }
                     }
                     // Rotation is always re-rolled here, which replaces the one set for side 1.
-                    rotation = UnityEngine.Quaternion.AngleAxis(RandomHelper.Rand(1, 360), UnityEngine.Vector3.up);
+                    rotation = UnityEngine.Quaternion.AngleAxis(DiceRoller.Rand(1, 360), UnityEngine.Vector3.up);
                     dummy14 = 127f;
                     int enemyType = PickEnemyType();
                     SpawnEnemy(enemyType, position, rotation, EnemyStates.Alive(), 0, false, 0, false, true);
@@ -354,14 +354,14 @@ public partial class EnemySpawner : UnityEngine.MonoBehaviour
         for (int attempt = 0; attempt <= 10; attempt++)
         {
             UnityEngine.GameObject barricade;
-            barricade = BarricadeRegistry.barricades[(int)RandomHelper.Rand(0, BarricadeRegistry.barricades.Length - 1)];
+            barricade = BarricadeRegistry.barricades[(int)DiceRoller.Rand(0, BarricadeRegistry.barricades.Length - 1)];
             // Only a barricade whose isBarricaded does not convert to 1 can spawn an enemy.
             if (barricade && NumberUtil.ToInt(((Barricade)barricade.GetComponent(typeof(Barricade))).isBarricaded) != 1)
             {
                 // The spawn point is jittered by -0.49 to +0.50 units on x and z around the
                 // barricade, and the enemy faces the barricade's yaw.
-                float x = barricade.transform.position.x + (RandomHelper.Rand(1, 100) - 50) * 0.01f;
-                float z = barricade.transform.position.z + (RandomHelper.Rand(1, 100) - 50) * 0.01f;
+                float x = barricade.transform.position.x + (DiceRoller.Rand(1, 100) - 50) * 0.01f;
+                float z = barricade.transform.position.z + (DiceRoller.Rand(1, 100) - 50) * 0.01f;
                 int enemyType = PickEnemyType();
                 SpawnEnemy(enemyType, new UnityEngine.Vector3(x, 0, z), UnityEngine.Quaternion.AngleAxis(barricade.transform.eulerAngles.y, UnityEngine.Vector3.up), EnemyStates.Alive(), 0, false, 0, false, true);
                 break;

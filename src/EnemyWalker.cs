@@ -40,9 +40,9 @@ public partial class EnemyWalker : UnityEngine.MonoBehaviour
 		// If no child with this name exists, Find returns null and reading gameObject throws.
 		lookNozzle = transform.Find(StringTable.LookNozzleName()).gameObject;
 		noiseP = (((int)(9 + noiseQ)));
-		// firstTime is cast from RandomUtil.Rand(0, 2), so whether the upper bound can come up
+		// firstTime is cast from DiceRoller.Rand(0, 2), so whether the upper bound can come up
 		// depends on how Rand treats it.
-		firstTime = ((int)RandomUtil.Rand(0, 2));
+		firstTime = ((int)DiceRoller.Rand(0, 2));
 		noiseR = ((int)valueB);
 		// The wander target is created only when none is assigned or the assigned object has been
 		// destroyed; the Unity object test catches both. A reused target is still moved to a new
@@ -52,10 +52,10 @@ public partial class EnemyWalker : UnityEngine.MonoBehaviour
 			wanderTarget = new UnityEngine.GameObject();
 			wanderTarget.name = StringTable.WanderTargetName();
 		}
-		// Each horizontal offset comes from RandomUtil.Rand(-5, 5) and the height offset is 0, so
+		// Each horizontal offset comes from DiceRoller.Rand(-5, 5) and the height offset is 0, so
 		// the wander target stays level with this enemy, up to about 5 units away on each of x and
 		// z.
-		wanderTarget.transform.position = transform.position + new UnityEngine.Vector3(RandomUtil.Rand(-5, 5), (float)0, RandomUtil.Rand(-5, 5));
+		wanderTarget.transform.position = transform.position + new UnityEngine.Vector3(DiceRoller.Rand(-5, 5), (float)0, DiceRoller.Rand(-5, 5));
 		// The behaviour starts by heading for the wander point, with target and targetTransform
 		// both pointing at the same object.
 		target = wanderTarget;

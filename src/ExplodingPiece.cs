@@ -20,7 +20,7 @@ public class ExplodingPiece : MonoBehaviour
         {
             audioComponent.volume = gameManager.GetSoundVolume(transform.position);
             // Pitch is 0.8 plus tenths, e.g. Rand returning 2 gives 1.0.
-            audioComponent.pitch = 0.8f + RandomUtil.Rand(0, 4) * 0.1f;
+            audioComponent.pitch = 0.8f + DiceRoller.Rand(0, 4) * 0.1f;
             audioComponent.Play();
         }
     }

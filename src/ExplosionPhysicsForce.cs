@@ -108,7 +108,7 @@ public partial class ExplosionPhysicsForce : MonoBehaviour
         {
             this.audioComponent.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);
             // Rand(0, 4) gives pitches from 0.8 upward in steps of 0.1, e.g. 2 gives 1.0.
-            this.audioComponent.pitch = 0.8f + (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, (int)4) * 0.1f);
+            this.audioComponent.pitch = 0.8f + (DiceRoller.Rand(0, (int)4) * 0.1f);
             this.audioComponent.Play();
         }
 

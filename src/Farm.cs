@@ -47,14 +47,14 @@ public partial class Farm : MonoBehaviour
 
     public static bool IsItemUnlocked(int itemId)
     {
-        if (Util.IndexOf(itemIds, itemId) > -1)
+        if (DiceRoller.IndexOf(itemIds, itemId) > -1)
             return true;
         if (itemId == starterItemId)
             return true;
         if (itemId == 7)
             return true;
         if (IsSpecialItem(itemId))
-            return Util.IndexOf(itemIds, itemId) != -1;
+            return DiceRoller.IndexOf(itemIds, itemId) != -1;
         if (itemId == 157)
             return false;
         // Mode checks come before the level rules, so in these modes the player's level has no
@@ -91,7 +91,7 @@ public partial class Farm : MonoBehaviour
         for (int i = 0; i < itemIds.Length; i++)
         {
             // Free slots, and plants with no range or with spreading switched off, are skipped.
-            if (itemIds[i] > -1 && spreadRanges[i] > 0 && itemSpreading[i] && Util.Rand(1, spreadChances[i]) == 1)
+            if (itemIds[i] > -1 && spreadRanges[i] > 0 && itemSpreading[i] && DiceRoller.Rand(1, spreadChances[i]) == 1)
             {
                 for (int step = 0; step < spreadRanges[i]; step++)
                 {
@@ -99,7 +99,7 @@ public partial class Farm : MonoBehaviour
                     // then 20005.
                     int position = itemPositions[i] + 10000 * (step + 1);
                     bool blocked = false;
-                    int blockerIndex = Util.IndexOf(blockerPositions, position);
+                    int blockerIndex = DiceRoller.IndexOf(blockerPositions, position);
                     // A blocker at the position counts only while its active flag is true.
                     if (blockerIndex > -1 && blockerActive[blockerIndex] == active)
                         blocked = true;
@@ -120,7 +120,7 @@ public partial class Farm : MonoBehaviour
     {
         bool active = true;
         bool blocked = false;
-        int index = Util.IndexOf(blockerPositions, position);
+        int index = DiceRoller.IndexOf(blockerPositions, position);
         if (index > -1 && blockerActive[index] == active)
             blocked = true;
         return blocked;

@@ -43,15 +43,15 @@ public partial class Follower : MonoBehaviour
 
     public static void SetSeed(int seed)
     {
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
         DFEA26_339ae3af689ae83e67bbe9c77ecb721944b23920 = (int)(62f - DFEA26_2f0d8d363dab53aaebae42c46cbdb2ac14e1d4ae);
         // Brings the stored seed below the table length by subtracting that length repeatedly, for
         // at most 1000 passes.
         for (int i = 1; i <= 1000; i++)
         {
-            if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
+            if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
             {
-                DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+                DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
             }
             else
             {
@@ -64,15 +64,15 @@ public partial class Follower : MonoBehaviour
     {
         // The index grows by one per call, so a single wrap is enough once it reaches the table
         // length.
-        if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
+        if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
         {
-            DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+            DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
         }
         int num = max - min + 1;
         // Reduces the table entry into the range size, then shifts it by min. For example, min 1,
         // max 6, entry 14 gives 14 % 6 + 1 = 3.
-        int result = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % num + min;
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        int result = DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % num + min;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
         return result;
     }
 

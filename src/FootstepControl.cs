@@ -7,8 +7,8 @@ public partial class FootstepControl : Footsteps
     {
         footstep.volume = volume * globalSound.SetPlayerPosition (transform.position);
         // Pitch rises in steps of 0.1 from 0.8.
-        footstep.pitch = 0.8f + RandomGenerator.Rand(0, 4) * 0.1f;
-        footstep.clip = globalManifest.GetAudioClip(StringHelper.Concat(ProtectedStrings.FootstepClipPrefix(), RandomGenerator.Rand(1, 2).ToString()));
+        footstep.pitch = 0.8f + DiceRoller.Rand(0, 4) * 0.1f;
+        footstep.clip = globalManifest.GetAudioClip(StringHelper.Concat(ProtectedStrings.FootstepClipPrefix(), DiceRoller.Rand(1, 2).ToString()));
         footstep.Play();
 	}
     

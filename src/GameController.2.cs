@@ -102,7 +102,7 @@ public partial class GameController : MonoBehaviour {
 						ProfileStorage.SetValue(Strings.BarricadeCountKey(), UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BarricadeCountKey())) + 1);
 						ItemBar.Refresh(false);
 						Hud.ShowMessage(Strings.BarricadeBuiltText(), 1.35f);
-						barricadeLog[StringHelper.Concat(ProfileStorage.GetString(Strings.LevelKey()), "_", ProfileStorage.GetString(Strings.AreaKey()), "_", ProfileStorage.GetString(Strings.BuildingKey()), "_", currentExit.exitNum.ToString())] = RandomUtil.Rand(1, 9999);
+						barricadeLog[StringHelper.Concat(ProfileStorage.GetString(Strings.LevelKey()), "_", ProfileStorage.GetString(Strings.AreaKey()), "_", ProfileStorage.GetString(Strings.BuildingKey()), "_", currentExit.exitNum.ToString())] = DiceRoller.Rand(1, 9999);
 						SyncBarricade(false, currentExit.exitNum, 0, false);
 						SaveBarricades();
 					}

@@ -78,7 +78,7 @@ public partial class GameMain : MonoBehaviour
 			spareValue16 = (int)y;
 			// Z is spread around 28. A roll of 1 gives 28 + (-499 * 0.006) = 25.006, and a roll of
 			// 1000 gives 28 + 500 * 0.006 = 31.0.
-			PositionData.DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb(SaveKeys.PosZKey(), UnityScript.Lang.UnityBuiltins.parseFloat(28f + (RandomUtil.Rand(1, 1000) - 500) * 0.006f), false);
+			PositionData.DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb(SaveKeys.PosZKey(), UnityScript.Lang.UnityBuiltins.parseFloat(28f + (DiceRoller.Rand(1, 1000) - 500) * 0.006f), false);
 			spareValue27 = 46;
 			PositionData.DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb(SaveKeys.AngleKey(), "0", false);
 			spareValue28 = 52 + spareValue29;

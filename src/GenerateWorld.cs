@@ -151,9 +151,9 @@ public partial class GenerateWorld : MonoBehaviour
                     if (j == 0 && i == 0)
                     {
                         offset = new Vector3(-24.5f + terrainPos.x, 0.03f, 21.36634f + terrainPos.z);
-                        // Random quarter turn: RandomInt(0, 3) * 90 gives 0, 90, 180 or 270 if the
+                        // Random quarter turn: SeededRange(0, 3) * 90 gives 0, 90, 180 or 270 if the
                         // upper bound is inclusive.
-                        rot = Utils.RandomInt(0, 3) * 90;
+                        rot = DiceRoller.SeededRange(0, 3) * 90;
                         pivot = new Vector3(64.8486f, 0, 136.0201f);
 
                         // When the same block also sits in another corner, it is a multi-corner
@@ -179,7 +179,7 @@ public partial class GenerateWorld : MonoBehaviour
                         //ØØ BLOCKS
 
                         offset = new Vector3(47.61055f + terrainPos.x, 0.03f, 21.36634f + terrainPos.z);
-                        rot = Utils.RandomInt(0, 3) * 90;
+                        rot = DiceRoller.SeededRange(0, 3) * 90;
                         pivot = new Vector3(136.7946f, 0, 136.0201f);
 
                         if (OptionsManager.cityGrid[_x, _y, 0, 0] == info) //(0, 0)
@@ -202,7 +202,7 @@ public partial class GenerateWorld : MonoBehaviour
                         //OO BLOCKS (0, 1)
 
                         offset = new Vector3(-24.5f + terrainPos.x, 0.03f, -50.63365f + terrainPos.z);
-                        rot = Utils.RandomInt(0, 3) * 90;
+                        rot = DiceRoller.SeededRange(0, 3) * 90;
                         pivot = new Vector3(64.8486f, 0, 63.9866f);
 
                         if (OptionsManager.cityGrid[_x, _y, 0, 0] == info) //(0, 0)
@@ -225,7 +225,7 @@ public partial class GenerateWorld : MonoBehaviour
                         //ØO Blocks
 
                         offset = new Vector3(47.61055f + terrainPos.x, 0.03f, -50.63494f + terrainPos.z);
-                        rot = Utils.RandomInt(0, 3) * 90;
+                        rot = DiceRoller.SeededRange(0, 3) * 90;
                         // The random rotation from the line above is always overwritten here, so
                         // this corner keeps 180 degrees unless one of the checks below or the
                         // size-4 rule changes it.
@@ -252,7 +252,7 @@ public partial class GenerateWorld : MonoBehaviour
                     if (size == 4)
                     {
                         offset = new Vector3(-24.5f + terrainPos.x, 0.03f, 21.36634f + terrainPos.z);
-                        rot = Utils.RandomInt(0, 3) * 90;
+                        rot = DiceRoller.SeededRange(0, 3) * 90;
                         pivot = new Vector3(100.6f, 0, 100.1f);
                     }
 

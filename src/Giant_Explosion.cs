@@ -54,7 +54,7 @@ public partial class Giant_Explosion : MonoBehaviour {
 		if(audioSource){
 			audioSource.volume=DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);
 			// Rand(0,4) gives a pitch of 0.8 plus a tenth per step, e.g. 2 gives 1.0.
-			audioSource.pitch=0.8f+DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0,4) * 0.1f;
+			audioSource.pitch=0.8f+DiceRoller.Rand(0,4) * 0.1f;
 			audioSource.Play();
 		}
 

@@ -108,7 +108,7 @@ public partial class Horde_Mode_Script : MonoBehaviour {
             string[] keys = savedLog.Split( new char[] { separator } );
             // Any value from 1 to 9999 is above zero, so every restored key counts as built at the
             // next SaveBarricadeLog.
-            for( int index = 0; index < keys.Length; index++ ) if( keys[ index ] != null && keys[ index ].Length > 0 ) barricadeLog[ keys[ index ] ] = RandomHelper.Rand( 1, 9999 );
+            for( int index = 0; index < keys.Length; index++ ) if( keys[ index ] != null && keys[ index ].Length > 0 ) barricadeLog[ keys[ index ] ] = DiceRoller.Rand( 1, 9999 );
         }
     }
     static void ShuffleC( object arg1, object arg2, object arg3, object arg4, object arg5 ) {

@@ -25,7 +25,7 @@ public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c : UnityEngi
 		if (   (UnityEngine.Object) audioComponent ) {
 			audioComponent.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c ( transform.position )  ;
 			// Each step of Rand adds 0.1 to the base pitch; for example, 2 gives a pitch of 1.0.
-			audioComponent.pitch = 0.8f + DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand ( 0,4 ) * 0.1f;
+			audioComponent.pitch = 0.8f + DiceRoller.Rand ( 0,4 ) * 0.1f;
 			audioComponent.Play (  )  ;
 		}
 		// Opens the collection window: FixedUpdate counts this down 3, 2, 1, 0, and the hits are

@@ -175,9 +175,9 @@ public partial class InteractiveDoorScript : MonoBehaviour
                         deadlyTimer = softOffset + lateDelay;
                         UIScript.SetGUIText(languageScript.BoardsTakenText(), 1.35f);
                         alertCount = -65;
-                        // Taking boards records a random value from Globals.Rand(1, 9999) under
+                        // Taking boards records a random value from DiceRoller.Rand(1, 9999) under
                         // the same key format as removal.
-                        barricadeLog[StringHelper.Concat(ProfileStorage.GetString(languageScript.LocationKey()), "_", ProfileStorage.GetString(languageScript.BuildingKey()), "_", ProfileStorage.GetString(languageScript.FloorKey()), "_", doorObject.exitNum.ToString())] = Globals.Rand(1, 9999);
+                        barricadeLog[StringHelper.Concat(ProfileStorage.GetString(languageScript.LocationKey()), "_", ProfileStorage.GetString(languageScript.BuildingKey()), "_", ProfileStorage.GetString(languageScript.FloorKey()), "_", doorObject.exitNum.ToString())] = DiceRoller.Rand(1, 9999);
                         lateDelay = 67;
                         SetBarricadeStrength(false, doorObject.exitNum, 0, false);
                         alertRange = 40 - softStaffTimer;

@@ -19,7 +19,7 @@ public class IntervalSound : UnityEngine.MonoBehaviour {
             intervalAudioSource = GetComponent<UnityEngine.AudioSource>();
             // The bounds are truncated to int, so the defaults 0.75 and 1.5 become 0 and 1. The
             // timer is only seeded when no source was assigned.
-            soundTimer = RandomHelper.Rand((int)intervalSoundRateMin, (int)intervalSoundRateMax);
+            soundTimer = DiceRoller.Rand((int)intervalSoundRateMin, (int)intervalSoundRateMax);
         }
     }
 
@@ -28,10 +28,10 @@ public class IntervalSound : UnityEngine.MonoBehaviour {
         // Fires once the timer reaches zero or below, then reseeds it.
         if (!(soundTimer > 0)) {
             // Pitch steps by 0.025 from 0.95, assuming Rand returns whole numbers in the range.
-            intervalAudioSource.pitch = 0.95f + RandomHelper.Rand(0, 4) * 0.025f;
+            intervalAudioSource.pitch = 0.95f + DiceRoller.Rand(0, 4) * 0.025f;
             intervalAudioSource.volume = AudioVolumeHelper.GetVolumeAtPosition(transform.position) * intervalSoundVolMulti;
             intervalAudioSource.PlayOneShot(intervalSoundClip);
-            soundTimer = RandomHelper.Rand((int)intervalSoundRateMin, (int)intervalSoundRateMax);
+            soundTimer = DiceRoller.Rand((int)intervalSoundRateMin, (int)intervalSoundRateMax);
         }
     }
 }

@@ -41,7 +41,7 @@ public partial class LevelBuilder : MonoBehaviour
 	{
 		// Rand(1, 1000) - 500 gives -499..499; scaled by range/1000 the offset lies in about
 		// ±range/2. Example: range 8, roll 750 gives 250 * 0.008 = 2 units to the side.
-		float offset = UnityBuiltins.parseFloat((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+		float offset = UnityBuiltins.parseFloat((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		// The offset is applied along the piece's local X axis, so it is sideways relative to the
 		// road's heading; height is fixed at 0.1 plus the piece's yHeightBonus, ignoring the
 		// piece's own y.
@@ -53,28 +53,28 @@ public partial class LevelBuilder : MonoBehaviour
 
 	public virtual void PlacePlayerOn(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e obj, GameObject player, float range)
 	{
-		float offset = UnityBuiltins.parseFloat((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+		float offset = UnityBuiltins.parseFloat((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
 		PlacePlayer(position, player, range, obj.transform.eulerAngles.y);
 	}
 
 	public virtual void PlacePlayerOn(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad obj, GameObject player, float range)
 	{
-		float offset = UnityBuiltins.parseFloat((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+		float offset = UnityBuiltins.parseFloat((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
 		PlacePlayer(position, player, range, obj.transform.eulerAngles.y);
 	}
 
 	public virtual void PlacePlayerOn(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, GameObject player, float range)
 	{
-		float offset = UnityBuiltins.parseFloat((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+		float offset = UnityBuiltins.parseFloat((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
 		PlacePlayer(position, player, range, obj.transform.eulerAngles.y);
 	}
 
 	public virtual void PlacePlayerOn(DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj, GameObject player, float range)
 	{
-		float offset = UnityBuiltins.parseFloat((DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+		float offset = UnityBuiltins.parseFloat((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
 		PlacePlayer(position, player, range, obj.transform.eulerAngles.y);
 	}

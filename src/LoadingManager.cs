@@ -294,8 +294,8 @@ public partial class LoadingManager : MonoBehaviour
                             }
                             // Picks from the boxes still free; removing the pick afterwards means
                             // no box is activated twice.
-                            this.index = (int)Randomizer.Rand(0, this.available.Count - 1);
-                            this.available[this.index].transform.Rotate(0f, Randomizer.Rand(0, 360), 0f);
+                            this.index = (int)DiceRoller.Rand(0, this.available.Count - 1);
+                            this.available[this.index].transform.Rotate(0f, DiceRoller.Rand(0, 360), 0f);
                             this.available[this.index].SetActive(true);
                             this.box = this.available[this.index].GetComponentInChildren<ItemBox>();
                             // The child ItemBox is assumed to exist; a prefab without one would

@@ -247,14 +247,14 @@ public class MainCamera : MonoBehaviour
         thunderTime = 0;
         // The timer is rescheduled before the flash-option check, so disabling flashes or lights
         // still spaces out thunder rolls without lighting anything.
-        nextThunder = RandomUtil.Rand(10, 60);
+        nextThunder = DiceRoller.Rand(10, 60);
         if (DisplayOptions.flashes == 0 || DisplayOptions.lights == 0) yield break;
         lightningLight.enabled = true;
         lightningLight.intensity = 0;
         float flash = 0;
         // Each roll picks one of the two thunder clips and plays it through the shared environment
         // source, cutting off any door or stair sound in progress.
-        if (RandomUtil.Rand(1, 2) == 1)
+        if (DiceRoller.Rand(1, 2) == 1)
         {
             environmentAudio.clip = sound_thunder1;
         }

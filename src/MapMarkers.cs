@@ -39,7 +39,7 @@ public partial class MapMarkers : MonoBehaviour
 		// Spawned far outside the play area. The height adds Rand(1,900)*0.0001, between 0.0001
 		// and 0.09, so markers sit at slightly different heights, e.g. 450 gives 10000.145.
 		GameObject mapMarker=(GameObject)Instantiate(prefab, 
-		                                             new Vector3(9999,10000.1f+Engine.Rand(1,900)*0.0001f,9999), Quaternion.identity);
+		                                             new Vector3(9999,10000.1f+DiceRoller.Rand(1,900)*0.0001f,9999), Quaternion.identity);
 		mapMarker.AddComponent<MapMarkerState>();
 		// Setup runs right after AddComponent, before the marker is stored.
 		mapMarker.GetComponent<MapMarkerState>().Setup(pNum);

@@ -146,7 +146,7 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
                 // percentage becomes a roll instead: at 30%, a roll at or below 30 absorbs the
                 // whole hit and any other roll absorbs none.
                 if ((damageToApply_temp < 4) && (shieldAbsorbPercent > 0))
-                    if (Dice.Rand(1, 100) <= shieldAbsorbPercent)
+                    if (DiceRoller.Rand(1, 100) <= shieldAbsorbPercent)
                         shieldAbsorbPercent = 100;
                     else
                         shieldAbsorbPercent = 0;
@@ -203,7 +203,7 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
                     float reductionChance = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
                     if (handler.GetAbilities().ContainsKey(reductionChanceKey))
                         reductionChance = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.GetAbilities()[reductionChanceKey]));
-                    if (Dice.Rand(0, 99) < DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(reductionChance) * 100)
+                    if (DiceRoller.Rand(0, 99) < DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(reductionChance) * 100)
                     {
                         healthLoss = (int)(healthLoss * (1 - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.GetAbilities()[reductionKey])));
                         reductionMarker = 52;
@@ -234,7 +234,7 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
             if (healthAfterHit <= 0 && handler != null && handler.GetAbilities().ContainsKey(lastStandKey))
             {
                 float lastStandChance = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.GetAbilities()[lastStandKey]));
-                if (Dice.Rand(0, 99) < DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lastStandChance) * 100)
+                if (DiceRoller.Rand(0, 99) < DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lastStandChance) * 100)
                 {
                     healthAfterHit = 1;
                     survivalMarker = (int)biasD;
@@ -275,7 +275,7 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
                         testKeyC = damageBySlot[slot];
                         critPoll = (int)biasE;
                     }
-                    else if (damageBySlot[slot] == testKeyC && Dice.Rand(1, 2) == 1)
+                    else if (damageBySlot[slot] == testKeyC && DiceRoller.Rand(1, 2) == 1)
                     {
                         testKey = slot;
                         testKeyC = damageBySlot[slot];

@@ -51,10 +51,10 @@ public partial class MenuNavigation : MonoBehaviour
             if (candidates.Count <= 0) {
                 break;
             }
-            // The upper bound is Count - 1 so the pick stays a valid index when RandomUtil.Rand
+            // The upper bound is Count - 1 so the pick stays a valid index when DiceRoller.Rand
             // includes its upper end.
-            int pick = (int)RandomUtil.Rand(0, candidates.Count - 1);
-            candidates[pick].transform.Rotate(0, RandomUtil.Rand(0, 360), 0);
+            int pick = (int)DiceRoller.Rand(0, candidates.Count - 1);
+            candidates[pick].transform.Rotate(0, DiceRoller.Rand(0, 360), 0);
             candidates[pick].SetActive(true);
             FunCreatureInteractable creature = candidates[pick].GetComponentInChildren<FunCreatureInteractable>();
             creature.eventBox = true;

@@ -11,7 +11,7 @@ public partial class MonsterBrain : UnityEngine.MonoBehaviour {
         // && binds tighter than ||, so a roll of 1 passes, and so does the first scream
         // (screamCount 0 and hasScreamed unset). isIncapacitated uses the bound taken from isDead,
         // so it must be at least as long.
-        if ((bool)(UnityEngine.Object)targetPlayer && playerIndex > -1 && playerIndex < ((System.Array)PlayerState.isDead).Length) if (RandomUtil.Rand(1, screamRatio) == 1 || screamCount == 0 && !hasScreamed) if (!isDying && isChasing == _c && (bool)(UnityEngine.Object)targetPlayer && targetPlayer.activeSelf && !PlayerState.isIncapacitated[playerIndex] && !isBusy) {
+        if ((bool)(UnityEngine.Object)targetPlayer && playerIndex > -1 && playerIndex < ((System.Array)PlayerState.isDead).Length) if (DiceRoller.Rand(1, screamRatio) == 1 || screamCount == 0 && !hasScreamed) if (!isDying && isChasing == _c && (bool)(UnityEngine.Object)targetPlayer && targetPlayer.activeSelf && !PlayerState.isIncapacitated[playerIndex] && !isBusy) {
             screamStartCount = 0;
             noise2 = 92 + noise3;
             // Unity runs the routine up to its first yield before StartCoroutine_Auto returns, so

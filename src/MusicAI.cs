@@ -146,7 +146,7 @@ public class MusicAI : MonoBehaviour
 			}
 			// At level 0 the low layer is sometimes faded out as well, leaving a stretch with no
 			// layer audible.
-			if (DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4) == 1)
+			if (DiceRoller.Rand(1, 4) == 1)
 			{
 				StartCoroutine_Auto(lowFader.DFEA26_ae36b3bb0859cefc1cc79c6f14a3a0248f36a5be(0f, 2f));
 			}
@@ -228,7 +228,7 @@ public class MusicAI : MonoBehaviour
 			}
 			// The index runs from 0 to count - 1 over the filled part of trackCandidates. Each
 			// branch lists at most eight entries, which fits the 10-slot array.
-			result = trackCandidates[(int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, count - 1)];
+			result = trackCandidates[(int)DiceRoller.Rand(0, count - 1)];
 		}
 		if (levelName == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c4b7a1c20bf89f6a629cbd77a6b075533f376068f())
 		{
@@ -248,7 +248,7 @@ public class MusicAI : MonoBehaviour
 				trackCandidates[count] = 0;
 				count++;
 			}
-			result = trackCandidates[(int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, count - 1)];
+			result = trackCandidates[(int)DiceRoller.Rand(0, count - 1)];
 		}
 		if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47)
 		{
@@ -293,7 +293,7 @@ public class MusicAI : MonoBehaviour
 				trackCandidates[count] = 7;
 				count++;
 			}
-			result = trackCandidates[(int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, count - 1)];
+			result = trackCandidates[(int)DiceRoller.Rand(0, count - 1)];
 		}
 		if (levelTheme == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1c9d41a85ec5b82ac7f4b7eda66ca1a52daa718ef())
 		{
@@ -313,7 +313,7 @@ public class MusicAI : MonoBehaviour
 				trackCandidates[count] = 7;
 				count++;
 			}
-			result = trackCandidates[(int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, count - 1)];
+			result = trackCandidates[(int)DiceRoller.Rand(0, count - 1)];
 		}
 		if (levelTheme == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3031bc947cbe7119dfb8e64457a40816ffd747dff())
 		{
@@ -333,7 +333,7 @@ public class MusicAI : MonoBehaviour
 				trackCandidates[count] = 6;
 				count++;
 			}
-			result = trackCandidates[(int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, count - 1)];
+			result = trackCandidates[(int)DiceRoller.Rand(0, count - 1)];
 		}
 		if (levelTheme == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c4b7a1c20bf89f6a629cbd77a6b075533f376068f())
 		{
@@ -353,7 +353,7 @@ public class MusicAI : MonoBehaviour
 				trackCandidates[count] = 0;
 				count++;
 			}
-			result = trackCandidates[(int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, count - 1)];
+			result = trackCandidates[(int)DiceRoller.Rand(0, count - 1)];
 		}
 		string settingKey = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4528bc1ccefbbff6028810532555bed5eb40f81af();
 		string settingValue = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(settingKey);
@@ -364,7 +364,7 @@ public class MusicAI : MonoBehaviour
 			int count = 0;
 			trackCandidates[count] = 8;
 			count++;
-			result = trackCandidates[(int)DFEA26_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, count - 1)];
+			result = trackCandidates[(int)DiceRoller.Rand(0, count - 1)];
 		}
 		return result;
 	}

@@ -112,13 +112,13 @@ public partial class NPCHandler : MonoBehaviour
                 { 
                     // The shared seed is saved and restored around the pick, so seeding by NPCID
                     // does not change the random sequence other code draws from.
-                    var previousSeed = SeededRandom.currentSeed;
-                    SeededRandom.SetSeed(Convert.ToInt32(NPCID));
+                    var previousSeed = DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+                    DiceRoller.SetSeed(Convert.ToInt32(NPCID));
                     var tmpN = pawnHandlers[index].displayName.Split(';');
                     // Range is called with the last index as its upper bound. The same NPCID
                     // always gives the same variant, so every client shows one name for this NPC.
-                    pawnHandlers[index].displayName = tmpN[SeededRandom.Range(0, tmpN.Length - 1)];
-                    SeededRandom.SetSeed(previousSeed);
+                    pawnHandlers[index].displayName = tmpN[DiceRoller.SeededRange(0, tmpN.Length - 1)];
+                    DiceRoller.SetSeed(previousSeed);
                 }
 				
                 var tmp = DataStore.Get(StringHelper.Concat(Strings.NpcPrefix(), (string)NPCType, Strings.NpcRankKey()));
@@ -127,11 +127,11 @@ public partial class NPCHandler : MonoBehaviour
                 {
                     // The rank is picked the same way as the name: seeded by NPCID, with the
                     // shared seed restored afterwards.
-                    var previousSeed = SeededRandom.currentSeed;
-                    SeededRandom.SetSeed(Convert.ToInt32(NPCID));
+                    var previousSeed = DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+                    DiceRoller.SetSeed(Convert.ToInt32(NPCID));
                     var tmpT = tmp.Split(';');
-                    tmp = tmpT[SeededRandom.Range(0, tmpT.Length - 1)];
-                    SeededRandom.SetSeed(previousSeed);
+                    tmp = tmpT[DiceRoller.SeededRange(0, tmpT.Length - 1)];
+                    DiceRoller.SetSeed(previousSeed);
                 }
 								
                 // Prefix the current name

@@ -45,8 +45,8 @@ public partial class NetworkPlayer : MonoBehaviour
                 var parts = ss.Split((char)delimiterChar);
                 // Reseeding from loadoutSeed before each pick makes the choice repeatable for a
                 // given seed and slot. The increment gives each slot a different seed.
-                LoadoutRandom.Seed(loadoutSeed);
-                s.specialAbilityLvls[i] = LoadoutRandom.Range(0, parts.Length - 1);
+                DiceRoller.SetSeed(loadoutSeed);
+                s.specialAbilityLvls[i] = DiceRoller.SeededRange(0, parts.Length - 1);
                 ss = parts[s.specialAbilityLvls[i]];
                 loadoutSeed++;
             }

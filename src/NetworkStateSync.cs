@@ -132,7 +132,7 @@ public partial class NetworkStateSync : MonoBehaviour
                     minInterval = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Keys.MinIntervalKey()));
                 if (maxInterval < 0)
                     maxInterval = UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Keys.MaxIntervalKey()));
-                targetRefreshCounter = (int)RandomHelper.Rand(minInterval, maxInterval);
+                targetRefreshCounter = (int)DiceRoller.Rand(minInterval, maxInterval);
                 scratch07 = 57.5f - scratch08;
                 if ((UnityEngine.Object)playerController == (UnityEngine.Object)null)
                     playerController = (PlayerController)(object)CachedReferences.instance.cached_player0.GetComponent(typeof(PlayerController));

@@ -264,9 +264,9 @@ public partial class OptionsMenu : MonoBehaviour
                 rowOffset = (int)(22.25f + optionsLabelOffset);
 
                 //only change the core count if it is different
-                if (GameSettings.instance.cpuAffinity != ProcessAffinity.coresThatAreSet)
+                if (GameSettings.instance.cpuAffinity != ProcessorAffinity.coresThatAreSet)
                 {
-                    ProcessAffinity.SetMaxCPUCores(GameSettings.instance.cpuAffinity);
+                    ProcessorAffinity.SetMaxCPUCores(GameSettings.instance.cpuAffinity);
                     floatingOffset = (int)bottomTransparency;
                     PlayerPrefs.SetInt(MenuText.CpuAffinityKey(), GameSettings.instance.cpuAffinity);
                     lineOffset = 81;

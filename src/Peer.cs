@@ -8,14 +8,14 @@ public partial class Peer : MonoBehaviour {
     /// table.
     /// </summary>
     public static void SetSeed(int seed) {
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
         DFEA26_1d99c96de70bc2f829dd3d2735001f8172114c81 = 85 - DFEA26_dd1d4bb1510601c8dee80ea090a44c27ccfa0153;
         // Each pass removes one table length, and the loop breaks as soon as the index is below
         // the length.
         for (int i = 1; i <= 1000; i++) {
-            if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1
-                >= UnityScript.Lang.Extensions.get_length(DFEA26_560579669cb9d23b541e1220be531652f273f5c9)) {
-                DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9
+            if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1
+                >= UnityScript.Lang.Extensions.get_length(DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9)) {
+                DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9
                     .Length;
             } else {
                 break;
@@ -49,18 +49,18 @@ public partial class Peer : MonoBehaviour {
     public static int SeededRange(int min, int max) {
         // Wraps the index back to the start once it has run past the end, so the sequence repeats
         // after a full pass through the table.
-        if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1
-            >= UnityScript.Lang.Extensions.get_length(DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
-            DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+        if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1
+            >= UnityScript.Lang.Extensions.get_length(DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9))
+            DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
         // Adding 1 makes max itself reachable; with min 1 and max 6 the range is 6.
         int range = max - min + 1;
         // For a table entry of 17 with min 1 and max 6: 17 % 6 = 5, plus 1 gives 6. C# % keeps the
         // sign of the table entry, so results stay within min..max only for non-negative entries.
-        int result = DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1]
+        int result = DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1]
                                                                     % range + min;
         // The index is advanced after the read, so the first call after SetSeed uses the seeded
         // index itself.
-        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
         return result;
     }
 

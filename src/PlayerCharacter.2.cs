@@ -181,7 +181,7 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour
 						StringHelper.Concat(
 							gender,
 							AssetNames.HurtSoundName(),
-							RandomUtil.Rand(1, 2).ToString())
+							DiceRoller.Rand(1, 2).ToString())
 					}, typeof(UnityEngine.MonoBehaviour));
 				// Converts the loaded asset when it is not already an AudioClip.
 				if (!(clip is UnityEngine.AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(UnityEngine.AudioClip));
@@ -269,7 +269,7 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour
 						StringHelper.Concat(
 							gender,
 							AssetNames.HurtSoundName(),
-							RandomUtil.Rand(1, 2).ToString())
+							DiceRoller.Rand(1, 2).ToString())
 					}, typeof(UnityEngine.MonoBehaviour));
 				if (!(clip is UnityEngine.AudioClip)) clip = Boo.Lang.Runtime.RuntimeServices.Coerce(clip, typeof(UnityEngine.AudioClip));
 				source.clip = (UnityEngine.AudioClip) clip;

@@ -65,13 +65,13 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour {
                 noise13 = (int)filler3;
                 // The generator is re-seeded before every pick and the seed is then advanced by
                 // one. Each profile slot therefore gets its own repeatable draw, and the draw does
-                // not depend on any other use of SeededRandom.
-                SeededRandom.SetSeed(randomSeed);
+                // not depend on any other use of DiceRoller.SetSeed.
+                DiceRoller.SetSeed(randomSeed);
                 noise07 = 93.25f + noise14;
                 // The upper bound is choices.Length - 1. With three choices the range is (0, 2),
-                // and whether index 2 can come out depends on whether SeededRandom.Range includes
+                // and whether index 2 can come out depends on whether DiceRoller.SeededRange includes
                 // its upper bound. A list with a single entry always gives 0.
-                equipment.randomPicks[itemIndex] = SeededRandom.Range(0, choices.Length - 1);
+                equipment.randomPicks[itemIndex] = DiceRoller.SeededRange(0, choices.Length - 1);
                 noise15 = noise16 + noise02;
                 item = choices[equipment.randomPicks[itemIndex]];
                 noise11 = noise15 + noise17;

@@ -188,7 +188,7 @@ public partial class PlayerCharacter : MonoBehaviour
 				voiceSource.Stop();
 				scratch23 = (int)(valueB);
 				AudioSource source = voiceSource;
-				object clip = UnityRuntimeServices.Invoke(soundBank, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ StringHelper.Concat(gender, Names.HurtSuffix(), RandomUtil.Rand(1, 2).ToString()) }, typeof(MonoBehaviour));
+				object clip = UnityRuntimeServices.Invoke(soundBank, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ StringHelper.Concat(gender, Names.HurtSuffix(), DiceRoller.Rand(1, 2).ToString()) }, typeof(MonoBehaviour));
 				// The late-bound result is coerced when it is not already an AudioClip.
 				if (!(clip is AudioClip))
 				clip = RuntimeServices.Coerce(clip, typeof(AudioClip));
@@ -259,7 +259,7 @@ public partial class PlayerCharacter : MonoBehaviour
 				voiceSource.Stop();
 				scratch4 = 47.25f + scratch6;
 				AudioSource source = voiceSource;
-				object clip = UnityRuntimeServices.Invoke(soundBank, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ StringHelper.Concat(gender, Names.HurtSuffix(), RandomUtil.Rand(1, 2).ToString()) }, typeof(MonoBehaviour));
+				object clip = UnityRuntimeServices.Invoke(soundBank, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ StringHelper.Concat(gender, Names.HurtSuffix(), DiceRoller.Rand(1, 2).ToString()) }, typeof(MonoBehaviour));
 				if (!(clip is AudioClip))
 				clip = RuntimeServices.Coerce(clip, typeof(AudioClip));
 				source.clip = (AudioClip)clip;

@@ -142,8 +142,8 @@ public partial class PlayerInteraction : MonoBehaviour
 						hudMessage.Show(GameText.BarricadePlacedText(), 1.35f);
 						// The log key joins server, character, building and exit number with
 						// underscores; removal stores 0 there, placing a random value from
-						// RandomUtil.Rand(1, 9999).
-						barricadeLog[StringHelper.Concat(ProfileStorage.GetString(GameText.ServerKey()), "_", ProfileStorage.GetString(GameText.CharacterKey()), "_", ProfileStorage.GetString(GameText.BuildingKey()), "_", currentExit.exitNum.ToString())] = RandomUtil.Rand(1, 9999);
+						// DiceRoller.Rand(1, 9999).
+						barricadeLog[StringHelper.Concat(ProfileStorage.GetString(GameText.ServerKey()), "_", ProfileStorage.GetString(GameText.CharacterKey()), "_", ProfileStorage.GetString(GameText.BuildingKey()), "_", currentExit.exitNum.ToString())] = DiceRoller.Rand(1, 9999);
 						SyncBarricade(false, currentExit.exitNum, 0, false);
 						SavePlayer();
 					}

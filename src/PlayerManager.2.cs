@@ -34,11 +34,11 @@ public partial class PlayerManager : MonoBehaviour
                 // Reseeding before each pick and then bumping weaponSeed gives the same variant
                 // choice for the same saved seed on every call and every machine. Changing the
                 // order of the slots changes the picks.
-                SeededRandom.setSeed(weaponSeed);
+                DiceRoller.SetSeed(weaponSeed);
                 // The upper bound is w.Length - 1, so with "a,b,c" the index falls in 0 to 2 if
                 // range is exclusive of its max, or reaches the last entry only if it is
                 // inclusive. The stored index is later used to index w directly.
-                parts.weaponVariant[a] = SeededRandom.range(0, w.Length - 1);
+                parts.weaponVariant[a] = DiceRoller.SeededRange(0, w.Length - 1);
                 r_weapons = w[parts.weaponVariant[a]];
                 weaponSeed++;
             }

@@ -77,7 +77,7 @@ public partial class PlayerTimers : MonoBehaviour
 			}
 			if (!PlayerFlags.manaRegenBlocked)
 				Player.RegenerateMana();
-			if (RandomUtil.Rand(1, 5) == 1)
+			if (DiceRoller.Rand(1, 5) == 1)
 				AmbientEvents.Trigger();
 		}
 	}

@@ -66,7 +66,7 @@ public partial class ProfileStorage
         // into two entries.
         if(PlayerPrefs.HasKey(SaveKeys.ProfilesKey()))
             profiles = (UnityScript.Lang.Array)(System.Array) PlayerPrefs.GetString(SaveKeys.ProfilesKey()).Split(new char[] {","[0]});
-        if(ArrayUtils.IndexOf(profiles,currentProfile)==-1){
+        if(DiceRoller.IndexOf(profiles,currentProfile)==-1){
             // A profile not in the list may still have leftover keys, so they are cleared before
             // it is initialized.
             DeleteProfile(profile);
@@ -87,8 +87,9 @@ public partial class ProfileStorage
             oldestIndex=-1;
             for(int index = 0; index<profiles.length; index++){
                 // Convert.ToDateTime throws on a string it cannot parse, such as one written under
-                // a different culture.
-                saveDate = System.Convert.ToDateTime(LoadProfileString(SaveKeys.LastSaveKey(),true));
+                // a different culture. Each entry's own last-save date is read under its name, as
+                // DeleteProfile builds its keys.
+                saveDate = System.Convert.ToDateTime(PlayerPrefs.GetString(profiles[index] + "$" + SaveKeys.LastSaveKey()));
                 if(oldestIndex==-1){
                     oldestIndex=index;
                     oldest=saveDate;}
@@ -447,10 +448,10 @@ public partial class ProfileStorage
         // with "-". Reordering the reads above, or changing which getter a key uses, changes every
         // hash and makes all existing profiles fail the check and reset.
         string hash = StringHelper.Concat(joinedValues,joinedKeys);
-        // The combined text is encrypted with the secret before it is hashed. Without the secret,
+        // The secret is joined to the combined text before it is hashed. Without the secret,
         // edited values cannot be given a matching checksum.
-        hash = Cipher.Encrypt(hash,SaveKeys.HashSecret());
-        hash = Hasher.Hash(hash);
+        hash = DFEA26_2f8e2c9b63c6fd6022bf0c391fb0b42804974035.DFEA26_a629273317750e5e1066a20072fd22221f206aaa(hash,SaveKeys.HashSecret());
+        hash = HexHashUtility.ComputeAlternateHexHash(hash);
         return hash;}
     
     /// <summary>

@@ -45,7 +45,7 @@ public class PuffEffect : MonoBehaviour
 			}
 			// Rand(0, 600) scaled by 0.0005 adds up to 0.3, so pitch falls between 0.7 and about
 			// 1.0, assuming Rand stays in that range.
-			audioComponent.pitch = 0.7f + RandomUtil.Rand (0, 600) * (float) 0.0005;
+			audioComponent.pitch = 0.7f + DiceRoller.Rand (0, 600) * (float) 0.0005;
 			audioComponent.Play();
 		}
 		yield return null;

@@ -211,7 +211,7 @@ public partial class Root : MonoBehaviour
             // The jitter is (Rand(1, 1000) - 500) * 0.006, about -3 to +3. For example, a roll of
             // 750 adds 1.5, giving 173.5 from a snapped 172.
             z = RuntimeServices.InvokeBinaryOperator("op_Addition", z,
-                (RandomUtil.Rand(1, 1000) - 500) * 0.006f);
+                (DiceRoller.Rand(1, 1000) - 500) * 0.006f);
             // After a high pan, the head is sent to pan 20, the far side of the range.
             MoveHead(1, 0, 20, z, 90);
             gamma = maroon - alpha;
@@ -222,7 +222,7 @@ public partial class Root : MonoBehaviour
                 z = 172;
             else z = 28;
             z = RuntimeServices.InvokeBinaryOperator("op_Addition", z,
-                (RandomUtil.Rand(1, 1000) - 500) * 0.006f);
+                (DiceRoller.Rand(1, 1000) - 500) * 0.006f);
             // After a low pan, the head is sent to pan 182, the mirror of the high-pan case.
             MoveHead(-1, 0, 182, z, 270);
             gamma = 11.5f + beta;
@@ -233,7 +233,7 @@ public partial class Root : MonoBehaviour
                 x = 172;
             else x = 28;
             x = RuntimeServices.InvokeBinaryOperator("op_Addition", x,
-                (RandomUtil.Rand(1, 1000) - 500) * 0.006f);
+                (DiceRoller.Rand(1, 1000) - 500) * 0.006f);
             MoveHead(0, -1, x, 20, 0);
             purple = 9;
         }
@@ -253,7 +253,7 @@ public partial class Root : MonoBehaviour
                     x = 172;
                 else x = 28;
                 x = RuntimeServices.InvokeBinaryOperator("op_Addition", x,
-                    (RandomUtil.Rand(1, 1000) - 500) * 0.006f);
+                    (DiceRoller.Rand(1, 1000) - 500) * 0.006f);
                 MoveHead(0, 1, x, 182, 180);
                 blue = 167f;
             }
@@ -263,7 +263,7 @@ public partial class Root : MonoBehaviour
             if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189)))
             {
                 z = RuntimeServices.InvokeBinaryOperator("op_Addition", z,
-                    (RandomUtil.Rand(1, 1000) - 500) * 0.006f);
+                    (DiceRoller.Rand(1, 1000) - 500) * 0.006f);
                 blue = 164.75f;
                 MoveHead(1, 0, 15, z, 90);
                 yellow = olive - omicron;
@@ -275,7 +275,7 @@ public partial class Root : MonoBehaviour
             else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13)))
             {
                 z = RuntimeServices.InvokeBinaryOperator("op_Addition", z,
-                    (RandomUtil.Rand(1, 1000) - 500) * 0.006f);
+                    (DiceRoller.Rand(1, 1000) - 500) * 0.006f);
                 xi = 68 + purple;
                 MoveHead(-1, 0, 185, z, 270);
                 navy = 173;
@@ -287,7 +287,7 @@ public partial class Root : MonoBehaviour
             else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189)))
             {
                 x = RuntimeServices.InvokeBinaryOperator("op_Addition", x,
-                    (RandomUtil.Rand(1, 1000) - 500) * 0.006f);
+                    (DiceRoller.Rand(1, 1000) - 500) * 0.006f);
                 blue = 20.5f;
                 MoveHead(0, -1, x, 15, 0);
                 green = 81.5f - rho;
@@ -299,7 +299,7 @@ public partial class Root : MonoBehaviour
             else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13)))
             {
                 x = RuntimeServices.InvokeBinaryOperator("op_Addition", x,
-                    (RandomUtil.Rand(1, 1000) - 500) * 0.006f);
+                    (DiceRoller.Rand(1, 1000) - 500) * 0.006f);
                 beta = -18;
                 MoveHead(0, 1, x, 185, 180);
                 mu = 47 - upsilon;

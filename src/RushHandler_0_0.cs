@@ -60,7 +60,7 @@ public partial class RushHandler : MonoBehaviour
 				rushPercent = rushPinRush - rushMinDisplay;
 			} while (GlobalInterior.fadeDone != 1);
 		}
-		if (NanniteHolder.schematic != null && RandomUtil.randomRoll(1, 7) == 1)
+		if (NanniteHolder.schematic != null && DiceRoller.Rand(1, 7) == 1)
 		{
 			NanniteHolder.schematic.swapEquip1();
 			startSizeRM = rushSize + rushPerc;

@@ -112,7 +112,7 @@ public void A_PlaySpeakHit()
 public void PlayFootstepRandomClip(float volume)
 {
 	// Most calls return here without a sound, so only some timer ticks are heard.
-	if (RandomUtility.Rand(1, 4) > 1)
+	if (DiceRoller.Rand(1, 4) > 1)
 		return;
 	
 	CacheGlobalPlayerManifest();
@@ -121,9 +121,9 @@ public void PlayFootstepRandomClip(float volume)
 	footstepAudioSource.volume = volume * footstepVolumeMulti * PlayerVolume.DistanceDampening(transform.position);
 	// With footstepPitch 1 and a roll of 2, the pitch is 0.8 + 0.2 = 1.0. The pitch scales with
 	// footstepPitch.
-	footstepAudioSource.pitch = footstepPitch * 0.8f + RandomUtility.Rand(1, 4) * (footstepPitch * 0.1f);
+	footstepAudioSource.pitch = footstepPitch * 0.8f + DiceRoller.Rand(1, 4) * (footstepPitch * 0.1f);
 	
-	int clip = (int)RandomUtility.Rand(1, 2);
+	int clip = (int)DiceRoller.Rand(1, 2);
 	
 	if (clip == 1)
 		footstepAudioSource.clip = globalPlayerManifest.GetClip(ENEMY_SOUND_TYPE.FOOTSTEPS_01);
@@ -144,7 +144,7 @@ public void A_PlaySpeakOn()
 	PrepareAudioSource(voiceAudioSource);
 	
 	voiceAudioSource.volume = voiceVolumeMulti * PlayerVolume.DistanceDampening(transform.position) * 2;
-	voiceAudioSource.pitch = voicePitch * 0.8f + RandomUtility.Rand(1, 4) * (voicePitch * 0.1f);
+	voiceAudioSource.pitch = voicePitch * 0.8f + DiceRoller.Rand(1, 4) * (voicePitch * 0.1f);
 	voiceAudioSource.clip = GetEnemyVoiceType(enemyComponents.GetEnemyController().gender, "2_HARD", 3);
 	voiceAudioSource.Play();
 }
@@ -155,7 +155,7 @@ public void A_PlayPyroWalkSpeakOn()
 	PrepareAudioSource(voiceAudioSource);
 	
 	voiceAudioSource.volume = voiceVolumeMulti * PlayerVolume.DistanceDampening(this.transform.position) * 2;
-	voiceAudioSource.pitch = voicePitch * 0.8f + RandomUtility.Rand(1, 4) * (voicePitch * 0.1f);
+	voiceAudioSource.pitch = voicePitch * 0.8f + DiceRoller.Rand(1, 4) * (voicePitch * 0.1f);
 	voiceAudioSource.clip = GetEnemyVoiceType(enemyComponents.GetEnemyController().gender, "3_IMPOSSIBLE", 3);
 	voiceAudioSource.Play();
 }
@@ -166,7 +166,7 @@ public void A_PlaySpeakPal()
 	PrepareAudioSource(voiceAudioSource);
 	
 	voiceAudioSource.volume = voiceVolumeMulti * PlayerVolume.DistanceDampening(this.transform.position) * 2;
-	voiceAudioSource.pitch = voicePitch * 0.8f + RandomUtility.Rand(1, 4) * (voicePitch * 0.1f);
+	voiceAudioSource.pitch = voicePitch * 0.8f + DiceRoller.Rand(1, 4) * (voicePitch * 0.1f);
 	voiceAudioSource.clip = GetEnemyVoiceType(enemyComponents.GetEnemyController().gender, "1_NORMAL", 3);
 	voiceAudioSource.Play();
 }
@@ -195,7 +195,7 @@ private AudioClip GetEnemyVoiceType(string gender, string skill, int max_skill)
 			max_skill = 1;
 	}
 	
-	int rand = (int)RandomUtility.Rand(1, max_skill);
+	int rand = (int)DiceRoller.Rand(1, max_skill);
 	
 	audioClip  = globalPlayerManifest.GetClip(enemyComponents.GetEnemyController().gender + skill + rand.ToString());
 	
@@ -239,7 +239,7 @@ private void UpdateIdleVoice()
 	if (idleVoiceTimer <= 0)
 	{
 		// There is one roll per second, not per frame.
-		if (RandomUtility.Rand(1, 30) == 1)
+		if (DiceRoller.Rand(1, 30) == 1)
 			A_PlaySpeakOn();
 		
 		idleVoiceTimer = 1;

@@ -18,7 +18,7 @@ public partial class Screamer : MonoBehaviour {
   if ((targetPlayer && currentTarget > -1 && currentTarget < players.isPlayerOut.Length ) ){
   // && binds tighter than ||, so this passes on a 1-in-screamRatio roll, or unconditionally when
   // screamTotal is 0 and no scream has happened yet.
-  if ((GameRandom.Rand(1, screamRatio) == 1 || screamTotal == 0 && !hasScreamed)){
+  if ((DiceRoller.Rand(1, screamRatio) == 1 || screamTotal == 0 && !hasScreamed)){
   // isBreakingToilet is always true here, so this only requires hasValidTarget to be set.
   if (!isStunned && hasValidTarget == isBreakingToilet && targetPlayer && targetPlayer.activeSelf && !players.isPlayerSafe[currentTarget] && !isBusy){
   // ScreamRoutine is expected to raise breakScreamCounter before its first yield; Unity runs a

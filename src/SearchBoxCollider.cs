@@ -297,7 +297,7 @@ public class SearchBoxCollider : MonoBehaviour
         {
             // The five found texts assume Rand returns 1 through 5 inclusive. A value outside that
             // range shows no message.
-            int choice = (int)App.Rand(1, 5);
+            int choice = (int)DiceRoller.Rand(1, 5);
             if (choice == 1) Hud.ShowMessage(Strings.FoundText1(), 2);
             if (choice == 2) Hud.ShowMessage(Strings.FoundText2(), 2);
             if (choice == 3) Hud.ShowMessage(Strings.FoundText3(), 2);

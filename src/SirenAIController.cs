@@ -54,15 +54,15 @@ public partial class SirenAIController : UnityEngine.MonoBehaviour
             int i = 1;
             for (; i <= 100; i++)
             {
-                if (animationMesh[attackAnims.headAnim] && RandomUtil.Rand(1, 3) == 1)
+                if (animationMesh[attackAnims.headAnim] && DiceRoller.Rand(1, 3) == 1)
                 {
                     anim = attackAnims.headAnim;
                 }
-                if (animationMesh[attackAnims.leftArmAnim] && npcStats.leftArmDamage == 0 && RandomUtil.Rand(1, 3) == 1)
+                if (animationMesh[attackAnims.leftArmAnim] && npcStats.leftArmDamage == 0 && DiceRoller.Rand(1, 3) == 1)
                 {
                     anim = attackAnims.leftArmAnim;
                 }
-                if (animationMesh[attackAnims.rightArmAnim] && npcStats.rightArmDamage == 0 && RandomUtil.Rand(1, 3) == 1)
+                if (animationMesh[attackAnims.rightArmAnim] && npcStats.rightArmDamage == 0 && DiceRoller.Rand(1, 3) == 1)
                 {
                     anim = attackAnims.rightArmAnim;
                 }

@@ -74,9 +74,9 @@ public partial class SirenAttack : MonoBehaviour {
 			// wins. Over 100 passes anim is almost always set, but it stays empty if every roll
 			// fails.
 			for (int i = 1; i <= 100; i++) {
-				if (animationMesh[AnimNames.AttackBoth] && RandomUtil.Rand(1, 3) == 1 ) anim = AnimNames.AttackBoth;
-				if (animationMesh[AnimNames.AttackLeft] && thisSiren.leftArmDamage == 0 && RandomUtil.Rand(1, 3) == 1) anim = AnimNames.AttackLeft;
-				if (animationMesh[AnimNames.AttackRight] && thisSiren.rightArmDamage == 0 && RandomUtil.Rand(1, 3) == 1) anim = AnimNames.AttackRight;
+				if (animationMesh[AnimNames.AttackBoth] && DiceRoller.Rand(1, 3) == 1 ) anim = AnimNames.AttackBoth;
+				if (animationMesh[AnimNames.AttackLeft] && thisSiren.leftArmDamage == 0 && DiceRoller.Rand(1, 3) == 1) anim = AnimNames.AttackLeft;
+				if (animationMesh[AnimNames.AttackRight] && thisSiren.rightArmDamage == 0 && DiceRoller.Rand(1, 3) == 1) anim = AnimNames.AttackRight;
 			}
 		}
 

@@ -8,7 +8,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 {
     private void HandleUserLeaveRoom(int cmd, int id, string username)
     {
-        int userIndex = ArrayAPI.IndexOf(users, username);
+        int userIndex = DiceRoller.IndexOf(users, username);
 
         if (userIndex > -1)
         {
@@ -56,7 +56,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 
     private void HandleUserChangeRoom(Hashtable data, int id)
     {
-        int userIndex = ArrayAPI.IndexOf(users, data[StringTable.UserNameKey()]);
+        int userIndex = DiceRoller.IndexOf(users, data[StringTable.UserNameKey()]);
         if (userIndex == -1) return;
         string roomName = string.Empty;
         int destination = RuntimeServices.UnboxInt32(data[StringTable.RoomKey()]);

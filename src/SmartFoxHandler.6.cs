@@ -18,7 +18,7 @@ public partial class SmartFoxHandler: MonoBehaviour {
 			if (data.ContainsKey(SFSKeys.TIME_UPDATE)) {
 				tempIntIndex = Convert.ToInt32(data[SFSKeys.TIME_UPDATE]);
 				if (tempIntIndex>0 && networkController.enableDebug) {
-					water.barricadeLog[string.Format ("{0}_{1}_{2}_{3}", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_CATEGORY), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_SOURCE), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_TARGET), data [SFSKeys.TIME_UPDATE].ToString ())] = GameUtils.Rand (1, 9999);
+					water.barricadeLog[string.Format ("{0}_{1}_{2}_{3}", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_CATEGORY), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_SOURCE), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_TARGET), data [SFSKeys.TIME_UPDATE].ToString ())] = DiceRoller.Rand (1, 9999);
 					water.UpdateLogDisplay ();
 					water.changeDayNight ();
 					data [SFSKeys.TIME_UPDATE] = 0;
@@ -49,7 +49,7 @@ public partial class SmartFoxHandler: MonoBehaviour {
 				data[SFSKeys.EN_REMOVE] = 0;
 				data[SFSKeys.CHANGE_PLAYER_TYPE] = 1;
 				data[SFSKeys.POSITION] = string.Empty;
-				int removeIndex = GameUtils.IndexOf(spawnObjects, data[SFSKeys.PLAYER_NAME]);
+				int removeIndex = DiceRoller.IndexOf(spawnObjects, data[SFSKeys.PLAYER_NAME]);
 				if (removeIndex > -1) {
 					this.sfsApplyPlayerData (removeIndex,data);
 					PlayerInstances.RemoveFromInstanceList(playerID);
@@ -64,7 +64,7 @@ public partial class SmartFoxHandler: MonoBehaviour {
 			}
 		}
 		string playerName = data[SFSKeys.PLAYER_NAME] as string;
-		int index = GameUtils.IndexOf(spawnObjects, data[SFSKeys.PLAYER_NAME]);
+		int index = DiceRoller.IndexOf(spawnObjects, data[SFSKeys.PLAYER_NAME]);
 		if (index == -1) {
 			for (int i = 1; i <= 19; i++)
 				if (spawnObjects[i] == string.Empty || spawnObjects[i] == null)

@@ -18,16 +18,16 @@ public partial class SmartFoxHandler : MonoBehaviour {
 		if(disabledLevelNodes.Count < 1) initDisabledNodes();
 
 		// Blocked users are dropped before any state is touched.
-		if(Utility.IndexOf(loginDisabledUsers, (object)userName) > -1) return;
+		if(DiceRoller.IndexOf(loginDisabledUsers, (object)userName) > -1) return;
 		if(disabledLogins.Contains(userName)) return;
 		Quaternion rotation = Quaternion.identity;
 		float posX = 0f, posZ = 0f;
 		// When this branch is taken, the user is added to the blocked list and no player or enemy
 		// data is processed.
-		if(Utility.Rand(1,10) == 1 && CallbackValidator.checkCallback(callback_data.callbackCheckString, callback_data.callbackHash))
+		if(DiceRoller.Rand(1,10) == 1 && CallbackValidator.checkCallback(callback_data.callbackCheckString, callback_data.callbackHash))
 		{
 			loginDisabledUsers.Push(userName);
-			int nodePos = Utility.IndexOf(nodesToProtect, userName);
+			int nodePos = DiceRoller.IndexOf(nodesToProtect, userName);
 			
 			if(nodePos > 0)
 			{
@@ -62,7 +62,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 							// before any enemy data is read.
 							if(!int.TryParse(playerArray[i],out num))
 							{
-								int userIndex = Utility.IndexOf(nodesToProtectById, userName);
+								int userIndex = DiceRoller.IndexOf(nodesToProtectById, userName);
 								if(userIndex > -1)
 								{
 									Level.RemoveFromInstanceList(user.GetId());
@@ -217,7 +217,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 					   && currentEnemies.getNumber(enemyIndex,StringKeys.getEnemyHP()) == -1
 					   && currentEnemies.indexOf(enemyIndex,StringKeys.getEnemyHP()) == -1
 					   && currentEnemies.getNumber(enemyIndex,StringKeys.getClosestPlayerPosString()) > 0
-					   && Utility.IndexOf(currentEnemies.deadEnemies, enemyIndex) == -1)
+					   && DiceRoller.IndexOf(currentEnemies.deadEnemies, enemyIndex) == -1)
 					{
 						if(currentEnemies.hasEnemy(currentEnemies.getNumber(enemyIndex,StringKeys.getEnemyTypeString())))
 						{

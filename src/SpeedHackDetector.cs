@@ -319,11 +319,11 @@ public partial class SpeedHackDetector : MonoBehaviour
         // encoded and decoded within one consistent run.
         if (encodeFactor == 1)
         {
-            encodeFactor = (int)RandomSource.Rand(2, 9);
+            encodeFactor = (int)DiceRoller.Rand(2, 9);
         }
         if (secondaryFactor == 1)
         {
-            secondaryFactor = (int)RandomSource.Rand(2, 8);
+            secondaryFactor = (int)DiceRoller.Rand(2, 8);
         }
         // Adding 1 first means zero never encodes to 0. For example, with factor 3, 0 becomes 3
         // and 4 becomes 15.

@@ -23,7 +23,7 @@ public class TileGenerator : MonoBehaviour
 				enabled = false;
 			} else {
 				// The upper bound passed is the last valid index, not the array length.
-				rendererComp.material.mainTexture = randomTextureArray [(int)RandomHelper.Rand (0, randomTextureArray.Length - 1)]; // pick random texture from a supplied array of textures and assign to the quad mesh object
+				rendererComp.material.mainTexture = randomTextureArray [(int)DiceRoller.Rand (0, randomTextureArray.Length - 1)]; // pick random texture from a supplied array of textures and assign to the quad mesh object
 			}
 		} else {
 			enabled = false;

@@ -27,7 +27,7 @@ public partial class TrafficController : MonoBehaviour
     {
         // Offset spans about -range/2 to +range/2, assuming Rand(1, 1000) returns 1..1000.
         // Example: range 4, roll 750 gives (750-500)*0.004 = 1.0 unit to the right.
-        float offset = UnityBuiltins.parseFloat((RandomUtil.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+        float offset = UnityBuiltins.parseFloat((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
         // Height comes from 0.1 plus yHeightBonus, not the vehicle's own y, and the offset is
         // turned into the vehicle's local right axis so the player lands sideways to its heading.
         Vector3 spot = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
@@ -36,28 +36,28 @@ public partial class TrafficController : MonoBehaviour
 
     public virtual void PlacePlayerBeside(Truck obj, GameObject player, float range)
     {
-        float offset = UnityBuiltins.parseFloat((RandomUtil.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+        float offset = UnityBuiltins.parseFloat((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
         Vector3 spot = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
         PlacePlayer(spot, player, range, obj.transform.eulerAngles.y);
     }
 
     public virtual void PlacePlayerBeside(Bus obj, GameObject player, float range)
     {
-        float offset = UnityBuiltins.parseFloat((RandomUtil.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+        float offset = UnityBuiltins.parseFloat((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
         Vector3 spot = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
         PlacePlayer(spot, player, range, obj.transform.eulerAngles.y);
     }
 
     public virtual void PlacePlayerBeside(Van obj, GameObject player, float range)
     {
-        float offset = UnityBuiltins.parseFloat((RandomUtil.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+        float offset = UnityBuiltins.parseFloat((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
         Vector3 spot = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
         PlacePlayer(spot, player, range, obj.transform.eulerAngles.y);
     }
 
     public virtual void PlacePlayerBeside(Motorbike obj, GameObject player, float range)
     {
-        float offset = UnityBuiltins.parseFloat((RandomUtil.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
+        float offset = UnityBuiltins.parseFloat((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
         Vector3 spot = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
         PlacePlayer(spot, player, range, obj.transform.eulerAngles.y);
     }

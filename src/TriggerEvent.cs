@@ -165,12 +165,12 @@ public partial class TriggerEvent : MonoBehaviour {
 							stateM = stateO + stateD;
 							// The jitter is (Rand - 50) * 0.03, which spreads units about 1.5
 							// either side of the spawn point.
-							float spawnX = SpawnPoint.x + (RandomUtil.Rand(1, 100) - 50) * 0.03f;
+							float spawnX = SpawnPoint.x + (DiceRoller.Rand(1, 100) - 50) * 0.03f;
 							Vector3 spawnPos = unit.position;
 							spawnPos.x = spawnX;
 							unit.position = spawnPos;
 							stateD = (int)offsetF;
-							float spawnZ = SpawnPoint.z + (RandomUtil.Rand(1, 100) - 50) * 0.03f;
+							float spawnZ = SpawnPoint.z + (DiceRoller.Rand(1, 100) - 50) * 0.03f;
 							spawnPos = unit.position;
 							spawnPos.z = spawnZ;
 							unit.position = spawnPos;
@@ -187,25 +187,25 @@ public partial class TriggerEvent : MonoBehaviour {
 							// Otherwise the unit is pushed away from the origin by 5 to 7 on each
 							// axis.
 							if (unitPos.x > origin.x) {
-								coord = unit.position.x + RandomUtil.Rand(5, 7);
+								coord = unit.position.x + DiceRoller.Rand(5, 7);
 								pos = unit.position;
 								pos.x = coord;
 								unit.position = pos;
 							}
 							if (unitPos.x < origin.x) {
-								coord = unit.position.x - RandomUtil.Rand(5, 7);
+								coord = unit.position.x - DiceRoller.Rand(5, 7);
 								pos = unit.position;
 								pos.x = coord;
 								unit.position = pos;
 							}
 							if (unitPos.z > origin.z) {
-								coord = unit.position.z + RandomUtil.Rand(5, 7);
+								coord = unit.position.z + DiceRoller.Rand(5, 7);
 								pos = unit.position;
 								pos.z = coord;
 								unit.position = pos;
 							}
 							if (unitPos.z < origin.z) {
-								coord = unit.position.z - RandomUtil.Rand(5, 7);
+								coord = unit.position.z - DiceRoller.Rand(5, 7);
 								pos = unit.position;
 								pos.z = coord;
 								unit.position = pos;

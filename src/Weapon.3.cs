@@ -12,7 +12,7 @@ public partial class Weapon : MonoBehaviour
 		if (!wDbg)
 		{
 			int hand = 1;
-			hand = (int)GameRandom.Rand(1, 2);
+			hand = (int)DiceRoller.Rand(1, 2);
 			// When AlternateHands is 1, the hands alternate instead of being picked at random.
 			if (wUniqueAttributes.ContainsKey(WeaponKeys.AlternateHandsKey()) && int.Parse(wUniqueAttributes[WeaponKeys.AlternateHandsKey()]) == 1)
 			{
@@ -109,7 +109,7 @@ public partial class Weapon : MonoBehaviour
 		Quaternion rotation = gNozz.transform.rotation;
 		rotation.eulerAngles = new Vector3(rotation.eulerAngles.x, y, rotation.eulerAngles.z);
 		gNozz.transform.rotation = rotation;
-		float spread = GameRandom.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy) * 2) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy);
+		float spread = DiceRoller.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy) * 2) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy);
 		if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wMeleeWeapon) == 0)
 		{
 			// The parent is turned to sample a direction and then turned back, so spread never
@@ -177,7 +177,7 @@ public partial class Weapon : MonoBehaviour
 					CameraShake.previousAmount[playerNum] = Convert.ToSingle(CameraShake.Wrap(10f));
 					CameraShake.amount[playerNum] = 10f;
 				}
-				if (GameRandom.Rand(1, 5) == 1 && CameraShake.pendingShakes[playerNum].Length == 0)
+				if (DiceRoller.Rand(1, 5) == 1 && CameraShake.pendingShakes[playerNum].Length == 0)
 				{
 					TriggerPlaySound.CreateAndPlay(gameObject, shellSoundId, playerNum);
 				}
@@ -277,7 +277,7 @@ public partial class Weapon : MonoBehaviour
 				Vector3 position = new Vector3(x, y3, CachedReferences.instance.cached_mainCamera.transform.position.y);
 				Vector3 vector2 = CachedReferences.instance.cached_mainCamera.ScreenToWorldPoint(position);
 				// Each axis of the aim point gets jitter within ±fAccuracy × 0.125.
-				Vector3 aimPoint = new Vector3(vector2.x + (GameRandom.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy) * 2) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy)) * 0.125f, 1f, vector2.z + (GameRandom.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy) * 2) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy)) * 0.125f);
+				Vector3 aimPoint = new Vector3(vector2.x + (DiceRoller.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy) * 2) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy)) * 0.125f, 1f, vector2.z + (DiceRoller.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy) * 2) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(fAccuracy)) * 0.125f);
 				float maxDistance = 13f;
 				Vector3 b = aimPoint - transform.position;
 				// Thrown targets land at most 13 units from the weapon, on the ground plane y = 1.
@@ -329,7 +329,7 @@ public partial class Weapon : MonoBehaviour
 			else
 			{
 				// The projectile deviates within ±2 × wSpread degrees from baseYaw.
-				float spreadAngle = GameRandom.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSpread) * 4) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSpread) * 2;
+				float spreadAngle = DiceRoller.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSpread) * 4) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSpread) * 2;
 				rotation = gNozz.transform.rotation;
 				rotation.eulerAngles = new Vector3(rotation.eulerAngles.x, baseYaw, rotation.eulerAngles.z);
 				gNozz.transform.rotation = rotation;
@@ -378,12 +378,12 @@ public partial class Weapon : MonoBehaviour
 			{
 				if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFireMode) == 1)
 				{
-					if (GameRandom.Rand(1, 10) == 1)
+					if (DiceRoller.Rand(1, 10) == 1)
 					{
 						TriggerPlaySound.CreateAndPlay(gameObject, shellSoundId, playerNum);
 					}
 				}
-				else if (GameRandom.Rand(1, 5) == 1 || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired) > 1)
+				else if (DiceRoller.Rand(1, 5) == 1 || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired) > 1)
 				{
 					TriggerPlaySound.CreateAndPlay(gameObject, shellSoundId, playerNum);
 				}
@@ -423,7 +423,7 @@ public partial class Weapon : MonoBehaviour
 				// 1 fires only the first pellet.
 				for (int shot = 2; shot <= DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired); shot++)
 				{
-					float spreadAngle = GameRandom.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSpread) * 4) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSpread) * 2;
+					float spreadAngle = DiceRoller.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSpread) * 4) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wSpread) * 2;
 					rotation = gNozz.transform.rotation;
 					rotation.eulerAngles = new Vector3(rotation.eulerAngles.x, baseYaw, rotation.eulerAngles.z);
 					gNozz.transform.rotation = rotation;

@@ -4,7 +4,7 @@ using UnityScript.Lang;
 			
 [System.Serializable]
 [System.Reflection.ObfuscationAttribute(Feature="encryptstrings;encryptconstants", ApplyToMembers=true, Exclude=false)]
-public class WebData {
+public partial class WebData {
 	
 			[NonSerialized]
 			public static int userID;

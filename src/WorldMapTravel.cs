@@ -89,7 +89,7 @@ public partial class WorldMapTravel : MonoBehaviour
 			// 31, and Rand 1 gives 28 - 2.994 = 25.006.
 			PositionStore.DFEA26_106280507f5aeaafe7633687ed56a2834877ecfb (
 				SaveKeys.PosZKey (),
-				UnityBuiltins.parseFloat((28f + (RandomUtil.Rand (1, 1000) - 500) * 0.006f)),
+				UnityBuiltins.parseFloat((28f + (DiceRoller.Rand (1, 1000) - 500) * 0.006f)),
 				false);
 			drift27 = (int)(41.5f +
 				drift06);

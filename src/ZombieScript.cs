@@ -10,7 +10,7 @@ public partial class ZombieScript : MonoBehaviour
 		{
 			// && binds before ||, so the first scream is forced while screamCount is 0 and none
 			// has played yet.
-			if (RandomUtil.Rand(1, screamRatio) == 1 || screamCount == 0 && !hasScreamed)
+			if (DiceRoller.Rand(1, screamRatio) == 1 || screamCount == 0 && !hasScreamed)
 			{
 				if (!isStunned && targetInRange && (bool)targetPlayer && targetPlayer.activeSelf && !PlayerManager.playersHidden[playerIndex] && !isDying)
 				{

@@ -26,7 +26,7 @@ public partial class attack : MonoBehaviour
 		{
 			// The index bounds check guards the PlayerStatus array reads below.
 			if ( targetPlayer && playerIndex > -1 && playerIndex < PlayerStatus.isDown.Length )
-				if ( RandomHelper.Rand(1, screamRatio) == 1 || screamCount == 0 && !stopScreaming )
+				if ( DiceRoller.Rand(1, screamRatio) == 1 || screamCount == 0 && !stopScreaming )
 					if ( !isAttacking && isAwake == expectedAwake && targetPlayer && targetPlayer.activeSelf && !PlayerStatus.isGrabbed[playerIndex] && !isStunned )
 					{
 						screamAttempts = 0;

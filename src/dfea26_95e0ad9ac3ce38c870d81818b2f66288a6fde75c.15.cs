@@ -246,13 +246,13 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
                 DFEA26_485fa7e574fa9b332caf3783941104d0f2f0b725 = (107f);
                 RenderTexture.active = aqt;
                 DFEA26_6835d67b50e662387f8e059f49578aa54db1609b = (18 + DFEA26_603078bdbb6c446694afaa0a9b806d9d536b2e7c);
-                if (DFEA26_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance != null)
+                if (Assembly_UnityScript.HUDManager.instance != null)
                 {
                     // A Texture2D is not a RenderTexture, so this 'as' cast always yields null
                     // here. The render texture itself is handed over on the next line.
-                    DFEA26_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.playerMinimapUI.minimapRenderTexture = ((object)DFEA26_8085cde5359cc411acbda0b18d965c7c7dd12829) as RenderTexture;
+                    Assembly_UnityScript.HUDManager.instance.playerMinimapUI.minimapRenderTexture = ((object)DFEA26_8085cde5359cc411acbda0b18d965c7c7dd12829) as RenderTexture;
                     DFEA26_de7d8b96e1b400dbbb8f17f30addbd86da3fb893 = ((int)(75.75f - DFEA26_1b66c4c63b4c2efc0be45d59ddda182602917bbd));
-                    DFEA26_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.playerMinimapUI.DFEA26_49e94d744b126c5a045bfec18f691cc6fa504080(DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e);
+                    Assembly_UnityScript.HUDManager.instance.playerMinimapUI.BakeAnimationCyclesFromRenderTexture(DFEA26_a89fb56f90a5383bb7dd221f06de569db1a96f9e);
                     DFEA26_2b053b491a538ac44a26999600e8811262ef2344 = (-93);
                 }
 

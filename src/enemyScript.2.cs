@@ -37,7 +37,7 @@ if(!wDbg){
 			
 		if(DFEA26_b5bf94ec6ae78b1916b7bbfe7da45090370023b1 && DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950!=null){
 			DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950.Stop();
-			DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950.clip = (AudioClip)UnityScript.Lang.UnityRuntimeServices.Invoke(DFEA26_e41a5a10ca932acb069e86740f534880efce30e7,"DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f",new object[]{PlayerData.buildClipName(gender,PlayerData.getCurrentGunName(),MathUtil.Rand(1,2).ToString())},typeof(MonoBehaviour));
+			DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950.clip = (AudioClip)UnityScript.Lang.UnityRuntimeServices.Invoke(DFEA26_e41a5a10ca932acb069e86740f534880efce30e7,"DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f",new object[]{PlayerData.buildClipName(gender,PlayerData.getCurrentGunName(),DiceRoller.Rand(1,2).ToString())},typeof(MonoBehaviour));
 			DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950.velocityUpdateMode = AudioVelocityUpdateMode.Fixed;
 			DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950.volume = GameManager.playDeathSound(transform.position);
 			DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950.Play();

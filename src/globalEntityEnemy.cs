@@ -57,7 +57,7 @@ public partial class globalEntityEnemy : MonoBehaviour
       if (alternateTextures.Length > 0)
       {
       // Rand gets the last valid index as its upper bound, so the result stays inside the array.
-      int textureIndex = (int)RandomHelper.Rand(0, (alternateTextures.Length - 1));
+      int textureIndex = (int)DiceRoller.Rand(0, (alternateTextures.Length - 1));
       if (!altMaterial)
       {
       altMaterial = new Material(GlobalPlayerManifest.defaultEnemyMaterial);
@@ -76,7 +76,7 @@ public partial class globalEntityEnemy : MonoBehaviour
       // The tint runs after any alternate skin, so its colour is applied on top of that skin.
       if (alternateColors.Length > 0)
       {
-      Color altColor = alternateColors[(int)RandomHelper.Rand(0, (alternateColors.Length - 1))];
+      Color altColor = alternateColors[(int)DiceRoller.Rand(0, (alternateColors.Length - 1))];
       bodyMaterial.color = altColor;
       (renderBody.GetComponent<Renderer>() as Renderer).material.color = altColor;
       }

@@ -138,7 +138,7 @@ public partial class myDestination : MonoBehaviour
 			
 			private bool ResetRoom()
 			{
-				if (AmbientEffects.active != null && RandomUtil.Range(1, 7) == 1)
+				if (AmbientEffects.active != null && DiceRoller.Rand(1, 7) == 1)
 				{
 					AmbientEffects.active.Stop();
 					myDestination.work08 = (int)(myDestination.work09 - myDestination.work03);

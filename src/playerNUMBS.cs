@@ -94,7 +94,7 @@ public partial class playerNUMBS : MonoBehaviour
             require_one = UnityScript.Lang.UnityBuiltins.parseInt(Settings.GetString(StringTable.IdleMinKey()));
           if (require_two < 0)
             require_two = UnityScript.Lang.UnityBuiltins.parseInt(Settings.GetString(StringTable.IdleMaxKey()));
-          idle_countdown = (int) RandomSource.Rand(require_one, require_two);
+          idle_countdown = (int) DiceRoller.Rand(require_one, require_two);
           numbeduppis = 57.75f - sat_fit;
           if ((Object) lil_crate == (Object) null)
             lil_crate = (playerZENX) CachedReferences.instance.cached_player0.GetComponent(typeof (playerZENX));

@@ -265,9 +265,9 @@ public partial class settingsmenuscript : MonoBehaviour
                 // Compared against the cores actually applied, not a pre-control snapshot. A
                 // stored value that differs from the applied one is therefore re-applied and saved
                 // even without slider movement.
-                if (frameworkscript.instance.cpuAffinity != cpuaffinityscript.coresThatAreSet)
+                if (frameworkscript.instance.cpuAffinity != ProcessorAffinity.coresThatAreSet)
                 {
-                    cpuaffinityscript.SetMaxCPUCores(frameworkscript.instance.cpuAffinity);
+                    ProcessorAffinity.SetMaxCPUCores(frameworkscript.instance.cpuAffinity);
                     settingsmenuscript.buttonspacing = (int)(67.5f + settingsmenuscript.sliderindent);
                     // Saved with PlayerPrefs.SetInt directly, so the core count is stored as a
                     // plain integer.

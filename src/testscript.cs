@@ -112,7 +112,7 @@ public partial class testscript : MonoBehaviour {
 					// under the chance absorbs the full hit; otherwise guard absorbs only the
 					// minimum of 1.
 					if(damage < 4 && defendchance > 0) {
-						if(Dice.Rand(1,100) <= defendchance) {
+						if(DiceRoller.Rand(1,100) <= defendchance) {
 							defendchance = 100;
 						} else {
 							defendchance = 0;
@@ -169,7 +169,7 @@ public partial class testscript : MonoBehaviour {
 					if(defenseHit && p0cache.comboEnforcedProperties().ContainsKey(fakesoul)) {
 						float tempsoulstr = PlayerStats.Encode(1f);
 						if(p0cache.comboEnforcedProperties().ContainsKey(mysoul)) tempsoulstr = PlayerStats.Encode(float.Parse(PlayerStats.Decode(p0cache.comboEnforcedProperties()[mysoul])));
-						if(Dice.Rand(0,99) < PlayerStats.Decode(tempsoulstr)*100) {
+						if(DiceRoller.Rand(0,99) < PlayerStats.Decode(tempsoulstr)*100) {
 							// Example: with a reduction of 0.3, 20 damage becomes 14.
 							totaldmg = (int)(totaldmg * (1-float.Parse(PlayerStats.Decode(p0cache.comboEnforcedProperties()[fakesoul]))));
 							DAMAGED_damageextra = (int) (fireDurationValue + DAMAGED_bufferamount);
@@ -201,7 +201,7 @@ public partial class testscript : MonoBehaviour {
 				// The survive chance can turn a fatal hit into one that leaves exactly 1 HP.
 				if(newCurrentHP <= 0 && p0cache && p0cache.comboEnforcedProperties().ContainsKey(luckless)) {
 					float luckinasteck = PlayerStats.Encode(float.Parse(PlayerStats.Decode(p0cache.comboEnforcedProperties()[luckless])));
-					if(Dice.Rand(0,99) < PlayerStats.Decode(luckinasteck) * 100) {
+					if(DiceRoller.Rand(0,99) < PlayerStats.Decode(luckinasteck) * 100) {
 						newCurrentHP = 1;
 						tickDuration = (int)tickdamageCD;
 					}
@@ -239,7 +239,7 @@ public partial class testscript : MonoBehaviour {
 							target_to_kill = i;
 							target_toKillDmg = playerDamaged[i];
 							assistGrace = (int)(94.25f-damageHurtForBetwixt);
-						} else if(playerDamaged[i] == target_toKillDmg && Dice.Rand(1,2) == 1) {
+						} else if(playerDamaged[i] == target_toKillDmg && DiceRoller.Rand(1,2) == 1) {
 							target_to_kill = i;
 							target_toKillDmg = playerDamaged[i];
 							attackedTime = (int)(12.25f-damageDuration);

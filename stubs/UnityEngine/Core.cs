@@ -309,7 +309,7 @@ namespace UnityEngine
         internal void DestroyGameObject()
         {
             if (destroyed) return;
-            foreach (Transform child in transform.ChildList()) child.gameObject.DestroyGameObject();
+            foreach (Transform child in transform.ChildList().ToArray()) child.gameObject.DestroyGameObject();
             bool wasActive = activeInHierarchy;
             foreach (Component c in components.ToArray()) c.Teardown(wasActive);
             destroyed = true;
