@@ -24,7 +24,7 @@ public class CachedReferences : UnityEngine.MonoBehaviour
     [System.NonSerialized]
     public DistChecker cached_distanceChecker;
     [System.NonSerialized]
-    public AddDetail cached_addDetail;
+    public l cached_addDetail;
     [System.NonSerialized]
     public MainLoop cached_mainLoop;
     [System.NonSerialized]
@@ -44,13 +44,13 @@ public class CachedReferences : UnityEngine.MonoBehaviour
     [System.NonSerialized]
     public UnityEngine.GameObject cached_dfServerObjectGO;
     [System.NonSerialized]
-    public ServerObject cached_dfServerObject;
+    public DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 cached_dfServerObject;
     [System.NonSerialized]
     public UnityEngine.GameObject cached_securityChecker;
     [System.NonSerialized]
     public SecurityChecker cached_dfSecurityChecker;
     [System.NonSerialized]
-    public LoadingObject cached_loadingObject;
+    public DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d cached_loadingObject;
     [System.NonSerialized]
     public HUD cached_hud;
     [System.NonSerialized]
@@ -63,7 +63,7 @@ public class CachedReferences : UnityEngine.MonoBehaviour
     public UnityEngine.Light cached_sunLight;
     [System.NonSerialized]
     public UnityEngine.GameObject cached_testNPCPlayerHandler;
-    public SeasonalMaterialEdits cached_seasonalMaterialEdits;
+    public DFEA26_47cedf5c086501edfec90a38616ff350cd27f71e cached_seasonalMaterialEdits;
     public UnityEngine.Texture2D uiBarTexture;
     public UnityEngine.GameObject fogOfWarObject;
 
@@ -157,7 +157,7 @@ public class CachedReferences : UnityEngine.MonoBehaviour
             cached_mainCameraComponent = cached_mainCamera.GetComponent<MainCamera>();
         }
         cached_distanceChecker = UnityEngine.GameObject.Find(ObjectNames.DistanceCheckerName()).GetComponent<DistChecker>();
-        cached_addDetail = UnityEngine.GameObject.Find(ObjectNames.AddDetailName()).GetComponent<AddDetail>();
+        cached_addDetail = UnityEngine.GameObject.Find(ObjectNames.AddDetailName()).GetComponent<l>();
         cached_globalPlayerManifest = UnityEngine.GameObject.Find(ObjectNames.GlobalPlayerManifestName()).GetComponent<GlobalPlayerManifest>();
         cached_globalEnemyManifest = UnityEngine.GameObject.Find(ObjectNames.GlobalEnemyManifestName()).GetComponent<GlobalEnemyManifest>();
         cached_globalEffectManifest = UnityEngine.GameObject.Find(ObjectNames.GlobalEffectManifestName()).GetComponent<GlobalEffectManifest>();
@@ -166,10 +166,10 @@ public class CachedReferences : UnityEngine.MonoBehaviour
         cached_sfsMultiplayer = cached_smartFoxObject.GetComponent<SFSMultiplayer>();
         cached_sfsHandler = UnityEngine.GameObject.Find(ObjectNames.SmartFoxHandlerName()).GetComponent<SmartFoxHandler>();
         cached_dfServerObjectGO = UnityEngine.GameObject.Find(ObjectNames.ServerObjectName());
-        cached_dfServerObject = cached_dfServerObjectGO.GetComponent<ServerObject>();
+        cached_dfServerObject = cached_dfServerObjectGO.GetComponent<DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
         cached_securityChecker = UnityEngine.GameObject.Find(ObjectNames.SecurityCheckerName());
         cached_dfSecurityChecker = cached_securityChecker.GetComponent<SecurityChecker>();
-        cached_loadingObject = UnityEngine.GameObject.Find(ObjectNames.LoadingObjectName()).GetComponent<LoadingObject>();
+        cached_loadingObject = UnityEngine.GameObject.Find(ObjectNames.LoadingObjectName()).GetComponent<DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
         cached_hud = UnityEngine.GameObject.Find(ObjectNames.HudName()).GetComponent<HUD>();
         cached_musicAI = UnityEngine.GameObject.Find(ObjectNames.MusicAIName()).GetComponent<MusicAI>();
         // The AudioListener is read from the same GameObject that holds MusicAI, so that object

@@ -111,7 +111,7 @@ public class CryoStasis : MonoBehaviour {
 		SetColliderSizeMechanic();
 		
 		if(SFX) {
-			SFX.volume = AudioVolumeManager.GetSFXVolume(transform.position);
+			SFX.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
 			// Rand(0,4) steps the pitch in tenths above 0.9, so the sound varies slightly on each
 			// reset.
 			SFX.pitch = 0.9f + DiceRoller.Rand(0,4) * 0.1f;
@@ -120,7 +120,7 @@ public class CryoStasis : MonoBehaviour {
 	}
 
 	public virtual void ParticleScaleAlpha () {
-		float m = gameObjectManager.instance.particleTransparency;
+		float m = GameSettings.instance.particleTransparency;
 		
 		if (decalGameMaterial != null){
 			SetMaterialAlpha (decalGameMaterial, myInitialDecalAlpha*m);
@@ -148,7 +148,7 @@ public class CryoStasis : MonoBehaviour {
 			// gives n = 0.5, which is half faded.
 			float n = Mathf.Clamp01(1-effectLifetimeSecondsTimer/fadeOutSeconds);
 			
-			float m = gameObjectManager.instance.particleTransparency;
+			float m = GameSettings.instance.particleTransparency;
 			if (decalGameMaterial != null){
 				SetMaterialAlpha (decalGameMaterial, Mathf.Lerp(myInitialDecalAlpha*m, 0, n));	
 			}		
@@ -199,7 +199,7 @@ public class CryoStasis : MonoBehaviour {
 	}
 	
 	public virtual void SpawnedMechanic (Collider col) {
-		enemyelementalmechanic newElementalEffect = (enemyelementalmechanic)col.GetComponent(typeof(enemyelementalmechanic));
+		DFEA26_70e7810173927cca4b28112355754a621d182903 newElementalEffect = (DFEA26_70e7810173927cca4b28112355754a621d182903)col.GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903));
 		
 		if (newElementalEffect == null) return;
 		

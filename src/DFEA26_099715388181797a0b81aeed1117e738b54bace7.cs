@@ -649,7 +649,7 @@ public class DFEA26_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
 			{
 				// Bandits skip candidates with that component and candidates flagged in either
 				// per-index table.
-				if (RuntimeServices.ToBool(bandit) && ((bool)candidates[index].GetComponent<DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>() || DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[index] || DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[index]))
+				if (RuntimeServices.ToBool(bandit) && ((bool)candidates[index].GetComponent<Bandit>() || DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[index] || DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[index]))
 				{
 					continue;
 				}

@@ -202,7 +202,7 @@ public partial class DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBehav
 
         if (DFEA26_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6())
         {
-            DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a lootTracker =
+            Bandit lootTracker =
                 DFEA26_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6();
             // Loot needs a tracker, kill participation at or above the tracker's threshold, and
             // the second value below its limit. The && chain short-circuits, so the call with 999

@@ -153,7 +153,7 @@ public partial class DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBehav
 			
 			internal DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 firstHelper;
 			
-			internal DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a secondHelper;
+			internal Bandit secondHelper;
 			
 			internal DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 thirdHelper;
 			

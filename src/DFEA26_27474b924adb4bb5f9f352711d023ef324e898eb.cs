@@ -83,7 +83,7 @@ public partial class DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBehav
 
 	private AudioSource DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950;
 
-	private DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b;
+	private Bandit DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b;
 
 	private DFEA26_099715388181797a0b81aeed1117e738b54bace7 DFEA26_1f7612013b5526a99cd4ebc55c87513887f78570;
 
@@ -95,7 +95,7 @@ public partial class DFEA26_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBehav
 
 	private DFEA26_29567e8ea510730a544922db23192dc37cb4ec78 DFEA26_1daf979c275bea05048b5224c383ef8ca8088372;
 
-	private DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 DFEA26_14ce38b453b810b4a8ebbe864bf1c75a16a2e389;
+	private animationControl DFEA26_14ce38b453b810b4a8ebbe864bf1c75a16a2e389;
 
 	private DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 DFEA26_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62;
 

@@ -4,7 +4,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : UnityEngi
         // When this check passes, one marker is placed at the centre and the count and spacing are
         // ignored. Otherwise a count of zero or less spawns nothing.
         if (DFEA26_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(blipGroupTypeNum)) {
-            DFEA26_a0d39b9d5fcdb552beea5ad3fede602447ade05b(blipGroupTypeNum, blipGroupCenterPos, blipGroupRotation, blipGroupState, blipGroupMPNum, blipGroupIsExternal, blipGroupLoseMPTime, blipGroupDontAddLocal, blipGroupIsInstantSpawn, 0);
+            ZombieSpawner.SpawnZombie(blipGroupTypeNum, blipGroupCenterPos, blipGroupRotation, blipGroupState, blipGroupMPNum, blipGroupIsExternal, blipGroupLoseMPTime, blipGroupDontAddLocal, blipGroupIsInstantSpawn, 0);
             DFEA26_864ced6a777c1a21d144f12f8074efdf5ac0fbcb = 59f - DFEA26_862614aa175ccaa02725ab6cee533a7025bee228;
         } else {
             for (int index = 0; index < blipGroupCount; index++) {
@@ -28,7 +28,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : UnityEngi
                 }
                 // Spiral markers always pass true for instant spawn, whatever the caller asked
                 // for. They keep the centre's height and vary only in x and z.
-                DFEA26_a0d39b9d5fcdb552beea5ad3fede602447ade05b(blipGroupTypeNum, spawnPos, blipGroupRotation, blipGroupState, blipGroupMPNum, blipGroupIsExternal, blipGroupLoseMPTime, blipGroupDontAddLocal, true, 0);
+                ZombieSpawner.SpawnZombie(blipGroupTypeNum, spawnPos, blipGroupRotation, blipGroupState, blipGroupMPNum, blipGroupIsExternal, blipGroupLoseMPTime, blipGroupDontAddLocal, true, 0);
                 DFEA26_ad273dc04900b9292d406c3818d34d8f522ad9db = (int)resetValue;
             }
         }

@@ -5,7 +5,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
 /// Public entry point. It forwards to the overload that also weighs the player's participation and
 /// idle timer.
 /// </summary>
-public static bool DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(int zNum, DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a player)
+public static bool DFEA26_36a941a6e9aeef5a55724e3019b10a4edc856499(int zNum, Bandit player)
 {
 	return DFEA26_26cf8a1b69a39639c94d63966b428acdf93d94a7(zNum, player);
 }
@@ -129,7 +129,7 @@ static void DFEA26_3baa6ef69c26a55ec0ffc606ec1caf5287836815(object arg1,object a
 /// <summary>
 /// Player-aware overload. Unlike the other overload, it gives zone 999 no special case.
 /// </summary>
-static bool DFEA26_26cf8a1b69a39639c94d63966b428acdf93d94a7(int zNum, DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a player)
+static bool DFEA26_26cf8a1b69a39639c94d63966b428acdf93d94a7(int zNum, Bandit player)
 {
 	float offset = -10.75f;
 	// Both blocking branches need the gate on and the idle timer at or below 0. So a positive

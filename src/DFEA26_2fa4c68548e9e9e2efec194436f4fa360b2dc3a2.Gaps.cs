@@ -1,5 +1,5 @@
 // Members of DFEA26_2fa4c685… that its own code or its callers use and no file declares: the scratch values its
-// routines shuffle and the state they keep (types taken from their uses).
+// routines shuffle and the state they keep (types taken from their uses). Methods first, each saying what it does.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +7,48 @@ using UnityEngine;
 
 public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
 {
+	// Hands a ragdoll the pose of the living body it replaces (the death routines call it while both
+	// are still active): each bone of the ragdoll takes the position and rotation of the body's bone
+	// of the same name, from the roots down.
+	public static void DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(Transform body, Transform ragdoll)
+	{
+		ragdoll.position = body.position;
+		ragdoll.rotation = body.rotation;
+		for (int index = 0; index < ragdoll.childCount; index++)
+		{
+			Transform child = ragdoll.GetChild(index);
+			Transform match = body.Find(child.name);
+			if (match) DFEA26_1a1284bd6058e804508abbce97fc31132af587b2(match, child);
+		}
+	}
+
+	// The encoding behind this class's DFEA26_f0c0467f… overloads: the same as the float body of
+	// that name in DFEA26_301770e3…, (value - score factor + 1) * 66.
+	private static int DFEA26_1c0cc112a72c7c4ff2961c6574539da023b9f5ee(int value)
+	{
+		return (value - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
+	}
+
+	private static float DFEA26_1c0cc112a72c7c4ff2961c6574539da023b9f5ee(float value)
+	{
+		return (value - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
+	}
+
+	// The three steps the light and full resets (DFEA26_159d6d58…, DFEA26_66694529…) end with: their
+	// bodies are in none of the sources and what they reset cannot be read from the calls, so they
+	// do nothing here.
+	private static void DFEA26_a3e78e04c9c50147ebcb23f2d29275e08b42f256()
+	{
+	}
+
+	private static void DFEA26_0f23d68fb833e613eaec3b163a3d8c4281cd27f7()
+	{
+	}
+
+	private static void DFEA26_9accaab7ed76a84a9e95d18c665001bd3bcdab3b()
+	{
+	}
+
 	[NonSerialized]
 	public static int[] DFEA26_02da84a59d426a52f8ebb255507b29e3f7214658 = new int[0];
 	[NonSerialized]

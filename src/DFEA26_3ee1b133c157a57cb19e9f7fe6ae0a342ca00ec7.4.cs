@@ -132,7 +132,7 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
 		if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 && (collision.gameObject.tag == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8af36dad8ef21d1cbac5e7f976073a224a9135e8f() || collision.gameObject.tag == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1ef043dc397024f8b7f3cba1c3a47c8d70b687daf() || collision.gameObject.name == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5bff42bb1050eb03cf3f07c943d4ccd96042beecf()))
 		{
 			// If either body carries that component, collisions are left to run normally.
-			if ((bool)(DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a)collision.gameObject.GetComponent(typeof(DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a)) || (bool)(DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a)base.gameObject.GetComponent(typeof(DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a)))
+			if ((bool)(Bandit)collision.gameObject.GetComponent(typeof(Bandit)) || (bool)(Bandit)base.gameObject.GetComponent(typeof(Bandit)))
 			{
 				return;
 			}

@@ -38,17 +38,15 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7
 	// the clip speeds and the step timing from it.
 	private void DFEA26_c0377a14845689b4440f68e6b3805baf07385fd9(float speed, bool run)
 	{
-		animationControl body = linkedComponent ? linkedComponent.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863() : null;
-		if (!body) return;
-		if (run) body.SetRunSpeed(speed);
-		else body.SetWalkSpeed(speed);
+		if (!animationComponent) return;
+		if (run) animationComponent.SetRunSpeed(speed);
+		else animationComponent.SetWalkSpeed(speed);
 	}
 
 	// Starts the body's turn to the heading just set on the direction marker.
 	private void DFEA26_36061e2ea7be2ad0f252176633e82be553690430(int angle, int mode, float rate)
 	{
-		animationControl body = linkedComponent ? linkedComponent.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863() : null;
-		if (body) body.Turn(angle);
+		if (animationComponent) animationComponent.Turn(angle);
 	}
 
 	// Called in Awake after the values are masked. Its body is in no file; the five step settings

@@ -75,7 +75,7 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
     private GameObject secondSoundObject;
 
     [NonSerialized]
-    public DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 animationComponent;
+    public animationControl animationComponent;
 
     private DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 linkedComponent;
 
@@ -182,7 +182,7 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBehav
         hiddenStatD = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(hiddenStatD);
         moveVelocity = new Vector3(0, 0, 0);
         local.DFEA26_8b3210ec61cbbf75fd0cef14ef347d051ad8b7ed();
-        animationComponent = (DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631)gameObject.GetComponent(typeof(DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631));
+        animationComponent = (animationControl)gameObject.GetComponent(typeof(animationControl));
         // Find returns null when no child has this name, and reading gameObject from it then
         // throws, stopping the rest of Awake.
         firstSoundObject = transform.Find((string)DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6d94f10e604c75cc87d8e3ef7a73926441baefe4f()).gameObject;

@@ -128,7 +128,7 @@ public partial class DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69
 	[NonSerialized]
 	public float maxDamStamp;
 	[NonSerialized]
-	public float memberID;
+	public int memberID;
 	[NonSerialized]
 	public DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 pWeapon;
 	[NonSerialized]

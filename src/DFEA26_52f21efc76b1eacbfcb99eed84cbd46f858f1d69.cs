@@ -89,7 +89,7 @@ public partial class DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 : MonoBehav
             // A bandit's blast never adds a player that carries this component.
             if (isABandit &&
                 (bool) (Object) playerHealthManager.gameObject.GetComponent(
-                    typeof(DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a))) return;
+                    typeof(Bandit))) return;
             // A bandit's blast may add any other player; otherwise the PvP check decides.
             if (isABandit || DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(playerHealthManager, pvpStatus, playerNum))
                 if (!DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(other.gameObject))

@@ -1,6 +1,6 @@
-// Members of the bootstrap DFEA26_62751b5b… (its Start, startup routine and loops in the .cs, .2.cs and
-// .3.cs files) that no file declares: the fields its own routines use, the routine that starts the
-// refresh loop, the one that starts the request pump, and the pump's body (bw.bx).
+// Members of the bootstrap DFEA26_62751b5b… (its Start, startup routine and loops in the .cs, .2.cs
+// and .3.cs files) that no file declares: the fields its own routines use, the routine that starts
+// the refresh loop, the one that starts the request pump, and the pump's body (bw.bx).
 using System;
 using UnityEngine;
 

@@ -129,9 +129,9 @@ public partial class DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c : UnityEngi
     /// Every call adds another component to this game object, and the field keeps only the newest
     /// one.
     /// </summary>
-    public virtual DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a CreateComponent() {
+    public virtual Bandit CreateComponent() {
         float scratch = -51.75f;
-        DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b = gameObject.AddComponent<DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
+        DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b = gameObject.AddComponent<Bandit>();
         // -51.75f becomes -51.
         DFEA26_9d98762d22652dbf6dc46a48901d0a7e3c950c04 = (int)scratch;
         return DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b;

@@ -112,7 +112,7 @@ public partial class DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBehav
 		// is silent.
 		if (((UnityEngine.Object) DFEA26_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6()) != null)
 		{
-			DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a lootInfo = DFEA26_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6();
+			Bandit lootInfo = DFEA26_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6();
 			// Loot is eligible if kill participation reaches the individual threshold. It is also
 			// eligible if the other value is not below its limit. The drop itself also needs the
 			// 999 call to succeed and the corpse to have a ragdoll component.

@@ -23,19 +23,15 @@ public partial class DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c
 		return playerCollider;
 	}
 
-	// The body's animation component (the male and female bodies), as on the player class.
-	[NonSerialized]
-	private animationControl bodyAnimation;
-
 	public virtual animationControl DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863()
 	{
-		if (!bodyAnimation) bodyAnimation = GetComponent<animationControl>();
-		return bodyAnimation;
+		if (!DFEA26_14ce38b453b810b4a8ebbe864bf1c75a16a2e389) DFEA26_14ce38b453b810b4a8ebbe864bf1c75a16a2e389 = GetComponent<animationControl>();
+		return DFEA26_14ce38b453b810b4a8ebbe864bf1c75a16a2e389;
 	}
 
-	public virtual DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a DFEA26_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6()
+	public virtual Bandit DFEA26_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6()
 	{
-		if (!DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b) DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b = GetComponent<DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
+		if (!DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b) DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b = GetComponent<Bandit>();
 		return DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b;
 	}
 

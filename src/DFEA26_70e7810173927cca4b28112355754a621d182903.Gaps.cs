@@ -11,12 +11,11 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903
 	// enemy. The routine's fields take the arguments in order: damage (aok), force (aol), the number
 	// of the player the hit counts for (aom, -1 none), hit kind (aon), special flag (aoo), count
 	// (aop), power (aoq: damage numbers and stats only when set), the flag kept as D_9aaca9fe (aor),
-	// element (aos), element duration and amount (aot, aou), unique attributes (aov), the enemy's
-	// screen point seen by the given camera for the damage number (aow) and the extra value (aox,
-	// -99 or lower for none). The ninth argument has no field in the routine and is not used.
-	public void DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float damage, Vector3 force, float playerNum, int hitKind, bool special, int count, float power, bool kept, bool unused, string element, float elementDuration, float elementAmount, Dictionary<string, string> attributes, Camera camera, float extra)
+	// element (aos), element duration and amount (aot, aou), unique attributes (aov), the screen
+	// point of the damage number (aow) and the extra value (aox, -99 or lower for none). The
+	// ninth argument has no field in the routine and is not used.
+	public void DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float damage, Vector3 force, float playerNum, int hitKind, bool special, int count, float power, bool kept, bool unused, string element, float elementDuration, float elementAmount, Dictionary<string, string> attributes, Vector3 screenPoint, float extra)
 	{
-		Vector3 screenPoint = camera ? camera.WorldToScreenPoint(transform.position) : Vector3.zero;
 		StartCoroutine_Auto(new et(damage, force, (int)playerNum, hitKind, special, count, power, kept, element, elementDuration, elementAmount, attributes, screenPoint, extra, this).GetEnumerator());
 	}
 

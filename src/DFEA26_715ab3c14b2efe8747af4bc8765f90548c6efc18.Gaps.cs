@@ -1,5 +1,5 @@
 // Members of DFEA26_715ab3c1… that its own code or its callers use and no file declares: the scratch values its
-// routines shuffle and the state they keep (types taken from their uses).
+// routines shuffle and the state they keep (types taken from their uses). Methods first, each saying what it does.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +7,47 @@ using UnityEngine;
 
 public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 {
+	// The state the chain shot (.6, and its generator copy .12/.13) shares with its two sort
+	// comparers: the first hit.
+	internal sealed class ob
+	{
+		public RaycastHit cnr;
+	}
+
+	// Orders the chain's candidate colliders nearest first to the first hit's point, so the jump
+	// goes to the closest target that qualifies.
+	internal sealed class od
+	{
+		private readonly ob state;
+
+		public od(ob state)
+		{
+			this.state = state;
+		}
+
+		public int Invoke(Collider a, Collider b)
+		{
+			return (a.transform.position - state.cnr.point).sqrMagnitude.CompareTo((b.transform.position - state.cnr.point).sqrMagnitude);
+		}
+	}
+
+	// Orders the hits of one line-of-sight ray nearest first (RaycastAll returns them in no set
+	// order), so the walk meets them as the ray does.
+	internal sealed class oe
+	{
+		private readonly ob state;
+
+		public oe(ob state)
+		{
+			this.state = state;
+		}
+
+		public int Invoke(RaycastHit a, RaycastHit b)
+		{
+			return a.distance.CompareTo(b.distance);
+		}
+	}
+
 	[NonSerialized]
 	public static int DFEA26_1a2415fe9dd9bd67a80c1ebad2895a8e97186f2f;
 	[NonSerialized]

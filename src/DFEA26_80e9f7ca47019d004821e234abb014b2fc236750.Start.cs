@@ -1,5 +1,6 @@
-// Routines of DFEA26_80e9f7ca… that the bootstrap DFEA26_62751b5b… calls (its startup routine and its
-// OnApplicationQuit; GameSession calls the first too) and no file declares: their bodies are in none of the sources and what they do cannot be read from their callers, so they do nothing here.
+// Routines of DFEA26_80e9f7ca… that the bootstrap DFEA26_62751b5b… calls (its startup routine and
+// its OnApplicationQuit; GameSession calls the first too) and no file declares: their bodies are in
+// none of the sources and what they do cannot be read from their callers, so they do nothing here.
 public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
 {
 	public static void DFEA26_b8115c800c49245a82ab75efcd54a708584ef9ab(object value, object flag) {}

@@ -34,7 +34,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 		// Fractional degrees do not reach them.
 		player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityScript.Lang.UnityBuiltins.parseInt(angle));
 		DFEA26_0803ef1708acec556b6f58cbcd3ed4262cc79ede = ((Int32)(DFEA26_1852285a05051e29f072255f4dbc7a8b2730e543 - DFEA26_62855cbeaf16270c12e758ee15343c78c2e7c63b));
-		player.GetComponent<DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityScript.Lang.UnityBuiltins.parseInt(angle));
+		player.GetComponent<animationControl>().Turn(UnityScript.Lang.UnityBuiltins.parseInt(angle));
 		DFEA26_2a147824a360c100a4408f492c1250d61793a0dd = ((Int32)(DFEA26_73d24c6d9a41ad38a8b6fae964822641c6836731 + DFEA26_fa1bcc0b19f6661a969fe28f27aa24b551d9adc2));
 		// Fetched after the transform move so the body can be synced to the new position in the
 		// same call.

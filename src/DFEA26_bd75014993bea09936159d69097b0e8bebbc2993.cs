@@ -127,14 +127,11 @@ public class DFEA26_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
 				UnityRuntimeServices.Update(restingKeys,(object)restingKey);
 			}
 		}
-		// This empties the resting counts outright, so any resting entries added after the summary
-		// was built are lost too. The deduction loop above only walks the cloaking keys, and this
-		// method never fills them.
-		_resting.Clear();
 		// Clearing the snapshots makes a second call before the next summary deduct nothing, so
 		// amounts are never subtracted twice.
 		_enemies2.Clear();
 		_charging.Clear();
+		_cloaking.Clear();
     }
 
 	public virtual string DFEA26_77260420bebabbc542ef8f795daa79123177ff6f()
@@ -146,9 +143,8 @@ public class DFEA26_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
 	    // reported; the deduction method later subtracts these same amounts and keeps anything
 	    // counted after this call.
 	    _enemies2 = new Dictionary<int,int>(_enemies1);
-	    // Only enemies and turrets are snapshotted here. Resting counts are handled by being
-	    // cleared after the report instead.
 	    _charging = new Dictionary<string,int>(_turrets);
+	    _cloaking = new Dictionary<string,int>(_resting);
 		int enemyKey = default(int);
 		int enemyId = default(int);
 		int enemyCount = default(int);

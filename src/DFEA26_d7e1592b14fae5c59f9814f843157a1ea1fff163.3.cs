@@ -99,7 +99,7 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEngi
         // Loot and the corpse-side sound happen only when this component exists.
         if ((bool)(UnityEngine.Object) DFEA26_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6())
         {
-            DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a lootInfo = DFEA26_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6();
+            Bandit lootInfo = DFEA26_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6();
             // Either test is enough. One is that kill participation meets the individual
             // threshold. The other is that the second static value is not below its limit.
             if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_3ce44c5157a62df77079ba82a95f3128ed705e75) < DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_9844ee06501bb5810d5fdd8c53949f1d24ccf39b))

@@ -122,7 +122,7 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEngi
             
             internal DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 cuh;
             
-            internal DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a cui;
+            internal Bandit cui;
             
             internal DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 cuj;
             

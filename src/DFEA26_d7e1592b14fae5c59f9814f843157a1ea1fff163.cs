@@ -79,13 +79,13 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBehav
     public int DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
     
     private AudioSource DFEA26_3b9c190a3faba71000b1aecc57b0e6807b85a950;
-    private DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b;
+    private Bandit DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b;
     private DFEA26_099715388181797a0b81aeed1117e738b54bace7 DFEA26_1f7612013b5526a99cd4ebc55c87513887f78570;
     private DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 DFEA26_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4;
     private DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 DFEA26_77d1f2fdb778ddc46d594d3341669bb59129af4f;
     private DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 DFEA26_4b55d32b257cefb5862477e7d6ee1f58f61dea79;
     private DFEA26_29567e8ea510730a544922db23192dc37cb4ec78 DFEA26_1daf979c275bea05048b5224c383ef8ca8088372;
-    private DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 DFEA26_14ce38b453b810b4a8ebbe864bf1c75a16a2e389;
+    private animationControl DFEA26_14ce38b453b810b4a8ebbe864bf1c75a16a2e389;
     private DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 DFEA26_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62;
     private Rigidbody DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3;
     private Collider playerCollider;

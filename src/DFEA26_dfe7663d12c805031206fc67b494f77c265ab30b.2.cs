@@ -167,7 +167,7 @@ public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehav
         else if (other.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8af36dad8ef21d1cbac5e7f976073a224a9135e8f()) && !other.isTrigger)
         {
             // When isABandit is set, players carrying that component are skipped entirely.
-            DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = (DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163)other.gameObject.GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163)); if (isABandit && (bool)player.gameObject.GetComponent(typeof(DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a))) return;
+            DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 player = (DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163)other.gameObject.GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163)); if (isABandit && (bool)player.gameObject.GetComponent(typeof(Bandit))) return;
             // Other shooters rely on the pvp check with pvpStatus and playerNum. Bandits accept
             // every remaining player.
             if (isABandit || DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(player, pvpStatus, playerNum)) if (!DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(other.gameObject))

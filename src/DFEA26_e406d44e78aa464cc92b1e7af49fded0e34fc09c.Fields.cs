@@ -12,6 +12,10 @@ public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c
 	[NonSerialized]
 	public DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 pWeapon;
 	[NonSerialized]
+	public float explosionDelayTime;
+	[NonSerialized]
+	public int pvpStatus;
+	[NonSerialized]
 	public float wElementalAmount;
 	[NonSerialized]
 	public float wElementalDuration;
@@ -80,7 +84,7 @@ public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c
 	[NonSerialized]
 	public float explosionRange;
 	[NonSerialized]
-	public float gKnockbackMulti;
+	public float gKnockbackMulti = 1f;
 	[NonSerialized]
 	public bool isABandit;
 	[NonSerialized]
@@ -90,9 +94,9 @@ public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c
 	[NonSerialized]
 	public int playerNum;
 	[NonSerialized]
-	public string wElementalType;
+	public string wElementalType = string.Empty;
 	[NonSerialized]
-	public int wSelected;
+	public int wSelected = 1;
 	[NonSerialized]
 	public int willGrantExp;
 }

@@ -310,9 +310,9 @@ float targetDistance = 9999f;
 #line 284 "./Assets/Resources/AI/ProtoAIHead.js"
 if ((bool)(((UnityEngine.Object)lookNozzle)) && (bool)(((UnityEngine.Object)targetPlayer))){
 #line 285 "./Assets/Resources/AI/ProtoAIHead.js"
- // Distance here is the sum of absolute offsets: the x offset of the player from the nozzle, plus
- // the z offset of this object from the nozzle. Height is ignored.
- targetDistance = global::System.Convert.ToSingle(UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(((UnityEngine.Component)this).transform.position.z - lookNozzle.transform.position.z));
+ // Distance here is the sum of absolute offsets of the player from the nozzle in x and z. Height
+ // is ignored.
+ targetDistance = global::System.Convert.ToSingle(UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z));
 #line 286 "./Assets/Resources/AI/ProtoAIHead.js"
 UnityEngine.Vector3 forward = lookNozzle.transform.TransformDirection(new UnityEngine.Vector3((float)0, (float)0, (float)1));
 #line 287 "./Assets/Resources/AI/ProtoAIHead.js"
@@ -418,7 +418,7 @@ float playerDistance = 9999f;
 // length.
 if ((bool)(((UnityEngine.Object)lookNozzle)) && (bool)(((UnityEngine.Object)targetPlayer))){
 #line 356 "./Assets/Resources/AI/ProtoAIHead.js"
- playerDistance = global::System.Convert.ToSingle(UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(((UnityEngine.Component)this).transform.position.z - lookNozzle.transform.position.z));
+ playerDistance = global::System.Convert.ToSingle(UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z));
 #line 357 "./Assets/Resources/AI/ProtoAIHead.js"
 UnityEngine.Vector3 direction = lookNozzle.transform.TransformDirection(new UnityEngine.Vector3((float)0, (float)0, (float)1));
 #line 358 "./Assets/Resources/AI/ProtoAIHead.js"

@@ -160,7 +160,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e
 	[NonSerialized]
 	public bool attackLocked;
 	[NonSerialized]
-	public int attackReady;
+	public bool attackReady;
 	[NonSerialized]
 	public int attackStartCounter;
 	[NonSerialized]
@@ -172,7 +172,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e
 	[NonSerialized]
 	public object defaultTarget;
 	[NonSerialized]
-	public float expectedTargetName;
+	public string expectedTargetName;
 	[NonSerialized]
 	public DFEA26_c2f9b4cd483174cdbcf211d98d6b130366122d68 helperComp;
 	[NonSerialized]

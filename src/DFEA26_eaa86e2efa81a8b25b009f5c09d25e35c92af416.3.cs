@@ -51,7 +51,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngi
             UnityEngine.Object.Destroy((UnityEngine.Object)found);
         // The distance checker is reached through the shared instance, which must already be set
         // up before this coroutine runs.
-        CachedReferences.instance.cached_distanceChecker.DFEA26_89d468bab6643c6ef9457e4b9c2c7587e01ead8f();
+        CachedReferences.instance.cached_distanceChecker.ClearObjects();
         DFEA26_8fd5c14b0ac45845e0fd3199685c51af8e212a40 = 10.5f;
         // An empty array simply skips the loop; FindObjectsOfType returns only active objects, so
         // inactive markers are left in place.
@@ -86,7 +86,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEngi
             DFEA26_1385611ecdb414adbe8de70d1eb183e85ce8fda7 = (int)(66 - DFEA26_8fd5c14b0ac45845e0fd3199685c51af8e212a40);
             index++;
         }
-        DFEA26_d41fa48af294b2943298b1f5efabec2619295ec3.instance.DFEA26_707dbfcb0817229285753e8cfc44d4746294b3e6();
+        FXController.instance.ClearTextBoxes();
         DFEA26_a1bc7913b0c739f93171289cd8217083e95f47f3 = (int)offsetC;
         DFEA26_cfaafc1782645920be3ac346cebc39f681a572b3.DFEA26_af4b2ef54387913ae7a40ebb464f49635ba39796();
         DFEA26_fe2daee01896ffe45b6a0981dcbc435cf3dd8446 = -51.25f;

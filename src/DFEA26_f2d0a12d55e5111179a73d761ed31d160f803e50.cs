@@ -133,7 +133,7 @@ public partial class DFEA26_f2d0a12d55e5111179a73d761ed31d160f803e50 : MonoBehav
             internal Transform bxl;
             internal Transform bxm;
             internal DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 bxn;
-            internal DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a bxo;
+            internal Bandit bxo;
             internal DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 bxp;
             internal Vector3 bxq;
             internal object bxr;

@@ -36,7 +36,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
     {
         DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.Activate(0, 500);
         yield return new WaitForSeconds(1.5f);
-        DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Refresh();
+        DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_afbb9b107e41bb2fb16a6907ac28815bac07779b();
         // Polls once per frame and never times out; if readyFlag never becomes 1, physics stays
         // off and releaseFlag is never set.
         for (; ; )

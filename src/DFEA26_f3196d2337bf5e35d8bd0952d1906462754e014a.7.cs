@@ -71,7 +71,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 					}
 					// Runs whether or not a player was found, so the follow-up routine can receive
 					// a null or destroyed player and has to handle that itself.
-					owner.StartCoroutine_Auto(owner.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+					owner.StartCoroutine_Auto(owner.ReleasePlayer(player));
 					DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_18fb3565808a720d42afd5b3fc302bb50ef77659 = (int)(DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_ee767760b9e6be5f22e3f923f35a3d19c5710701 + DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_ea9f0c75ec40bf6344cd72733aaa99831c8844dd);
 					// YieldDefault(1) records the final state, but the return false after it ends
 					// the enumeration here, so no default value is handed back to the caller.
@@ -139,7 +139,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 						// the result depends on which flows have already completed.
 						DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_6aa52e098a5a4cebc5adab3802c78178f295d40b = DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_c93ae699fabb0dc6d38f0073dd3d32d1d6a579f8 - DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_5ab40a7ea9569c045fd424217ccb6ba18875f396;
 					}
-					owner.StartCoroutine_Auto(owner.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+					owner.StartCoroutine_Auto(owner.ReleasePlayer(player));
 					// Subtracts a field that the first flow sets to 82 on completion and the third
 					// flow sets to -25 when it has a player.
 					DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_18fb3565808a720d42afd5b3fc302bb50ef77659 = DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_42b13786d81f9efc71ac804066300829da59f8dc - DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_dc0cc90a16b1767cfbbb51ae1a420025af6f1f89;
@@ -204,7 +204,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 						// last flow to complete decides the value.
 						DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_dc0cc90a16b1767cfbbb51ae1a420025af6f1f89 = (int)value;
 					}
-					owner.StartCoroutine_Auto(owner.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+					owner.StartCoroutine_Auto(owner.ReleasePlayer(player));
 					// Casting an int sum to int leaves it unchanged; 27 plus a field value of 3
 					// stores 30.
 					DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_ee767760b9e6be5f22e3f923f35a3d19c5710701 = (int)(27 + DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_234ce7138d123436a09f261c4c81b13353deb465);
@@ -268,7 +268,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 						owner.DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
 						DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_edd67a2ec12810e72aad3d45e00b734c2620ba35 = (int)value;
 					}
-					owner.StartCoroutine_Auto(owner.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+					owner.StartCoroutine_Auto(owner.ReleasePlayer(player));
 					// Adds 89 on every completion, so the field keeps growing each time this flow
 					// runs, and int addition wraps past int.MaxValue if it runs enough times.
 					DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_96e78d772b97a3724e7bf9642008bc532b5a1465 = 89 + DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_96e78d772b97a3724e7bf9642008bc532b5a1465;
@@ -332,7 +332,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 						// Int subtraction from 54; a field value of 60 would store -6.
 						DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_6aa52e098a5a4cebc5adab3802c78178f295d40b = 54 - DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_bfa43ffcf1115e5bcf01bf6bbe5172a4644365d8;
 					}
-					owner.StartCoroutine_Auto(owner.DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+					owner.StartCoroutine_Auto(owner.ReleasePlayer(player));
 					DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_a1c4951600ffa430ccfc4d9f94e77927a602fcbf = (int)secondValue;
 					YieldDefault(1);
 					return false;

@@ -91,7 +91,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
         DFEA26_96e78d772b97a3724e7bf9642008bc532b5a1465 = (int)(43.5f + DFEA26_a4c438f431d4d3e90258fc2406ac748ed2374714);
         // Both components receive the same whole-number heading, so their headings agree after a
         // respawn.
-        player.GetComponent<DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d((int)UnityBuiltins.parseInt(angle));
+        player.GetComponent<animationControl>().Turn((int)UnityBuiltins.parseInt(angle));
         DFEA26_c93ae699fabb0dc6d38f0073dd3d32d1d6a579f8 = (int)(second);
         // The cast is a direct cast on the result of GetComponent. A player with no Rigidbody
         // therefore fails on the next access to body, after the transform and both components have

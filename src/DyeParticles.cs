@@ -21,7 +21,7 @@ public class DyeParticles : MonoBehaviour
 
 	public virtual void Start()
 	{
-        Color color = dyeParentRenderer.material.GetColor(TextureTinter.GetColorPropertyName());
+        Color color = dyeParentRenderer.material.GetColor(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a3fb602858a173d5d2758fb3254be6aab25ec181f());
         Color originalColor = color;
         float maxChannel = Mathf.Max(color.r, Mathf.Max(color.g, color.b));
         if (maxChannel > 0f && maxChannel < 1f)

@@ -16,7 +16,7 @@ public partial class ExplosionControl : MonoBehaviour
     public float gKnockbackMulti;
     public Transform animationTorso;
     [System.NonSerialized]
-    public RAID_Weapon pWeapon;
+    public DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 pWeapon;
     private SphereCollider explosionCollider;
     [System.NonSerialized]
     public float explosionDelayTime;
@@ -58,7 +58,7 @@ public partial class ExplosionControl : MonoBehaviour
     public Dictionary<string, string> wUniqueAttributes;
     public float vRad;
     private Detonator detonator;
-    public ExplosionVisual vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
     public ParticleEmitter vEm;
     /// <summary>
     /// Unity runs this constructor before applying serialized data, so the inspector values of

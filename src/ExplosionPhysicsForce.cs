@@ -69,7 +69,7 @@ public partial class ExplosionPhysicsForce : MonoBehaviour
         {
             var playerCharacter = other.gameObject.GetComponent<PlayerCharacter>() as PlayerCharacter;
             // A bandit explosion ignores players carrying this component.
-            if ((bool)this.isABandit && (bool)(playerCharacter.gameObject.GetComponent<DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>() as DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a))
+            if ((bool)this.isABandit && (bool)(playerCharacter.gameObject.GetComponent<Bandit>() as Bandit))
             {
                 return;
             }

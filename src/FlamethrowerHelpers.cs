@@ -3,7 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public class FlamethrowerHelpers : MonoBehaviour
 {
-	private Flamethrower flamethrower;
+	private DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 flamethrower;
 	public Renderer targetRendererHeatEffect;
 	public float materialMaxAlpha = 0.75f;
 	public float materialFadeInSpeed = 2.5f;
@@ -15,7 +15,7 @@ public class FlamethrowerHelpers : MonoBehaviour
 	{
 		// Looked up on the root object, so this helper can sit anywhere in the weapon's hierarchy;
 		// without a Flamethrower there, Update does nothing.
-		flamethrower = transform.root.GetComponent(typeof(Flamethrower)) as Flamethrower;
+		flamethrower = transform.root.GetComponent(typeof(DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18)) as DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18;
 		
 		if(targetRendererHeatEffect != null)
 			heatMaterial = targetRendererHeatEffect.materials[0];

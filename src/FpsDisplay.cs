@@ -60,7 +60,7 @@ public class FpsDisplay : MonoBehaviour
 			if (!(timeLeft > 0f))
 			{
 				fpsText = RuntimeServices.op_Addition(string.Empty, (accumulatedFps / (float)frameCount).ToString(StringTable.FpsNumberFormat()));
-				PerformanceTracker.ReportFps(accumulatedFps / (float)frameCount, updateInterval);
+				DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_74244840b38dbd5b3e2909c799d0dc2806442204(accumulatedFps / (float)frameCount, updateInterval);
 				timeLeft = updateInterval;
 				accumulatedFps = 0f;
 				frameCount = 0;

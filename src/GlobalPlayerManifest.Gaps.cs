@@ -8,4 +8,9 @@ public partial class GlobalPlayerManifest
 {
     [NonSerialized]
     public static float DFEA26_ee28ac2f747a57ea077f7599675636781fd2c166;
+
+    // The shader DyeParticles gives a particle whose dye is near black (additive particles would
+    // not show black). Like the other shader statics it stays null until code assigns it.
+    [NonSerialized]
+    public static Shader blackParticleShader;
 }

@@ -50,7 +50,7 @@ public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c : UnityEngi
 		} else if (  ( (UnityEngine.Component) other ).CompareTag ( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8af36dad8ef21d1cbac5e7f976073a224a9135e8f (  )  ) && other.isTrigger  == false  ) {
 			DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 target  = (DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163) other.gameObject.GetComponent (typeof ( DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 ) );
 			// A bandit's blast skips any target that carries this component.
-			if (  isABandit == true && (UnityEngine.Object)  ( (DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a) ( (UnityEngine.Component) target ).gameObject.GetComponent (typeof ( DFEA26_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a ) )  )  ) {
+			if (  isABandit == true && (UnityEngine.Object)  ( (Bandit) ( (UnityEngine.Component) target ).gameObject.GetComponent (typeof ( Bandit ) )  )  ) {
 				return;
 			}
 			if ( isABandit == true || DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5 ( target, pvpStatus, playerNum )  ) {

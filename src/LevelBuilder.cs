@@ -26,7 +26,7 @@ public partial class LevelBuilder : MonoBehaviour
 		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
 		// The angle is truncated to a whole number before being handed on.
 		player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
-		player.GetComponent<DFEA26_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
+		player.GetComponent<animationControl>().Turn(UnityBuiltins.parseInt(angle));
 		Rigidbody body = player.GetComponent<Rigidbody>();
 		// The rigidbody position is synced to the transform so physics does not pull the player
 		// back to its previous place.

@@ -30,7 +30,7 @@ if (UnityEngine.Application.isWebPlayer) result = 0; else result = 1;
 return result;
 }
 public virtual void Awake() {
-UnityEngine.Application.RegisterLogCallbackThreaded(new UnityEngine.Application.LogCallback(LogHandler.HandleLog));
+UnityEngine.Application.RegisterLogCallbackThreaded(new UnityEngine.Application.LogCallback(LogFileWriter.HandleLog));
 // Sets the culture on the main thread only; this makes number formatting and parsing there follow
 // the configured culture.
 System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(Config.GetCultureName());
