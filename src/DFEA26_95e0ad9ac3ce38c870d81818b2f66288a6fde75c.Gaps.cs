@@ -294,7 +294,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
 	[System.NonSerialized]
 	static float DFEA26_433414c6f986e356238d842a8bf124c59837c6b6;
 	[System.NonSerialized]
-	static int DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0;
+	public static int DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0;
 	[System.NonSerialized]
 	static float DFEA26_254515275d9b4d14b1b8ff17cd174324ceb7d82c;
 	[System.NonSerialized]

@@ -5,11 +5,13 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf
+public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehaviour
 {
 	// The objects in reach of the strike and, in step with them, whether each is a player.
 	private List<GameObject> DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
 	private List<bool> DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new List<bool>();
+	// The point the wall check casts from; read late-bound (its position and TransformDirection).
+	private object DFEA26_e9cedae67ae964c4e0a65edaa5230c3dc2ef7bbd;
 
 	[NonSerialized]
 	public static int DFEA26_04a1ecf5a928ee3f08c084ab2d58b2e5488bd9dd;

@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class DFEA26_cd61df24bf799f6eaf3b0488b580ff38ac1db8d2
+public partial class DFEA26_cd61df24bf799f6eaf3b0488b580ff38ac1db8d2 : MonoBehaviour
 {
 	// The buffer its seven-part join fills.
 	[NonSerialized]

@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee
+public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehaviour
 {
 	[NonSerialized]
 	public static int DFEA26_097d0a49cbab829c4ce56fb5a7fe018e3698237d;

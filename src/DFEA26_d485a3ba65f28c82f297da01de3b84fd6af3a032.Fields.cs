@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class DFEA26_d485a3ba65f28c82f297da01de3b84fd6af3a032
+public partial class DFEA26_d485a3ba65f28c82f297da01de3b84fd6af3a032 : MonoBehaviour
 {
 	// The buffer its seven-part join fills.
 	[NonSerialized]

@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163
+public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBehaviour
 {
 	[NonSerialized]
 	public static float DFEA26_12df09158cc50e6720546be72f766b19065c58c5;

@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697
+public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehaviour
 {
 	[NonSerialized]
 	public float DFEA26_0e739df37a91dcf448218262a4c32d01ba1258e5;

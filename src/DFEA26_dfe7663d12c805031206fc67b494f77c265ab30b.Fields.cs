@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b
+public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehaviour
 {
 	// The objects caught in the blast, the objects being pulled in, the trigger sphere and the
 	// explosion effect.

@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c
+public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c : MonoBehaviour
 {
 	// What the thrower sets on the explosion (the same set as DFEA26_e86b9d29…): the weapon it came
 	// from and its elemental and unique attributes.

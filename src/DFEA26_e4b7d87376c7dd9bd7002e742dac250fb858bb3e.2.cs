@@ -404,7 +404,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
                 if (!IsPathBlocked(
                         attackRange))
                 {
-                    StartCoroutine_Auto(self.AttackRoutine());
+                    StartCoroutine_Auto(self.DFEA26_aa07d2140a8d5a6040b6b67862afa4d1f4c899d8());
                     noise36 = 68.5f;
                 }
 

@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e
+public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehaviour
 {
 	[NonSerialized]
 	public static float DFEA26_06428bf4556af54f9df5d1b698fee16e6ed1ee20;

@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411
+public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBehaviour
 {
 	[NonSerialized]
 	public static float DFEA26_050e1cf7001b6c14081e06e8a415a4362b618a5d;

@@ -8,11 +8,11 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
     {
         // The view transition finishes before the player is placed, so the player never jumps in
         // ahead of the view.
-        yield return StartCoroutine(TransitionTo(obj.transform));
+        yield return StartCoroutine(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
         GameObject player = CachedReferences.instance.cached_player0;
         if (player)
         {
-            PositionPlayer(obj, player, 1f);
+            DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
         }
         // Started even when no player was cached, so the ready wait and releaseFlag still happen
         // without a player.
@@ -20,11 +20,11 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
     }
     private System.Collections.IEnumerator MovePlayerTo(DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj)
     {
-        yield return StartCoroutine(TransitionTo(obj.transform));
+        yield return StartCoroutine(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
         GameObject player = CachedReferences.instance.cached_player0;
         if (player)
         {
-            PositionPlayer(obj, player, 1f);
+            DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
         }
         StartCoroutine(ReleasePlayer(player));
     }

@@ -5,8 +5,38 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a
+public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehaviour
 {
+	// The building material sets, as set in the inspector; ApplyMaterials swaps each renderer's
+	// material for another of its set.
+	public Material[] carpetFloorMaterials;
+	public Material[] tileFloorMaterials;
+	public Material[] woodenFloorMaterials;
+	public Material[] concreteFloorMaterials;
+	public Material[] paintedWallMaterials;
+	public Material[] wallpaperWallMaterials;
+	public Material[] brickWallMaterials;
+	public Material[] woodenWallMaterials;
+	public Material[] sofaMaterials;
+	public Material[] armchairMaterials;
+	public Material[] doorMaterials;
+	public Material[] kitchenMaterials;
+	public Material[] shopMaterials;
+	public Material[] largeWindowMaterials;
+	public Material[] smallWindowMaterials;
+	public Material[] bedMaterials;
+	public Material[] sinkMaterials;
+	public Material[] bathMaterials;
+	public Material[] largeWindow1Materials;
+	public Material[] smallWindow1Materials;
+	public Material[] largeWindow2Materials;
+	public Material[] smallWindow2Materials;
+	public Material[] largeWindow3Materials;
+	public Material[] smallWindow3Materials;
+	// The event boxes kept after the level load, and those it turned on.
+	public List<GameObject> DFEA26_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e = new List<GameObject>();
+	public List<GameObject> DFEA26_0ef9ec0823941e9569e02f3115b8983766b84467 = new List<GameObject>();
+
 	[NonSerialized]
 	public static float DFEA26_102e8d4523b8834d8bf4ab59b41a1993779782fb;
 	[NonSerialized]

@@ -4,7 +4,8 @@
 // there and then releases it. ReplaceMaterials and AssignMaterialSlot give the building renderers
 // other materials of the same set, as the other exterior loaders do (DFEA26_f706ccf1…,
 // DFEA26_9170ebab…): the first by one seeded permutation of the set, the second each renderer with
-// a chance of one in the given number.
+// a chance of one in the given number. DFEA26_4b8c3381… starts the event-box routine
+// DFEA26_01d2d24e… for cell (x, y), as the other loaders do.
 using System.Collections;
 using UnityEngine;
 using Boo.Lang.Runtime;
@@ -64,5 +65,10 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a
                 if (index > -1)
                     RuntimeServices.SetProperty(renderer, "sharedMaterial", mats[DiceRoller.SeededRange(0, mats.Length - 1)]);
             }
+    }
+
+    public virtual void DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(object x, object y, object option1, object option2, object option3)
+    {
+        StartCoroutine_Auto(DFEA26_01d2d24ee81a485d6611dfb5327b0ca12b9876e7(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), option1, option2, option3));
     }
 }

@@ -2,10 +2,9 @@ using UnityEngine;
 using System.Collections;
 using UnityScript.Lang;
 
-[System.Serializable]
 public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehaviour {
 	IEnumerator Start () {
-		cfs.DFEA26_034eda95c38bf98d944c9cac09bcd830da1ca632();
+		cfs.UpdateAreaBounds();
 		DFEA26_4c0d7b28830128052bae67a5e73ab16930eecb8f=(int)(DFEA26_0f1d09e507d37f763800944e3a97b7c6068d56ed-DFEA26_6dc37e7d85b96bc8cc88098fdabc58c27ee7dec8);
 		var manifest=CachedReferences.instance.cached_globalExteriorManifest;
 		// dangerLevel is |cfm| + |cfn-20|, clamped to 30..70. For cfm=10 and cfn=5 the sum is

@@ -310,7 +310,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
         DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
         DFEA26_29fa01ca3d49b5a56ccd22bb7051f99c872c382f = (DFEA26_5ce640574cf5cc7c55b92ff92b1c61b774d5309f + DFEA26_29fa01ca3d49b5a56ccd22bb7051f99c872c382f);
         // Setup is awaited before the branch-specific start below runs.
-        yield return StartCoroutine_Auto(DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f((object)true));
+        yield return StartCoroutine_Auto(PlacePlayer((object)true));
         DFEA26_f595c97435a111b264f60a77722e9935affb6c45 = (int)seedF;
         if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
         {

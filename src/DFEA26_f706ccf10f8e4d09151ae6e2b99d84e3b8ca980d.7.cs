@@ -174,7 +174,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 						DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_29fa01ca3d49b5a56ccd22bb7051f99c872c382f = DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_5ce640574cf5cc7c55b92ff92b1c61b774d5309f + DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_29fa01ca3d49b5a56ccd22bb7051f99c872c382f;
 						// Waits for this coroutine to finish before generating terrain; state 4
 						// runs only after it completes.
-						return Yield(4, owner.StartCoroutine_Auto(owner.DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f(true)));
+						return Yield(4, owner.StartCoroutine_Auto(owner.PlacePlayer(true)));
 					case 4:
 						DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_f595c97435a111b264f60a77722e9935affb6c45 = (int)(seedMarker);
 						// One branch generates with a fixed seed argument of 0 and resumes in

@@ -353,7 +353,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     // finished.
     yield return StartCoroutine(DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(x, y, (object)true, (object)true, (object)true, (object)false, (object)0));
     DFEA26_26435d93d6cb8f714f72ebe1436a6e237ac1e829 = 105f;
-    yield return StartCoroutine(DFEA26_fbe5a47d1511259fd72e823fe864da022f02561f((object)false));
+    yield return StartCoroutine(PlacePlayer((object)false));
     DFEA26_b0232ef47362dfe649a87644e1da2688866dea6b = DFEA26_b28fec2ad8f6fcfd8102a0a93db5d28a1dd505aa - DFEA26_b0232ef47362dfe649a87644e1da2688866dea6b;
     DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921((object)x, (object)y, (object)true, (object)true, (object)false);
     DFEA26_f2ec6eebe640c25524525d1176ab80d989ded0be = 139.75f;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-[Serializable]
 public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehaviour
 {
 	[System.Reflection.ObfuscationAttribute(Exclude=true, Feature="encryptconstants", ApplyToMembers=true)]

@@ -17,7 +17,7 @@ public class DistChecker : UnityEngine.MonoBehaviour
         vRad = 1f;
     }
 
-    public DistBox vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 
     public UnityEngine.ParticleEmitter vEm;
 
@@ -122,7 +122,7 @@ public class DistChecker : UnityEngine.MonoBehaviour
                             if (UnityEngine.Mathf.Abs(playerPos.x - objPos.x) <= 46 && UnityEngine.Mathf.Abs(playerPos.z - objPos.z) <= 36) {
                                 smallObjects[i].SetActive(true);
                                 // Lights are only reapplied on the off-to-on transition, so
-                                // changing GraphicsOptions.quality does not affect objects that
+                                // changing the graphics quality level does not affect objects that
                                 // are already active until they leave and re-enter range.
                                 UnityEngine.Light[] lights = smallObjects[i].GetComponentsInChildren<UnityEngine.Light>();
                                 UnityEngine.Light light;
@@ -131,7 +131,7 @@ public class DistChecker : UnityEngine.MonoBehaviour
                                     UnityEngine.Light[] list = lights;
                                     for (int count = list.Length; index < count; ++index) {
                                         light = list[index];
-                                        if (GraphicsOptions.quality <= 1) {
+                                        if (DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 <= 1) {
                                             light.enabled = false;
                                         } else {
                                             light.enabled = true;
@@ -163,7 +163,7 @@ public class DistChecker : UnityEngine.MonoBehaviour
                                         bigLight = list[index];
                                         // Large objects also drop their lights on low-end devices,
                                         // while small objects only check the quality setting.
-                                        if (DeviceInfo.IsLowEnd() || GraphicsOptions.quality <= 1) {
+                                        if (DeviceInfo.IsLowEnd() || DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 <= 1) {
                                             bigLight.enabled = false;
                                         } else {
                                             bigLight.enabled = true;
@@ -184,7 +184,7 @@ public class DistChecker : UnityEngine.MonoBehaviour
             // destroyed meanwhile, hence the second check below.
             do {
                 yield return null;
-            } while (!(LevelState.loaded == 1));
+            } while (!(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1));
             if (obj) {
                 SceneBlock sb = obj.GetComponentInChildren<SceneBlock>();
                 if (sb==null) {

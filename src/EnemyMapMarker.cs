@@ -40,8 +40,8 @@ public class EnemyMapMarker : MonoBehaviour
 
 	public virtual void CreateMarkers()
 	{
-		enemyLootMarker = (GameObject)UnityEngine.Object.Instantiate(MapMarkerSettings.mapMarkerCirclePrefab, transform.position, Quaternion.identity);
-		enemyLootMarkerOutline = (GameObject)UnityEngine.Object.Instantiate(MapMarkerSettings.mapMarkerCirclePrefab, transform.position, Quaternion.identity);
+		enemyLootMarker = (GameObject)UnityEngine.Object.Instantiate(GameController.mapMarkerCirclePrefab, transform.position, Quaternion.identity);
+		enemyLootMarkerOutline = (GameObject)UnityEngine.Object.Instantiate(GameController.mapMarkerCirclePrefab, transform.position, Quaternion.identity);
 		enemyLootMarker.transform.parent = transform;
 		// The outline is parented to the fill, so hiding or moving the fill carries the outline
 		// with it.

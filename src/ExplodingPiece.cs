@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class ExplodingPiece : MonoBehaviour
+public partial class ExplodingPiece : MonoBehaviour
 {
     public AudioSource audioComponent;
     private Detonator detonator;

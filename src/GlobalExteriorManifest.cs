@@ -13,7 +13,7 @@ public class GlobalExteriorManifest : MonoBehaviour
 	public bool cCall;
 	public float aRad = 1f;
 	public float vRad = 1f;
-	public VBox vBx;
+	public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	public GameObject christmas22_seasonalBox;

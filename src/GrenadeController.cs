@@ -8,7 +8,7 @@ public partial class GrenadeController : MonoBehaviour
     public bool cCall;
     public float aRad = 1;
     public float vRad = 1;
-    public Vivox vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
 

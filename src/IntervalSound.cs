@@ -29,7 +29,7 @@ public class IntervalSound : UnityEngine.MonoBehaviour {
         if (!(soundTimer > 0)) {
             // Pitch steps by 0.025 from 0.95, assuming Rand returns whole numbers in the range.
             intervalAudioSource.pitch = 0.95f + DiceRoller.Rand(0, 4) * 0.025f;
-            intervalAudioSource.volume = AudioVolumeHelper.GetVolumeAtPosition(transform.position) * intervalSoundVolMulti;
+            intervalAudioSource.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * intervalSoundVolMulti;
             intervalAudioSource.PlayOneShot(intervalSoundClip);
             soundTimer = DiceRoller.Rand((int)intervalSoundRateMin, (int)intervalSoundRateMax);
         }

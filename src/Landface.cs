@@ -23,7 +23,7 @@ public class Landface : MonoBehaviour
 	{
 		if (rigidbodiesToHalt != null && rigidbodiesToHalt.Count > 0)
 		{
-			if (!(transform.position.x > minX)) if (!(transform.position.x < maxX)) if (!(transform.position.z > minZ)) if (transform.position.z <= maxZ)
+			if (transform.position.x > minX) if (transform.position.x < maxX) if (transform.position.z > minZ) if (transform.position.z <= maxZ)
 						{
 							return;
 						}

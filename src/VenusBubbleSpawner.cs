@@ -173,7 +173,7 @@ public partial class VenusBubbleSpawner : MonoBehaviour {
 	/// ignored.
 	/// </summary>
 	private void InnerFunction (Collider other)  {
-		if(other.CompareTag(GameController.GetPlayerTag()) && !other.isTrigger)      {
+		if(other.CompareTag(TagNames.GetPlayerTag()) && !other.isTrigger)      {
 			if(canEmit)               {
 				var      currentlyNotInArray = true;
 				

@@ -143,6 +143,7 @@ namespace Tests
             GlobalPlayerManifest.DFEA26_5d8cad605186aba4d6f44d52f4520b16bc911428 = dark;
             Assert.Same(dark, Dyed(new Color(0.04f, 0.02f, 0f, 1f)).material.shader);
             Assert.NotSame(dark, Dyed(new Color(0.05f, 0f, 0f, 1f)).material.shader);
+            GlobalPlayerManifest.DFEA26_5d8cad605186aba4d6f44d52f4520b16bc911428 = null;
         }
     }
 }
