@@ -281,10 +281,10 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
     [NonSerialized]
     public bool DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74 = false;
 
-    private DFEA26_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5 shotFlash = null;
+    private DynamicLight shotFlash = null;
     private GameObject[] DFEA26_6bab75957248f270ff4cf843d288c23b00ceb9ed = new GameObject[4];
-    private DFEA26_6e4eaa6f1b13564c6e7220cf7b3d3a59ff2dda1b[] DFEA26_5e70b225b356edd6e3cc707b101b56c7060b608b = new DFEA26_6e4eaa6f1b13564c6e7220cf7b3d3a59ff2dda1b[4];
-    private DFEA26_6e4eaa6f1b13564c6e7220cf7b3d3a59ff2dda1b DFEA26_bdb467cabbe0555c9af9aa28ec8f12b2128388b3 = null;
+    private SmokeEffect[] DFEA26_5e70b225b356edd6e3cc707b101b56c7060b608b = new SmokeEffect[4];
+    private SmokeEffect DFEA26_bdb467cabbe0555c9af9aa28ec8f12b2128388b3 = null;
     private GameObject DFEA26_a3d0f634c5f75693d6cccbd86c8a0a4b88d3234f = null;
 
     /// <summary>

@@ -12,6 +12,12 @@ public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehav
 	private List<bool> DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new List<bool>();
 	// The point the wall check casts from; read late-bound (its position and TransformDirection).
 	private object DFEA26_e9cedae67ae964c4e0a65edaa5230c3dc2ef7bbd;
+	// What the strike hands to the damage entries: the big-effect flag, the push, the power and the
+	// extra value (types as DFEA26_70e78101… and the player class take them).
+	private bool DFEA26_173450901646f3b415a04da5abefa37679a65c3e;
+	private Vector3 DFEA26_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc;
+	private float DFEA26_67541015dcf8f671e8229041f43030a5ebea239f;
+	private float DFEA26_e7b0a7e4d5dfc772b61f123390739c05b29f0169;
 
 	[NonSerialized]
 	public static int DFEA26_04a1ecf5a928ee3f08c084ab2d58b2e5488bd9dd;

@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using Boo.Lang.Runtime;
+[System.Serializable]
 public partial class DFEA26_ebf18e8241dcb67633ddca601f9ba376cf64c1ae : MonoBehaviour
 {
     /// <summary>

@@ -20,7 +20,7 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
     public static GameObject[] bloodDecal;
 
     [NonSerialized]
-    public static DFEA26_62340b79d53f25686bd8c539a2da8498fd82e07e[] DFEA26_40a3122cdeb517fa2ae398f73005fc45e7977bc7;
+    public static SphereHit_FadeOut_v01[] DFEA26_40a3122cdeb517fa2ae398f73005fc45e7977bc7;
 
     [NonSerialized]
     public static int DFEA26_950700568582a40233ab9acedd08b03c7558c50a;
@@ -50,7 +50,7 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
     public static GameObject[] DFEA26_4b2510b1254f3c476ba83f8bd44f0e9853583e3c;
 
     [NonSerialized]
-    public static DFEA26_459e1df44d0952914ec0b3b49dfdce98ea9d621e[] DFEA26_5d654748c60b84e7ad56c220d04245519eec563b;
+    public static SnowParticlePlanesScript[] DFEA26_5d654748c60b84e7ad56c220d04245519eec563b;
 
     [NonSerialized]
     public static int DFEA26_4e19dfd1a81a025fb861cb982dce9668ee7f7421;
@@ -78,7 +78,7 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
         DFEA26_8353bc9e6e6229f3a76a5395b0037e0915f97db2 = new GameObject[30];
         bloodDecal = new GameObject[50];
         DFEA26_7ed3dcc590ff44d27e5bdeed6c0182f281421e33 = new DFEA26_7e79534e51d6fdfe573b4d31a15dc863485ae697[30];
-        DFEA26_40a3122cdeb517fa2ae398f73005fc45e7977bc7 = new DFEA26_62340b79d53f25686bd8c539a2da8498fd82e07e[50];
+        DFEA26_40a3122cdeb517fa2ae398f73005fc45e7977bc7 = new SphereHit_FadeOut_v01[50];
         int index = 0;
         for (; index < UnityScript.Lang.Extensions.get_length(DFEA26_8353bc9e6e6229f3a76a5395b0037e0915f97db2); index++)
         {
@@ -115,7 +115,7 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
             if (!(instance is GameObject))
                 instance = RuntimeServices.Coerce(instance, typeof(GameObject));
             pool[slot] = (GameObject)instance;
-            DFEA26_40a3122cdeb517fa2ae398f73005fc45e7977bc7[index] = bloodDecal[index].GetComponent<DFEA26_62340b79d53f25686bd8c539a2da8498fd82e07e>();
+            DFEA26_40a3122cdeb517fa2ae398f73005fc45e7977bc7[index] = bloodDecal[index].GetComponent<SphereHit_FadeOut_v01>();
             bloodDecal[index].SetActive(false);
         }
     }
@@ -168,7 +168,7 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
     public static void DFEA26_8202d58388350a3e7e3eb0b7716563da65abc6f7()
     {
         DFEA26_4b2510b1254f3c476ba83f8bd44f0e9853583e3c = new GameObject[200];
-        DFEA26_5d654748c60b84e7ad56c220d04245519eec563b = new DFEA26_459e1df44d0952914ec0b3b49dfdce98ea9d621e[200];
+        DFEA26_5d654748c60b84e7ad56c220d04245519eec563b = new SnowParticlePlanesScript[200];
         for (int index = 0; index < UnityScript.Lang.Extensions.get_length(DFEA26_4b2510b1254f3c476ba83f8bd44f0e9853583e3c); index++)
         {
             GameObject[] pool = DFEA26_4b2510b1254f3c476ba83f8bd44f0e9853583e3c;
@@ -180,7 +180,7 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
             if (!(instance is GameObject))
                 instance = RuntimeServices.Coerce(instance, typeof(GameObject));
             pool[slot] = (GameObject)instance;
-            DFEA26_5d654748c60b84e7ad56c220d04245519eec563b[index] = (DFEA26_459e1df44d0952914ec0b3b49dfdce98ea9d621e)(object)DFEA26_4b2510b1254f3c476ba83f8bd44f0e9853583e3c[index].GetComponent(typeof(DFEA26_459e1df44d0952914ec0b3b49dfdce98ea9d621e));
+            DFEA26_5d654748c60b84e7ad56c220d04245519eec563b[index] = (SnowParticlePlanesScript)(object)DFEA26_4b2510b1254f3c476ba83f8bd44f0e9853583e3c[index].GetComponent(typeof(SnowParticlePlanesScript));
             DFEA26_4b2510b1254f3c476ba83f8bd44f0e9853583e3c[index].SetActive(false);
         }
     }
@@ -514,7 +514,7 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
                 DFEA26_40a3122cdeb517fa2ae398f73005fc45e7977bc7[DFEA26_fba6cfaaef908111b0806daa7fe6e96a1a56e070].SetActive((object)true);
                 bloodDecal[DFEA26_fba6cfaaef908111b0806daa7fe6e96a1a56e070].transform.position = new Vector3(point.x, 0f, point.z);
                 bloodDecal[DFEA26_fba6cfaaef908111b0806daa7fe6e96a1a56e070].transform.rotation = rotation;
-                DFEA26_40a3122cdeb517fa2ae398f73005fc45e7977bc7[DFEA26_fba6cfaaef908111b0806daa7fe6e96a1a56e070].DFEA26_8a70812cd98e905cfa6d02ef7ba4a0e6f028817f();
+                DFEA26_40a3122cdeb517fa2ae398f73005fc45e7977bc7[DFEA26_fba6cfaaef908111b0806daa7fe6e96a1a56e070].ResetTimer();
                 DFEA26_fba6cfaaef908111b0806daa7fe6e96a1a56e070++;
                 if (DFEA26_fba6cfaaef908111b0806daa7fe6e96a1a56e070 == UnityScript.Lang.Extensions.get_length(bloodDecal))
                     DFEA26_fba6cfaaef908111b0806daa7fe6e96a1a56e070 = 0;
@@ -563,7 +563,7 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
                 DFEA26_40a3122cdeb517fa2ae398f73005fc45e7977bc7[DFEA26_fba6cfaaef908111b0806daa7fe6e96a1a56e070].SetActive((object)true);
                 bloodDecal[DFEA26_fba6cfaaef908111b0806daa7fe6e96a1a56e070].transform.position = new Vector3(point.x, 0f, point.z);
                 bloodDecal[DFEA26_fba6cfaaef908111b0806daa7fe6e96a1a56e070].transform.rotation = rotation;
-                DFEA26_40a3122cdeb517fa2ae398f73005fc45e7977bc7[DFEA26_fba6cfaaef908111b0806daa7fe6e96a1a56e070].DFEA26_8a70812cd98e905cfa6d02ef7ba4a0e6f028817f();
+                DFEA26_40a3122cdeb517fa2ae398f73005fc45e7977bc7[DFEA26_fba6cfaaef908111b0806daa7fe6e96a1a56e070].ResetTimer();
                 DFEA26_fba6cfaaef908111b0806daa7fe6e96a1a56e070++;
                 if (DFEA26_fba6cfaaef908111b0806daa7fe6e96a1a56e070 == UnityScript.Lang.Extensions.get_length(bloodDecal))
                     DFEA26_fba6cfaaef908111b0806daa7fe6e96a1a56e070 = 0;
@@ -575,7 +575,7 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
     /// The muzzle flash is sized with size on x and y and length on z. It is then moved to obj and
     /// parented to it, so it follows the weapon.
     /// </summary>
-    public static DFEA26_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5 DFEA26_5f507540494eefcc1de95c315d34e28ff2f5402a(GameObject obj, float size, float length)
+    public static DynamicLight DFEA26_5f507540494eefcc1de95c315d34e28ff2f5402a(GameObject obj, float size, float length)
     {
         object prefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFEA26_e0e64f3677941178e04026a52dc413831431872a, "shotFlash");
         if (!(prefab is UnityEngine.Object))
@@ -597,10 +597,10 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
         // parent is set.
         flash.transform.position = new Vector3(obj.transform.position.x, obj.transform.position.y, obj.transform.position.z);
         flash.transform.parent = obj.transform;
-        return flash.GetComponent<DFEA26_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5>();
+        return flash.GetComponent<DynamicLight>();
     }
 
-    public static DFEA26_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5 DFEA26_ff694b6017361124e28f1941b0bb0c9b565f3036(GameObject obj, float size, float length)
+    public static DynamicLight DFEA26_ff694b6017361124e28f1941b0bb0c9b565f3036(GameObject obj, float size, float length)
     {
         object prefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFEA26_e0e64f3677941178e04026a52dc413831431872a, "shotFlashFrost");
         if (!(prefab is UnityEngine.Object))
@@ -620,14 +620,14 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
         flash.transform.localScale = scale;
         flash.transform.position = new Vector3(obj.transform.position.x, obj.transform.position.y, obj.transform.position.z);
         flash.transform.parent = obj.transform;
-        return flash.GetComponent<DFEA26_18cc13c28be8b6b1b5de8be780e5fcb81c1f28a5>();
+        return flash.GetComponent<DynamicLight>();
     }
 
     /// <summary>
     /// Spawns a smoke system at the source's position. It is not parented, so it stays where it was
     /// created.
     /// </summary>
-    public static DFEA26_6e4eaa6f1b13564c6e7220cf7b3d3a59ff2dda1b DFEA26_9074d1781f797da6416de0fe19909d888d91af86(Transform source)
+    public static SmokeEffect DFEA26_9074d1781f797da6416de0fe19909d888d91af86(Transform source)
     {
         object prefab = UnityScript.Lang.UnityRuntimeServices.GetProperty(DFEA26_e0e64f3677941178e04026a52dc413831431872a, "smokeSystemPrefab");
         if (!(prefab is UnityEngine.Object))
@@ -638,7 +638,7 @@ public class DFEA26_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
         GameObject smoke = (GameObject)instance;
         Transform smokeTransform = smoke.transform;
         smokeTransform.position = source.position;
-        return smoke.GetComponent<DFEA26_6e4eaa6f1b13564c6e7220cf7b3d3a59ff2dda1b>();
+        return smoke.GetComponent<SmokeEffect>();
     }
 
     public static GameObject DFEA26_53409b2d709194f9bbf30159f99597f1bc30a390(Transform source)

@@ -13,8 +13,8 @@ public partial class PVP_fmMeleeWeaponScript : MonoBehaviour {
 	public float aRad = 1.0f;
 	public float vRad = 1.0f;
 	[NonSerialized]
-	public PVP_fmWeaponController pWeapon;
-	public PVP_fmSpellScript vBx;
+	public DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 pWeapon;
+	public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	[NonSerialized]

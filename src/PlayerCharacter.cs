@@ -24,7 +24,7 @@ public partial class PlayerCharacter : MonoBehaviour
 
     public float vRad;
 
-    public VisionBox vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 
     public ParticleEmitter vEm;
 

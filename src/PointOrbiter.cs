@@ -5,7 +5,7 @@ public class PointOrbiter : UnityEngine.MonoBehaviour {
 	public bool cCall;
 	public float aRad = 1f;
 	public float vRad = 1f;
-	public  TriggerBox vBx;
+	public  DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 	public  UnityEngine.ParticleEmitter vEm;
 	public  UnityEngine.Transform animationTorso;
 

@@ -45,7 +45,10 @@ public class Preloader : MonoBehaviour
 			}
 			
 			GUI.color = Color.red;
-			error = "Loading Game Data" + "\n" + Mathf.RoundToInt(progressValue * 100) + "%";
+			// The progress text is written only while downloading or once loaded, so an error that Init
+			// set stays on screen.
+			if (!www.isDone || loaded)
+				error = "Loading Game Data" + "\n" + Mathf.RoundToInt(progressValue * 100) + "%";
 						GUI.Label(new Rect(Screen.width / 2 - 300, Screen.height / 2 - 5, 600, 200), "" + error);
         }
     }

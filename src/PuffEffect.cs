@@ -35,12 +35,12 @@ public class PuffEffect : MonoBehaviour
 		emitter.ClearParticles();
 		emitter.emit = true; // sound:
 		if( audioComponent) {
-			audioComponent.volume = 1.0f * AudioUtility.GetVolumeAt (transform.position) ;
+			audioComponent.volume = 1.0f * DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) ;
 			audioComponent.priority = 128;
 			// Double comparison: (important == true) == false, so this branch runs only for minor
 			// puffs, overriding the louder, priority-128 settings above.
 			if (important == true == false) {
-				audioComponent.volume = 0.65f *  AudioUtility.GetVolumeAt (transform.position) ;
+				audioComponent.volume = 0.65f *  DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) ;
 				audioComponent.priority = 255;
 			}
 			// Rand(0, 600) scaled by 0.0005 adds up to 0.3, so pitch falls between 0.7 and about

@@ -8,7 +8,7 @@ public class QuadTileGrid : UnityEngine.MonoBehaviour {
 	public bool cCall;
 	public float aRad = 1f;
 	public float vRad = 1f;
-	public  TriggerBox vBx;
+	public  DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 	public  UnityEngine.ParticleEmitter vEm;
 	public  UnityEngine.Transform animationTorso;
 	private  object gridRoot;
@@ -64,7 +64,7 @@ public class QuadTileGrid : UnityEngine.MonoBehaviour {
 				cell.name = TileNames.GridRootName() + x + "_" + z;
 				cell.transform.parent = ((UnityEngine.Transform)UnityRuntimeServices.GetProperty(gridRoot, "transform"));
 				cell.transform.position = new UnityEngine.Vector3(x * 20 + 8, 0, z * 20 + 8);
-				GridCell cellInfo = cell.AddComponent<GridCell>();
+				DFEA26_da9272a1058b33ae8bd054a0ea707b7a52ea94e4 cellInfo = cell.AddComponent<DFEA26_da9272a1058b33ae8bd054a0ea707b7a52ea94e4>();
 				cellInfo.isBig = 1;
 				cell.AddComponent<CombineChildrenDelay>();
 				grid[x, z] = cell;

@@ -13,7 +13,7 @@ public class RespawnPointScript : MonoBehaviour
 
     public float vRad;
 
-    public Battery vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 
     public ParticleEmitter vEm;
 

@@ -11,7 +11,7 @@ public class RestoreShield : MonoBehaviour
     public bool cCall;
 	public float aRad = 1f;
 	public float vRad = 1f;
-	public ShieldBox vBx;
+	public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	/// <summary>

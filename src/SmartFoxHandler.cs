@@ -14,7 +14,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 	public float aRad = 1;
 	public float vRad =	1;
 	
-	public NetworkInterpolationBox vBx;
+	public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
     public ParticleEmitter vEm;
 
     public Transform animationTorso;

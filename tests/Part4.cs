@@ -145,5 +145,22 @@ namespace Tests
             Assert.NotSame(dark, Dyed(new Color(0.05f, 0f, 0f, 1f)).material.shader);
             GlobalPlayerManifest.DFEA26_5d8cad605186aba4d6f44d52f4520b16bc911428 = null;
         }
+
+        // DFEA26_dcb27fec… (avatar appearance)
+
+        [Fact]
+        public void AvatarTakesTheManifestShadersOnWakeOverTheInspectorOnes()
+        {
+            Shader main = new Shader(), detail = new Shader();
+            GlobalPlayerManifest.DFEA26_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c = main;
+            GlobalPlayerManifest.DFEA26_46f53cc26c6098514a29239cf7c77cc51fbe8963 = detail;
+            Player player = Run.Scene("--frames", "1",
+                "--object", "Avatar", "--component", "DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697", "--set", "shaderMain=blank");
+            var avatar = player.Created("Avatar").GetComponent<DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+            Assert.Same(main, avatar.shaderMain);
+            Assert.Same(detail, avatar.shaderDetail);
+            GlobalPlayerManifest.DFEA26_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c = null;
+            GlobalPlayerManifest.DFEA26_46f53cc26c6098514a29239cf7c77cc51fbe8963 = null;
+        }
     }
 }
