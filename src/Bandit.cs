@@ -8,7 +8,7 @@ public class Bandit : MonoBehaviour {
 	public float banditTotalEXP = 200f;
 	DFEA26_099715388181797a0b81aeed1117e738b54bace7 banditAI;
 	CharacterData charData;
-	CharacterWeapons charWeapons;
+	DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 charWeapons;
 	CharacterHealth charHealth;
 	CharacterType charType;
 	CharacterBandits charBandits;
@@ -44,7 +44,7 @@ public class Bandit : MonoBehaviour {
 	void Awake () {
 		banditAI = gameObject.GetComponent<DFEA26_099715388181797a0b81aeed1117e738b54bace7>();
 		charData = gameObject.GetComponent<CharacterData>();
-		charWeapons = gameObject.GetComponent<CharacterWeapons>();
+		charWeapons = gameObject.GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
 		charHealth = gameObject.GetComponent<CharacterHealth>();
 		charType = gameObject.GetComponent<CharacterType>();
 		charBandits = gameObject.GetComponent<CharacterBandits>();

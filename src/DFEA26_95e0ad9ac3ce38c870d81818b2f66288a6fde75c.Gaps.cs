@@ -87,8 +87,9 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
 	public static string DFEA26_911aed442568982218773dca1ad2b6e1c9f3b6e8 = string.Empty;
 	[System.NonSerialized]
 	public static string DFEA26_8f0f0a9c8bc3a444360b71b0dabb06619dedb0ac = string.Empty;
+	// Whether the HUD is shown; on from the start, as HUDManager.displayHUD is.
 	[System.NonSerialized]
-	public static bool DFEA26_82987a439d21942f905f8ee4bd1c3927182128a8;
+	public static bool DFEA26_82987a439d21942f905f8ee4bd1c3927182128a8 = true;
 	[System.NonSerialized]
 	public static Texture2D DFEA26_8085cde5359cc411acbda0b18d965c7c7dd12829;
 	[System.NonSerialized]

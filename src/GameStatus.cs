@@ -248,7 +248,7 @@ public partial class GameStatus : MonoBehaviour
     /// and 0.9 gives -10. A value of exactly 1 gives 0, which the callers never reach because they
     /// skip it.
     /// </summary>
-    public static float ToPercent(float value) => value >= 10f ? MathUtil.Clamp((value - 1) * 100f, 0.25f, 0.5f) : (float)System.Math.Round((value - 1) * 100, 4);
+    public static float ToPercent(float value) => value >= 10f ? Mathf.Clamp((value - 1) * 100f, 0.25f, 0.5f) : (float)System.Math.Round((value - 1) * 100, 4);
 
     static void AdjustSumValues(object first, object second, object third, object fourth, object fifth)
     {
@@ -275,10 +275,10 @@ public partial class GameStatus : MonoBehaviour
     }
 
     /// <summary>
-    /// When reduction is false, the result is always 0. Above 99, the result is (1 - value) * 100
-    /// rounded to 5 decimals, so it is negative there.
+    /// When reduction is false, the result is always 0. Up to 99, the result is (1 - value) * 100
+    /// rounded to 5 decimals, e.g. 0.8 gives 20; above 99 it is clamped to 0.25..0.5.
     /// </summary>
-    public static float ToPercent(float value, bool reduction) => reduction ? value <= 99f ? MathUtil.Clamp((1f - value) * 100f, 0.25f, 0.5f) : (float)System.Math.Round((1f - value) * 100, 5) : 0;
+    public static float ToPercent(float value, bool reduction) => reduction ? value > 99f ? Mathf.Clamp((1f - value) * 100f, 0.25f, 0.5f) : (float)System.Math.Round((1f - value) * 100, 5) : 0;
 
     static void AdjustReducedLength(object first, object second, object third, object fourth, object fifth)
     {

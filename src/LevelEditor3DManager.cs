@@ -7,11 +7,11 @@ using UnityEngine.UI;
 public partial class LevelEditor3DManager : MonoBehaviour
 {
     [System.Reflection.Obfuscation(Exclude = true, ApplyToMembers = true, Feature = "encryptconstants")]
-    public SeasonalMaterialEdits seasonalMaterialEdits;
+    public DFEA26_47cedf5c086501edfec90a38616ff350cd27f71e seasonalMaterialEdits;
     public bool cCall;
     public float aRad = 1f;
     public float vRad = 1f;
-    public VLetter vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
 

@@ -37,9 +37,9 @@ public class MinimapCamera : UnityEngine.MonoBehaviour
             myCamera.clearFlags = CameraClearFlags.Depth;
             newCameraPosX = target.transform.position.x;
             playerPos1 = transform.position;
-            // When the large map is open, or no HudManager exists, x and z are pinned to 10000
+            // When the large map is open, or no MinimapControl exists, x and z are pinned to 10000
             // instead of the player's position, which is also the centre of the clamp square.
-            if (HudManager.instance != null && !HudManager.instance.enlargedMinimap)
+            if (MinimapControl.instance != null && !MinimapControl.instance.enlargedMinimap)
             {
                 playerPos1.x = newCameraPosX;
             }
@@ -50,7 +50,7 @@ public class MinimapCamera : UnityEngine.MonoBehaviour
             transform.position = playerPos1;
             newCameraPosZ = target.transform.position.z;
             playerPos2 = transform.position;
-            if (HudManager.instance != null && !HudManager.instance.enlargedMinimap)
+            if (MinimapControl.instance != null && !MinimapControl.instance.enlargedMinimap)
             {
                 playerPos2.z = newCameraPosZ;
             }
