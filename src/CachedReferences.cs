@@ -20,13 +20,13 @@ public class CachedReferences : UnityEngine.MonoBehaviour
     [System.NonSerialized]
     public UnityEngine.Rigidbody cached_player0Rigidbody;
     [System.NonSerialized]
-    public PlayerHandler cached_player0Handler;
+    public DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 cached_player0Handler;
     [System.NonSerialized]
     public DistChecker cached_distanceChecker;
     [System.NonSerialized]
     public l cached_addDetail;
     [System.NonSerialized]
-    public MainLoop cached_mainLoop;
+    public MainController cached_mainLoop;
     [System.NonSerialized]
     public GlobalPlayerManifest cached_globalPlayerManifest;
     [System.NonSerialized]
@@ -48,7 +48,7 @@ public class CachedReferences : UnityEngine.MonoBehaviour
     [System.NonSerialized]
     public UnityEngine.GameObject cached_securityChecker;
     [System.NonSerialized]
-    public SecurityChecker cached_dfSecurityChecker;
+    public IntegrityMonitor cached_dfSecurityChecker;
     [System.NonSerialized]
     public DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d cached_loadingObject;
     [System.NonSerialized]
@@ -110,7 +110,7 @@ public class CachedReferences : UnityEngine.MonoBehaviour
             {
                 cached_player0Rigidbody = cached_player0.GetComponent<UnityEngine.Rigidbody>();
                 cached_player0Collider = cached_player0.GetComponent<UnityEngine.Collider>();
-                cached_player0Handler = cached_player0.GetComponent<PlayerHandler>();
+                cached_player0Handler = cached_player0.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
             }
         }
         if (cached_smartFoxObject == null)
@@ -128,7 +128,7 @@ public class CachedReferences : UnityEngine.MonoBehaviour
         }
         if (cached_dfSecurityChecker == null)
         {
-            cached_dfSecurityChecker = UnityEngine.GameObject.Find(ObjectNames.SecurityCheckerName()).GetComponent<SecurityChecker>();
+            cached_dfSecurityChecker = UnityEngine.GameObject.Find(ObjectNames.SecurityCheckerName()).GetComponent<IntegrityMonitor>();
         }
         // A rush starts only when the player exists, the mode is 1, the pending rush size is above
         // 12, the timer has run out and fewer than 20 are active. Because this is checked every
@@ -168,7 +168,7 @@ public class CachedReferences : UnityEngine.MonoBehaviour
         cached_dfServerObjectGO = UnityEngine.GameObject.Find(ObjectNames.ServerObjectName());
         cached_dfServerObject = cached_dfServerObjectGO.GetComponent<DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
         cached_securityChecker = UnityEngine.GameObject.Find(ObjectNames.SecurityCheckerName());
-        cached_dfSecurityChecker = cached_securityChecker.GetComponent<SecurityChecker>();
+        cached_dfSecurityChecker = cached_securityChecker.GetComponent<IntegrityMonitor>();
         cached_loadingObject = UnityEngine.GameObject.Find(ObjectNames.LoadingObjectName()).GetComponent<DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
         cached_hud = UnityEngine.GameObject.Find(ObjectNames.HudName()).GetComponent<HUD>();
         cached_musicAI = UnityEngine.GameObject.Find(ObjectNames.MusicAIName()).GetComponent<MusicAI>();
@@ -178,7 +178,7 @@ public class CachedReferences : UnityEngine.MonoBehaviour
         cached_sun = UnityEngine.GameObject.Find(ObjectNames.SunName());
         cached_sunLight = cached_sun.GetComponent<UnityEngine.Light>();
         cached_testNPCPlayerHandler = UnityEngine.GameObject.Find(ObjectNames.TestNPCPlayerHandlerName());
-        cached_mainLoop = UnityEngine.GameObject.Find(ObjectNames.MainLoopName()).GetComponent<MainLoop>();
+        cached_mainLoop = UnityEngine.GameObject.Find(ObjectNames.MainLoopName()).GetComponent<MainController>();
 
 
     }

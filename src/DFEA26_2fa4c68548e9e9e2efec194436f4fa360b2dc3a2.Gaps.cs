@@ -120,7 +120,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
 	[NonSerialized]
 	public static float DFEA26_841f737264f993a1968c9444c86f665371b718a4;
 	[NonSerialized]
-	public static int[] DFEA26_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3 = new int[0];
+	public static int[] DFEA26_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3 = new int[100];
 	[NonSerialized]
 	public static float DFEA26_862614aa175ccaa02725ab6cee533a7025bee228;
 	[NonSerialized]

@@ -111,12 +111,13 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e
 		return Mathf.Clamp01(1f - offset.magnitude / 40f);
 	}
 
-	// The hub's masking of a value it stores (callers unbox an int or a float).
+	// The hub's hash of a value it keeps a checked copy of (callers unbox an int or a float): the
+	// value plus four times the salt DFEA26_5afe3d5d….DFEA26_a35fef9c… that the bootstrap draws, as
+	// in IntegrityMonitor.Hash/Obscure, the readable copy of this hash and of the check that reads
+	// it (its report names this method and this class).
 	public static object DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(object value)
 	{
-		if (value is float) return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((float) value);
-		if (value is bool) return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((bool) value);
-		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToInt32(value));
+		return Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", value, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 * 4);
 	}
 
 	// Hit statistics of the local player: hits on each other player (by player number) and on each

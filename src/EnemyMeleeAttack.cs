@@ -198,7 +198,7 @@ public partial class EnemyMeleeAttack : MonoBehaviour
                         float grabTargetDistance = 9999f;
                         if (lookNozzle && targetPlayer)
                         {
-                            grabTargetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+                            grabTargetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                             Vector3 grabDirection = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
                             RaycastHit grabHit;
                             int grabMask = 1793024;
@@ -256,7 +256,7 @@ public partial class EnemyMeleeAttack : MonoBehaviour
                         float playerDistance = 9999f;
                         if (lookNozzle && targetPlayer)
                         {
-                            playerDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+                            playerDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                             Vector3 direction = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
                             RaycastHit hit;
                             int layerMask = 1793024;

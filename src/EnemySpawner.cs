@@ -263,13 +263,12 @@ public partial class EnemySpawner : UnityEngine.MonoBehaviour
                         object playerPosition = UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(player, "transform"), "position");
                         object playerX = UnityScript.Lang.UnityRuntimeServices.GetProperty(playerPosition, "x");
                         object playerZ = UnityScript.Lang.UnityRuntimeServices.GetProperty(playerPosition, "z");
-                        // All four tests must hold, and one coordinate cannot be both above
-                        // playerX + radius and below playerX - radius when the radius is zero or
-                        // more. So with a non-negative radius no enemy is removed here.
-                        if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", enemyPosition.x, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", playerX, radius)))
-                            && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", enemyPosition.x, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", playerX, radius)))
-                            && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", enemyPosition.z, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", playerZ, radius)))
-                            && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", enemyPosition.z, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", playerZ, radius))))
+                        // All four tests must hold: the enemy is removed when it lies strictly
+                        // inside the square of half-width radius around the player on x and z.
+                        if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", enemyPosition.x, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", playerX, radius)))
+                            && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", enemyPosition.x, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", playerX, radius)))
+                            && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", enemyPosition.z, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", playerZ, radius)))
+                            && Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", enemyPosition.z, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", playerZ, radius))))
                         {
                             KillEnemy(ai);
                             dummy16 = 129;

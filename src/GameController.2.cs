@@ -131,7 +131,7 @@ public partial class GameController : MonoBehaviour {
 			if (Input.GetButton(Strings.UseButton()) && Hud.menuState == 0 && !usePressed) {
 				usePressed = true;
 				UseObject(nearbyObject);
-				nearbyItem = 0;
+				nearbyObject = 0;
 			}
 		}
 		// This must stay last, after every block that reads usePressed. Clearing it earlier would

@@ -1,4 +1,3 @@
-using Monster;
 using System;
 using UnityEngine;
 using UnityEngine.UI;
@@ -11,10 +10,10 @@ public class GoliathLeaper : MonoBehaviour
     float sacSpeed = 25;
     Vector3 startScale1;
     Vector3 startScale2;
-    Monster.Titan titanScript;//reference mogwai script
-    TitanAttackCol attackScript;
+    DFEA26_691fae3234a772cc84addbce07dc33943c804958 titanScript;//reference mogwai script
+    DFEA26_70e7810173927cca4b28112355754a621d182903 attackScript;
     TitanDifficulty titanDifficulty;
-    TitanStamina titanStamina;//reference movement script
+    EnemyAI titanStamina;//reference movement script
     public Transform goliathLeaperLeftUpperArm;
     public Transform goliathLeaperRightUpperArm;
     public Transform goliathLeaperLeftForearm;
@@ -31,10 +30,10 @@ public class GoliathLeaper : MonoBehaviour
         // anything shrinks the sacs.
         startScale1 = goliathLeaperSac1.localScale;
         startScale2 = goliathLeaperSac2.localScale;
-        titanScript = GetComponent<Monster.Titan>();
-        attackScript = (TitanAttackCol)GetComponent(typeof(TitanAttackCol));
+        titanScript = GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
+        attackScript = (DFEA26_70e7810173927cca4b28112355754a621d182903)GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903));
         titanDifficulty = (TitanDifficulty)GetComponent(typeof(TitanDifficulty));
-        titanStamina = (TitanStamina)GetComponent(typeof(TitanStamina));
+        titanStamina = (EnemyAI)GetComponent(typeof(EnemyAI));
         // Boxing the walk speed into an object keeps a copy of the starting value.
         originalWalkSpeed = titanStamina.baseSlowWalkSpeed;
     }
@@ -46,8 +45,8 @@ public class GoliathLeaper : MonoBehaviour
         goliathLeaperSac2.localScale = Vector3.zero;
         volatileExplosionReady = false;//get rid of volatiles only once
         // The blast is centred under sac 1 at height 1 with radius 3.5, and its damage comes from
-        // the attack component scaled by DamageUtility.
-        Human.DamageAllHumansInRange(new Vector3(goliathLeaperSac1.position.x, 1, goliathLeaperSac1.position.z), 0, DamageUtility.ScaleDamage(attackScript.explodeDamage), 3.5f, false, titanScript);//boom, volatiles kill all humans near goliath leaper
+        // the attack component, unmasked.
+        DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_89a80ce019ad732b3b69c6cea70aba269e7b371d(new Vector3(goliathLeaperSac1.position.x, 1, goliathLeaperSac1.position.z), 0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackScript.explodeDamage), 3.5f, false, titanScript);//boom, volatiles kill all humans near goliath leaper
     }
     void Update()
     {

@@ -1,7 +1,7 @@
 using Boo.Lang.Runtime;
 
 [System.Serializable]
-public class HUD : UnityEngine.MonoBehaviour
+public partial class HUD : UnityEngine.MonoBehaviour
 {
     public UnityEngine.Shader shaderUnlitTransparent;
 

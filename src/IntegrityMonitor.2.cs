@@ -6,7 +6,7 @@ using System.Security.Cryptography;
 using System.Text;
 
 [Serializable]
-public class IntegrityMonitor : MonoBehaviour
+public partial class IntegrityMonitor : MonoBehaviour
 {
     [NonSerialized]
     public static IntegrityMonitor Instance;

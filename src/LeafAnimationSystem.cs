@@ -43,7 +43,7 @@ public class LeafAnimationSystem : MonoBehaviour
 
     void SetLeafAnimAttributes()
     {
-        if (EnumStore.currentQualityLevel == QualityLevelProvider.GetQualityLevel())
+        if (EnumStore.currentQualityLevel == QualitySettings.GetQualityLevel())
         {
             shouldSway = true;
         }

@@ -7,7 +7,7 @@ public class Logo : UnityEngine.MonoBehaviour
 	public static void BuildErrorReport(object e)
 	{
 		// Name and message are read late-bound, so e needs those properties at runtime.
-		object a = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", ErrorReportInfo.GetHeader(), UnityScript.Lang.UnityRuntimeServices.GetProperty(e, "name")), "\nMessage: "), UnityScript.Lang.UnityRuntimeServices.GetProperty(e, "message")), "\nUserID: "), PlayerSession.userId);
+		object a = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", ErrorReportInfo.GetHeader(), UnityScript.Lang.UnityRuntimeServices.GetProperty(e, "name")), "\nMessage: "), UnityScript.Lang.UnityRuntimeServices.GetProperty(e, "message")), "\nUserID: "), WebRequestUtil.userId);
 	}
 }
 [System.Serializable]

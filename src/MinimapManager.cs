@@ -5,7 +5,7 @@ using UnityScript.Lang;
 public class MinimapManager : MonoBehaviour {
 	public UnityEngine.UI.RawImage minimapImage;
 	public UnityEngine.RenderTexture minimapRenderTexture;
-	private CameraFollow cameraFollow;
+	private MinimapCamera cameraFollow;
 	public UnityEngine.GameObject minimapPrefab;
 	public UnityEngine.GameObject minimapMarkerPrefab;
 	private GameObject marker;
@@ -33,7 +33,7 @@ public class MinimapManager : MonoBehaviour {
 		minimapCameraGO.transform.rotation = rotation;
 		minimapCamera.orthographic = true;
 		minimapCamera.orthographicSize = 30;
-		minimapCamera.backgroundColor = ColourManager.instance.Colour_black;
+		minimapCamera.backgroundColor = Assembly_UnityScript.HUDManager.instance.Colour_black;
 		minimapCamera.clearFlags = CameraClearFlags.Color;
 		minimapCamera.farClipPlane = 10;
 		minimapCamera.targetTexture = minimapRenderTexture;
@@ -44,16 +44,16 @@ public class MinimapManager : MonoBehaviour {
 		if (minimapMarkerPrefab != null) {
 			// The marker sits slightly above the map surface so it draws over it.
 			marker = (GameObject)Instantiate(minimapMarkerPrefab, new Vector3(9999, 10000.201f, 9999), Quaternion.identity);
-			marker.AddComponent<MinimapMarker>();
+			marker.AddComponent<MinimapPlayerMarker>();
 		}
 		// Follow is added last so its target is set after the marker may exist; the target stays
 		// null without a marker prefab.
-		cameraFollow = minimapCameraGO.AddComponent<CameraFollow>();
+		cameraFollow = minimapCameraGO.AddComponent<MinimapCamera>();
 		cameraFollow.target = marker;
 	}
 	public void ShowMinimap (RenderTexture renderTexture) {
 		cameraFollow.target = marker;
-		minimapCamera.orthographicSize = SettingsManager.instance.minimapOrthagraphicSize;
+		minimapCamera.orthographicSize = MinimapControl.instance.minimapOrthagraphicSize;
 		minimapCamera.depth = 99999999999999;
 	}
 	public void ClearMinimap () { }

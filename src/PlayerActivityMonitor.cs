@@ -44,41 +44,41 @@ public partial class PlayerActivityMonitor : MonoBehaviour
 	//Compares the protected counters against their allowed rates, then starts a new interval.
 	public static void CheckActionRates()
 	{
-		float elapsed = Time.realtimeSinceStartup - Unprotect(lastCheckTime);
+		float elapsed = Time.realtimeSinceStartup - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lastCheckTime);
 		// Under 10 s the counters are left to keep accumulating.
 		if (elapsed < 10f || elapsed > 60f)
 			return;
 		int violation = 0;
 		// The extra second adds slack. With rate 2, 20 s elapsed and 3 bonuses of weight 5, up to
 		// 42 + 15 = 57 is allowed.
-		if (Unprotect(actionCount) > Unprotect(actionRate) * (elapsed + 1f) + Unprotect(bonusCount) * Unprotect(bonusWeight))
+		if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(actionCount) > DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(actionRate) * (elapsed + 1f) + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bonusCount) * DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bonusWeight))
 			violation = 1;
-		if (Unprotect(secondaryCount) > Unprotect(secondaryRate) * (elapsed + 1f))
+		if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secondaryCount) > DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(secondaryRate) * (elapsed + 1f))
 			violation = 2;
 		// If expected is 10, then 7.5 rounds to 8, so anything below 8 is flagged.
-		if (Time.realtimeSinceStartup > Unprotect(lastEventTime) + 1f && Unprotect(reportedValue) < Mathf.Round(Unprotect(expectedValue) - 2.5f))
+		if (Time.realtimeSinceStartup > DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lastEventTime) + 1f && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(reportedValue) < Mathf.Round(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(expectedValue) - 2.5f))
 			violation = 3;
-		actionCount = Protect(0f);
-		bonusCount = Protect(0);
-		secondaryCount = Protect(0f);
-		reportedValue = Protect(0f);
-		expectedValue = Protect(0f);
-		lastEventTime = Protect(0f);
-		lastCheckTime = Protect(Time.realtimeSinceStartup);
+		actionCount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		bonusCount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+		secondaryCount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		reportedValue = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		expectedValue = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		lastEventTime = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		lastCheckTime = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
 	}
 
 	public static void ResetCounters()
 	{
-		actionCount = Protect(0f);
-		bonusCount = Protect(0);
-		bonusWeight = Protect(0f);
-		actionRate = Protect(0f);
-		secondaryCount = Protect(0f);
-		secondaryRate = Protect(0f);
-		reportedValue = Protect(0f);
-		expectedValue = Protect(0f);
-		lastEventTime = Protect(0f);
-		lastCheckTime = Protect(0f);
+		actionCount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		bonusCount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+		bonusWeight = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		actionRate = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		secondaryCount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		secondaryRate = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		reportedValue = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		expectedValue = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		lastEventTime = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		lastCheckTime = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 	}
 
 	public static void ReservedCheckA()

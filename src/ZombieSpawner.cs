@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ZombieSpawner : MonoBehaviour
+public partial class ZombieSpawner : DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
 {
     public static void SpawnZombie(int zombieType, Vector3 position, Quaternion rotation, string state, int groupId, bool priority, float spawnValue, bool flagged, bool persistent, int hp)
     {

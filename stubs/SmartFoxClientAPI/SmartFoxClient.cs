@@ -70,6 +70,10 @@ namespace SmartFoxClientAPI
         }
 
         // The rooms of the zone, by id (Room values); empty before a login.
+        /// <summary>Asks for a round-trip time. The server's answer is a round-trip event, which no
+        /// handler of the game listens to, so nothing is queued.</summary>
+        public void RoundTripBench() { }
+
         public Hashtable GetAllRooms()
         {
             return rooms;

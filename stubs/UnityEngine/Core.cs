@@ -137,7 +137,15 @@ namespace UnityEngine
         /// <summary>A blank asset placeholder: not in the scene, never updated, found by no Find.</summary>
         internal static GameObject NewAsset(string name) { return new GameObject(name, true); }
 
-        public static GameObject CreatePrimitive(PrimitiveType type) { return new GameObject(type.ToString()); }
+        public static GameObject CreatePrimitive(PrimitiveType type)
+        {
+            var go = new GameObject(type.ToString());
+            go.AddComponent<MeshRenderer>();
+            if (type == PrimitiveType.Sphere) go.AddComponent<SphereCollider>();
+            else if (type == PrimitiveType.Capsule) go.AddComponent<CapsuleCollider>();
+            else go.AddComponent<BoxCollider>();
+            return go;
+        }
 
         public GameObject gameObject { get { return this; } }
         public Transform transform { get { return ownTransform; } }

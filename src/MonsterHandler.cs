@@ -1,0 +1,7 @@
+// The handler component of a monster that the server data hub (ServerInterface) keeps references to;
+// no file of the sources reads or writes a member of it.
+using UnityEngine;
+
+public partial class MonsterHandler : MonoBehaviour
+{
+}
