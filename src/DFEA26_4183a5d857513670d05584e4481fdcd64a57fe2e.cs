@@ -223,16 +223,16 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : DFEA26_c0
 						{
 							// The barricaded state and the value 1000 are applied together. The
 							// open branch below applies false and 0, so the two calls stay paired.
-							exit.DFEA26_ffae728e7bf733e24df508b3a65ccf35da2a8ee8(true, 0);
+							exit.ResetBarricade(true, 0);
 							DFEA26_8c92fae873ab3267099fd5ad50fe3a9ea4286880 = 26.25f + DFEA26_d5635d140405a7a7cf2b54197e6220933ea543f6;
-							exit.DFEA26_04dd7d593eea655ecb7bfa565fc96eaef685ebdd(1000, 0);
+							exit.SetBarricadeHealth(1000, 0);
 							DFEA26_8492616091d2e3efcb6565d8d2773d601c695187 = (int) seed;
 						}
 						else
 						{
-							exit.DFEA26_ffae728e7bf733e24df508b3a65ccf35da2a8ee8(false, 0);
+							exit.ResetBarricade(false, 0);
 							DFEA26_d8281073584b9d3e327087424208e8dabf453ac5 = DFEA26_430dbbeca88a0b1fc751e26b74cd4e7b8b7b99b6 - DFEA26_6e1629185c8daabc72dca3a325c7bbc9325dbde4;
-							exit.DFEA26_04dd7d593eea655ecb7bfa565fc96eaef685ebdd(0, 0);
+							exit.SetBarricadeHealth(0, 0);
 							DFEA26_d8281073584b9d3e327087424208e8dabf453ac5 = -8f;
 						}
 					}
@@ -316,7 +316,7 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : DFEA26_c0
 	/// </summary>
 	private static void RestoreEntranceBarricades()
 	{
-		DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[] entrances = (DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[]) UnityEngine.Object.FindObjectsOfType(typeof(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384));
+		BuildingTrigger[] entrances = (BuildingTrigger[]) UnityEngine.Object.FindObjectsOfType(typeof(BuildingTrigger));
 		object count;
 		for (int index = 0; index < entrances.Length; index++)
 		{

@@ -2,7 +2,6 @@ using System;
 using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
-[Serializable]
 public partial class PlayerCharacter : MonoBehaviour
 {
 	private static void UpdateScratchA(object arg1, object arg2, object arg3, object arg4, object arg5)

@@ -3,7 +3,6 @@ using System.Collections;
 using it.gotoandplay.smartfoxserver.util;
 using SmartFoxClientAPI;
 
-[System.Serializable]
 public partial class SmartFoxHandler : MonoBehaviour {
 	void HandleAdminMessage(string message) {
 		var messageObj = new Hashtable();

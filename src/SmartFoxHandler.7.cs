@@ -8,7 +8,6 @@ using Sfs2X.Entities;
 using Sfs2X.Requests;
 using Sfs2X.Entities.Data;
 
-[System.Serializable]
 public partial class SmartFoxHandler : MonoBehaviour
 {
 

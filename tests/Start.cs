@@ -22,6 +22,8 @@ namespace Tests
             Assert.NotNull(player.Created("Preloader").GetComponent<Preloader>());
             Assert.Same(GameObject.Find("MainCamera").GetComponent<Camera>(), Camera.main);
             Assert.NotNull(GameObject.Find(ObjectNames.GlobalEffectManifestName()).GetComponent<GlobalEffectManifest>());
+            Assert.NotNull(GameObject.Find(ObjectNames.GlobalEnemyManifestName()).GetComponent<GlobalEnemyManifest>());
+            Assert.NotNull(GameObject.Find(ObjectNames.GlobalExteriorManifestName()).GetComponent<GlobalExteriorManifest>());
             Assert.NotNull(GameObject.Find(ObjectNames.SunName()).GetComponent<Light>());
             Assert.NotNull(GameObject.Find(ObjectNames.TestNPCPlayerHandlerName()));
         }

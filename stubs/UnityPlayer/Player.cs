@@ -340,7 +340,7 @@ namespace UnityPlayer
                 case Object o: return o ? o.name : "null";
                 case string s: return "\"" + s + "\"";
                 case float f: return f.ToString(CultureInfo.InvariantCulture);
-                case Array a: return "[" + a.Length + "]";
+                case Array a: return a.Length <= 8 ? "[" + string.Join(", ", a.Cast<object>().Select(Show)) + "]" : "[" + a.Length + "]";
                 case ICollection c: return "{" + c.Count + "}";
                 default: return Convert.ToString(value, CultureInfo.InvariantCulture);
             }
