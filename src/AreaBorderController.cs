@@ -76,7 +76,7 @@ public partial class AreaBorderController : UnityEngine.MonoBehaviour {
         // Does nothing while paused, while a menu or dialog is open, or within 5 seconds of the
         // last sound played. The same gate stops the warning sound from repeating every frame
         // while the player stands at a closed edge.
-        if (GameState.IsPaused || GameState.IsMenuOpen || GameState.IsDialogOpen || !(SoundPlayer.LastPlayTime + 5f < UnityEngine.Time.realtimeSinceStartup)) return;
+        if (GameState.isPaused || GameState.IsMenuOpen || GameState.IsDialogOpen || !(SoundPlayer.LastPlayTime + 5f < UnityEngine.Time.realtimeSinceStartup)) return;
         // Edges sit at x or z above 189 or below 13. The order east, west, north, south is a
         // priority order, so at a corner only the first matching edge is handled. The level is
         // parsed again on each test, and below 75 a closed way plays a sound instead of moving the

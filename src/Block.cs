@@ -198,7 +198,7 @@ public partial class Block : MonoBehaviour
 		float rush = -51.75f;
 		// Any of these states cancels the check. Both display flags are cleared here, so shields
 		// and relics are processed again once play resumes.
-		if(pendingCount != 0 || AppController.paused || modeFlag != 1 || playState != 1 || GameState.started != active || GameState.gameOver)
+		if(pendingCount != 0 || AppController.paused || modeFlag != 1 || playState != 1 || GameState.started != active || GameState.isGameOver)
 		{
 			relicShown = false;
 			shieldsHidden = false;

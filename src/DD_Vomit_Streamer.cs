@@ -92,7 +92,7 @@ public partial class DD_Vomit_Streamer : MonoBehaviour
         {
             // Only player slot 0 is checked for game over or zero health. Any other index falls
             // through to the normal checks.
-            if (playerIndex == 0 && (GameState.gameOver || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(PlayerStats.health) == 0))
+            if (playerIndex == 0 && (GameState.isGameOver || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(PlayerStats.health) == 0))
             {
                 scratchU++;
                 scratchW = scratchG + scratchT;

@@ -101,11 +101,11 @@ public class DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBehaviour
     public virtual void Update()
     {
         // The barricade sound is not advanced while paused or after game over.
-        if (GameState.isPaused > 0)
+        if (GameState.isPaused)
         {
             return;
         }
-        if (GameState.isGameOver > 0)
+        if (GameState.isGameOver)
         {
             return;
         }

@@ -34,14 +34,14 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
             internal List<DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83> exits;
             internal DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 exit;
             internal IEnumerator exitEnumerator;
-            internal DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[] entrances;
-            internal DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 entrance;
+            internal BuildingTrigger[] entrances;
+            internal BuildingTrigger entrance;
             internal DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863[] spawnPoints;
             internal float randomIndex;
             internal int spawnIndex;
             internal DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863 spawnPoint;
             internal int entranceIndex;
-            internal DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[] entranceArray;
+            internal BuildingTrigger[] entranceArray;
             internal int entranceCount;
             internal int spawnLoopIndex;
             internal DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863[] spawnArray;
@@ -121,7 +121,7 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBehav
                             // exit number takes precedence even if no exit matches it.
                             if ( DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 > 0 )
                             {
-                                entrances = ( DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[]) UnityEngine.Object.FindObjectsOfType ( typeof ( DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 ) );
+                                entrances = ( BuildingTrigger[]) UnityEngine.Object.FindObjectsOfType ( typeof ( BuildingTrigger ) );
                                 entranceIndex = 0;
                                 entranceArray = entrances;
                                 entranceCount = entranceArray.Length;

@@ -8,6 +8,9 @@ using UnityEngine;
 public partial class DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad : MonoBehaviour
 {
 	public float yHeightBonus;
+	// The stair's number: DFEA26_fb227c5f….LoadStair places the player at the stair
+	// whose number matches.
+	public int stairNum;
 
 	public virtual void Awake()
 	{

@@ -189,7 +189,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
 	[System.NonSerialized]
 	public float expGhost = 100f;
 	
-	private DFEA26_c32d4bdf88dde5b7a343a447467d07487514d4b1 DFEA26_e41a5a10ca932acb069e86740f534880efce30e7;
+	private GlobalEnemyManifest DFEA26_e41a5a10ca932acb069e86740f534880efce30e7;
 	
 	[System.NonSerialized]
 	public DFEA26_010e10534a83a53423bfc440a185aa5731373c0f movementComp;

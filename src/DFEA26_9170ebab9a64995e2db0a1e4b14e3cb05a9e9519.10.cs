@@ -58,8 +58,8 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
             internal System.Collections.Generic.List<DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83> exits;
             internal DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 currentExit;
             internal System.Collections.IEnumerator exitEnumerator;
-            internal DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[] entrances;
-            internal DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 currentEntrance;
+            internal BuildingTrigger[] entrances;
+            internal BuildingTrigger currentEntrance;
             internal DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863[] spawnPoints;
             /// <summary>
             /// Float drawn from Rand, compared against the integer spawnIndex.
@@ -68,7 +68,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
             internal int spawnIndex;
             internal DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863 currentSpawnPoint;
             internal int entranceIndex;
-            internal DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[] entranceArray;
+            internal BuildingTrigger[] entranceArray;
             internal int entranceCount;
             internal int spawnLoopIndex;
             internal DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863[] spawnArray;
@@ -155,14 +155,14 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
                         }
                         else if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 > 0)
                         {
-                            entrances = (DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[]) UnityEngine.Object
-                                .FindObjectsOfType(typeof(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384));
+                            entrances = (BuildingTrigger[]) UnityEngine.Object
+                                .FindObjectsOfType(typeof(BuildingTrigger));
                             entranceIndex = 0;
                             entranceArray = entrances;
                             entranceCount = ((System.Array)entranceArray).Length;
                             for (; entranceIndex < entranceCount; entranceIndex++)
                             {
-                                DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 entrance = entranceArray[entranceIndex];
+                                BuildingTrigger entrance = entranceArray[entranceIndex];
                                 // An entrance must match both its number and the building ID. A
                                 // matching number in another building is ignored. As with exits,
                                 // there is no break, so the last match wins.

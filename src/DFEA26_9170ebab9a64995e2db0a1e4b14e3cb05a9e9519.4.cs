@@ -66,11 +66,11 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
         
         GameObject prefab = null;
         // An unknown key stops the run before anything spawns, so the counter stays at 0.
-        if (!CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(exteriorKey))
+        if (!CachedReferences.instance.cached_globalExteriorManifest.event_seasonalBoxMap.ContainsKey(exteriorKey))
         {
             yield break;
         }
-        prefab = CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[exteriorKey];
+        prefab = CachedReferences.instance.cached_globalExteriorManifest.event_seasonalBoxMap[exteriorKey];
         
         DFEA26_b345426e9bc8edf7d73e75a0507eebd6ce5149ce = 141f;
         

@@ -186,7 +186,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 	/// Same placement rule as the other overloads of this name, for this object type. The result
 	/// depends on obj's rotation, because the sideways offset is taken along obj's local x axis.
 	/// </summary>
-	public virtual new void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, GameObject player, Single range) {
+	public virtual new void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(BuildingTrigger obj, GameObject player, Single range) {
 		// The offset scales linearly with range. Doubling range doubles how far from obj the
 		// player can land.
 		Single a = UnityScript.Lang.UnityBuiltins.parseFloat((Convert.ToInt32((Convert.ToInt32(DiceRoller.Rand(1, 1000)) - Convert.ToInt32(500))) * (Convert.ToSingle(UnityScript.Lang.UnityBuiltins.parseFloat(range)) / 1000)));

@@ -318,11 +318,11 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 					spawnCount = UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1b0a277c4a07a25668abec17afe98727b4e96d33f()));
 					candidates = new List<GameObject>();
 					prefab = null;
-					if (!CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(exteriorKey))
+					if (!CachedReferences.instance.cached_globalExteriorManifest.event_seasonalBoxMap.ContainsKey(exteriorKey))
 					{
 						return false;
 					}
-					prefab = CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[exteriorKey];
+					prefab = CachedReferences.instance.cached_globalExteriorManifest.event_seasonalBoxMap[exteriorKey];
 					DFEA26_b345426e9bc8edf7d73e75a0507eebd6ce5149ce = 141f;
 					copyIndex = 1;
 					// Always makes 700 copies. Copies that come back null are dropped when the

@@ -8,6 +8,9 @@ using UnityEngine;
 public partial class DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e : MonoBehaviour
 {
 	public float yHeightBonus;
+	// The stair's number: DFEA26_fb227c5f….LoadOtherStair places the player at the stair
+	// whose number matches.
+	public int stairNum;
 
 	public virtual void Awake()
 	{

@@ -344,8 +344,8 @@ public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehav
     {
         // Finds only active, loaded entrance objects, so inactive ones keep whatever barricade
         // state they already had. The search walks the whole scene on each call.
-        var entrances = (DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[])
-            UnityEngine.Object.FindObjectsOfType(typeof (DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384));
+        var entrances = (BuildingTrigger[])
+            UnityEngine.Object.FindObjectsOfType(typeof (BuildingTrigger));
         var index = 0;
         var list = entrances;
         for (var count = ((Array) list).Length; index < count; index++)

@@ -165,7 +165,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 		DFEA26_bfa43ffcf1115e5bcf01bf6bbe5172a4644365d8=(int)(marker);
 	}
 
-	public virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj){
+	public virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(BuildingTrigger obj){
 		float marker=140.75f;
 		DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self=this;
 		StartCoroutine_Auto(self.DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));

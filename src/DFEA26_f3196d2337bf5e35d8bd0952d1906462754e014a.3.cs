@@ -4,7 +4,7 @@ using Boo.Lang.Runtime;
 
 public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehaviour
 {
-    private System.Collections.IEnumerator MovePlayerTo(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj)
+    private System.Collections.IEnumerator MovePlayerTo(BuildingTrigger obj)
     {
         // The view transition finishes before the player is placed, so the player never jumps in
         // ahead of the view.

@@ -344,9 +344,9 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
                             prefab = null;
                             // A key missing from the manifest ends the coroutine here, with
                             // nothing spawned.
-                            if (CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(exteriorKey))
+                            if (CachedReferences.instance.cached_globalExteriorManifest.event_seasonalBoxMap.ContainsKey(exteriorKey))
                             {
-                                prefab = CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[exteriorKey];
+                                prefab = CachedReferences.instance.cached_globalExteriorManifest.event_seasonalBoxMap[exteriorKey];
                                 DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_102e8d4523b8834d8bf4ab59b41a1993779782fb = -5.75F;
                                 // The range is inclusive, giving exactly 700 copies of the same
                                 // prefab.

@@ -220,11 +220,11 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 	[global::System.Serializable]
 	internal sealed class FourthTargetFlow : GenericGenerator<Coroutine>
 	{
-		internal DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 target;
+		internal BuildingTrigger target;
 
 		internal DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a owner;
 
-		public FourthTargetFlow(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
+		public FourthTargetFlow(BuildingTrigger obj, DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
 		{
 			target = obj;
 			owner = self_;
@@ -240,11 +240,11 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
 		{
 			internal GameObject player;
 
-			internal DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 target;
+			internal BuildingTrigger target;
 
 			internal DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a owner;
 
-			public Enumerator(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
+			public Enumerator(BuildingTrigger obj, DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
 			{
 				target = obj;
 				owner = self_;

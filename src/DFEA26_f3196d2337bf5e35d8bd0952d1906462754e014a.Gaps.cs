@@ -19,7 +19,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a
 
     public virtual IEnumerator DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj) => new ThirdTargetFlow(obj, this).GetEnumerator();
 
-    public virtual IEnumerator DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj) => new FourthTargetFlow(obj, this).GetEnumerator();
+    public virtual IEnumerator DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(BuildingTrigger obj) => new FourthTargetFlow(obj, this).GetEnumerator();
 
     // The permutation of the last set ReplaceMaterials drew; a call with variant true reuses it.
     private int[] materialPermutation;

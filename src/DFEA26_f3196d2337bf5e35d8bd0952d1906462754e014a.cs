@@ -227,7 +227,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
     /// This overload is the same spawn logic as the other overloads, for another marker type. Keep
     /// it in step with them.
     /// </summary>
-    public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, GameObject player, float range){
+    public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(BuildingTrigger obj, GameObject player, float range){
         float lateralOffset = UnityBuiltins.parseFloat(((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)));
         Vector3 spawnPosition = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(lateralOffset, 0, 0));
         DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);

@@ -122,8 +122,8 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
         GameObject prefab = null;
         // A key missing from the manifest ends the coroutine without creating anything, and the
         // ready flag set at the end stays untouched.
-        if (!CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(exteriorKey)) yield break;
-        prefab = CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[exteriorKey];
+        if (!CachedReferences.instance.cached_globalExteriorManifest.event_seasonalBoxMap.ContainsKey(exteriorKey)) yield break;
+        prefab = CachedReferences.instance.cached_globalExteriorManifest.event_seasonalBoxMap[exteriorKey];
         DFEA26_5ce640574cf5cc7c55b92ff92b1c61b774d5309f = (int)(DFEA26_b33b019633b06a0c272977648718d29deca9a748 + DFEA26_b33b019633b06a0c272977648718d29deca9a748);
         // Always 700 copies. This bounds how many can be active at once, since the pool is never
         // refilled.

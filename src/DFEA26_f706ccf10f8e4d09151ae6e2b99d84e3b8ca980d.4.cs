@@ -139,7 +139,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
         DFEA26_0f1d09e507d37f763800944e3a97b7c6068d56ed = 9.0f;
     }
 
-    public virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj)
+    public virtual void DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(BuildingTrigger obj)
     {
         DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d self = this;
         StartCoroutine_Auto(self.DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(obj));

@@ -337,11 +337,11 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 						// Without a prefab entry for the key nothing is created. The old boxes
 						// were already destroyed in the default state, so the map is left with
 						// none.
-						if (!CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0.ContainsKey(exteriorKey))
+						if (!CachedReferences.instance.cached_globalExteriorManifest.event_seasonalBoxMap.ContainsKey(exteriorKey))
 						{
 							return false;
 						}
-						prefab = CachedReferences.instance.cached_globalExteriorManifest.DFEA26_77fbf362156cf56cf37a106cd3e349108ac869a0[exteriorKey];
+						prefab = CachedReferences.instance.cached_globalExteriorManifest.event_seasonalBoxMap[exteriorKey];
 						DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_5ce640574cf5cc7c55b92ff92b1c61b774d5309f = (int)(DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_b33b019633b06a0c272977648718d29deca9a748 + DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_b33b019633b06a0c272977648718d29deca9a748);
 						createIndex = 1;
 						// Always 700 instances, indexes 1 through 700, whatever spawnCount is;

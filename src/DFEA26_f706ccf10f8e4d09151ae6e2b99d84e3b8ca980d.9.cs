@@ -55,7 +55,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
         }
         else if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_320688db3503aa18c536c9a9b4ed43a9bd50fdb6 > 0)
         {
-            var entrances = FindObjectsOfType<DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384>();
+            var entrances = FindObjectsOfType<BuildingTrigger>();
             foreach (var RE in entrances)
             {
                 if (RE.entranceNum == DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_320688db3503aa18c536c9a9b4ed43a9bd50fdb6

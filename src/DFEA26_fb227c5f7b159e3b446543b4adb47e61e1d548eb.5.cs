@@ -245,15 +245,15 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBehav
 	{
 		// FindObjectsOfType returns only active, loaded objects. Inactive entrances are not
 		// restored here.
-		DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[] entrances = (DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[]) ( object ) UnityEngine.Object.FindObjectsOfType ( typeof ( DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 ) );
-		DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 uaa ;
+		BuildingTrigger[] entrances = (BuildingTrigger[]) ( object ) UnityEngine.Object.FindObjectsOfType ( typeof ( BuildingTrigger ) );
+		BuildingTrigger uaa ;
 		object logEntry ;
 		int count = 0 ;
-		int size = (int) ( ( DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384[] ) entrances ).Length ;
+		int size = (int) ( ( BuildingTrigger[] ) entrances ).Length ;
 		while ( count < size )
 		{
 			int index = count ;
-			DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 item = ( DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 ) entrances [ index ];
+			BuildingTrigger item = ( BuildingTrigger ) entrances [ index ];
 			uaa = item ;
 			// The counter is advanced before the null check, so a destroyed entry cannot stall the
 			// loop.

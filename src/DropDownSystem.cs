@@ -13,18 +13,18 @@ public partial class DropDownSystem : MonoBehaviour
     {
         // Blocked buildings are hidden first; the pass below can show any of them again if it
         // passes the show test.
-        BuildingBlocker[] buildingCompToEnable = (BuildingBlocker[])FindObjectsOfType(typeof(BuildingBlocker));
-        foreach (BuildingBlocker  temp1 in buildingCompToEnable){
+        DFEA26_23dee45a329b0c6b235d0fabee4be054b8dcd304[] buildingCompToEnable = (DFEA26_23dee45a329b0c6b235d0fabee4be054b8dcd304[])FindObjectsOfType(typeof(DFEA26_23dee45a329b0c6b235d0fabee4be054b8dcd304));
+        foreach (DFEA26_23dee45a329b0c6b235d0fabee4be054b8dcd304  temp1 in buildingCompToEnable){
             for (int count = 0; count < temp1.inaccesibleBuildings.Length; count ++){
                 // Null entries in inaccesibleBuildings are skipped.
                 if (temp1.inaccesibleBuildings[count]){
-            		(temp1.inaccesibleBuildings[count].GetComponent(typeof(BuildingInterior)) as BuildingInterior).HideInterior();
+            		(temp1.inaccesibleBuildings[count].GetComponent(typeof(DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83)) as DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83).DFEA26_08384fb28cac7e86b02b6e99a2480eaf82f694ec();
             	}
             }
         }
 
-        BuildingInterior[] buildingComps = (BuildingInterior[])FindObjectsOfType(typeof(BuildingInterior));
-        foreach (BuildingInterior  temp1 in buildingComps){
+        DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83[] buildingComps = (DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83[])FindObjectsOfType(typeof(DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83));
+        foreach (DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83  temp1 in buildingComps){
             GameObject temp2 = temp1.gameObject;
             string temp3 = temp2.name;
             // Position key packs rounded x and z into one number, e.g. x=12.4, z=37.6 gives
@@ -49,9 +49,9 @@ public partial class DropDownSystem : MonoBehaviour
             // Non-home-base buildings show only when listed as complete and the position key is
             // positive and odd; home base buildings always show.
             if ((interiorsCompleteContain && temp4 > 0 && (int)(temp4) % 2 == 1) || homeBase){
-            	temp1.ShowInterior(temp3, temp4, temp5);
+            	temp1.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(temp3, temp4, temp5);
             }else{
-            	temp1.HideInterior();
+            	temp1.DFEA26_08384fb28cac7e86b02b6e99a2480eaf82f694ec();
             }
         }
     }

@@ -21,7 +21,7 @@ public partial class EnemySpawner : UnityEngine.MonoBehaviour
         }
         else
         {
-            if (GameState.isNetworkGame && NetworkState.connectedPlayers <= 0 && GameState.levelEndTimer <= 0 || (GameState.isWinning || GameState.isLosing || GameState.IsPaused() || GameState.isCutscene))
+            if (GameState.isNetworkGame && NetworkState.connectedPlayers <= 0 && GameState.levelEndTimer <= 0 || (GameState.isWinning || GameState.isLosing || GameState.isPaused || GameState.isCutscene))
             {
                 return;
             }
@@ -70,7 +70,7 @@ public partial class EnemySpawner : UnityEngine.MonoBehaviour
             {
                 if (GameState.isSurvivalMode || GameState.isNightmareMode)
                 {
-                    if (!GameState.IsPaused())
+                    if (!GameState.isPaused)
                     {
                         showRushWarning = true;
                     }

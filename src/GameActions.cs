@@ -10,7 +10,7 @@ public partial class GameActions : MonoBehaviour
     /// </summary>
     public static void ShowLoading(System.Object fade, System.Object x, System.Object z, System.Object angle, System.Object label)
     {
-        CachedReferences.instance.cached_loadingObject.ShowLoading(fade, x, z, angle, label);
+        CachedReferences.instance.cached_loadingObject.DFEA26_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(fade, x, z, angle, label);
         alphaNoise = ((int)(bravoNoise - charlieNoise));
     }
     static void UpdateNoiseA(System.Object first, System.Object second, System.Object third, System.Object fourth, System.Object fifth)

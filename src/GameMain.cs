@@ -235,7 +235,7 @@ public partial class GameMain : MonoBehaviour
 	{
 		// Needs CachedReferences.instance and its cached loading object to exist; a null at either step
 		// throws.
-		CachedReferences.instance.cached_loadingObject.BeginTransfer(fade, x, z, angle, mode);
+		CachedReferences.instance.cached_loadingObject.DFEA26_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(fade, x, z, angle, mode);
 		spareValue40 = (int)(spareValue8 - spareValue26);
 	}
 	private static void UpdateSpareValuesC(object arg1, object arg2, object arg3, object arg4, object arg5)

@@ -65,7 +65,7 @@ public partial class LevelBuilder : MonoBehaviour
 		PlacePlayer(position, player, range, obj.transform.eulerAngles.y);
 	}
 
-	public virtual void PlacePlayerOn(DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, GameObject player, float range)
+	public virtual void PlacePlayerOn(BuildingTrigger obj, GameObject player, float range)
 	{
 		float offset = UnityBuiltins.parseFloat((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
 		Vector3 position = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));

@@ -29,7 +29,7 @@ public class OutpostExitZone : MonoBehaviour {
 		}
 		// Leaving the zone, or the level ending, clears both the countdown and the multiplayer
 		// leaving flag.
-		if (this.playerInside == 0 || GameState.isGameOver == 1 || GameState.isLevelComplete == 1) {
+		if (this.playerInside == 0 || GameState.isGameOver || GameState.isLevelComplete == 1) {
 			this.leaveTimer = 0;
 			MultiplayerPlayer.instance.isLeaving = false;
 		} else {
@@ -62,7 +62,7 @@ public class OutpostExitZone : MonoBehaviour {
 
 	public virtual void LeaveOutpost() {
 		// Once the game is over or the level complete, nothing is saved or reset.
-		if (GameState.isGameOver == 1 || GameState.isLevelComplete == 1) {
+		if (GameState.isGameOver || GameState.isLevelComplete == 1) {
 			return;
 		}
 		GameState.SaveProgress();

@@ -63,7 +63,7 @@ public partial class PlayerPhysicsJump : MonoBehaviour
     public virtual void UpdatePanels()
     {
         // Panels show when not playing, paused or over, unless panelsHidden is set.
-        if ((!GameState.IsPlaying() || PauseMenu.isOpen || GameState.IsOver()) && !panelsHidden)
+        if ((!GameState.IsPlaying() || PauseMenu.isOpen || GameState.isGameOver) && !panelsHidden)
         {
             if (sL && !sL.activeSelf) sL.SetActive(true);
             if (mFL && !mFL.activeSelf) mFL.SetActive(true);

@@ -1,7 +1,8 @@
 // Members that callers use on SFSMultiplayer and that no file declares: the SmartFox client it holds,
 // the call that leaves multiplayer, the last measured ping (milliseconds; no file measures it, so it
 // stays 0) and the keyword of a private instance (empty when the game is public). Leaving drops the
-// client, so the callers' "smartFox != null" tests read as disconnected afterwards.
+// client and resets the connection state (SFSMultiplayer.Client.cs), so the callers' "smartFox != null"
+// tests read as disconnected afterwards.
 using UnityEngine;
 using SmartFoxClientAPI;
 
@@ -13,6 +14,7 @@ public partial class SFSMultiplayer
 
     public virtual void DisconnectFromMP()
     {
+        ReleaseClient();
         smartFox = null;
     }
 }

@@ -49,7 +49,7 @@ public partial class SmartFoxHandler: MonoBehaviour
         Dictionary<int, int> changedUnits = Units.ChangedUnits;
         // Once the game is over, or in mode 0, the changed units are cleared so that no units
         // field is added.
-        if ( GameState.IsOver || Session.Mode == 0 )
+        if ( GameState.isGameOver || Session.Mode == 0 )
             changedUnits.Clear();
         UnityScript.Lang.Array unitValues;
         int row, unitId;

@@ -45,7 +45,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 		
 		// Pumping the client's event queue first lets callbacks it raises this frame be handled by
 		// ProcessMessageQueue in the same frame.
-		if(cached_sfsMultiplayer != null && cached_sfsMultiplayer.smartFox != null) cached_sfsMultiplayer.smartFox.ProcessEventQueue ();
+		if(sfsMultiplayer != null && sfsMultiplayer.smartFox != null) sfsMultiplayer.smartFox.ProcessEventQueue ();
 		ProcessMessageQueue ();
 		ProcessGameUpdate ();
 		
@@ -66,15 +66,15 @@ public partial class SmartFoxHandler : MonoBehaviour {
 		
 		// Re-fetched each call while missing, so the handler recovers once the shared instance
 		// becomes available.
-		if(!cached_sfsMultiplayer) cached_sfsMultiplayer = CachedReferences.instance.cached_sfsMultiplayer;
+		if(!sfsMultiplayer) sfsMultiplayer = CachedReferences.instance.cached_sfsMultiplayer;
 
 		string callbackType = null;
 		
 		// The outer check skips the loop when there is no client yet; events stay queued until one
 		// exists, so none are dropped while connecting.
-		if(cached_sfsMultiplayer && cached_sfsMultiplayer.smartFox!=null && cached_sfsMultiplayer.callbackQueue.Count > 0)
-			while(cached_sfsMultiplayer.callbackQueue.Count > 0) {
-			CallbackDataHolder cbdh = cached_sfsMultiplayer.callbackQueue.Dequeue ();
+		if(sfsMultiplayer && sfsMultiplayer.smartFox!=null && sfsMultiplayer.callbackQueue.Count > 0)
+			while(sfsMultiplayer.callbackQueue.Count > 0) {
+			CallbackDataHolder cbdh = sfsMultiplayer.callbackQueue.Dequeue ();
 			callbackType = cbdh.callbackType;
 
 			// Entries with a null or empty type are dequeued and discarded without reaching any
@@ -166,7 +166,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 		
 		// playerNum must be a valid index into playerSlots; the slot is listed before
 		// ProcessPendingPlayer runs, so that call already sees it.
-		pendingPlayers.Add(playerSlots[playerNum]);
+		pendingPlayers.Add(sfsPlayerNames[playerNum]);
 		ProcessPendingPlayer(playerNum);
 		
 	}

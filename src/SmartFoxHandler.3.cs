@@ -8,7 +8,7 @@ public partial class SmartFoxHandler : MonoBehaviour
     private void ReleasePlayer(int playerNum)
     {
         // The slot's occupant is saved before ClearPlayerSlot empties it.
-        this.removedPlayers.Add(this.playerSlots[playerNum]);
+        this.removedPlayers.Add(this.sfsPlayerNames[playerNum]);
         this.ClearPlayerSlot(playerNum);
     }
 
@@ -23,16 +23,16 @@ public partial class SmartFoxHandler : MonoBehaviour
         {
             this.SystemMessage(GameStrings.ConnectingMessage());
             // Login sends the account name with an empty password.
-            this.mainScript.smartFox.Login(GameStrings.ZoneName(), this.mainScript.accountName, string.Empty);
+            this.sfsMultiplayer.smartFox.Login(GameStrings.ZoneName(), this.sfsMultiplayer.accountName, string.Empty);
             this.connectCount = 0;
         }
         else
         {
             // A failed connect drops to local play the same way a lost connection does.
-            this.ResetNetworkState(false, true);
-            this.mainScript.ClearInstanceList();
-            this.smartFox.ConvertAllToLocal();
-            this.mainScript.DisconnectFromMP();
+            this.ShowPreloader(false, true);
+            this.sfsMultiplayer.ClearInstanceList();
+            this.ConvertAllToLocal();
+            this.sfsMultiplayer.DisconnectFromMP();
             this.SystemMessage(Boo.Lang.Runtime.RuntimeServices.op_Addition(GameStrings.ConnectFailedMessage(), error));
             this.connectCount++;
             if (this.connectCount > 0)
@@ -40,7 +40,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                 this.serverIndex++;
                 // Both arrays are indexed by serverIndex, so the shorter one sets the wrap point
                 // back to the first server.
-                if (this.serverIndex >= this.mainScript.serverIPs.Length || this.serverIndex >= this.mainScript.serverPorts.Length)
+                if (this.serverIndex >= this.sfsMultiplayer.serverIPs.Length || this.serverIndex >= this.sfsMultiplayer.serverPorts.Length)
                 {
                     this.serverIndex = 0;
                 }
@@ -51,16 +51,16 @@ public partial class SmartFoxHandler : MonoBehaviour
 
     private void HandleConnectionLost()
     {
-        this.ResetNetworkState(false, true);
-        this.mainScript.ClearInstanceList();
-        this.smartFox.ConvertAllToLocal();
-        this.mainScript.DisconnectFromMP();
+        this.ShowPreloader(false, true);
+        this.sfsMultiplayer.ClearInstanceList();
+        this.ConvertAllToLocal();
+        this.sfsMultiplayer.DisconnectFromMP();
         // Single-player takes precedence. If neither flag is set, no message is shown.
-        if (this.mainScript.singlePlayerOn)
+        if (this.sfsMultiplayer.singlePlayerOn)
         {
             this.SystemMessage(GameStrings.SinglePlayerMessage());
         }
-        else if (this.mainScript.isConnected)
+        else if (this.sfsMultiplayer.isConnected)
         {
             if (NetworkFlags.wasKicked)
             {
@@ -77,32 +77,32 @@ public partial class SmartFoxHandler : MonoBehaviour
     {
         if (success)
         {
-            this.mainScript.isLoggedIn = true;
+            this.sfsMultiplayer.isLoggedIn = true;
             this.SystemMessage(GameStrings.LoggedInMessage());
         }
         else
         {
             this.SystemMessage(Boo.Lang.Runtime.RuntimeServices.op_Addition(GameStrings.LoginFailedMessage(), error));
-            this.mainScript.DisconnectFromMP();
+            this.sfsMultiplayer.DisconnectFromMP();
         }
     }
 
     private void HandleLogout()
     {
-        this.ResetNetworkState(false, true);
-        this.mainScript.ClearInstanceList();
-        this.smartFox.ConvertAllToLocal();
-        this.mainScript.ClearInstanceList();
-        this.mainScript.DisconnectFromMP();
+        this.ShowPreloader(false, true);
+        this.sfsMultiplayer.ClearInstanceList();
+        this.ConvertAllToLocal();
+        this.sfsMultiplayer.ClearInstanceList();
+        this.sfsMultiplayer.DisconnectFromMP();
     }
 
     private void HandleRoomListUpdate(Hashtable dataObj)
     {
         // Auto-join only when in neither lobby nor room, so list updates never move a player who
         // is already seated.
-        if (!this.mainScript.isInLobby && !this.mainScript.isInRoom)
+        if (!this.sfsMultiplayer.isInLobby && !this.sfsMultiplayer.isInRoom)
         {
-            this.mainScript.smartFox.AutoJoin();
+            this.sfsMultiplayer.smartFox.AutoJoin();
         }
     }
 
@@ -110,10 +110,10 @@ public partial class SmartFoxHandler : MonoBehaviour
     {
         // The length check keeps an empty autoJoinRoom from matching a room. Clearing it after
         // joining means only the first matching room added is joined.
-        if (this.mainScript.autoJoinRoom.Length > 0 && this.mainScript.autoJoinRoom == room.GetName())
+        if (this.sfsMultiplayer.autoJoinRoom.Length > 0 && this.sfsMultiplayer.autoJoinRoom == room.GetName())
         {
-            this.mainScript.smartFox.JoinRoom(room.GetId());
-            this.mainScript.autoJoinRoom = string.Empty;
+            this.sfsMultiplayer.smartFox.JoinRoom(room.GetId());
+            this.sfsMultiplayer.autoJoinRoom = string.Empty;
         }
     }
 
@@ -126,7 +126,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         }
         // Only chat from this account or from a name already in playerNameIndex gets through;
         // every other sender is dropped before the block list is read.
-        if (this.mainScript.accountName != sender.GetName() && !this.playerNameIndex.ContainsKey(sender.GetName()))
+        if (this.sfsMultiplayer.accountName != sender.GetName() && !this.playerNameIndex.ContainsKey(sender.GetName()))
         {
             return;
         }

@@ -26,39 +26,39 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	/// </summary>
 	void HandleJoinRoomError(string error) {
 		ShowPreloader(false, true);
-		smartFoxHandler.ClearInstanceList();
-		chat.ConvertAllToLocal();
-		smartFoxHandler.DisconnectFromMP();
+		sfsMultiplayer.ClearInstanceList();
+		ConvertAllToLocal();
+		sfsMultiplayer.DisconnectFromMP();
 	}
 	
 	void HandleCreateRoomError(string error) {
 		ShowPreloader(false, true);
-		smartFoxHandler.ClearInstanceList();
-		chat.ConvertAllToLocal();
-		smartFoxHandler.DisconnectFromMP();
+		sfsMultiplayer.ClearInstanceList();
+		ConvertAllToLocal();
+		sfsMultiplayer.DisconnectFromMP();
 	}
 	
 	void HandleJoinRoom(SmartFoxClientAPI.Data.Room room) {
-		smartFoxHandler.currentRoom = room.GetId();
-		smartFoxHandler.roomObj = room;
-		smartFoxHandler.users = smartFoxHandler.roomObj.GetUserList();
-		smartFoxHandler.mainUserObj = smartFoxHandler.roomObj.GetUser(smartFoxHandler.accountName);
+		sfsMultiplayer.currentRoom = room.GetId();
+		sfsMultiplayer.roomObj = room;
+		sfsMultiplayer.users = sfsMultiplayer.roomObj.GetUserList();
+		sfsMultiplayer.mainUserObj = sfsMultiplayer.roomObj.GetUser(sfsMultiplayer.accountName);
 		// The room name decides the flags. The lobby goes on to JoinArea, and any other room
 		// resets the instance list before JoinInstance.
 		if (room.GetName() == Defs.LobbyRoom) {
-			smartFoxHandler.isInRoom = false;
-			smartFoxHandler.isInLobby = true;
-			smartFoxHandler.SetInstanceId(0);
-			smartFoxHandler.JoinArea(AreaHelper.FromName(Defs.TavernArea).ToString(), LevelType.City);
+			sfsMultiplayer.isInRoom = false;
+			sfsMultiplayer.isInLobby = true;
+			sfsMultiplayer.SetInstanceId(0);
+			sfsMultiplayer.JoinArea(AreaHelper.FromName(Defs.TavernArea).ToString(), LevelType.City);
 		} else {
-			smartFoxHandler.isConnected = true;
-			smartFoxHandler.isInRoom = true;
-			smartFoxHandler.isInLobby = false;
-			smartFoxHandler.SetInstanceId(0);
-			smartFoxHandler.isTryingConnection = false;
+			sfsMultiplayer.isConnected = true;
+			sfsMultiplayer.isInRoom = true;
+			sfsMultiplayer.isInLobby = false;
+			sfsMultiplayer.SetInstanceId(0);
+			sfsMultiplayer.isTryingConnection = false;
 			ShowPreloader(false, true);
-			smartFoxHandler.ClearInstanceList();
-			smartFoxHandler.JoinInstance(AreaHelper.FromName(Defs.TavernArea).ToString(), LevelType.City);
+			sfsMultiplayer.ClearInstanceList();
+			sfsMultiplayer.JoinInstance(AreaHelper.FromName(Defs.TavernArea).ToString(), LevelType.City);
 		}
 	}
 	
@@ -70,15 +70,15 @@ public partial class SmartFoxHandler : MonoBehaviour {
 			int instanceId = UnityScript.Lang.UnityBuiltins.parseInt(variables[Defs.InstanceId].ToString());
 			// Instance id 0 means lobby or no instance, so two lobby users never count as sharing
 			// an instance.
-			if(instanceId>0 && instanceId == smartFoxHandler.instanceID) {
-				smartFoxHandler.AddToInstanceList(user.GetId());
+			if(instanceId>0 && instanceId == sfsMultiplayer.instanceID) {
+				sfsMultiplayer.AddToInstanceList(user.GetId());
 			} else {
-				if(smartFoxHandler.IsInInstanceList(user)) {
-					smartFoxHandler.RemoveFromInstanceList(user.GetId());
+				if(sfsMultiplayer.IsInInstanceList(user)) {
+					sfsMultiplayer.RemoveFromInstanceList(user.GetId());
 					// A user leaving our instance also has their remote avatar handled through
 					// RemoteUserCreator with false, but only if their name is found in
 					// remoteUsers.
-					int index = ArrayHelper.IndexOf(remoteUsers, user.GetName());
+					int index = DiceRoller.IndexOf(users, user.GetName());
 					if(index>-1) RemoteUserCreator(index, false);
 				}
 			}
@@ -91,24 +91,24 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	/// </summary>
 	void HandleObjectReceived(SmartFoxClientAPI.Data.User user, string message, CallbackDataHolder data) {
 		if (message == "|") {
-			if (smartFoxHandler.UsersInInstance.Count > 1) return;
+			if (sfsMultiplayer.UsersInInstance.Count > 1) return;
 		} else {
 			d2dRemoteUserProcess(message, user, data);
 		}
 	}
 	
 	void HandleRoomLeft(int roomId) {
-		var rooms = smartFoxHandler.smartFox.GetAllRooms();
+		var rooms = sfsMultiplayer.smartFox.GetAllRooms();
 		var room = (SmartFoxClientAPI.Data.Room)rooms[roomId];
-		smartFoxHandler.SetInstanceId(0);
+		sfsMultiplayer.SetInstanceId(0);
 		// Leaving the lobby marks us as in a room, and leaving any other room marks us as in the
 		// lobby.
 		if (room.GetName() == Defs.LobbyRoom) {
-			smartFoxHandler.isInLobby = false;
-			smartFoxHandler.isInRoom = true;
+			sfsMultiplayer.isInLobby = false;
+			sfsMultiplayer.isInRoom = true;
 		} else {
-			smartFoxHandler.isInLobby = true;
-			smartFoxHandler.isInRoom = false;
+			sfsMultiplayer.isInLobby = true;
+			sfsMultiplayer.isInRoom = false;
 		}
 	}
 }

@@ -12,8 +12,8 @@ public partial class SmartFoxHandler : MonoBehaviour
 
         if (userIndex > -1)
         {
-            characterList.RemoveFromInstanceList(id);
-            RemoveDisplayCharacter(userIndex, false);
+            sfsMultiplayer.RemoveFromInstanceList(id);
+            RemoteUserCreator(userIndex, false);
 
             // A user already flagged by a room change gets no "has left the chat" message here,
             // because the room change already announced them; the flag is cleared so a later leave
@@ -30,7 +30,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 
     private void HandleUserEnterRoom(int cmd, SmartFoxClientAPI.Data.User user)
     {
-        characterList.AddToInstanceList(user.GetId());
+        sfsMultiplayer.AddToInstanceList(user.GetId());
         SystemMessage(RuntimeServices.op_Addition(user.GetName(), " has joined the chat."));
     }
 
@@ -51,7 +51,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 
     public virtual void ConvertAllToLocal()
     {
-        instance.ConvertAllToLocal();
+        chatHandler.ConvertAllToLocal();
     }
 
     private void HandleUserChangeRoom(Hashtable data, int id)
@@ -72,7 +72,7 @@ public partial class SmartFoxHandler : MonoBehaviour
             saveName = characterDisplay.characterInfos[userIndex].saveName;
         }
 
-        characterList.RemoveFromInstanceList(id);
+        sfsMultiplayer.RemoveFromInstanceList(id);
         characterDisplay.RemoveCharacter(userIndex);
 
         object username = data[StringTable.UserNameKey()];
@@ -101,7 +101,7 @@ public partial class SmartFoxHandler : MonoBehaviour
             // The home room id overrides any name found in the table, so visits home read as the
             // account name.
             if (RuntimeServices.EqualityOperator(data[StringTable.RoomKey()], RoomData.homeRoomId))
-                roomName = characterList.accountName;
+                roomName = sfsMultiplayer.accountName;
 
             // A destination with no known name is reported as a plain leave.
             if (roomName.Length == 0)
@@ -111,13 +111,13 @@ public partial class SmartFoxHandler : MonoBehaviour
             else
             {
                 string message = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(displayName, StringTable.WentToMessage()), roomName), "!");
-                if (roomName == characterList.accountName) ChatMessage(message, new Color(0.278f, 0.58f, 0.192f));
+                if (roomName == sfsMultiplayer.accountName) ChatMessage(message, new Color(0.278f, 0.58f, 0.192f));
                 else SystemMessage(message);
 
                 if (!Settings.notificationsEnabled || !Notifier.instance) return;
                 // Notifies only for visits to the local player's home, compared without regard to
                 // case.
-                if (characterList.accountName.ToLower() != roomName.ToLower()) return;
+                if (sfsMultiplayer.accountName.ToLower() != roomName.ToLower()) return;
 
                 string lastVisitor = ProfileStorage.GetString(StringTable.LastVisitorKey());
                 // Suppresses a repeat notification when this visitor's save name matches the

@@ -8,16 +8,16 @@ public partial class SmartFoxHandler : MonoBehaviour
     #region player spawning
     private void ClearPlayerSlot(int pNum)
     {
-        NameStr[pNum] = string.Empty;
+        sfsPlayerNames[pNum] = string.Empty;
 
         // The ID must still be set here so the lookups can be removed by it; it is blanked only
         // afterwards.
-        if (playerNameIndex.ContainsKey(TPIDstr[pNum]))
-            playerNameIndex.Remove(TPIDstr[pNum]);
+        if (playerNameIndex.ContainsKey(sfsPlayerID[pNum]))
+            playerNameIndex.Remove(sfsPlayerID[pNum]);
 
-        if (sfsPlayerNameIndex.ContainsKey(TPIDstr[pNum]))
-            sfsPlayerNameIndex.Remove(TPIDstr[pNum]);
-        TPIDstr[pNum] = string.Empty;
+        if (sfsPlayerNameIndex.ContainsKey(sfsPlayerID[pNum]))
+            sfsPlayerNameIndex.Remove(sfsPlayerID[pNum]);
+        sfsPlayerID[pNum] = string.Empty;
         DestroyPlayerMarker(pNum, false);
     }
 
@@ -27,18 +27,18 @@ public partial class SmartFoxHandler : MonoBehaviour
         // state.
         if (pNum < 20)
         {
-            NameStr[pNum] = string.Empty;
+            sfsPlayerNames[pNum] = string.Empty;
 
-            if (playerNameIndex.ContainsKey(TPIDstr[pNum]))
-                playerNameIndex.Remove(TPIDstr[pNum]);
+            if (playerNameIndex.ContainsKey(sfsPlayerID[pNum]))
+                playerNameIndex.Remove(sfsPlayerID[pNum]);
 
-            if (sfsPlayerNameIndex.ContainsKey(TPIDstr[pNum]))
-                sfsPlayerNameIndex.Remove(TPIDstr[pNum]);
-            TPIDstr[pNum] = string.Empty;
+            if (sfsPlayerNameIndex.ContainsKey(sfsPlayerID[pNum]))
+                sfsPlayerNameIndex.Remove(sfsPlayerID[pNum]);
+            sfsPlayerID[pNum] = string.Empty;
             // Counts resets per slot, so two clears of the same slot add two.
             MultiplayerState.slotResetCount[pNum] = MultiplayerState.slotResetCount[pNum] + 1;
         }
-        GameObject go = PlayerRegistry.remotePlayers[pNum];
+        GameObject go = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[pNum];
         // When bots are being created, the object is destroyed instead of being reset to the
         // default name and text.
         if (go && !creatingBots)
@@ -51,7 +51,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 
         if (pNum < 20)
         {
-            playerMarkerRotation[pNum] = GetMarkerDefault(0);
+            playerMarkerRotation[pNum] = MarkerDefaults.Get(0);
             playerMarkerPosition[pNum] = MarkerDefaults.Get(0);
             playerMarkerCounter[pNum] = MarkerDefaults.Get(0);
         }
@@ -90,7 +90,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         for (int i = 1; i <= num; i++)
         {
 			DestroyPlayerMarker(i, creatingBots);
-			Destroy(PlayerRegistry.remoteMarkers[i]);
+			Destroy(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.remoteMarkers[i]);
         }
     }
     #endregion   
@@ -115,7 +115,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 	public virtual void CallbackHandler_onPublicMessage(string message, SmartFoxClientAPI.Data.User sender,
                                                            CallbackDataHolder holder)
     {
-        HandlePublicMessage(message, sender, holder);
+        HandlePublicMessage(message, sender, holder.callbackRoomId);
     }
 	#endregion
 }

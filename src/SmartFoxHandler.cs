@@ -192,8 +192,8 @@ public partial class SmartFoxHandler : MonoBehaviour
     }
     private System.Collections.IEnumerator HeartBeat()
     {
-        // HeartBeat_Auto is built without a reference to this handler, unlike NameIndexing_Auto.
-        return new HeartBeat_Auto().GetEnumerator();
+        // The heartbeat (mo) is built without a reference to this handler, unlike NameIndexing_Auto.
+        return new mo().GetEnumerator();
     }
     public virtual void SfsInit()
     {

@@ -81,7 +81,7 @@ public partial class StatsSync
         names.Add(Strings.EventParameter());
         values.Add(AsString(eventName));
         // The count is unboxed to a 32-bit int.
-        ReportSender.Send(address, method, GetRequestArgument(0), attempts, RuntimeServices.UnboxInt32(count), names, values, 0);
+        CachedReferences.instance.cached_dfServerObject.DFEA26_e8da3441ca5fc9ef0f3910a477e06d6874d31990(address, method, GetRequestArgument(0), attempts, RuntimeServices.UnboxInt32(count), names, values, 0);
     }
 
     private static string AsString(object value)

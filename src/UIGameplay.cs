@@ -63,7 +63,7 @@ public class UIGameplay : MonoBehaviour
 		}
 		else
 		{
-			if (ValueConverter.ToInt(playerWeaponScriptUI.wMeleeWeapon) == 0)
+			if (ProfileStorage.ToInt(playerWeaponScriptUI.wMeleeWeapon) == 0)
 			{
 				// Reserve shown is total minus loaded: SetAmmunition(12, 40, 0) displays 12, the
 				// separator, then 28. This relies on totalAmmunition including the loaded rounds.
@@ -136,14 +136,14 @@ public class UIGameplay : MonoBehaviour
 					{
 						weaponNameTexts[i - 1].gameObject.SetActive(true);
 						weaponNameTexts[i - 1].text = StringHelper.Concat(i.ToString(), StringTable.WeaponNameSeparator(), playerWeaponScriptUI.weaponNames[i]);
-						weaponNameTexts[i - 1].color = ColourPalette.instance.Colour_white100;
+						weaponNameTexts[i - 1].color = Assembly_UnityScript.HUDManager.instance.Colour_white100;
 						// Unselected slots keep white; only the selected one turns red, or takes
 						// the crosshair colour when the settings toggle is on.
 						if (i != playerWeaponScriptUI.currentWeaponSlot)
 						{
 							continue;
 						}
-						weaponNameTexts[i - 1].color = ColourPalette.instance.Colour_red100;
+						weaponNameTexts[i - 1].color = Assembly_UnityScript.HUDManager.instance.Colour_red100;
 						if (!(GameSettings.instance == null))
 						{
 							if (GameSettings.instance.weaponSelectionColorToggle)

@@ -296,12 +296,26 @@ namespace UnityPlayer
         }
 
         static readonly Dictionary<string, Type> types = new Dictionary<string, Type>();
+        static bool librariesLoaded;
+
+        /// <summary>Loads the game and the libraries beside the player, as the host loads a project's assemblies.</summary>
+        static void LoadLibraries()
+        {
+            if (librariesLoaded) return;
+            librariesLoaded = true;
+            Assembly.Load("Game");
+            foreach (string dll in Directory.GetFiles(AppContext.BaseDirectory, "*.dll"))
+            {
+                try { Assembly.Load(AssemblyName.GetAssemblyName(dll)); }
+                catch (Exception) { }
+            }
+        }
 
         /// <summary>A type of the game, the engine or another loaded library, by its name or full name.</summary>
         public static Type FindType(string name)
         {
             if (types.TryGetValue(name, out Type found)) return found;
-            Assembly.Load("Game");
+            LoadLibraries();
             foreach (Assembly asm in AppDomain.CurrentDomain.GetAssemblies())
             {
                 Type[] all;

@@ -1,0 +1,5 @@
+// The kind of level an area room holds.
+public enum LevelType
+{
+    City
+}
