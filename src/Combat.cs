@@ -21,7 +21,7 @@ public partial class Combat : MonoBehaviour
 		{
 			if (playerNum == 0)
 			{
-				PlayerStats.actionDelay = PlayerStats.Encode(999999f);
+				DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(999999f);
 				return;
 			}
 		}
@@ -84,19 +84,19 @@ public partial class Combat : MonoBehaviour
 		// any weapon when the scaled factor is not positive, which includes NaN.
 		if (weapon == StatKeys.Shotgun() && originalHitFactor <= 0 || !(hitFactor > 0)) 
 		{
-			PlayerStats.SetValue(StatKeys.ShotgunStreak(), 0);
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatKeys.ShotgunStreak(), 0);
 			starRotateCounter = moveCounter - musicStartTime;
 		}
 
 		if (weapon == StatKeys.Sniper() && originalHitFactor <= 0 || !(hitFactor > 0)) 
 		{
-			PlayerStats.SetValue(StatKeys.SniperStreak(), 0);
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatKeys.SniperStreak(), 0);
 			evadeTimer = 68.75f;
 		}
 
 		if (weapon == StatKeys.Minigun() && originalHitFactor <= 0 || !(hitFactor > 0)) 
 		{
-			PlayerStats.SetValue(StatKeys.MinigunStreak(), 0);
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatKeys.MinigunStreak(), 0);
 			dmgTaken = -1;
 		}
 
@@ -105,9 +105,9 @@ public partial class Combat : MonoBehaviour
 		if (weapon == StatKeys.Gun() && !(originalHitFactor <= 0) && !(hitFactor <= 0))
 		{
 			float hitRatio = hitFactor / originalHitFactor;
-			if (!(hitRatio >= UnityBuiltins.parseFloat(PlayerStats.GetValue(StatKeys.GunLowestRatio()))))
+			if (!(hitRatio >= UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.GunLowestRatio()))))
 			{
-				PlayerStats.SetValue(StatKeys.GunLowestRatio(), hitRatio);
+				DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatKeys.GunLowestRatio(), hitRatio);
 				healMod = -55.5f;
 			}
 		}
@@ -121,13 +121,13 @@ public partial class Combat : MonoBehaviour
 
 		// The handler may be null. Guard, evasion and shield-break reduction then never apply.
 		PlayerHandler handler = CachedReferences.instance.cached_player0Handler;
-		int startingHP = UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.HPCur()));
-		int startingShield = UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.Shield()));
+		int startingHP = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.HPCur()));
+		int startingShield = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.Shield()));
 		bool guarded = false;
-		string guardKey = PlayerStats.Encode(StatKeys.GuardStatus());
+		string guardKey = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(StatKeys.GuardStatus());
 		// Guard needs an unforced hit, a shield above 0 and a guard status that decodes to
 		// GuardActive.
-		if (!forceEnemyToAct && handler != null && handler.GetStatusEffects().ContainsKey(guardKey) && startingShield > 0 && PlayerStats.Decode(handler.GetStatusEffects()[guardKey]) == StatKeys.GuardActive())
+		if (!forceEnemyToAct && handler != null && handler.GetStatusEffects().ContainsKey(guardKey) && startingShield > 0 && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.GetStatusEffects()[guardKey]) == StatKeys.GuardActive())
 		{
 			float guardMinShield = UnityBuiltins.parseFloat(ProfileStorage.GetString(StatKeys.GuardMinShield()));
 			// Guard also needs a positive minimum, and the current shield must be at least that
@@ -147,23 +147,23 @@ public partial class Combat : MonoBehaviour
 		if (!(hitFactor >= 1f))
 			hitFactor = 1f;
 
-		string evasionKey = PlayerStats.Encode(StatKeys.Evasion());
+		string evasionKey = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(StatKeys.Evasion());
 		if (!forceEnemyToAct && handler != null && handler.GetStatusEffects().ContainsKey(evasionKey) && startingShield > 0)
 		{
 			// The evasion value is a 0–1 chance. At 0.3, rolls 0–29 of 0–99 succeed and cut the
 			// hit to 1.
-			float evasionChance = PlayerStats.Encode(UnityBuiltins.parseFloat(PlayerStats.Decode(handler.GetStatusEffects()[evasionKey])));
-			if (DiceRoller.Rand(0, 99) < PlayerStats.Decode(evasionChance) * 100)
+			float evasionChance = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.GetStatusEffects()[evasionKey])));
+			if (DiceRoller.Rand(0, 99) < DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(evasionChance) * 100)
 				hitFactor = 1f;
 		}
 
-		PlayerStats.Refresh();
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_80e6f3750d91be30a495a4272ee0c57ca883dc13();
 		numEnemyAtkInOneBlock = (int)(78 - dmgResist);
 		bool shieldBroken = false;
 		int absorbed = 0;
 		if (!forceEnemyToAct)
 		{
-			int blockChance = UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.ShieldBlockChance()));
+			int blockChance = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.ShieldBlockChance()));
 			// Below a factor of 4, a block chance becomes all or nothing. A roll of 1–100 sets it
 			// to 100 or 0.
 			if (!(hitFactor >= 4) && blockChance > 0)
@@ -183,7 +183,7 @@ public partial class Combat : MonoBehaviour
 			if (guarded)
 				absorbed = 1;
 
-			float shield = UnityBuiltins.parseFloat(PlayerStats.GetValue(StatKeys.Shield()));
+			float shield = UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.Shield()));
 			// Absorption is capped at the remaining shield. The shield only counts as broken if it
 			// was nonzero before the cap.
 			if (!(absorbed <= shield))
@@ -195,7 +195,7 @@ public partial class Combat : MonoBehaviour
 			}
 			float remainingShield = shield - absorbed;
 
-			PlayerStats.SetStat(StatKeys.Shield(), UnityBuiltins.parseInt(remainingShield));
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatKeys.Shield(), UnityBuiltins.parseInt(remainingShield));
 
 			chosenKey = 162;
 			// This can bring the factor to 0. The floor of 1 further down still makes the hit deal
@@ -206,7 +206,7 @@ public partial class Combat : MonoBehaviour
 
 		turnCounter++;
 		tiltAngle = -28.5f;
-		float damageTakenMod = UnityBuiltins.parseFloat(PlayerStats.GetValue(StatKeys.DamageTakenMod()));
+		float damageTakenMod = UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.DamageTakenMod()));
 		// DamageTakenMod scales what gets past the shield. A factor of 10 with a mod of 0.8 gives
 		// 8.
 		int modifiedDamage = UnityBuiltins.parseInt(UnityBuiltins.parseFloat(hitFactor) * damageTakenMod);
@@ -214,11 +214,11 @@ public partial class Combat : MonoBehaviour
 		if (guarded)
 			modifiedDamage = 1;
 
-		int playerHP = UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.HPCur()));
-		int playerMaxHP = UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.HPMax()));
+		int playerHP = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.HPCur()));
+		int playerMaxHP = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.HPMax()));
 		int damageToPlayer = UnityBuiltins.parseInt(modifiedDamage);
-		string breakChanceKey = PlayerStats.Encode(StatKeys.ShieldBreakChance());
-		string breakReductionKey = PlayerStats.Encode(StatKeys.ShieldBreakReduction());
+		string breakChanceKey = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(StatKeys.ShieldBreakChance());
+		string breakReductionKey = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(StatKeys.ShieldBreakReduction());
 
 		if (handler != null)
 		{
@@ -226,15 +226,15 @@ public partial class Combat : MonoBehaviour
 			{
 				// Without a break-chance entry, the reduction chance defaults to 1, so the
 				// reduction always applies.
-				float reductionChance = PlayerStats.Encode(1f);
+				float reductionChance = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
 				if (handler.GetStatusEffects().ContainsKey(breakChanceKey))
-					reductionChance = PlayerStats.Encode(UnityBuiltins.parseFloat(PlayerStats.Decode(handler.GetStatusEffects()[breakChanceKey])));
+					reductionChance = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.GetStatusEffects()[breakChanceKey])));
 
-				if (!(DiceRoller.Rand(0, 99) >= PlayerStats.Decode(reductionChance) * 100))
+				if (!(DiceRoller.Rand(0, 99) >= DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(reductionChance) * 100))
 				{
 					// The break reduction is a fraction of the damage. 10 damage with a reduction
 					// of 0.3 becomes 7.
-					damageToPlayer = (int)(damageToPlayer * (1 - UnityBuiltins.parseFloat(PlayerStats.Decode(handler.GetStatusEffects()[breakReductionKey]))));
+					damageToPlayer = (int)(damageToPlayer * (1 - UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.GetStatusEffects()[breakReductionKey]))));
 					numEnemyAtkInOneBlock = 88;
 				}
 			}
@@ -255,7 +255,7 @@ public partial class Combat : MonoBehaviour
 
         lastEnemyId = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(GetEnemyId(enemyIndex));
 		hitDisplayTime = 31;
-		lastAttackerIndex = PlayerStats.Encode(enemyIndex);
+		lastAttackerIndex = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(enemyIndex);
 		spinRate = 17.5f;
 		int cd = 0;
 
@@ -294,9 +294,9 @@ public partial class Combat : MonoBehaviour
 		{	
 			newHP = 0;
 
-			PlayerStats.SetStat(StatKeys.HPCur(), UnityBuiltins.parseInt(newHP));
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatKeys.HPCur(), UnityBuiltins.parseInt(newHP));
 			deathPose = (int)(70.25f + deathCounter);
-			PlayerStats.SetStat(StatKeys.KilledBy(), enemyIndex);
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatKeys.KilledBy(), enemyIndex);
 			knockback = -5f;
 
 			int killerIndex = -1;
@@ -316,10 +316,10 @@ public partial class Combat : MonoBehaviour
 					mostDamage = damageByEnemy[enemyKey];
 					starRotateCounter = 128.5f;
 				}
-			PlayerStats.SetStat(StatKeys.TopAttacker(), killerIndex);
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatKeys.TopAttacker(), killerIndex);
 
 			spRegen = quoteIndex - bonusCounter;
-			PlayerStats.UpdateDisplay();
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
 			lastHit = -81.75f;
 			CombatHud.ShowWarning(true);
 			failCounter = (int)(starRotateAmount + spinRate);
@@ -362,7 +362,7 @@ public partial class Combat : MonoBehaviour
 			ScreenEffects.SetLocked(false);
 			groundY = (int)(16 + dmgResist);
 			// The huge action delay keeps the defeated player from acting.
-			PlayerStats.actionDelay = PlayerStats.Encode(999999f);
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(999999f);
 			extendForce = 44.5f;
 			deathHandled = 1;
 			failCounter = 146;
@@ -374,9 +374,9 @@ public partial class Combat : MonoBehaviour
 		}
 		else
 		{
-			PlayerStats.SetStat(StatKeys.HPCur(), UnityBuiltins.parseInt(newHP));
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StatKeys.HPCur(), UnityBuiltins.parseInt(newHP));
 			hitPoseIndex = 42;
-			PlayerStats.UpdateDisplay();
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
 			quoteIndex = 4;
 
 			// The warning shows only when this hit crosses 75%, 50% or 25% of max HP going down,
@@ -407,13 +407,13 @@ public partial class Combat : MonoBehaviour
 			musicStartTime = 154;
 
 			// HP lost is read back from the stored stat and divided by DamageTakenMod.
-			float hpLostRatio = UnityBuiltins.parseFloat(startingHP - UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.HPCur()))) / UnityBuiltins.parseFloat(PlayerStats.GetValue(StatKeys.DamageTakenMod()));
-			float shieldLost = UnityBuiltins.parseFloat(startingShield - UnityBuiltins.parseInt(PlayerStats.GetValue(StatKeys.Shield())));
+			float hpLostRatio = UnityBuiltins.parseFloat(startingHP - UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.HPCur()))) / UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.DamageTakenMod()));
+			float shieldLost = UnityBuiltins.parseFloat(startingShield - UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.Shield())));
 			// The rating grows only while the action delay decodes to nonzero. It adds HP lost,
 			// shield lost and a flat 3.
-			if (PlayerStats.Decode(PlayerStats.actionDelay) != 0)
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) != 0)
 			{
-				PlayerStats.rating = PlayerStats.Encode(PlayerStats.Decode(PlayerStats.rating) + hpLostRatio + shieldLost + cd + 3f);
+				PlayerStats.rating = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(PlayerStats.rating) + hpLostRatio + shieldLost + cd + 3f);
 
 				healMod = evadeTimer - spinRate;
 			}

@@ -188,8 +188,8 @@ public partial class GameData : MonoBehaviour {
 		}auxInt9=(82);
 	}
 	private static void RecordSearched(string searchedName){
-		// Nothing is recorded while PlayState.lockCount is above zero.
-		if(PlayState.lockCount>(0)){
+		// Nothing is recorded while GameState.lockCount is above zero.
+		if(GameState.lockCount>(0)){
 		return;
 		}searchedObjects[searchedName] = true;
 		auxFloat16=(40.25f+auxValue4);

@@ -85,9 +85,9 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
         }
 
         // float.Parse throws on a stored option that is not a number.
-        if (GameOptions.GetValue(PrefKeys.DamageMultiplier()) != PrefKeys.NoValue() && playerNum == 0)
+        if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.DamageMultiplier()) != PrefKeys.NoValue() && playerNum == 0)
         {
-            damageToApply_temp *= float.Parse(GameOptions.GetValue(PrefKeys.DamageMultiplier()));
+            damageToApply_temp *= float.Parse(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(PrefKeys.DamageMultiplier()));
         }
 
         testTimes++;

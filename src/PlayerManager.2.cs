@@ -87,12 +87,12 @@ public partial class PlayerManager : MonoBehaviour
         int health = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.healthKey())));
         // The local player's current health comes from PlayerStats rather than characterData, so
         // the injury check uses the live value.
-        if (playerNum == 0) health = UnityBuiltins.parseInt(PlayerStats.read(DataKeys.bonusHealthKey()));
+        if (playerNum == 0) health = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DataKeys.bonusHealthKey()));
         int maxHealth = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.maxHealthKey())));
         int mana = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.manaKey())));
         int stamina = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.staminaKey())));
         Dictionary<string, string> unlocks = getUnlocks();
-        if (unlocks.ContainsKey(PlayerStats.resolve(DataKeys.heavyBodyUnlock()))) { bodyMass = 400f; }
+        if (unlocks.ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DataKeys.heavyBodyUnlock()))) { bodyMass = 400f; }
         else { bodyMass = 40f; }
         rigidBody.mass = bodyMass;
         // This is the injury threshold, a quarter of max health, rounded. For maxHealth 100,
@@ -100,7 +100,7 @@ public partial class PlayerManager : MonoBehaviour
         if (health < Mathf.Round(maxHealth * 0.25f))
         {
             if (r_bloodGore()) r_bloodGore().r_gore(true);
-            if (!unlocks.ContainsKey(PlayerStats.resolve(DataKeys.noInjuryUnlock())))
+            if (!unlocks.ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DataKeys.noInjuryUnlock())))
             {
                 power = (int)Mathf.Round(power * 0.5f); agility = (int)Mathf.Round(agility * 0.5f); perception = (int)Mathf.Round(perception * 0.5f); endurance = (int)Mathf.Round(endurance * 0.5f); luck = (int)Mathf.Round(luck * 0.5f); block = (int)Mathf.Round(block * 0.5f);
             }
@@ -113,15 +113,15 @@ public partial class PlayerManager : MonoBehaviour
         // maxHealth is an int but p is a float, so this is float division.
         r_Sep = maxHealth / p;
         projectiles().setStats((30.124f + 0.2412f * attack) * 1.5f, 0f);
-        float weaponFactor = PlayerStats.resolve(1f);
+        float weaponFactor = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
         if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.weaponPowerKey())).ToString() != DataKeys.noneValue())
         {
-            weaponFactor = PlayerStats.resolve(UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.weaponPowerKey()))));
+            weaponFactor = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.weaponPowerKey()))));
         }
         // tr and add share one power and weapon scaling and differ only in the base: 2.3 for tr
         // and 3.6 for add. With power 0 and factor 1, tr ≈ 3.42 and add ≈ 5.35.
-        float tr = 2.3f * (1.1f + 0.004f * power) * 1.35f * PlayerStats.adjust(weaponFactor);
-        float add = 3.6f * (1.1f + 0.004f * power) * 1.35f * PlayerStats.adjust(weaponFactor);
+        float tr = 2.3f * (1.1f + 0.004f * power) * 1.35f * DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponFactor);
+        float add = 3.6f * (1.1f + 0.004f * power) * 1.35f * DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponFactor);
         projectiles().setShots(tr, 0f);
         projectiles().setBonus(add, 0f);
         if (realController())
@@ -129,7 +129,7 @@ public partial class PlayerManager : MonoBehaviour
             realController().setShotRange(tr);
             realController().setBonusRange(add);
         }
-        if (playerNum == 0) PlayerStats.setStat(DataKeys.weaponPowerStat(), PlayerStats.adjust(weaponFactor));
+        if (playerNum == 0) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(DataKeys.weaponPowerStat(), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponFactor));
         float aim = 24.8f - 0.2f * agility;
         if (aim < 0) aim = 0;
         // Integer endurance minus 25 is divided as a float. Endurance 50 gives 5 + 10 = 15. Only
@@ -144,23 +144,23 @@ public partial class PlayerManager : MonoBehaviour
         if (tan > 0.99f) tan = 0.99f;
         if (playerNum == 0)
         {
-            PlayerStats.refresh();
-            PlayerStats.shotPower = PlayerStats.resolve(UnityBuiltins.parseFloat(4.5f * (1f + 0.005f * power) * 1.2f * PlayerStats.adjust(weaponFactor)));
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_80e6f3750d91be30a495a4272ee0c57ca883dc13();
+            PlayerStats.shotPower = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseFloat(4.5f * (1f + 0.005f * power) * 1.2f * DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponFactor)));
         }
-        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.healthRatioKey()), r_Sep);
+        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.healthRatioKey()), r_Sep);
         // The stamina and max health values are int, so they go through the runtime Invoke with
         // boxed arguments instead of the float overload used on the other lines.
-        UnityRuntimeServices.Invoke(typeof(PlayerStats), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { StringHelper.Concat(characterData, DataKeys.staminaStatKey()), stamina }, typeof(MonoBehaviour));
-        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.shotsKey()), tr);
-        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.bonusKey()), add);
-        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.aimKey()), aim);
-        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.actionSpeedKey()), actShotT);
-        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.cameraKey()), cam);
-        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.critKey()), tan);
-        PlayerStats.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.blockChanceKey()), col);
-        UnityRuntimeServices.Invoke(typeof(PlayerStats), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { StringHelper.Concat(characterData, DataKeys.maxHealthStatKey()), maxHealth }, typeof(MonoBehaviour));
+        UnityRuntimeServices.Invoke(typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { StringHelper.Concat(characterData, DataKeys.staminaStatKey()), stamina }, typeof(MonoBehaviour));
+        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.shotsKey()), tr);
+        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.bonusKey()), add);
+        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.aimKey()), aim);
+        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.actionSpeedKey()), actShotT);
+        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.cameraKey()), cam);
+        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.critKey()), tan);
+        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.blockChanceKey()), col);
+        UnityRuntimeServices.Invoke(typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7), "DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { StringHelper.Concat(characterData, DataKeys.maxHealthStatKey()), maxHealth }, typeof(MonoBehaviour));
         // update runs after all stats are pushed, so the HUD refresh below reads the final values.
-        PlayerStats.update();
+        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         if (playerNum == 0)
         {
             HudManager.refreshHealth();

@@ -307,7 +307,7 @@ public class SearchBoxCollider : MonoBehaviour
         isFinished = true;
         searchProgress = 0;
         SetColor(transform.parent, new Color(0.588f, 0.588f, 0.588f));
-        if (markSearched) GameState.MarkSearched(boxKey);
+        if (markSearched) GameData.MarkSearched(boxKey);
         // The parameterless overload tears the box down. It disables this component, removes the
         // box from all GameState tracking and destroys either the parent (for items) or this
         // object.
@@ -357,7 +357,7 @@ public class SearchBoxCollider : MonoBehaviour
         // Only an exact boolean true in searchedObjects counts as searched, and only while force
         // equals false. When both hold, the box finishes silently and does not mark itself again,
         // since the key is already stored.
-        if (RuntimeServices.EqualityOperator(GameState.searchedObjects[(object)boxKey], (object)true) && RuntimeServices.EqualityOperator(force, (object)false))
+        if (RuntimeServices.EqualityOperator(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.searchedObjects[(object)boxKey], (object)true) && RuntimeServices.EqualityOperator(force, (object)false))
         {
             CompleteSearch(false, false);
         }

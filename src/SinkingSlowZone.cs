@@ -20,7 +20,7 @@ public class SinkingSlowZone : MonoBehaviour {
 
 	public void Update() {
 		if (!playerInside) return;
-		if (GameManager.gamePaused) return;
+		if (GameState.isPaused) return;
 		if (GameState.mode != 1) return;
 		if (GameState.subMode != 1) return;
 		PlayerStats stats = CachedReferences.instance.cached_player0Handler.GetPlayerStats();

@@ -457,7 +457,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                                     owner.DFEA26_ab10afd23b8133b7bfa0ce8e1fd9a628eb8ab0da[slot]
                                 ) > 0))
                                 {
-                                    owner.DFEA26_695a08d9f68124028a13db2523035e8f187ba8c3[slot] = owner.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0);
+                                    owner.DFEA26_695a08d9f68124028a13db2523035e8f187ba8c3[slot] = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0);
                                     owner.DFEA26_d45461490a43a7ec15523a52e7f7056fd5ad8ab4[slot] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(
                                         0
                                     );
@@ -471,7 +471,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                                 owner.DFEA26_d45461490a43a7ec15523a52e7f7056fd5ad8ab4[slot] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(
                                     0
                                 );
-                                owner.DFEA26_695a08d9f68124028a13db2523035e8f187ba8c3[slot] = owner.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0);
+                                owner.DFEA26_695a08d9f68124028a13db2523035e8f187ba8c3[slot] = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0);
                                 SmartFoxHandler.DFEA26_c4ae8ab5db8ed4cb85e7c44df54f65b3ca072f85 = 70;
                             }
                             if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(

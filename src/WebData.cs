@@ -191,7 +191,8 @@ public partial class WebData {
 			}
 			public static void StartGame()
 			{
-				((GameStarter) UnityEngine.GameObject.Find(StringTable.StartGameObjectName()).GetComponent(typeof(GameStarter))).StartGame();
+				DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 starter = (DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93) UnityEngine.GameObject.Find(StringTable.StartGameObjectName()).GetComponent(typeof(DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93));
+				starter.StartCoroutine(starter.StartGame());
 			}
 			/// <summary>
 			/// Uses the server, game port and policy port at the same serverIndex, so all three

@@ -66,6 +66,47 @@ namespace Tests
             }
         }
 
+        // GameStatus
+
+        [Fact]
+        public void GameStatusWritesATextOnlyForBonusesThatChangeSomething()
+        {
+            GameStatus.Misc_change_exp = 1.25f;
+            GameStatus.Misc_change_all_speed = 1f;
+            GameStatus.WalkerLootmod_Values_TEXT_1 = "old";
+            GameStatus.Misc_condition_change_perc_incoming = 0.8f;
+            GameStatus.UpdateMiscBonusTexts();
+            Assert.StartsWith("+", GameStatus.BonusStatus_Values);
+            Assert.EndsWith("% EXP Boost\n", GameStatus.BonusStatus_Values);
+            Assert.Equal("old", GameStatus.WalkerLootmod_Values_TEXT_1);
+            Assert.EndsWith("% Incoming Damage Reduction\n", GameStatus.TreesberrysLootmod_Values_TEXT);
+            Assert.Equal(string.Empty, GameStatus.LvlupTextTitlescr);
+        }
+
+        [Fact]
+        public void GameStatusPercentagesMeasureTheDistanceFromOne()
+        {
+            Assert.Equal(50f, GameStatus.ToPercent(1.5f));
+            Assert.Equal(-10f, GameStatus.ToPercent(0.9f), 3);
+            Assert.Equal(20f, GameStatus.ToPercent(0.8f, true), 3);
+            Assert.Equal(0f, GameStatus.ToPercent(0.8f, false));
+            Assert.Equal(GameStatus.Colour_status_red, GameStatus.StatusColour(0f));
+            Assert.Equal(GameStatus.Colour_status_green, GameStatus.StatusColour(0.5f));
+        }
+
+        // Layout
+
+        [Fact]
+        public void LayoutJoinsItsWordsInOrder()
+        {
+            Assert.Equal("Word", Layout.Test8Method("word"));
+            Assert.Equal("ab", Layout.Test12Method("a", "b"));
+            Assert.Equal("abc", Layout.Test18Method("a", "b", "c"));
+            Assert.Equal("abcd", Layout.Test6Method("a", "b", "c", "d"));
+            Assert.Equal("abcde", Layout.Test29Method("a", "b", "c", "d", "e"));
+            Assert.Equal("abcdef", Layout.Test22Method("a", "b", "c", "d", "e", "f"));
+        }
+
         // HazardCleave
 
         [Fact]
@@ -150,6 +191,25 @@ namespace Tests
             }
             Assert.Equal(Vector3.zero, player.Created("Out").GetComponent<Rigidbody>().velocity);
             Assert.Equal(new Vector3(1f, 2f, 3f), player.Created("In").GetComponent<Rigidbody>().velocity);
+        }
+
+        // LeafAnimationSystem
+
+        [Fact]
+        public void LeafAnimationSystemSwaysOnlyAtTheStoredQualityLevelWithOffScreenLeavesOn()
+        {
+            string[] scene = { "--step", "0.5", "--object", "Leaf", "--component", "LeafAnimationSystem" };
+            EnumStore.currentQualityLevel = QualitySettings.GetQualityLevel();
+            FlagsStore.offScreenLeaves = 2;
+            Player player = Run.Scene(Frames(2, scene));
+            Assert.NotEqual(Quaternion.identity, player.Created("Leaf").transform.rotation);
+            FlagsStore.offScreenLeaves = 1;
+            player = Run.Scene(Frames(2, scene));
+            Assert.Equal(Quaternion.identity, player.Created("Leaf").transform.rotation);
+            FlagsStore.offScreenLeaves = 2;
+            EnumStore.currentQualityLevel = QualitySettings.GetQualityLevel() + 1;
+            player = Run.Scene(Frames(2, scene));
+            Assert.Equal(Quaternion.identity, player.Created("Leaf").transform.rotation);
         }
 
         // Lighthouse
