@@ -11,7 +11,7 @@ public class DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBehaviour
     public float yHeightBonus;
     public GameObject barricadeObject;
     [NonSerialized]
-    public BarricadeSound barricadeSoundComp;
+    public DFEA26_5923915b68d1eea828489cf8e5bd2421a4de5f0c barricadeSoundComp;
     public int isBarricaded;
     private float barricadeHealth;
     private int playerInside;
@@ -48,7 +48,7 @@ public class DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBehaviour
             // The component is not serialized, so it is looked up again on first use after load.
             if (!barricadeSoundComp)
             {
-                barricadeSoundComp = barricadeObject.GetComponent<BarricadeSound>();
+                barricadeSoundComp = barricadeObject.GetComponent<DFEA26_5923915b68d1eea828489cf8e5bd2421a4de5f0c>();
             }
             // The stored value is decoded before comparing, so only a decoded 1 counts as
             // barricaded.
@@ -95,7 +95,7 @@ public class DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBehaviour
         isBarricaded = (int)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DiceRoller.Rand(100, 0x3e8));
         barricadeHealth = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d((float)0);
         RefreshBarricade();
-        ExitRegistry.Register(this);
+        DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_6faf57eae416ad1158b89a24e41b3e6313fc1c96(this);
     }
 
     public virtual void Update()
@@ -113,7 +113,7 @@ public class DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBehaviour
         {
             if (!barricadeSoundComp)
             {
-                barricadeSoundComp = barricadeObject.GetComponent<BarricadeSound>();
+                barricadeSoundComp = barricadeObject.GetComponent<DFEA26_5923915b68d1eea828489cf8e5bd2421a4de5f0c>();
             }
             if ((bool)barricadeSoundComp)
             {
@@ -166,6 +166,6 @@ public class DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBehaviour
 
     public virtual void OnDestroy()
     {
-        ExitRegistry.Unregister(this);
+        DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_2f26cb79a216186a07129bee3d4498ede54b43fc(this);
     }
 }

@@ -1,5 +1,5 @@
 [System.Serializable]
-public class DFEA26_5923915b68d1eea828489cf8e5bd2421a4de5f0c : UnityEngine.MonoBehaviour
+public partial class DFEA26_5923915b68d1eea828489cf8e5bd2421a4de5f0c : UnityEngine.MonoBehaviour
 {
 	public UnityEngine.AudioClip sound_barricadeBuild;
 	public UnityEngine.AudioClip sound_barricadeFinish;

@@ -51,27 +51,27 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEngi
             // Both limits start at -90. The type checks below then overwrite them, so they must
             // stay after this reset. For example, a name matching the check at 59 ends with -80
             // and -90.
-            DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_8b4d26af48a0fb7003a9dc23f4d1b8808fd6e3f5(-90);
-            DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_acc76ba9ef9503da4953956e211d5b7a2946e1a6(-90);
+            DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().SetTorsoYaw(-90);
+            DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().SetTorsoRoll(-90);
         }
 
         // IndexOf(..., 0) > -1 is a substring test on the name, so any longer name that contains a
         // key also matches.
         if (((DFEA26_1b66cf7e578faa7789ae2d013303a7717733b9da.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_dd2406249453d703a963afd776c816b517afea1ef(), 0) > -1) || (DFEA26_1b66cf7e578faa7789ae2d013303a7717733b9da.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_41ed0bb0780859b4a5d4425bb421c16233b97e09f(), 0) > -1)))
             if (((bool)((UnityEngine.Object)DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863())))
-                DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_acc76ba9ef9503da4953956e211d5b7a2946e1a6(-80);
+                DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().SetTorsoRoll(-80);
 
 
 
         // This runs after the -80 above, so a name matching both keys ends at -103.
         if ((DFEA26_1b66cf7e578faa7789ae2d013303a7717733b9da.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d0719ffcb35b1ab6f18a1fcb22af7debc36cb3c1f(), 0) > -1 && ((bool)((UnityEngine.Object)DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863()))))
-            DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_acc76ba9ef9503da4953956e211d5b7a2946e1a6(-103);
+            DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().SetTorsoRoll(-103);
 
 
         // This applies only when none of the five keys occur in the name. The key from 49 is among
         // them, so those names keep -90 here.
         if ((DFEA26_1b66cf7e578faa7789ae2d013303a7717733b9da.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_04fa90577a3eda62e3a6001cf1b0bbd004d84173f(), 0) == -1 && DFEA26_1b66cf7e578faa7789ae2d013303a7717733b9da.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9e198b37f21ad82681a8a6ecfce0b12e9fdca0f9f(), 0) == -1 && DFEA26_1b66cf7e578faa7789ae2d013303a7717733b9da.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1f72d69b403b54329bf4b6b6e54e1a726318aa50f(), 0) == -1 && DFEA26_1b66cf7e578faa7789ae2d013303a7717733b9da.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a17b41ea74c2aac75324c7b95ee65bb305b5da55f(), 0) == -1 && DFEA26_1b66cf7e578faa7789ae2d013303a7717733b9da.IndexOf(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_41ed0bb0780859b4a5d4425bb421c16233b97e09f(), 0) == -1 && (bool)(UnityEngine.Object)DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863()))
-            DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().DFEA26_8b4d26af48a0fb7003a9dc23f4d1b8808fd6e3f5(-80);
+            DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().SetTorsoYaw(-80);
 
         // The animator flags are written only while the animator exists and is active and enabled.
         if ((((UnityEngine.Object)DFEA26_a2370bf5760428532a55adfc9332ae9ba9b01e27 != (UnityEngine.Object)null) && ((UnityEngine.Behaviour)DFEA26_a2370bf5760428532a55adfc9332ae9ba9b01e27).isActiveAndEnabled))
@@ -82,16 +82,16 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEngi
 
         // Comparing the current clip means holding fire does not restart a sound that is already
         // playing.
-        if ((DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw) != 0 && (UnityEngine.Object)gNozzAudioSource.clip != (UnityEngine.Object)globalManifest.DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_71b89d164fdc6124345616dceb79e1133178528af())))
+        if ((DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw) != 0 && (UnityEngine.Object)gNozzAudioSource.clip != (UnityEngine.Object)globalManifest.GetAudioClip(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_71b89d164fdc6124345616dceb79e1133178528af())))
         {
             gNozzAudioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Dynamic;
             gNozzAudioSource.loop = true;
             gNozzAudioSource.pitch = 1f;
-            gNozzAudioSource.clip = globalManifest.DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_71b89d164fdc6124345616dceb79e1133178528af());
+            gNozzAudioSource.clip = globalManifest.GetAudioClip(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_71b89d164fdc6124345616dceb79e1133178528af());
             // A weapon-specific clip attribute replaces the default one set just above.
             if (wUniqueAttributes.ContainsKey(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e232673fc264efa95985d5a6773f493c69221566f()))
             {
-                gNozzAudioSource.clip = globalManifest.DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f(wUniqueAttributes[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e232673fc264efa95985d5a6773f493c69221566f()]);
+                gNozzAudioSource.clip = globalManifest.GetAudioClip(wUniqueAttributes[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e232673fc264efa95985d5a6773f493c69221566f()]);
             }
 
             // Stop before Play makes the new clip and volume take effect from the start.
@@ -100,12 +100,12 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEngi
             gNozzAudioSource.Play();
         }
 
-        if ((DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFlamethrower) != 0 && (UnityEngine.Object)gNozzAudioSource.clip != (UnityEngine.Object)globalManifest.DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_afce1522308dbf687887f44fd3292fec50be2945f())))
+        if ((DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wFlamethrower) != 0 && (UnityEngine.Object)gNozzAudioSource.clip != (UnityEngine.Object)globalManifest.GetAudioClip(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_afce1522308dbf687887f44fd3292fec50be2945f())))
         {
             gNozzAudioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Dynamic;
             gNozzAudioSource.loop = true;
             gNozzAudioSource.pitch = 1f;
-            gNozzAudioSource.clip = globalManifest.DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_afce1522308dbf687887f44fd3292fec50be2945f());
+            gNozzAudioSource.clip = globalManifest.GetAudioClip(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_afce1522308dbf687887f44fd3292fec50be2945f());
             gNozzAudioSource.Stop();
             gNozzAudioSource.volume = self.DFEA26_494f2d948c6231f402fcdf4301afc2f76679f552(1.5f);
             gNozzAudioSource.Play();

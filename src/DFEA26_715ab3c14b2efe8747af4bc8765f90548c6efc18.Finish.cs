@@ -7,10 +7,11 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 	// Charges weapon use to a slot: melee hitboxes, the area and chain attacks and this class's own
 	// hit routines call it with the slot in use (DFEA26_07140e1c…) once per hit or swing, some with a
 	// count (capped at five by the caller). The uses are kept per slot in the slot table that is
-	// otherwise unused (DFEA26_418b78c4…); like the other slot tables it is indexed by the slot number.
-	public virtual void DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(int amount, int slot)
+	// otherwise unused (DFEA26_418b78c4…); like the other slot tables it is indexed by the slot number
+	// (one caller keeps the slot as a float; it holds a whole number).
+	public virtual void DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(int amount, float slot)
 	{
-		DFEA26_418b78c48c6e375d3890363ed10dd5594dd6dd46[slot] += amount;
+		DFEA26_418b78c48c6e375d3890363ed10dd5594dd6dd46[(int)slot] += amount;
 	}
 
 	// When the player dies, the body classes hand this and the player's other control components the

@@ -32,7 +32,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
 		// The yaw arrives as a float in degrees and is handed to both components as an integer.
 		// Fractional degrees do not reach them.
-		player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityScript.Lang.UnityBuiltins.parseInt(angle));
+		player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().DFEA26_c9f3e12ecebdcc7212943b292ebb9e2df7a7d421(UnityScript.Lang.UnityBuiltins.parseInt(angle));
 		DFEA26_0803ef1708acec556b6f58cbcd3ed4262cc79ede = ((Int32)(DFEA26_1852285a05051e29f072255f4dbc7a8b2730e543 - DFEA26_62855cbeaf16270c12e758ee15343c78c2e7c63b));
 		player.GetComponent<animationControl>().Turn(UnityScript.Lang.UnityBuiltins.parseInt(angle));
 		DFEA26_2a147824a360c100a4408f492c1250d61793a0dd = ((Int32)(DFEA26_73d24c6d9a41ad38a8b6fae964822641c6836731 + DFEA26_fa1bcc0b19f6661a969fe28f27aa24b551d9adc2));

@@ -94,7 +94,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
                 // Non-additive materials get the shader returned by the manifest for this material
                 // before their alpha is animated; additive ones keep their shader.
                 visibleRenderers[i].material.shader =
-                    GlobalPlayerManifest.DFEA26_530a3aca7fb9dc0c2712914b513038977c754e76(visibleRenderers[i].material);
+                    GlobalPlayerManifest.getMaterialShader(visibleRenderers[i].material);
                 DFEA26_6905a990752ee8709f9250fefe6c0c9719b908cb = -5.5f;
             }
         }
@@ -117,7 +117,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
                 if (visibleRenderers[i].material.shader != shaderAdd)
                 {
                     visibleRenderers[i].material.shader =
-                        GlobalPlayerManifest.DFEA26_530a3aca7fb9dc0c2712914b513038977c754e76(visibleRenderers[i].material);
+                        GlobalPlayerManifest.getMaterialShader(visibleRenderers[i].material);
                     DFEA26_45df61236a19d5a234ca1a8ce7892643604ea608 = 79;
                 }
                 else
@@ -152,7 +152,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
                 if (visibleRenderers[i].material.shader != shaderAdd)
                 {
                     visibleRenderers[i].material.shader =
-                        GlobalPlayerManifest.DFEA26_530a3aca7fb9dc0c2712914b513038977c754e76(visibleRenderers[i].material);
+                        GlobalPlayerManifest.getMaterialShader(visibleRenderers[i].material);
                     DFEA26_5dee4363b760484e5b0bdae03ab9cc629a6ce629 = -26;
 
                     float alpha = 0;
@@ -191,7 +191,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
                     if (visibleRenderers[i].material.shader != shaderAdd)
                     {
                         visibleRenderers[i].material.shader =
-                            GlobalPlayerManifest.DFEA26_530a3aca7fb9dc0c2712914b513038977c754e76(visibleRenderers[i].material);
+                            GlobalPlayerManifest.getMaterialShader(visibleRenderers[i].material);
                         DFEA26_555f6ea488b40845659469304db7123d3adf84da = DFEA26_6da09b5ccf056975c8dce5f8e108f171c247d2e4 - DFEA26_5dee4363b760484e5b0bdae03ab9cc629a6ce629;
 
                         float alpha = 0.6f;

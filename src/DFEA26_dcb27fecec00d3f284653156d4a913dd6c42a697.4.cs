@@ -96,7 +96,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
         // A fadeAlpha below 1 takes its shader from the manifest for the chosen material.
         if (!(fadeAlpha >= 1f))
         {
-            shader = GlobalPlayerManifest.DFEA26_530a3aca7fb9dc0c2712914b513038977c754e76(material);
+            shader = GlobalPlayerManifest.getMaterialShader(material);
             alpha = fadeAlpha;
         }
         else

@@ -87,7 +87,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
         // angle is turned into a whole number before it reaches either component, so fractional
         // degrees are dropped. A marker heading of 87.9 is passed on as 87, assuming parseInt
         // truncates.
-        player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d((int)UnityBuiltins.parseInt(angle));
+        player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().DFEA26_c9f3e12ecebdcc7212943b292ebb9e2df7a7d421((int)UnityBuiltins.parseInt(angle));
         DFEA26_96e78d772b97a3724e7bf9642008bc532b5a1465 = (int)(43.5f + DFEA26_a4c438f431d4d3e90258fc2406ac748ed2374714);
         // Both components receive the same whole-number heading, so their headings agree after a
         // respawn.

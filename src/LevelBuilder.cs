@@ -25,7 +25,7 @@ public partial class LevelBuilder : MonoBehaviour
 		player.transform.position = position;
 		DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
 		// The angle is truncated to a whole number before being handed on.
-		player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
+		player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().DFEA26_c9f3e12ecebdcc7212943b292ebb9e2df7a7d421(UnityBuiltins.parseInt(angle));
 		player.GetComponent<animationControl>().Turn(UnityBuiltins.parseInt(angle));
 		Rigidbody body = player.GetComponent<Rigidbody>();
 		// The rigidbody position is synced to the transform so physics does not pull the player

@@ -83,7 +83,7 @@ public partial class PlayerStatus : MonoBehaviour {
 
 		playerController = gameObject.GetComponent<PlayerController>();
 		playerAnimation = gameObject.GetComponent<PlayerAnimation>();
-		playerWeapon = gameObject.GetComponent<PlayerWeapon>();
+		playerWeapon = gameObject.GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
 		playerHealth = gameObject.GetComponent<PlayerHealth>();
 		playerNetwork = gameObject.GetComponent<PlayerNetwork>();
 		playerInput = gameObject.GetComponent<PlayerInput>();

@@ -11,7 +11,7 @@ public class UIGameplay : MonoBehaviour
 	public Image weaponImage;
 	public Text weaponAmmoCountText;
 	[NonSerialized]
-	public PlayerWeapon playerWeaponScriptUI;
+	public DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 playerWeaponScriptUI;
 	[NonSerialized]
 	public Texture2D weaponImage0;
 	[NonSerialized]
@@ -58,7 +58,7 @@ public class UIGameplay : MonoBehaviour
 		{
 			if (CachedReferences.instance.cached_player0)
 			{
-				playerWeaponScriptUI = (PlayerWeapon)CachedReferences.instance.cached_player0.GetComponent(typeof(PlayerWeapon));
+				playerWeaponScriptUI = (DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18)CachedReferences.instance.cached_player0.GetComponent(typeof(DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18));
 			}
 		}
 		else
@@ -83,13 +83,13 @@ public class UIGameplay : MonoBehaviour
 			if ((bool)playerWeaponScriptUI)
 			{
 				// Slot values outside 0–3 leave the current sprite unchanged.
-				switch (playerWeaponScriptUI.currentWeaponSlot)
+				switch (playerWeaponScriptUI.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9)
 				{
 				case 0:
 				{
 					// A new sprite is built from the slot's texture every frame, over the whole
 					// texture with its pivot at the corner.
-					object sprite0 = UnityRuntimeServices.Invoke(typeof(SpriteBuilder), "Create", new object[3] { weaponImage0, new Rect(0f, 0f, weaponImage0.width, weaponImage0.height), Vector2.zero }, typeof(MonoBehaviour));
+					object sprite0 = UnityRuntimeServices.Invoke(typeof(Sprite), "Create", new object[3] { weaponImage0, new Rect(0f, 0f, weaponImage0.width, weaponImage0.height), Vector2.zero }, typeof(MonoBehaviour));
 					if (!(sprite0 is Sprite))
 					{
 						sprite0 = RuntimeServices.Coerce(sprite0, typeof(Sprite));
@@ -99,7 +99,7 @@ public class UIGameplay : MonoBehaviour
 				}
 				case 1:
 				{
-					object sprite1 = UnityRuntimeServices.Invoke(typeof(SpriteBuilder), "Create", new object[3] { weaponImage1, new Rect(0f, 0f, weaponImage1.width, weaponImage1.height), Vector2.zero }, typeof(MonoBehaviour));
+					object sprite1 = UnityRuntimeServices.Invoke(typeof(Sprite), "Create", new object[3] { weaponImage1, new Rect(0f, 0f, weaponImage1.width, weaponImage1.height), Vector2.zero }, typeof(MonoBehaviour));
 					if (!(sprite1 is Sprite))
 					{
 						sprite1 = RuntimeServices.Coerce(sprite1, typeof(Sprite));
@@ -109,7 +109,7 @@ public class UIGameplay : MonoBehaviour
 				}
 				case 2:
 				{
-					object sprite2 = UnityRuntimeServices.Invoke(typeof(SpriteBuilder), "Create", new object[3] { weaponImage2, new Rect(0f, 0f, weaponImage2.width, weaponImage2.height), Vector2.zero }, typeof(MonoBehaviour));
+					object sprite2 = UnityRuntimeServices.Invoke(typeof(Sprite), "Create", new object[3] { weaponImage2, new Rect(0f, 0f, weaponImage2.width, weaponImage2.height), Vector2.zero }, typeof(MonoBehaviour));
 					if (!(sprite2 is Sprite))
 					{
 						sprite2 = RuntimeServices.Coerce(sprite2, typeof(Sprite));
@@ -119,7 +119,7 @@ public class UIGameplay : MonoBehaviour
 				}
 				case 3:
 				{
-					object sprite3 = UnityRuntimeServices.Invoke(typeof(SpriteBuilder), "Create", new object[3] { weaponImage3, new Rect(0f, 0f, weaponImage3.width, weaponImage3.height), Vector2.zero }, typeof(MonoBehaviour));
+					object sprite3 = UnityRuntimeServices.Invoke(typeof(Sprite), "Create", new object[3] { weaponImage3, new Rect(0f, 0f, weaponImage3.width, weaponImage3.height), Vector2.zero }, typeof(MonoBehaviour));
 					if (!(sprite3 is Sprite))
 					{
 						sprite3 = RuntimeServices.Coerce(sprite3, typeof(Sprite));
@@ -132,14 +132,14 @@ public class UIGameplay : MonoBehaviour
 				// entries; entry 0 is never listed.
 				for (int i = 1; i <= 3; i++)
 				{
-					if (playerWeaponScriptUI.weaponNames[i].Length > 0)
+					if (playerWeaponScriptUI.DFEA26_0f305969e6cfa82274b29a37273cd04995d72247[i].Length > 0)
 					{
 						weaponNameTexts[i - 1].gameObject.SetActive(true);
-						weaponNameTexts[i - 1].text = StringHelper.Concat(i.ToString(), StringTable.WeaponNameSeparator(), playerWeaponScriptUI.weaponNames[i]);
+						weaponNameTexts[i - 1].text = StringHelper.Concat(i.ToString(), StringTable.WeaponNameSeparator(), playerWeaponScriptUI.DFEA26_0f305969e6cfa82274b29a37273cd04995d72247[i]);
 						weaponNameTexts[i - 1].color = Assembly_UnityScript.HUDManager.instance.Colour_white100;
 						// Unselected slots keep white; only the selected one turns red, or takes
 						// the crosshair colour when the settings toggle is on.
-						if (i != playerWeaponScriptUI.currentWeaponSlot)
+						if (i != playerWeaponScriptUI.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9)
 						{
 							continue;
 						}
