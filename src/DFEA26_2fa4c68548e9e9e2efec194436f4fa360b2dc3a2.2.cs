@@ -1,18 +1,18 @@
 public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : UnityEngine.MonoBehaviour
 {
-    public static DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a DFEA26_470c1b63ae9f3fc590b4cef3bd4a3d0729e50a14(object poolName)
+    public static DroppedPiece DFEA26_470c1b63ae9f3fc590b4cef3bd4a3d0729e50a14(object poolName)
     {
         return TakeFromPool(poolName);
     }
 
-    private static DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a TakeFromPool(object poolName)
+    private static DroppedPiece TakeFromPool(object poolName)
     {
         object key = poolName;
         // The name may arrive as any boxed value and is converted to a string before lookup.
         if (!(key is string))
             key = Boo.Lang.Runtime.RuntimeServices.Coerce(key, typeof(string));
         UnityEngine.GameObject[] objects = DFEA26_e68b449d4b3d02a79425d7ec116f0ff010d18400[(string)key];
-        DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a[] pooled = DFEA26_1e007a619938a52ad50daae705298db859b08a80[(string)key];
+        DroppedPiece[] pooled = DFEA26_1e007a619938a52ad50daae705298db859b08a80[(string)key];
         // Scans a fixed twenty slots, so both arrays must hold at least twenty entries. The first
         // inactive slot wins.
         for (int index = 0; index < 20; index++)

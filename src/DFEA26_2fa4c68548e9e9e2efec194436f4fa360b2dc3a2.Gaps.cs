@@ -64,7 +64,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
 	[NonSerialized]
 	public static float DFEA26_1ca313900a7f3c5a1f57f1badd391d38ff7d7c91;
 	[NonSerialized]
-	public static Dictionary<string, DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a[]> DFEA26_1e007a619938a52ad50daae705298db859b08a80 = new Dictionary<string, DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a[]>();
+	public static Dictionary<string, DroppedPiece[]> DFEA26_1e007a619938a52ad50daae705298db859b08a80 = new Dictionary<string, DroppedPiece[]>();
 	[NonSerialized]
 	public static Hashtable DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2 = new Hashtable();
 	[NonSerialized]
@@ -156,7 +156,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
 	[NonSerialized]
 	public static int DFEA26_cdbdea74b885b58a255abd912d436cbfff0c6b42;
 	[NonSerialized]
-	public static float DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae;
+	public static string DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae = string.Empty;
 	[NonSerialized]
 	public static int DFEA26_d3d174b63e836aaacd08061b25f3cba90b69a0bd;
 	[NonSerialized]
@@ -176,7 +176,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
 	[NonSerialized]
 	public static int[] DFEA26_f2cad9ba3067d0660c2f72d1c24c5ed3090f7dd9;
 	[NonSerialized]
-	public static float DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3;
+	public static string DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3 = string.Empty;
 	[NonSerialized]
 	public static float DFEA26_f6f0cd28b5a9e3d7f20f1ea150f2b462b3ac5a48;
 	[NonSerialized]

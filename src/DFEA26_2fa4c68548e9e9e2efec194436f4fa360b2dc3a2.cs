@@ -238,17 +238,17 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
         GameObject[] legs = new GameObject[20];
         GameObject[] torsos = new GameObject[20];
         GameObject[] heads = new GameObject[20];
-        DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a[] armParts = new DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a[20];
-        DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a[] legParts = new DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a[20];
-        DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a[] torsoParts = new DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a[20];
-        DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a[] headParts = new DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a[20];
+        DroppedPiece[] armParts = new DroppedPiece[20];
+        DroppedPiece[] legParts = new DroppedPiece[20];
+        DroppedPiece[] torsoParts = new DroppedPiece[20];
+        DroppedPiece[] headParts = new DroppedPiece[20];
         for (index = 0; index < 20; index++)
         {
             // Arm, leg, torso and head are built in the same iteration, so slot i of every part
             // array refers to one set of copies.
             arms[index] = ((GameObject)(Object.Instantiate(((Object)(DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.goreArm)))));
             DFEA26_9fd058469375cae5b92580ede01d1d916afa2cb9 = ((int)first);
-            armParts[index] = ((DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a)(arms[index].GetComponent(typeof(DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a))));
+            armParts[index] = ((DroppedPiece)(arms[index].GetComponent(typeof(DroppedPiece))));
             DFEA26_a6cee3648edbfe8c0f1d8171236b81e97b462695 = 85;
             // SetActive here is called on the part component, not on the GameObject.
             armParts[index].SetActive(false);
@@ -259,7 +259,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
             DFEA26_77839cea81b3789eeb886be2fd57e8af0f9f5680 = 78.5f;
             legs[index] = ((GameObject)(Object.Instantiate(((Object)(DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.goreLeg)))));
             DFEA26_77839cea81b3789eeb886be2fd57e8af0f9f5680 = 103f;
-            legParts[index] = ((DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a)(legs[index].GetComponent(typeof(DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a))));
+            legParts[index] = ((DroppedPiece)(legs[index].GetComponent(typeof(DroppedPiece))));
             DFEA26_b85119b58ed781c137080680962a6b23f1903879 = ((int)(DFEA26_d3d174b63e836aaacd08061b25f3cba90b69a0bd + DFEA26_a6cee3648edbfe8c0f1d8171236b81e97b462695));
             legParts[index].SetActive(false);
             DFEA26_2491d765744a60a734b2ac6ccdcb213a1a46371f = 25.25f;
@@ -267,7 +267,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
             DFEA26_333a5e79044efe4d8c998624a3cb9c7eceb7a14d = ((int)second);
             torsos[index] = ((GameObject)(Object.Instantiate(((Object)(DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.goreTorso)))));
             DFEA26_cdbdea74b885b58a255abd912d436cbfff0c6b42 = ((int)third);
-            torsoParts[index] = ((DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a)(torsos[index].GetComponent(typeof(DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a))));
+            torsoParts[index] = ((DroppedPiece)(torsos[index].GetComponent(typeof(DroppedPiece))));
             DFEA26_864ced6a777c1a21d144f12f8074efdf5ac0fbcb = ((float)(64));
             torsoParts[index].SetActive(false);
             DFEA26_76184d90824e5c6f658851feabab26b341588309 = ((int)(DFEA26_d5936516a68c5a34d83af0c7bff44473cd805c95 + DFEA26_d5936516a68c5a34d83af0c7bff44473cd805c95));
@@ -275,7 +275,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
             DFEA26_dd7108481bd5e07a8e45509eb319cdfa7086dc52 = 6;
             heads[index] = ((GameObject)(Object.Instantiate(((Object)(DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.goreHead)))));
             DFEA26_6f32953dda9570c7fc273ddc10c72d5e066307dc = 53 - DFEA26_fc977f416d182af65ca9bd26c523af944d56e465;
-            headParts[index] = ((DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a)(heads[index].GetComponent(typeof(DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a))));
+            headParts[index] = ((DroppedPiece)(heads[index].GetComponent(typeof(DroppedPiece))));
             DFEA26_aec4e23defcb4f55276aef27865141f87c10c246 = 53f;
             headParts[index].SetActive(false);
             DFEA26_b85119b58ed781c137080680962a6b23f1903879 = ((int)(DFEA26_671ffead578c5c7b5c4a10129e92c672f43632a8 - DFEA26_862614aa175ccaa02725ab6cee533a7025bee228));

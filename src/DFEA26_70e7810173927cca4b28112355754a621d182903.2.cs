@@ -69,10 +69,10 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
             internal object alz;
             internal int ama;
             internal int amb;
-            internal DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a amc;
+            internal DroppedPiece amc;
             internal int amd;
             internal string ame;
-            internal DFEA26_54f012cbdc006e7e4a4699bdc9b43d3d438c861a amf;
+            internal DroppedPiece amf;
             internal Rigidbody amg;
             internal int amh;
             internal GameObject ami;
@@ -677,7 +677,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
                                         amf = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_470c1b63ae9f3fc590b4cef3bd4a3d0729e50a14(ame);
                                         if (amf != null)
                                         {
-                                            amf.DFEA26_b369aaf21cb881733e34e1eea441c0d3abe93b70(aoy.GS);
+                                            amf.Launch(aoy.GS);
                                         }
                                         if (amf != null)
                                         {

@@ -13,9 +13,8 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903
 	// (aop), power (aoq: damage numbers and stats only when set), the flag kept as D_9aaca9fe (aor),
 	// element (aos), element duration and amount (aot, aou), unique attributes (aov), the screen
 	// point of the damage number (aow) and the extra value (aox, -99 or lower for none). The
-	// ninth argument has no field in the routine and is not used. The penetrating ray of DFEA26_715ab3c1… (.8) leaves
-	// out the last two: no screen point, and the extra value unset (-99).
-	public void DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float damage, Vector3 force, float playerNum, int hitKind, bool special, int count, float power, bool kept, bool unused, string element, float elementDuration, float elementAmount, Dictionary<string, string> attributes, Vector3 screenPoint = default(Vector3), float extra = -99f)
+	// ninth argument has no field in the routine and is not used.
+	public void DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float damage, Vector3 force, float playerNum, int hitKind, bool special, int count, float power, bool kept, bool unused, string element, float elementDuration, float elementAmount, Dictionary<string, string> attributes, Vector3 screenPoint, float extra)
 	{
 		StartCoroutine_Auto(new et(damage, force, (int)playerNum, hitKind, special, count, power, kept, element, elementDuration, elementAmount, attributes, screenPoint, extra, this).GetEnumerator());
 	}

@@ -5,7 +5,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
     private void FireProjectile(object projectileDamage, object projectileMoveDirection, object projectileSpeed, object projectileForce, object projectileGiveXP, object projectileCrit, object projectileRange, object projectilePosition, object projectileUniqueParams, object projectileLayerType, object projectileWeaponRef, object projectileMemberID, object newtUniqueAttributes, object newProjectileType)
     {
         float firstOffset = 39.25f; float secondOffset = 39.75f; float thirdOffset = -92.25f;
-        DFEA26_8469f8320e1d89ae499027b322b3bb530fb2ad21 projectileScript = null;
+        RangedWeaponProjectile projectileScript = null;
         GameObject projectileObject = null;
         // These bits are inverted on the next line, so the ray tests every layer except the ones
         // set here.
@@ -126,7 +126,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
         }
         // The pooled object must carry this component, because the setup call below goes through
         // it.
-        projectileScript = (DFEA26_8469f8320e1d89ae499027b322b3bb530fb2ad21)projectileObject.GetComponent(typeof(DFEA26_8469f8320e1d89ae499027b322b3bb530fb2ad21));
+        projectileScript = (RangedWeaponProjectile)projectileObject.GetComponent(typeof(RangedWeaponProjectile));
         // Truncation toward zero turns -92.25 into -92.
         DFEA26_476a0742b60da664a0ca42623bcbf4aca6d33df8 = (int)thirdOffset;
         // The projectile is parented to this object, so it follows this transform until something
@@ -143,7 +143,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
         // Integer and float arguments are unboxed with Boo's runtime helpers. A boxed value of an
         // unrelated type fails here, after the pooled object has already been taken and parented.
         // The two Vector3 casts have the same requirement.
-        projectileScript.DFEA26_af5c3337528b55a00ba89835ebd1379cea041540(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(projectileDamage), (Vector3)projectileMoveDirection, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(projectileSpeed), (Vector3)projectileForce, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(projectileGiveXP), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(projectileCrit), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(projectileRange), originPoint, projectileUniqueParams, (string)layerTypeValue, (DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18)weaponRefValue, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(projectileMemberID), newtUniqueAttributes, (object)checkDistance, (object)DFEA26_3e3f36429ce382897dde85aa27aee7844f8864e9, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_4bb91ba4f7e4fb67c803e2bc5db8117e8fcb4a90));
+        projectileScript.SetupProjectile(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(projectileDamage), (Vector3)projectileMoveDirection, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(projectileSpeed), (Vector3)projectileForce, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(projectileGiveXP), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(projectileCrit), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(projectileRange), originPoint, projectileUniqueParams, (string)layerTypeValue, (DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18)weaponRefValue, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(projectileMemberID), newtUniqueAttributes, (object)checkDistance, (object)DFEA26_3e3f36429ce382897dde85aa27aee7844f8864e9, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_4bb91ba4f7e4fb67c803e2bc5db8117e8fcb4a90));
         DFEA26_8c401e486c4de2b5e48d741a86bb5b9cef07058b = DFEA26_9a1328403999080c457e429ab0739d61faab20a0 - DFEA26_d3be34e2d17942ed1e9a3da33e9f3f9fd1f551b4;
     }
     /// <summary>

@@ -1,5 +1,5 @@
 // Multiplayer state shared by the player slots: how many times each slot was reset.
-public static partial class MultiplayerState
+public partial class MultiplayerState
 {
     public static int[] slotResetCount = new int[20];
 }

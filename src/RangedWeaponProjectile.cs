@@ -46,7 +46,7 @@ public class RangedWeaponProjectile : MonoBehaviour
 
     private int ownerPlayerNum;
 
-    private CannonPartOccupied weaponRef;
+    private DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 weaponRef;
 
     private int spawnOccupantId = -1;
 
@@ -214,7 +214,7 @@ public class RangedWeaponProjectile : MonoBehaviour
             {
                 // If the weapon changed occupant since launch, the collider is disabled so the new
                 // occupant is not credited with these hits.
-                if (spawnOccupantId != weaponRef.occupantId)
+                if (spawnOccupantId != weaponRef.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9)
                 {
                     projectileCollider.enabled = false;
                 }
@@ -273,7 +273,7 @@ public class RangedWeaponProjectile : MonoBehaviour
     /// instances may still carry the previous shot's values. uniqueParams must be a string
     /// dictionary, and weaponRef must not be null.
     /// </summary>
-    public void SetupProjectile(int newProjectilePlayerNum, Vector3 newProjectileDirection, float newProjectileDamageMultiplier, Vector3 newProjectileKnockback, int newProjectileGiveXP, int newProjectileCrit, float newProjectileRange, Vector3 newProjectilePosition, object newProjectileUniqueParams, string newProjectileLayerType, CannonPartOccupied newProjectileWeaponRef, int newProjectileMemberID, object newtUniqueAttributes, object newProjectileRaycastDistance, object newProjectileDexSpeed, float newProjectileStaggerPower)
+    public void SetupProjectile(int newProjectilePlayerNum, Vector3 newProjectileDirection, float newProjectileDamageMultiplier, Vector3 newProjectileKnockback, int newProjectileGiveXP, int newProjectileCrit, float newProjectileRange, Vector3 newProjectilePosition, object newProjectileUniqueParams, string newProjectileLayerType, DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 newProjectileWeaponRef, int newProjectileMemberID, object newtUniqueAttributes, object newProjectileRaycastDistance, object newProjectileDexSpeed, float newProjectileStaggerPower)
     {
         projectileCollider = this.gameObject.GetComponent<Collider>();
         projectileCollider.enabled = false;
@@ -281,7 +281,7 @@ public class RangedWeaponProjectile : MonoBehaviour
         projectMemberIDRef = newProjectileMemberID;
         knockbackForce = newProjectileKnockback;
         weaponRef = newProjectileWeaponRef;
-        spawnOccupantId = weaponRef.occupantId;
+        spawnOccupantId = weaponRef.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9;
         hitCount = 0;
         projectileMoveDirection = newProjectileDirection;
         this.transform.position = newProjectilePosition;
@@ -483,7 +483,7 @@ public class RangedWeaponProjectile : MonoBehaviour
             // Hit statistics and weapon hit counts are recorded only when the owner is player 0.
             if (ownerPlayerNum == 0)
             {
-                weaponRef.RegisterHits(1, weaponRef.occupantId);
+                weaponRef.DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, weaponRef.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
                 HitStats.RecordMobHit(mobInfo.mobId);
             }
 
@@ -561,7 +561,7 @@ public class RangedWeaponProjectile : MonoBehaviour
                 }
                 HitStats.RecordPlayerHit(targetShip.playerNum);
 
-                weaponRef.RegisterHits(1, weaponRef.occupantId);
+                weaponRef.DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, weaponRef.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
             }
         }
     }

@@ -66,6 +66,20 @@ namespace Tests
             }
         }
 
+        // GlobalExteriorManifest
+
+        [Fact]
+        public void GlobalExteriorManifestMapsEachSeasonalEventToItsBox()
+        {
+            Player player = Run.Scene("--frames", "1",
+                "--object", "Box",
+                "--object", "Manifest", "--component", "GlobalExteriorManifest", "--set", "christmas22_seasonalBox=@Box");
+            var manifest = player.Created("Manifest").GetComponent<GlobalExteriorManifest>();
+            Assert.Same(player.Created("Box"), manifest.event_seasonalBoxMap[SeasonalEventKeys.Christmas22()]);
+            Assert.True(manifest.event_seasonalBoxMap.ContainsKey(SeasonalEventKeys.Easter23()));
+            Assert.Null(manifest.event_seasonalBoxMap[SeasonalEventKeys.Easter23()]);
+        }
+
         // GameStatus
 
         [Fact]
@@ -169,6 +183,24 @@ namespace Tests
             hsv.Set(new Color(0.4f, 0.4f, 0.4f, 1f));
             Assert.Equal(0f, HsvColor.s);
             Assert.Equal(0.4f, hsv.ToColor().g, 3);
+        }
+
+        // CoroutineWithData (Logo.cs)
+
+        [Fact]
+        public void CoroutineWithDataKeepsTheLastValueItsRoutineYielded()
+        {
+            Player player = Run.Scene("--frames", "0", "--object", "Owner", "--component", "Logo");
+            var owner = player.Created("Owner").GetComponent<Logo>();
+            var data = new CoroutineWithData(owner, Count(3));
+            Assert.Equal(1, data.res);
+            for (int frame = 0; frame < 4; frame++) PlayerLoop.RunFrame(0.1f);
+            Assert.Equal(3, data.res);
+        }
+
+        static System.Collections.IEnumerator Count(int n)
+        {
+            for (int i = 1; i <= n; i++) yield return i;
         }
 
         // Landface

@@ -44,7 +44,7 @@ namespace UnityPlayer
 @"UnityPlayer [--frames N] [--step SECONDS] [--no-state] [--args FILE] SCENE... EVENTS...
  scene:  --object NAME [--tag T] [--layer N] [--parent NAME] [--position x,y,z] [--inactive]
          --component TYPE [--set FIELD=VALUE]...     (on the last --object)
- values: 12, 1.5, true, text, x,y,z (Vector3), blank (an asset placeholder), @Object, @Object/Type (a component), [a;b;c] (array),
+ values: 12, 1.5, true, text, x,y,z (Vector3), blank (an asset placeholder), @Object, @Object/Type (a component), [a;b;c] (array or list),
          =Class.Member (the text a static accessor of the game returns); a NAME may be =Class.Member too
  events: --key F:KEYCODE[:N]  --button F:NAME[:N]  --axis F:NAME:VALUE[:N]  --mouse F:X,Y  --click F:TEXT
          --send F:OBJECT:METHOD[:VALUE]  --trigger F:OBJECT:OTHER[:Enter|Stay|Exit]
@@ -170,6 +170,25 @@ namespace UnityPlayer
             if (currentObject == null) throw new ArgumentException("--component before any --object");
             Type type = FindType(typeName) ?? throw new ArgumentException("no component type " + typeName);
             currentComponent = currentObject.AddComponent(type);
+            InitSerializedFields(currentComponent);
+        }
+
+        /// <summary>As Unity's scene loader does: a serialized array, list or string that the scene holds
+        /// no value for is empty rather than null.</summary>
+        static void InitSerializedFields(Component component)
+        {
+            for (Type t = component.GetType(); t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
+            {
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    bool serialized = (f.IsPublic || f.IsDefined(typeof(SerializeField), false)) && !f.IsNotSerialized && !f.IsInitOnly;
+                    if (!serialized || f.GetValue(component) != null) continue;
+                    Type ft = f.FieldType;
+                    if (ft == typeof(string)) f.SetValue(component, string.Empty);
+                    else if (ft.IsArray && ft.GetArrayRank() == 1) f.SetValue(component, Array.CreateInstance(ft.GetElementType(), 0));
+                    else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>)) f.SetValue(component, Activator.CreateInstance(ft));
+                }
+            }
         }
 
         void SetField(string assignment)
@@ -260,12 +279,14 @@ namespace UnityPlayer
                 if (type == typeof(Transform)) return go.transform;
                 return go.GetComponent(type);
             }
-            if (text.StartsWith("[") && text.EndsWith("]") && type.IsArray)
+            bool isList = type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>);
+            if (text.StartsWith("[") && text.EndsWith("]") && (type.IsArray || isList))
             {
+                Type element = type.IsArray ? type.GetElementType() : type.GetGenericArguments()[0];
                 string[] items = text.Substring(1, text.Length - 2).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
-                Array array = Array.CreateInstance(type.GetElementType(), items.Length);
-                for (int i = 0; i < items.Length; i++) array.SetValue(Value(items[i], type.GetElementType()), i);
-                return array;
+                Array array = Array.CreateInstance(element, items.Length);
+                for (int i = 0; i < items.Length; i++) array.SetValue(Value(items[i], element), i);
+                return type.IsArray ? array : Activator.CreateInstance(type, array);
             }
             string s = Text(text);
             if (type == typeof(string)) return s;
