@@ -187,7 +187,7 @@ public partial class DFEA26_010e10534a83a53423bfc440a185aa5731373c0f : MonoBehav
                     // The handoff must happen before the manager counter drops and the enemy is
                     // removed, so that the position, rotation, state, delay and hp are passed on
                     // first.
-                    DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_870d469c3678452ff98be6edea128a88e5e38302(DFEA26_b751cec29ad3aef441552c26a2af645edd53596c, enemyPos, DFEA26_896321986f8822397a0b2f4c4786eef009ee20b4.rotation, state, DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f, (float) delayCount, false, false, (int) hp);
+                    ZombieSpawner.SpawnZombie(DFEA26_b751cec29ad3aef441552c26a2af645edd53596c, enemyPos, DFEA26_896321986f8822397a0b2f4c4786eef009ee20b4.rotation, state, DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2, DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f, (float) delayCount, false, false, (int) hp);
                     DFEA26_bf38b28d2fae00afae08d96420ed6e2f018bccdd = (int) (77 + DFEA26_e7a0764a05333f63e3c66672a3636a6a9274ef62);
                     // The manager counter drops by exactly one for each handoff.
                     DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d--;

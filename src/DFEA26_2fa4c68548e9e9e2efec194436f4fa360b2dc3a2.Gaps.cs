@@ -66,7 +66,7 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
 	[NonSerialized]
 	public static Dictionary<string, DroppedPiece[]> DFEA26_1e007a619938a52ad50daae705298db859b08a80 = new Dictionary<string, DroppedPiece[]>();
 	[NonSerialized]
-	public static Hashtable DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2 = new Hashtable();
+	public static Dictionary<int, DFEA26_691fae3234a772cc84addbce07dc33943c804958> DFEA26_228346250ad2c9482b727ea99fea7b62e1074ec2 = new Dictionary<int, DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
 	[NonSerialized]
 	public static float DFEA26_2491d765744a60a734b2ac6ccdcb213a1a46371f;
 	[NonSerialized]

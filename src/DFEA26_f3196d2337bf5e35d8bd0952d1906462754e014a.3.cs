@@ -34,7 +34,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
     /// </summary>
     private System.Collections.IEnumerator ReleasePlayer(GameObject player)
     {
-        DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.Activate(0, 500);
+        DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_4697f9e32cfa863290a759232a897ee39852a9a3(0, 500);
         yield return new WaitForSeconds(1.5f);
         DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_afbb9b107e41bb2fb16a6907ac28815bac07779b();
         // Polls once per frame and never times out; if readyFlag never becomes 1, physics stays

@@ -13,7 +13,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d
         DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
         player.transform.position = position;
         DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
-        player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().DFEA26_e251b3e917c5d29c8485356103f2bee114ff6b8d((int)UnityBuiltins.parseInt(angle));
+        player.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().DFEA26_c9f3e12ecebdcc7212943b292ebb9e2df7a7d421((int)UnityBuiltins.parseInt(angle));
         player.GetComponent<animationControl>().Turn((int)UnityBuiltins.parseInt(angle));
         Rigidbody body = (Rigidbody)player.GetComponent(typeof(Rigidbody));
         body.position = player.transform.position;

@@ -1,4 +1,5 @@
-// Fields that the routines of IntegrityMonitor use and no file declares (IntegrityMonitor.cs); types from their uses.
+// Fields that the routines of IntegrityMonitor use and no file declares (IntegrityMonitor.cs); types from their uses
+// (the tracked keys are the store keys VerifyStoredValues reads through DFEA26_5afe3d5d….DFEA26_0b20e9c4…(string)).
 using System;
 using UnityEngine;
 
@@ -81,7 +82,7 @@ public partial class IntegrityMonitor
 	[NonSerialized]
 	public static int markerSpan;
 	[NonSerialized]
-	public static int markerValue;
+	public static float markerValue;
 	[NonSerialized]
 	public static float peakValue;
 	[NonSerialized]
@@ -125,35 +126,35 @@ public partial class IntegrityMonitor
 	[NonSerialized]
 	public static float tickCounter;
 	[NonSerialized]
-	public static float trackedKey1;
+	public static string trackedKey1;
 	[NonSerialized]
-	public static float trackedKey10;
+	public static string trackedKey10;
 	[NonSerialized]
-	public static float trackedKey11;
+	public static string trackedKey11;
 	[NonSerialized]
-	public static float trackedKey12;
+	public static string trackedKey12;
 	[NonSerialized]
-	public static float trackedKey13;
+	public static string trackedKey13;
 	[NonSerialized]
-	public static float trackedKey14;
+	public static string trackedKey14;
 	[NonSerialized]
-	public static float trackedKey15;
+	public static string trackedKey15;
 	[NonSerialized]
-	public static float trackedKey2;
+	public static string trackedKey2;
 	[NonSerialized]
-	public static float trackedKey3;
+	public static string trackedKey3;
 	[NonSerialized]
-	public static float trackedKey4;
+	public static string trackedKey4;
 	[NonSerialized]
-	public static float trackedKey5;
+	public static string trackedKey5;
 	[NonSerialized]
-	public static float trackedKey6;
+	public static string trackedKey6;
 	[NonSerialized]
-	public static float trackedKey7;
+	public static string trackedKey7;
 	[NonSerialized]
-	public static float trackedKey8;
+	public static string trackedKey8;
 	[NonSerialized]
-	public static float trackedKey9;
+	public static string trackedKey9;
 	[NonSerialized]
 	public static float upperBound;
 }

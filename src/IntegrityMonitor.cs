@@ -58,13 +58,13 @@ public partial class IntegrityMonitor : MonoBehaviour
         if (!RuntimeServices.EqualityOperator(Hash(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(trackedKey15)), (object)expectedValue15))
             failedCheck = 15;
 
-        // The session snapshot is sent only when at least one check failed. A clean run has no
+        // The tamper alert is raised only when at least one check failed. A clean run has no
         // side effects.
         if (failedCheck > 0)
         {
             DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(RuntimeServices.op_Addition("SF DFEA26_f0c0467f836c4374d55debc35ca23902501b001d DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e ", (object)failedCheck), string.Empty);
             tickCounter = baseOffset + frameBias;
-            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(SessionState.Snapshot());
+            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5dfe616134d62e3e20b402ace4401b597bb0a0ecf());
             driftValue = frameBias - driftBase;
         }
     }

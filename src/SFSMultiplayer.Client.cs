@@ -5,7 +5,9 @@
 // to the server at the handler's serverIndex; the handler pumps the client and takes each queued
 // event once a frame. JoinArea enters the area's room (creating it when it does not exist);
 // JoinInstance publishes the instance the user plays in, and the users who publish the same
-// instance make the instance list.
+// instance make the instance list. ChatMessage says a line to the room's users; the game names
+// (MPGameName, the full name and its time, and the private instance's name) are the texts the HUD
+// and the options set and show for the game played.
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
@@ -25,6 +27,10 @@ public partial class SFSMultiplayer : MonoBehaviour
     public bool isLoggedIn;
     public bool isInLobby;
     public bool isInRoom;
+    public string MPGameName = string.Empty;
+    public string MPFullGameName = string.Empty;
+    public string MPFullGameNameTime = string.Empty;
+    public string privateInstanceName = string.Empty;
 
     [System.NonSerialized] public int currentRoom;
     [System.NonSerialized] public Room roomObj;
@@ -72,6 +78,12 @@ public partial class SFSMultiplayer : MonoBehaviour
         Hashtable variables = new Hashtable();
         variables[Defs.InstanceId] = instanceID;
         smartFox.SetUserVariables(variables);
+    }
+
+    // Says a line to the users of the room; the server's echo brings it to this user's chat too.
+    public virtual void ChatMessage(string message)
+    {
+        if (smartFox != null) smartFox.SendPublicMessage(message);
     }
 
     public virtual void SetInstanceId(int id)
@@ -133,6 +145,7 @@ public partial class SFSMultiplayer : MonoBehaviour
             SFSEvent.onRoomAdded += OnRoomAdded;
             SFSEvent.onCreateRoomError += OnCreateRoomError;
             SFSEvent.onUserVariablesUpdate += OnUserVariablesUpdate;
+            SFSEvent.onPublicMessage += OnPublicMessage;
         }
         else
         {
@@ -144,6 +157,7 @@ public partial class SFSMultiplayer : MonoBehaviour
             SFSEvent.onRoomAdded -= OnRoomAdded;
             SFSEvent.onCreateRoomError -= OnCreateRoomError;
             SFSEvent.onUserVariablesUpdate -= OnUserVariablesUpdate;
+            SFSEvent.onPublicMessage -= OnPublicMessage;
         }
     }
 
@@ -198,6 +212,15 @@ public partial class SFSMultiplayer : MonoBehaviour
     {
         CallbackDataHolder data = new CallbackDataHolder(Callbacks.CreateRoomError);
         data.callbackError = error;
+        callbackQueue.Enqueue(data);
+    }
+
+    void OnPublicMessage(string message, User sender, int roomId)
+    {
+        CallbackDataHolder data = new CallbackDataHolder(Callbacks.PublicMessage);
+        data.callbackMessage = message;
+        data.callbackSender = sender;
+        data.callbackRoomId = roomId;
         callbackQueue.Enqueue(data);
     }
 

@@ -100,7 +100,7 @@ public partial class www  {
 		// connection so the next connect uses the new lists.
 		if (changed)
 		{
-			handler.connect_attempts = 0;
+			handler.connectCount = 0;
 			if (!game_mode.singlePlayerOn && multiplayer.smartFox != null)
 			{
 				multiplayer.DisconnectFromMP();

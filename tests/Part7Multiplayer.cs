@@ -91,16 +91,14 @@ namespace Tests
         {
             SmartFoxHandler handler = Connect(10);
             SFSMultiplayer mp = handler.sfsMultiplayer;
-            foreach (string sender in new[] { "mallory", "alice" })
-            {
-                CallbackDataHolder message = new CallbackDataHolder(Callbacks.PublicMessage);
-                message.callbackMessage = "hi from " + sender;
-                message.callbackSender = new SmartFoxClientAPI.Data.User(7, sender);
-                mp.callbackQueue.Enqueue(message);
-            }
-            Frames(1);
-            Assert.Contains("alice: hi from alice", PlayerLoop.log);
-            Assert.DoesNotContain("mallory: hi from mallory", PlayerLoop.log);
+            mp.ChatMessage("hello");
+            CallbackDataHolder stranger = new CallbackDataHolder(Callbacks.PublicMessage);
+            stranger.callbackMessage = "hi";
+            stranger.callbackSender = new SmartFoxClientAPI.Data.User(7, "mallory");
+            mp.callbackQueue.Enqueue(stranger);
+            Frames(2);
+            Assert.Contains("alice: hello", PlayerLoop.log);
+            Assert.DoesNotContain("mallory: hi", PlayerLoop.log);
         }
     }
 }

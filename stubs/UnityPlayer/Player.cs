@@ -355,7 +355,7 @@ namespace UnityPlayer
             foreach (GameObject go in Object.FindObjectsOfType<Transform>().Select(t => t.gameObject).Concat(created.Where(g => g)).Distinct())
             {
                 if (!go) continue;
-                Console.WriteLine(go.name + " " + go.transform.position + (go.activeInHierarchy ? "" : " (inactive)"));
+                Console.WriteLine(go.name + " " + go.transform.position + (go.transform.rotation == Quaternion.identity ? "" : " rotation " + go.transform.eulerAngles) + (go.activeInHierarchy ? "" : " (inactive)"));
                 foreach (Component c in go.GetComponents<Component>())
                 {
                     if (c is Transform) continue;
