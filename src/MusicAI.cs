@@ -17,11 +17,11 @@ public class MusicAI : MonoBehaviour
 
 	private GameObject highFaderObject;
 
-	private DFEA26_0febc74c4551fc3b557548f8110264b3637f6b72 lowFader;
+	private FadeAudio lowFader;
 
-	private DFEA26_0febc74c4551fc3b557548f8110264b3637f6b72 midFader;
+	private FadeAudio midFader;
 
-	private DFEA26_0febc74c4551fc3b557548f8110264b3637f6b72 highFader;
+	private FadeAudio highFader;
 
 	public string[] lowTracks;
 
@@ -138,24 +138,24 @@ public class MusicAI : MonoBehaviour
 			}
 			if ((bool)midFaderObject && (bool)midFader)
 			{
-				StartCoroutine_Auto(midFader.DFEA26_ae36b3bb0859cefc1cc79c6f14a3a0248f36a5be(0f, 2f));
+				StartCoroutine_Auto(midFader.FadeToAfterDelay(0f, 2f));
 			}
 			if ((bool)highFaderObject && (bool)highFader)
 			{
-				StartCoroutine_Auto(highFader.DFEA26_ae36b3bb0859cefc1cc79c6f14a3a0248f36a5be(0f, 2f));
+				StartCoroutine_Auto(highFader.FadeToAfterDelay(0f, 2f));
 			}
 			// At level 0 the low layer is sometimes faded out as well, leaving a stretch with no
 			// layer audible.
 			if (DiceRoller.Rand(1, 4) == 1)
 			{
-				StartCoroutine_Auto(lowFader.DFEA26_ae36b3bb0859cefc1cc79c6f14a3a0248f36a5be(0f, 2f));
+				StartCoroutine_Auto(lowFader.FadeToAfterDelay(0f, 2f));
 			}
 		}
 		if (aggroLevel == 1)
 		{
 			if ((bool)lowFaderObject && (bool)lowFader)
 			{
-				StartCoroutine_Auto(lowFader.DFEA26_ae36b3bb0859cefc1cc79c6f14a3a0248f36a5be(0f, 2f));
+				StartCoroutine_Auto(lowFader.FadeToAfterDelay(0f, 2f));
 			}
 			if ((bool)midFaderObject && (bool)midFader)
 			{
@@ -166,7 +166,7 @@ public class MusicAI : MonoBehaviour
 			}
 			if ((bool)highFaderObject && (bool)highFader)
 			{
-				StartCoroutine_Auto(highFader.DFEA26_ae36b3bb0859cefc1cc79c6f14a3a0248f36a5be(0f, 2f));
+				StartCoroutine_Auto(highFader.FadeToAfterDelay(0f, 2f));
 			}
 		}
 		// Levels other than 0, 1 and 2 only reset the timer and fade nothing.
@@ -176,11 +176,11 @@ public class MusicAI : MonoBehaviour
 		}
 		if ((bool)lowFaderObject && (bool)lowFader)
 		{
-			StartCoroutine_Auto(lowFader.DFEA26_ae36b3bb0859cefc1cc79c6f14a3a0248f36a5be(0f, 2f));
+			StartCoroutine_Auto(lowFader.FadeToAfterDelay(0f, 2f));
 		}
 		if ((bool)midFaderObject && (bool)midFader)
 		{
-			StartCoroutine_Auto(midFader.DFEA26_ae36b3bb0859cefc1cc79c6f14a3a0248f36a5be(0f, 2f));
+			StartCoroutine_Auto(midFader.FadeToAfterDelay(0f, 2f));
 		}
 		if ((bool)highFaderObject && (bool)highFader)
 		{
@@ -590,17 +590,17 @@ public class MusicAI : MonoBehaviour
 		lowFaderObject = (GameObject)UnityEngine.Object.Instantiate(faderPrefab, base.gameObject.transform.position, Quaternion.identity);
 		lowFaderObject.transform.parent = base.gameObject.transform;
 		lowFaderObject.GetComponent<AudioSource>().clip = currentLowClip;
-		lowFader = lowFaderObject.GetComponent<DFEA26_0febc74c4551fc3b557548f8110264b3637f6b72>();
+		lowFader = lowFaderObject.GetComponent<FadeAudio>();
 		lowFader.init = true;
 		midFaderObject = (GameObject)UnityEngine.Object.Instantiate(faderPrefab, base.gameObject.transform.position, Quaternion.identity);
 		midFaderObject.transform.parent = base.gameObject.transform;
 		midFaderObject.GetComponent<AudioSource>().clip = currentMidClip;
-		midFader = midFaderObject.GetComponent<DFEA26_0febc74c4551fc3b557548f8110264b3637f6b72>();
+		midFader = midFaderObject.GetComponent<FadeAudio>();
 		midFader.init = true;
 		highFaderObject = (GameObject)UnityEngine.Object.Instantiate(faderPrefab, base.gameObject.transform.position, Quaternion.identity);
 		highFaderObject.transform.parent = base.gameObject.transform;
 		highFaderObject.GetComponent<AudioSource>().clip = currentHighClip;
-		highFader = highFaderObject.GetComponent<DFEA26_0febc74c4551fc3b557548f8110264b3637f6b72>();
+		highFader = highFaderObject.GetComponent<FadeAudio>();
 		highFader.init = true;
 		trackReady = false;
 		trackTimer = trackPlayTime;
