@@ -192,7 +192,7 @@ public partial class DFEA26_010e10534a83a53423bfc440a185aa5731373c0f : MonoBehav
                     // The manager counter drops by exactly one for each handoff.
                     DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d--;
                     DFEA26_27672c644fd8c805d066266cb96ebe08ed9a924c = 49 - DFEA26_c746d0a70da8232c1bbf599d2a965d881e44140f;
-                    enemyComponents.DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51().DFEA26_76ea1eb5c1e6a87368cf036338c749ab7c53285e();
+                    enemyComponents.DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51().A_StopSpeakOn();
                     DFEA26_9345438d9ed0c788b4b18edf1f450be147c20d74 = (int) (DFEA26_c19fd98d31d6f08bcd69d802f2e5734c6659c396 - DFEA26_15a3b227675c1f30e90a54a28f785509c3f9a756);
                     DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_eae28ea37bc0f04d25521cf8a73efb963c7d6aa4(enemyComponents.DFEA26_b93a4c97f77f39cbd046cace2f4da4ee86ba855f());
                     DFEA26_d81792db22c81ddcfd6ca97da82b8dc41d8c64bb = DFEA26_0fa9bb960d7d7bdaee4b63d92f8a5c1dcea45126 - DFEA26_14c4099bd8f81568b38417171fe3884b416a3347;

@@ -10,6 +10,6 @@ public partial class DFEA26_010e10534a83a53423bfc440a185aa5731373c0f
     public GameObject target;
     public Transform DFEA26_896321986f8822397a0b2f4c4786eef009ee20b4;
     public Transform DFEA26_b4d0b2efa1b4e5e23d065a8fc15019c367cc2097;
-    private float DFEA26_0f01cdec4cd8702a37fd796986d368c7257542d3;
-    private float DFEA26_c19fd98d31d6f08bcd69d802f2e5734c6659c396;
+    private static float DFEA26_0f01cdec4cd8702a37fd796986d368c7257542d3;
+    private static float DFEA26_c19fd98d31d6f08bcd69d802f2e5734c6659c396;
 }

@@ -355,7 +355,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
 	[System.NonSerialized]
 	static float DFEA26_46ed3d061af9495ba2b2636f3937abce719a178e;
 	[System.NonSerialized]
-	static float DFEA26_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce;
+	public static float DFEA26_41520b20d9f401f5c1e2ae47c7e9fc2ca8d729ce;
 	[System.NonSerialized]
 	static float DFEA26_3f91cbbfe42f111e3cf816f58cec306162acdb9d;
 	[System.NonSerialized]
@@ -369,7 +369,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
 	[System.NonSerialized]
 	static float DFEA26_2b4015e5301098471270e8ad6dee76ec73593e70;
 	[System.NonSerialized]
-	static float DFEA26_1e534338a1d43d51bc82aefc780761ab6c83cefe;
+	public static float DFEA26_1e534338a1d43d51bc82aefc780761ab6c83cefe;
 	[System.NonSerialized]
 	static float DFEA26_1c50f264afa3f974aee4260428e3e77d73cb2bba;
 	[System.NonSerialized]

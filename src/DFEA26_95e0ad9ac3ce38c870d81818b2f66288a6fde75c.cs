@@ -10,9 +10,9 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 	/// </summary>
 	public static void ToggleBackpack(object toggle)
 	{
-		hideBackpack = RuntimeServices.UnboxBoolean(toggle);
-		PrefsUtil.SetBool("DFEA26_0f75848336bbe7b7347b57a1ef73a13e12be2e64", hideBackpack);
-		if (hideBackpack)
+		GameController.hideBackpack = RuntimeServices.UnboxBoolean(toggle);
+		PreferenceStore.SaveSinglePlayer("DFEA26_0f75848336bbe7b7347b57a1ef73a13e12be2e64", GameController.hideBackpack);
+		if (GameController.hideBackpack)
 		{
 			BackpackView.Hide();
 		}
@@ -31,44 +31,44 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 		// modes are left as they are.
 		if (RuntimeServices.EqualityOperator(toggle, true))
 		{
-			if (Helpers.ReadInt(GameSettings.modePacked) == 0)
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameSettings.modePacked) == 0)
 			{
 				// The plain and packed copies are always written together, so both keep the same
 				// value.
 				GameSettings.mode = RuntimeServices.UnboxInt32(GameSettings.Box(1));
 				GameSettings.level = RuntimeServices.UnboxSingle(GameSettings.Box(10f));
-				GameSettings.modePacked = Helpers.Pack(1);
-				GameSettings.levelPacked = Helpers.Pack(10f);
+				GameSettings.modePacked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+				GameSettings.levelPacked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(10f);
 			}
 			// This check re-reads the packed mode after the first branch may have changed it. It
 			// is safe only because mode 1 is never 2.
-			if (Helpers.ReadInt(GameSettings.modePacked) == 2)
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameSettings.modePacked) == 2)
 			{
 				GameSettings.mode = RuntimeServices.UnboxInt32(GameSettings.Box(3));
 				GameSettings.level = RuntimeServices.UnboxSingle(GameSettings.Box(0f));
-				GameSettings.modePacked = Helpers.Pack(3);
-				GameSettings.levelPacked = Helpers.Pack(0f);
+				GameSettings.modePacked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(3);
+				GameSettings.levelPacked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 			}
 		}
 		else
 		{
-			if (Helpers.ReadInt(GameSettings.modePacked) == 3)
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameSettings.modePacked) == 3)
 			{
 				GameSettings.mode = RuntimeServices.UnboxInt32(GameSettings.Box(2));
 				GameSettings.level = RuntimeServices.UnboxSingle(GameSettings.Box(15f));
-				GameSettings.modePacked = Helpers.Pack(2);
-				GameSettings.levelPacked = Helpers.Pack(15f);
+				GameSettings.modePacked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(2);
+				GameSettings.levelPacked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(15f);
 			}
-			if (Helpers.ReadInt(GameSettings.modePacked) == 1)
+			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameSettings.modePacked) == 1)
 			{
 				GameSettings.mode = RuntimeServices.UnboxInt32(GameSettings.Box(0));
 				GameSettings.level = RuntimeServices.UnboxSingle(GameSettings.Box(0f));
-				GameSettings.modePacked = Helpers.Pack(0);
-				GameSettings.levelPacked = Helpers.Pack(0f);
+				GameSettings.modePacked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+				GameSettings.levelPacked = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 			}
 		}
 		optionToggleOn = RuntimeServices.UnboxBoolean(toggle);
-		PrefsUtil.SetBool(RuntimeServices.op_Addition(ProfileInfo.keyPrefix, StringTable.OptionKey()), optionToggleOn);
+		PreferenceStore.SaveSinglePlayer(RuntimeServices.op_Addition(ProfileStorage.KeyPrefix, StringTable.OptionKey()), optionToggleOn);
 	}
 
 	public static void UseHudSkin()
@@ -78,7 +78,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 
 	public static void UseMenuSkin()
 	{
-		GUI.skin = menuSkin;
+		GUI.skin = GameController.menuSkin;
 	}
 
 	public static void ClearSkin()
@@ -92,21 +92,21 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 		if (!SessionState.isNetworked) Helpers.PlaySound(StringTable.ClickSound(), 1);
 		isFading = true;
 		// A fade-in counts alpha down from 1 and a fade-out counts up from 0.
-		fadeDirection = -1;
-		fadeAlpha = 1f;
+		GameController.fadeDirection = -1;
+		GameController.fadeAlpha = 1f;
 		GameSettings.selectionIndex = 0;
 		GameSettings.pageIndex = 0;
 		if (SessionState.isNetworked)
 		{
 			singlePlayerOn = false;
-			MPScript.singlePlayerOn = false;
+			GameController.MPScript.singlePlayerOn = false;
 		}
-		string storedMode = SavedStrings.Get(StringTable.ModeKey()).ToLower();
+		string storedMode = ProfileStorage.GetString(StringTable.ModeKey()).ToLower();
 		if (!SessionState.isNetworked) if (storedMode == StringTable.SingleModeName() || storedMode == StringTable.SingleModeAltName())
 		{
 			singlePlayerOn = true;
-			MPScript.singlePlayerOn = true;
-			PrefsUtil.SetBool(StringTable.SinglePlayerKey(), singlePlayerOn);
+			GameController.MPScript.singlePlayerOn = true;
+			PreferenceStore.SaveSinglePlayer(StringTable.SinglePlayerKey(), singlePlayerOn);
 		}
 		// A networked session always clears single-player mode, and a non-matching stored mode
 		// keeps the previous value.
@@ -117,8 +117,8 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 	{
 		if (!SessionState.isNetworked) Helpers.PlaySound(StringTable.ClickSound(), 1);
 		isFading = true;
-		fadeDirection = 1;
-		fadeAlpha = 0;
+		GameController.fadeDirection = 1;
+		GameController.fadeAlpha = 0;
 		GameSettings.selectionIndex = 0;
 		GameSettings.pageIndex = 0;
 	}

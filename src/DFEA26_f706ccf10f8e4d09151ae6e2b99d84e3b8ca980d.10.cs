@@ -3,7 +3,7 @@ using System.Collections;
 using UnityScript.Lang;
 
 public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehaviour {
-	IEnumerator Start () {
+	public virtual IEnumerator DFEA26_20385baca92cabce0773689d29b42169b18f4d3a (int cfm, int cfn, object cars, object misc, object first, object second, object context) { var cfs=this;
 		cfs.UpdateAreaBounds();
 		DFEA26_4c0d7b28830128052bae67a5e73ab16930eecb8f=(int)(DFEA26_0f1d09e507d37f763800944e3a97b7c6068d56ed-DFEA26_6dc37e7d85b96bc8cc88098fdabc58c27ee7dec8);
 		var manifest=CachedReferences.instance.cached_globalExteriorManifest;
@@ -31,8 +31,8 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 		DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_f22ff4cbd656de06d9804844891623edbf36998f=-39f;
 		var anchorX=0.0f;var anchorZ=0.0f;var anchorRadius=0.0f;var lastX=0.0f;var lastZ=0.0f;
 		string[] structureIds=DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_5f6a99dd7aafa9096c49743cb967160cff33e318;
-		float[] structureXs=DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_7b97ce8198239ac9fb384dda6bdbf8cf40e44926;
-		float[] structureZs=DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_69288e14eae9898677ce7fed1f44ce41f09adfe3;
+		string[] structureXs=DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_7b97ce8198239ac9fb384dda6bdbf8cf40e44926;
+		string[] structureZs=DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_69288e14eae9898677ce7fed1f44ce41f09adfe3;
 		string[] structureParamsA=DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_a4a5704472f52a5f3be8e19c258914c5b9a2821d;
 		string[] structureParamsB=DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_a71b373fb82ed5e484d5ea510c8e63d5d86bc01d;
 		int structureMode=DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_d819c3cc2c012e924d29a36d1b34c088063c64cf;
@@ -41,7 +41,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 		int extraCount=DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_e7f30d48d7ce98680c5bc7abe00321b9186dac95;
 		bool anchorExtras=DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_4ed68144c6cdef88f3dd30a386ba934ebdc40ede;
 		int i=0;int attempt=0;
-		var spawnVehicles=false;var spawnMisc=false;var spawnBodies=false;var spawnInterior=false;
+		var spawnVehicles=Boo.Lang.Runtime.RuntimeServices.ToBool(cars);var spawnMisc=Boo.Lang.Runtime.RuntimeServices.ToBool(misc);var spawnBodies=Boo.Lang.Runtime.RuntimeServices.ToBool(first);var spawnInterior=Boo.Lang.Runtime.RuntimeServices.ToBool(second);
 		// Only the first entry is checked here. If structureIds[0] is null or empty, no structure
 		// in the list is placed. Inside the loop, the first null or empty id ends the whole list,
 		// so ids after a gap are never placed.

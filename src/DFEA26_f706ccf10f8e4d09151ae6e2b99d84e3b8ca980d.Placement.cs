@@ -1,6 +1,7 @@
-// Members of the loading object DFEA26_f706ccf1… that its own PlacePlayer calls and no file of this
-// class declares: placing the player beside an exit, a building entrance or a spawn point
-// (DFEA26_d4a1e10f…) and the placement itself (DFEA26_e4e89bbe…). Their bodies stand in its copies
+// Members of the loading object DFEA26_f706ccf1… that its own PlacePlayer and DFEA26_6ec3eb84… call
+// and no file of this class declares: placing the player beside an exit, a building entrance, a
+// spawn point or the markers DFEA26_52be9613…/DFEA26_a1b13fbd… (DFEA26_d4a1e10f…) and the placement
+// itself (DFEA26_e4e89bbe…). Their bodies stand in its copies
 // DFEA26_f3196d23… (.cs) and DFEA26_9170ebab… (.5.cs), which nothing calls; written from the first.
 using UnityEngine;
 using UnityScript.Lang;
@@ -39,6 +40,20 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d
     }
 
     public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj, GameObject player, float range)
+    {
+        float lateralOffset = UnityBuiltins.parseFloat(((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)));
+        Vector3 spawnPosition = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(lateralOffset, 0, 0));
+        DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
+    }
+
+    public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad obj, GameObject player, float range)
+    {
+        float lateralOffset = UnityBuiltins.parseFloat(((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)));
+        Vector3 spawnPosition = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(lateralOffset, 0, 0));
+        DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
+    }
+
+    public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e obj, GameObject player, float range)
     {
         float lateralOffset = UnityBuiltins.parseFloat(((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)));
         Vector3 spawnPosition = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(lateralOffset, 0, 0));

@@ -64,9 +64,9 @@ public partial class GameMain : MonoBehaviour
 			spareValue2 = (int)t;
 			subCursorIndex = 0;
 			spareValue8 = (int)v;
-			Follower.rushSize = 0;
+			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
 			spareValue22 = -38;
-			Follower.Reset(true);
+			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(true);
 			spareValue23 = 77.25f;
 			ClearEffects();
 			spareValue15 = spareValue24 + spareValue9;

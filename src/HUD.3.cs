@@ -163,7 +163,7 @@ public partial class HUD : UnityEngine.MonoBehaviour
 
         GameState.miniFont = miniFont;
 
-        GameState.crosshairTexture = hudCrosshair;
+        GameState.crosshairTexture = ((UnityEngine.Texture2D)(object)hudCrosshair);
 
         GameState.mainSkin = mainSkin;
 
@@ -195,7 +195,7 @@ public partial class HUD : UnityEngine.MonoBehaviour
 
         // Must follow the map prefab assignments above, which the map creation reads from shared
         // state.
-        GameState.CreateMaps();
+        DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
 
         GameState.hudSkull = ((UnityEngine.Texture2D)(object)hudSkull);
 
@@ -287,7 +287,7 @@ public partial class HUD : UnityEngine.MonoBehaviour
         {
             if (GameState.mapOpen == 0 && GameState.inventoryOpen == 0 && GameSettings.minimapEnabled == 1)
             {
-                GameState.DrawMinimap();
+                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_a2ffca9dd4a4e86c4432ba7e822411cca601f4e3();
 
                 GameState.DrawScreenFade();
             }
@@ -301,11 +301,11 @@ public partial class HUD : UnityEngine.MonoBehaviour
                 }
             }
 
-            GameState.DrawCrosshair();
+            DrawCrosshair();
 
-            GameState.DrawMessages();
+            DrawMessages();
 
-            GameState.DrawStats();
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawStatsWindow();
 
             GameState.DrawInventory();
 
@@ -327,7 +327,7 @@ public partial class HUD : UnityEngine.MonoBehaviour
 
             GameState.DrawAmmo();
 
-            GameState.DrawWeaponInfo();
+            DrawWeaponInfo();
 
             GameState.DrawTooltips();
 
@@ -369,7 +369,7 @@ public partial class HUD : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual System.Collections.IEnumerator DownloadImage(object texture, object imageName)
     {
-        string baseUrl = ServerConfig.baseUrl;
+        string baseUrl = DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_aab315c0c260353df0172600dd4f68e36c419d45;
 
         string token = ServerUtils.GetSessionToken();
 
@@ -383,7 +383,7 @@ public partial class HUD : UnityEngine.MonoBehaviour
             nameObject = RuntimeServices.Coerce(nameObject, typeof(string));
         }
 
-        string url = ServerUtils.BuildImageUrl(baseUrl, token, ((string)nameObject), ServerUtils.GetSignature(), ServerConfig.version.ToString());
+        string url = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(baseUrl, token, ((string)nameObject), ServerUtils.GetSignature(), DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_9c7befaad7427a39ba6b65d299272ef6aab171ef.ToString());
 
         UnityEngine.WWW request = new UnityEngine.WWW(url);
 

@@ -29,41 +29,41 @@ public partial class HUD : MonoBehaviour
             // The colour starts at red, and each lower threshold that is not reached overwrites
             // it, so the last matching branch wins. At 60% the bar is orange, at 40% yellow, and
             // at 20% green.
-            GUI.color = Colour_status_red;
+            GUI.color = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_red;
             scratchFloat5 = scratchInt3 + scratchFloat4;
             if (!(rushPercent >= 75))
             {
-                GUI.color = Colour_status_orange;
+                GUI.color = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_orange;
                 scratchInt5 = (int)c;
             }
             if (!(rushPercent >= 50))
             {
-                GUI.color = Colour_status_yellow;
+                GUI.color = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_yellow;
                 scratchFloat6 = scratchFloat7 + scratchInt6;
             }
             if (!(rushPercent >= 25))
             {
-                GUI.color = Colour_status_green;
+                GUI.color = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_green;
                 scratchFloat2 = scratchInt7 + scratchInt2;
             }
             if (!(rushPercent > 0))
             {
-                GUI.color = Colour_status_green;
+                GUI.color = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_green;
                 scratchFloat6 = 85.75f;
             }
             // The same value serves as the x inset from the right edge and as the y offset. This
             // keeps the bar tied to the minimap's size, 60 px beyond it.
-            float b = Minimap.instance.minimapSize + 60;
-            if (Minimap.instance.mapSnippetToggled)
+            float b = MinimapControl.instance.minimapSize + 60;
+            if (MinimapControl.instance.mapSnippetToggled)
             {
                 // While the map snippet is toggled, the size from before the toggle is used, so
                 // the bar stays where the normal minimap would put it.
-                b = Minimap.instance.previousMinimapSize + 60;
+                b = MinimapControl.instance.previousMinimapSize + 60;
                 scratchInt2 = 5;
             }
-            if (!Minimap.instance.enlargedMinimap)
+            if (!MinimapControl.instance.enlargedMinimap)
             {
-                DrawProgressBar(new Vector2(Screen.width - b, b), rushBarTexture, new Vector2(1f, 1f), GUI.color, Texts.RushLabel(), RushManager.rushSize, RushManager.rushSizeMax, rushPercent);
+                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_bac9c3593bcff11b008a4bd36667051eaee2655f(new Vector2(Screen.width - b, b), rushBarTexture, new Vector2(1f, 1f), GUI.color, Texts.RushLabel(), RushManager.rushSize, RushManager.rushSizeMax, rushPercent);
                 scratchFloat3 = scratchInt8 + scratchInt6;
             }
             else
@@ -71,7 +71,7 @@ public partial class HUD : MonoBehaviour
                 // When the minimap is enlarged, the bar is placed relative to the screen centre
                 // and above the enlarged map's top edge. With a minimapSize of 300, x is the
                 // screen centre and y is 215 px above it.
-                DrawProgressBar(new Vector2(Screen.width / 2 + (Minimap.instance.minimapSize / 2 - 150f), Screen.height / 2 - (Minimap.instance.minimapSize / 2 + 65)), rushBarTexture, new Vector2(1f, 1f), GUI.color, Texts.RushLabel(), RushManager.rushSize, RushManager.rushSizeMax, rushPercent);
+                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_bac9c3593bcff11b008a4bd36667051eaee2655f(new Vector2(Screen.width / 2 + (MinimapControl.instance.minimapSize / 2 - 150f), Screen.height / 2 - (MinimapControl.instance.minimapSize / 2 + 65)), rushBarTexture, new Vector2(1f, 1f), GUI.color, Texts.RushLabel(), RushManager.rushSize, RushManager.rushSizeMax, rushPercent);
                 scratchInt5 = scratchInt9 - scratchInt9;
             }
         }
@@ -118,7 +118,7 @@ public partial class HUD : MonoBehaviour
         Color a = GUI.color;
         TextAnchor b = GUI.skin.label.alignment;
         GameObject c;
-		// PlayerWeapons is looked up lazily and cached. The bool cast uses Unity's object test, so
+		// The weapon controller is looked up lazily and cached. The bool cast uses Unity's object test, so
 		// a destroyed component also triggers a new lookup.
 		if (!(bool) (UnityEngine.Object)playerWeapons)
         {
@@ -126,7 +126,7 @@ public partial class HUD : MonoBehaviour
             // If there is no player yet, playerWeapons stays unset and the weapon section below is
             // skipped for this frame.
             if ((bool) (UnityEngine.Object)c)
-                playerWeapons = c.GetComponent<PlayerWeapons>();
+                playerWeapons = c.GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
         }
         string e;
         if (weaponInfoHidden == 0)
@@ -140,7 +140,7 @@ public partial class HUD : MonoBehaviour
             // put back at the end of the method.
             GUI.skin.label.alignment = TextAnchor.UpperCenter;
             scratchInt1 = (int)(16.5f - scratchFloat9);
-            OutlinedLabel.Draw(new Rect((float) 10, (float) (Screen.height - 25), (float) 160, (float) 50), e, Color.black, Color.white, (float) 2);
+            DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect((float) 10, (float) (Screen.height - 25), (float) 160, (float) 50), e, Color.black, Color.white, (float) 2);
             scratchInt3 = (int)t;
             GUI.skin.label.alignment = TextAnchor.UpperLeft;
             scratchInt10 = (int)(57f - scratchFloat1);
@@ -152,9 +152,9 @@ public partial class HUD : MonoBehaviour
             g = false;
             // The slots are checked one by one, so an unknown currentWeapon leaves no icon. The
             // alt-fire flag is only set for slots 1 to 3.
-            if (playerWeapons.currentWeapon == 0)
+            if (playerWeapons.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9 == 0)
                 h = weaponIcon0;
-            if (playerWeapons.currentWeapon == 1)
+            if (playerWeapons.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9 == 1)
             {
                 h = weaponIcon1;
                 scratchFloat7 = 117.75f;
@@ -164,7 +164,7 @@ public partial class HUD : MonoBehaviour
                     scratchFloat6 = scratchFloat10 - scratchFloat9;
                 }
             }
-            if (playerWeapons.currentWeapon == 2)
+            if (playerWeapons.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9 == 2)
             {
                 h = weaponIcon2;
                 scratchInt8 = (int)(92.25f + scratchInt9);
@@ -174,7 +174,7 @@ public partial class HUD : MonoBehaviour
                     scratchFloat6 = 101.25f;
                 }
             }
-            if (playerWeapons.currentWeapon == 3)
+            if (playerWeapons.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9 == 3)
             {
                 h = weaponIcon3;
                 scratchInt2 = 19;
@@ -191,11 +191,11 @@ public partial class HUD : MonoBehaviour
                 GUI.DrawTexture(new Rect((float) 10, (float) (Screen.height - 70), (float) ((UnityEngine.Texture)h).width, (float) ((UnityEngine.Texture)h).height), (UnityEngine.Texture)h);
                 scratchFloat7 = 153f;
             }
-            if (playerWeapons.altFireActive && Utils.ToInt(playerWeapons.wHasAltFire) == 1)
+            if (playerWeapons.DFEA26_b04a8e001018335fc4ab2dc040335f77347ec4b7 && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerWeapons.wHasAltFire) == 1)
             {
                 Color i = GUI.color;
-                GUI.color = Colour_status_green;
-                OutlinedLabel.Draw(new Rect((float) 135, (float) (Screen.height - 44), (float) ((UnityEngine.Texture)h).width, (float) ((UnityEngine.Texture)h).height), Texts.AltFire(), Color.black, Color.white, (float) 2);
+                GUI.color = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_green;
+                DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect((float) 135, (float) (Screen.height - 44), (float) ((UnityEngine.Texture)h).width, (float) ((UnityEngine.Texture)h).height), Texts.AltFire(), Color.black, Color.white, (float) 2);
                 scratchInt9 = (int)(98 + scratchFloat10);
                 GUI.color = i;
                 scratchInt4 = scratchInt8 - scratchInt8;
@@ -204,14 +204,14 @@ public partial class HUD : MonoBehaviour
             // skipped but still keep their row.
             for (int r = 1; r <= 3; r++)
 			{
-			    if (playerWeapons.weaponNames[r].Length > 0)
+			    if (playerWeapons.DFEA26_98a55d44d451607700601f59dadf4cb0aeab4246[r].Length > 0)
                 {
-                    Color s = Colour_white100;
-                    if (r == playerWeapons.currentWeapon)
+                    Color s = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_white100;
+                    if (r == playerWeapons.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9)
                     {
                         // The current slot is red by default. When the settings toggle is on, it
                         // uses the crosshair colour instead.
-                        s = Colour_red100;
+                        s = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_red100;
 						if ((UnityEngine.Object) GameSettings.instance != (UnityEngine.Object) null && GameSettings.instance.weaponSelectionColorToggle)
                         {
                             s = (Color) GameSettings.instance.crosshairColor;
@@ -222,11 +222,11 @@ public partial class HUD : MonoBehaviour
                     scratchInt3 = 96;
                     // The row y equals Screen.height - 160 + r * 20, so slot 1 sits 140 px above
                     // the bottom and each next slot 20 px lower.
-                    OutlinedLabel.Draw(new Rect((float) 10, (float) (Screen.height - 70 + r * 20 - 90), (float) 600, (float) 50), StringHelper.Concat(r.ToString(), Texts.WeaponSlotSeparator(), playerWeapons.weaponNames[r]), Color.black, Color.white, (float) 2);
+                    DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect((float) 10, (float) (Screen.height - 70 + r * 20 - 90), (float) 600, (float) 50), StringHelper.Concat(r.ToString(), Texts.WeaponSlotSeparator(), playerWeapons.DFEA26_98a55d44d451607700601f59dadf4cb0aeab4246[r]), Color.black, Color.white, (float) 2);
                     scratchInt2 = 27 - scratchInt9;
                     // The colour is reset after each row, so a highlight never carries over to the
                     // next slot.
-                    GUI.color = Colour_white100;
+                    GUI.color = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_white100;
                     scratchInt10 = (int)v;
                 }
 			}
@@ -265,7 +265,7 @@ public partial class HUD : MonoBehaviour
         float g = -32.5f;
         float h = 75f;
         Color a = GUI.color;
-        if (showCrosshair)
+        if (GameState.showCrosshair)
 			if ((UnityEngine.Object) GameSettings.instance != (UnityEngine.Object) null)
             {
                 GUI.color = (Color) GameSettings.instance.crosshairColor;
@@ -277,7 +277,7 @@ public partial class HUD : MonoBehaviour
 					GUI.DrawTexture(new Rect(virtualCursor.mx - GameSettings.instance.crosshairSize / 2f, Screen.height - (virtualCursor.my + GameSettings.instance.crosshairSize / 2f), GameSettings.instance.crosshairSize, GameSettings.instance.crosshairSize), (UnityEngine.Texture)GameSettings.instance.crosshairTexture);
                 else
                 {
-                    GUI.DrawTexture(new Rect(Input.mousePosition.x - GameSettings.instance.crosshairSize / 2f, Input.mousePosition.y + GameSettings.instance.crosshairSize / 2f, GameSettings.instance.crosshairSize, GameSettings.instance.crosshairSize), (UnityEngine.Texture)GameSettings.instance.crosshairTexture);
+                    GUI.DrawTexture(new Rect(Input.mousePosition.x - GameSettings.instance.crosshairSize / 2f, Screen.height - (Input.mousePosition.y + GameSettings.instance.crosshairSize / 2f), GameSettings.instance.crosshairSize, GameSettings.instance.crosshairSize), (UnityEngine.Texture)GameSettings.instance.crosshairTexture);
                     scratchFloat2 = 110.75f;
                 }
                 GUI.color = Color.white;
@@ -308,7 +308,7 @@ public partial class HUD : MonoBehaviour
     }
     public static void DrawMessages()
     {
-		GUIStyle a = GetStyle(
+		GUIStyle a = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_b1e899b7dcd7a34ac4a381056e6ffaffaf465a5f(
 			Texts.MessageFont());
         // messages and messageColors are matched by index, so messageColors must be at least as
         // long as messages. Each row is 15 px below the last, starting at y 175.
@@ -316,11 +316,11 @@ public partial class HUD : MonoBehaviour
 		    if (!string.IsNullOrEmpty(messages[b]) && messages[b].Length > 0)
             {
                 GUI.color = messageColors[b];
-                OutlinedLabel.Draw(new Rect((float) 10, (float) (175 + b * 15), (float) 600, (float) 50), messages[b], Color.black, Color.white, (float) 2, a);
+                DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect((float) 10, (float) (175 + b * 15), (float) 600, (float) 50), messages[b], Color.black, Color.white, (float) 2, a);
                 scratchFloat8 = 91.5f + scratchInt3;
             }
         // The colour is reset to white rather than to the caller's previous colour.
-        GUI.color = Colour_white100;
+        GUI.color = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_white100;
         scratchInt9 = 37 - scratchInt6;
     }
 }

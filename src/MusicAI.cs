@@ -550,9 +550,9 @@ public class MusicAI : MonoBehaviour
 			nextMidClip = cachedMidClips[track];
 			nextHighClip = cachedHighClips[track];
 			trackReady = true;
-			isLoading = false;
 			currentTrack = track;
 		}
+		isLoading = false;
 	}
 
 	public virtual void StartLoadedTrack()

@@ -68,9 +68,9 @@ public partial class WorldMapTravel : MonoBehaviour
 			drift12 = 162.5f;
 			eventState = 0;
 			drift23 = (int)resetNoiseC;
-			RushManager.rushSize = 0;
+			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
 			drift06 = 15;
-			RushManager.Reset (
+			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e (
 				(object)true);
 			drift21 = 114;
 			ResetWorld ();
