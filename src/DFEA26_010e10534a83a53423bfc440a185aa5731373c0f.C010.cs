@@ -1,11 +1,11 @@
-// Members of the enemy movement component DFEA26_010e1053… that its own code uses and no file declares.
-// Plain names and values are those of EnemyAI (this component's field list under plain names); the
-// routines follow the readable copies of the same code: the setup and the five second value check
-// follow the player movement DFEA26_3ee1b133… and the controller DFEA26_3ea3b5d0… (secured copies beside
-// masked speeds), the side pushes follow Pathfinder.SideKnockback(Almost), the pull EnemyController's
-// IsPullable/StartPull/StopPull (weight = the damage component's stat the push also reads), the speed factor
-// EnemyAnimationScript (hidden speed × speed multiplier), the component lookups the enemy controller
-// setup of DFEA26_e4b7d873….
+// Members of the enemy movement component DFEA26_010e1053… that its own code and its callers use and no
+// file declares. Plain names and values are those of EnemyAI (this component's field list under plain
+// names). The routines follow the readable copies of the same code: setup and the five second value
+// check follow the player movement DFEA26_3ee1b133… and the controller DFEA26_3ea3b5d0… (secured copies
+// beside masked speeds); the side pushes follow Pathfinder.SideKnockback(Almost); the pull follows
+// EnemyController's IsPullable/StartPull/StopPull (weight = the damage component's stat that the push
+// also reads); the speed factor follows EnemyAnimationScript (hidden speed × speed multiplier); the
+// component lookups follow the enemy controller setup of DFEA26_e4b7d873….
 using System;
 using UnityEngine;
 

@@ -22,6 +22,11 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
 		return prefix + name;
 	}
 
+	// Called by the page bridge (DFEA26_993021ff…) with a request's names and values before it is sent,
+	// for two request types; its body is in none of the sources and what it does cannot be read from
+	// that call, so it does nothing here.
+	public static void DFEA26_155b05a575d8beb8bd4cee632fcadac11bbda70e(List<string> names, List<string> values) {}
+
 	// Reply handlers that the command dispatch (DFEA26_2d3f259b…) and the number reply
 	// (DFEA26_15c03d38…) call; their bodies are in none of the sources and what they do cannot be
 	// read from their callers, so they do nothing here.

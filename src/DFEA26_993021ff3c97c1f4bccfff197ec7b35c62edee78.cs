@@ -258,14 +258,14 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
             object urlValue = url;
             if (!(urlValue is string))
                 urlValue = RuntimeServices.Coerce(urlValue, typeof (string));
-            url = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245((string) urlValue, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_63dabab86b54a8ddc6f0e514a4c239d3af47810ff(), DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_5762e1655b61fc5e45eb3cf40fee683c3e7b5c44.ToString());
+            url = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245((string) urlValue, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_63dabab86b54a8ddc6f0e514a4c239d3af47810ff(), WebData.clientVersion.ToString());
         }
         else
         {
             object urlValue = url;
             if (!(urlValue is string))
                 urlValue = RuntimeServices.Coerce(urlValue, typeof (string));
-            url = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245((string) urlValue, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6b1d09d189071a7f231132b2dc5354a5f022364cf(), DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_5762e1655b61fc5e45eb3cf40fee683c3e7b5c44.ToString());
+            url = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245((string) urlValue, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6b1d09d189071a7f231132b2dc5354a5f022364cf(), WebData.clientVersion.ToString());
         }
         if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", UnityRuntimeServices.Invoke((object) url, "IndexOf", new object[] { "?", 0 }, typeof (MonoBehaviour)), -1)))
         {
@@ -313,7 +313,7 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
                 }
             }
         }
-        KeyValuePair<List<String>, List<String>> response = DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_68e5caf080df4810b24ddc25da9a59d41c5aafaa(download);
+        KeyValuePair<List<String>, List<String>> response = ServerState.ParseResponse(download);
         // Both parts being null is the only shape treated as a failed response here. Any other
         // shape is passed on.
         if (RuntimeServices.EqualityOperator(response.Key, null) && RuntimeServices.EqualityOperator(response.Value, null))
@@ -478,9 +478,9 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
         else
             requestUrl = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(requestUrl, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_30d203f7a6b1be088a81fec0876c135c78cc5cedf(), DiceRoller.RandInt(0, 999999).ToString());
         if (requestUrl.IndexOf("?", 0) > -1)
-            requestUrl = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(requestUrl, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_63dabab86b54a8ddc6f0e514a4c239d3af47810ff(), DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_5762e1655b61fc5e45eb3cf40fee683c3e7b5c44.ToString());
+            requestUrl = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(requestUrl, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_63dabab86b54a8ddc6f0e514a4c239d3af47810ff(), WebData.clientVersion.ToString());
         else
-            requestUrl = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(requestUrl, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6b1d09d189071a7f231132b2dc5354a5f022364cf(), DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_5762e1655b61fc5e45eb3cf40fee683c3e7b5c44.ToString());
+            requestUrl = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(requestUrl, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6b1d09d189071a7f231132b2dc5354a5f022364cf(), WebData.clientVersion.ToString());
         if (requestUrl.IndexOf("?", 0) > -1)
             requestUrl = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(requestUrl, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_dca292f8159e2599b17152cbe862ed7c1cc12033f());
         else
@@ -507,7 +507,7 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
                 break;
             }
         }
-        KeyValuePair<List<String>, List<String>> response = DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_68e5caf080df4810b24ddc25da9a59d41c5aafaa(download);
+        KeyValuePair<List<String>, List<String>> response = ServerState.ParseResponse(download);
         // The response is read before Dispose, because reading it afterward would use a released
         // request.
         if ((object) download != null)
@@ -544,57 +544,57 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
     /// </summary>
     public virtual void SendUserID(string userId)
     {
-        DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.SendUserID(UnityBuiltins.parseInt(userId));
+        WebData.SendUserID(UnityBuiltins.parseInt(userId));
     }
 
     public virtual void SendPassword(string password)
     {
-        DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.SendPassword(password);
+        WebData.SendPassword(password);
     }
 
     public virtual void SendSession(string session)
     {
-        DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.SendSession(session);
+        WebData.SendSession(session);
     }
 
     public virtual void DFEA26_2f27ed31830e0561390f3af7ae0d291c32b776f4(string temp)
     {
-        DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_2f27ed31830e0561390f3af7ae0d291c32b776f4(temp);
+        WebData.SendClientKey(temp);
     }
 
     public virtual void DFEA26_ca16a76043aaee4198db9d2eb5e2b8a2382d818a(string temp)
     {
-        DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_ca16a76043aaee4198db9d2eb5e2b8a2382d818a(temp);
+        WebData.SendContentUrl(temp);
     }
 
     public virtual void SendMPPorts(string temp)
     {
-        DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.SendMPPorts(temp);
+        WebData.SendMPPorts(temp);
     }
 
     public virtual void SendCDPorts(string temp)
     {
-        DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.SendCDPorts(temp);
+        WebData.SendCDPorts(temp);
     }
 
     public virtual void SendMPServers(string temp)
     {
-        DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.SendMPServers(temp);
+        WebData.SendMPServers(temp);
     }
 
     public virtual void SendMusicVer(string temp)
     {
-        DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.SendMusicVer(UnityBuiltins.parseInt(temp));
+        WebData.SendMusicVer(UnityBuiltins.parseInt(temp));
     }
 
     public virtual void SendInvItemImageVer(string temp)
     {
-        DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.SendInvItemImageVer(UnityBuiltins.parseInt(temp));
+        WebData.SendInvItemImageVer(UnityBuiltins.parseInt(temp));
     }
 
     public virtual void TryGetCrossDomain(string temp)
     {
-        DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.TryGetCrossDomain(temp);
+        WebData.TryGetCrossDomain(temp);
     }
 
     /// <summary>
@@ -641,7 +641,7 @@ public class DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
                 if ((object) CachedReferences.instance.cached_sfsMultiplayer.smartFox != null)
                     CachedReferences.instance.cached_sfsMultiplayer.DisconnectFromMP();
                 DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 1;
-                string url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_addd6ac5123b434b0eaa4be30ab85c22b0a17456f(), DFEA26_65b4ff555232673b1432ae06d909d54ea284bebd.DFEA26_53b47554e2b77b32bcbe24a925b5e4b6fd2ad985), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_cdb495415dc9643a4a9bf2e02a49cc7d64a72aa3f());
+                string url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_addd6ac5123b434b0eaa4be30ab85c22b0a17456f(), WebData.DFEA26_53b47554e2b77b32bcbe24a925b5e4b6fd2ad985), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_cdb495415dc9643a4a9bf2e02a49cc7d64a72aa3f());
                 StartCoroutine(DFEA26_d9fc6fbb57b5697122754d788a6f8a02657685af(url));
             }
             yield return new WaitForSeconds(0.1f);

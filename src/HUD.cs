@@ -20,11 +20,11 @@ public partial class HUD : MonoBehaviour
     {
         float c = 64.75f;
         Color a = GUI.color;
-        if (RushManager.rushSize > 0 && GameStatus.gameOverState <= 0)
+        if (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize > 0 && GameStatus.gameOverState <= 0)
         {
             // The fraction is scaled to 0–100, so the colour thresholds below read as percentages.
             // For example, a rushSize of 30 and a rushSizeMax of 120 give 25.
-            rushPercent = UnityBuiltins.parseFloat(RushManager.rushSize) / UnityBuiltins.parseFloat(RushManager.rushSizeMax) * 100f;
+            rushPercent = UnityBuiltins.parseFloat(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize) / UnityBuiltins.parseFloat(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSizeMax) * 100f;
             scratchFloat4 = -88.5f;
             // The colour starts at red, and each lower threshold that is not reached overwrites
             // it, so the last matching branch wins. At 60% the bar is orange, at 40% yellow, and
@@ -63,7 +63,7 @@ public partial class HUD : MonoBehaviour
             }
             if (!MinimapControl.instance.enlargedMinimap)
             {
-                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_bac9c3593bcff11b008a4bd36667051eaee2655f(new Vector2(Screen.width - b, b), rushBarTexture, new Vector2(1f, 1f), GUI.color, Texts.RushLabel(), RushManager.rushSize, RushManager.rushSizeMax, rushPercent);
+                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_bac9c3593bcff11b008a4bd36667051eaee2655f(new Vector2(Screen.width - b, b), rushBarTexture, new Vector2(1f, 1f), GUI.color, Texts.RushLabel(), DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize, DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSizeMax, rushPercent);
                 scratchFloat3 = scratchInt8 + scratchInt6;
             }
             else
@@ -71,7 +71,7 @@ public partial class HUD : MonoBehaviour
                 // When the minimap is enlarged, the bar is placed relative to the screen centre
                 // and above the enlarged map's top edge. With a minimapSize of 300, x is the
                 // screen centre and y is 215 px above it.
-                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_bac9c3593bcff11b008a4bd36667051eaee2655f(new Vector2(Screen.width / 2 + (MinimapControl.instance.minimapSize / 2 - 150f), Screen.height / 2 - (MinimapControl.instance.minimapSize / 2 + 65)), rushBarTexture, new Vector2(1f, 1f), GUI.color, Texts.RushLabel(), RushManager.rushSize, RushManager.rushSizeMax, rushPercent);
+                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_bac9c3593bcff11b008a4bd36667051eaee2655f(new Vector2(Screen.width / 2 + (MinimapControl.instance.minimapSize / 2 - 150f), Screen.height / 2 - (MinimapControl.instance.minimapSize / 2 + 65)), rushBarTexture, new Vector2(1f, 1f), GUI.color, Texts.RushLabel(), DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize, DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSizeMax, rushPercent);
                 scratchInt5 = scratchInt9 - scratchInt9;
             }
         }

@@ -6,7 +6,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class SearchBoxCollider : MonoBehaviour
+public partial class SearchBoxCollider : MonoBehaviour
 {
     [NonSerialized, Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public static int boxCounter;
