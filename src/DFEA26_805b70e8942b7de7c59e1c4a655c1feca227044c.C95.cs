@@ -1,4 +1,5 @@
-// Members of the task tracker DFEA26_805b70e8… that its own routines use and no file declares: the
+// Members of the task tracker DFEA26_805b70e8… that its own routines (and one of DFEA26_09971538…) use
+// and no file declares: the
 // task store (an id list, the tasks by id and in order), the masked target count, the pause flag, the
 // save builder, the three follow-up routines, the task type, and the obfuscation's scratch fields
 // (only written with constants or arithmetic).
@@ -40,6 +41,10 @@ public partial class DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c
 	public static bool DFEA26_c93d920c82e06c86802066214fec8e826de55ab7;
 	[System.NonSerialized]
 	public static System.Text.StringBuilder DFEA26_1fb1c8649a370a52106a2276161d5fe694a811e1;
+	// The flag of the shared event record (DFEA26_d819c3cc… is its id): the NPC DFEA26_09971538… flees
+	// when the record is its own and this is 1. No file sets it.
+	[System.NonSerialized]
+	public static int DFEA26_b7cb6f36e0e77b120987ed7e17cd0b071f368b94;
 
 	// The follow-up after each counted event, the call after a completion or a tag change, and the end
 	// of the DFEA26_e550c744… chain: their bodies are in none of the sources and what they do cannot be

@@ -119,5 +119,34 @@ namespace Tests
             Assert.Equal(255f, DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_0c463dd78ed66a73ed522a5ac78f2bedc76dcb35(300f));
             Assert.Equal(0f, DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_0c463dd78ed66a73ed522a5ac78f2bedc76dcb35(-1f));
         }
+
+        // The seeded draw and lookups the melee hit box DFEA26_a10b4c96… carries (its copy of the dice helpers)
+
+        [Fact]
+        public void SeededDrawRepeatsForTheSameSeedAndStaysInRange()
+        {
+            int length = DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+            int[] first = new int[20], second = new int[20];
+            DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(length * 3 + 7);
+            Assert.Equal(7, DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1);
+            for (int i = 0; i < first.Length; i++)
+                first[i] = DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20.DFEA26_e560e9013e738db931379919b54b955cbbc74243(2, 5);
+            DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20.DFEA26_95ab4250885e7692b667fbf22488597900f91aab(7);
+            for (int i = 0; i < second.Length; i++)
+                second[i] = DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20.DFEA26_e560e9013e738db931379919b54b955cbbc74243(2, 5);
+            Assert.Equal(first, second);
+            Assert.All(first, v => Assert.InRange(v, 2, 5));
+        }
+
+        [Fact]
+        public void LookupGivesMinusOneForAMissingKeyAndNumbersRejectCommas()
+        {
+            var keys = new UnityScript.Lang.Array(new object[] { "a", "b" });
+            var values = new UnityScript.Lang.Array(new object[] { 10, 20 });
+            Assert.Equal(20, DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20.DFEA26_a733c17192034ea5fd3c15dcdea628d18b89bea9(keys, values, "b"));
+            Assert.Equal(-1, DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20.DFEA26_a733c17192034ea5fd3c15dcdea628d18b89bea9(keys, values, "c"));
+            Assert.True(DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20.DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02("12.5"));
+            Assert.False(DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20.DFEA26_e24aa019134c5db63ce520b3d035567c5b76ac02("1,5"));
+        }
     }
 }
