@@ -1,8 +1,8 @@
-// Members of the task tracker DFEA26_805b70e8… that its own routines (and one of DFEA26_09971538…) use
-// and no file declares: the
-// task store (an id list, the tasks by id and in order), the masked target count, the pause flag, the
-// save builder, the three follow-up routines, the task type, and the obfuscation's scratch fields
-// (only written with constants or arithmetic).
+// Members of the task tracker DFEA26_805b70e8… that its own routines (and one of DFEA26_09971538…)
+// use and no file declares: the task store (an id list, the tasks by id and in order), the masked
+// target count, the pause flag, the save builder, the shared event record's flag, the three
+// follow-up routines, the task type, and the obfuscation's scratch fields (only written with
+// constants or arithmetic).
 using System.Collections.Generic;
 
 public partial class DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c
@@ -11,8 +11,7 @@ public partial class DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c
 	// tag list ("_tag_" entries joined by commas). Saved as JSON with its public fields.
 	public class TrackedTask
 	{
-		public int id;
-		public int type = -1;
+		public int type;
 		public int count;
 		public string tags = string.Empty;
 
