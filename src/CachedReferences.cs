@@ -134,7 +134,7 @@ public class CachedReferences : UnityEngine.MonoBehaviour
         // 12, the timer has run out and fewer than 20 are active. Because this is checked every
         // frame, the rush state must change once StartRush runs or it will fire again on the next
         // frame.
-        if ((cached_player0 != null && GameMode.current == 1 && DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize > 12 && RushTimer.remaining <= 0 && DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d < 20))
+        if ((cached_player0 != null && DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1 && DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize > 12 && DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e2f2457663eed9800b8744bb0b8035187cc5618d <= 0 && DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_8ea4df81b7a640c90ae2fbae762ca87d787f460d < 20))
         {
             DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_054ce52a7fd5d011255d3920b8b85ce2620b95e6(-1);
         }

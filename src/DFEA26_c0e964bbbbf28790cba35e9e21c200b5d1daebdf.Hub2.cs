@@ -111,6 +111,9 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf
             ProfileStorage.SetValue(SaveKeys.MapXKey(), 0);
             ProfileStorage.SetValue(SaveKeys.MapYKey(), 0);
             ProfileStorage.UpdateHash();
+            // Set late-bound, as the copy (and Block, Horde_Mode_Script) set it on their own type; no
+            // class declares it, so this throws a missing-member error and the warp flag below is
+            // not reached.
             RuntimeServices.SetProperty(typeof(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf), "DFEA26_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9", 1);
             ProfileStorage.SetValue(SaveKeys.WarpFlagKey(), 0);
         }

@@ -16,18 +16,18 @@ public partial class GUIDisplay : MonoBehaviour
         int rightColumnXPos = leftColumnXPos + 600;	
         int bottomYPos = leftColumnYPos + 450;
         
-        // MinimapHUD.instance is tested first so that the && short-circuit stops before any of its
+        // MinimapControl.instance is tested first so that the && short-circuit stops before any of its
         // fields are read when it is missing. Every other condition must also hold: no hidden HUD,
         // no overlay, no camera shake, the fade texture fully at 1, and neither an enlarged
         // minimap nor a moving folding door.
-        if(MinimapHUD.instance && MinimapHUD.instance.mapSnippetToggled && !hideHud && hudOverlayState == 0 && shakePlayerCameraCounter == 0 && campaignMessages.activeFadeTexture == 1 && (!MinimapHUD.instance.enlargedMinimap && !foldingDoorScript.opening && !foldingDoorScript.closing))
+        if(MinimapControl.instance && MinimapControl.instance.mapSnippetToggled && !hideHud && hudOverlayState == 0 && shakePlayerCameraCounter == 0 && campaignMessages.activeFadeTexture == 1 && (!MinimapControl.instance.enlargedMinimap && !foldingDoorScript.opening && !foldingDoorScript.closing))
         {			
             GUI.color = Colour_white100;
 
             // Camera.pixelRect measures y from the bottom of the screen. This rect therefore sits
             // in the top-right corner with a 20 pixel margin. At 1920x1080 with a size of 200 it
             // is (1700, 860, 200, 200).
-            cameraMap.pixelRect = new Rect ( UnityEngine.Screen.width - (MinimapHUD.instance.previousMinimapSize + 20), UnityEngine.Screen.height - (MinimapHUD.instance.previousMinimapSize + 20), MinimapHUD.instance.previousMinimapSize, MinimapHUD.instance.previousMinimapSize);
+            cameraMap.pixelRect = new Rect ( UnityEngine.Screen.width - (MinimapControl.instance.previousMinimapSize + 20), UnityEngine.Screen.height - (MinimapControl.instance.previousMinimapSize + 20), MinimapControl.instance.previousMinimapSize, MinimapControl.instance.previousMinimapSize);
 
             // The markers are kept inside a box of 12.616 by 9.296 world units centred on
             // mapBoundsCentre. Only x and z are limited, and y is left as it is.

@@ -7,9 +7,9 @@ public partial class GameController : MonoBehaviour {
 	/// clears only when the use button is released, so one press triggers one action.
 	/// </summary>
 	private static void HandleInteractions() {
-		if (gameStarted == 0 || Hud.isPaused) return;
+		if (gameStarted == 0 || isPaused) return;
 		string prompt = string.Empty;
-		if (doorLevelName.Length > 0 && openWindows.Count == 0 && busyState == 0 && !Hud.isPaused && controlsEnabled == 1 && playerAlive == 1) {
+		if (doorLevelName.Length > 0 && openWindows.Count == 0 && busyState == 0 && !isPaused && controlsEnabled == 1 && !isDead) {
 			prompt = Strings.EnterBuildingPrompt();
 			Hud.ShowMessage(prompt, 1.35f);
 			if (Input.GetButton(Strings.UseButton()) && Hud.menuState == 0 && !usePressed) {
@@ -18,24 +18,24 @@ public partial class GameController : MonoBehaviour {
 				CachedReferences.instance.cached_mainCameraComponent.StartFade();
 			}
 		}
-		if (nearExit > 0 && busyState == 0 && !Hud.isPaused && controlsEnabled == 1 && playerAlive == 1 && openWindows.Count == 0) {
+		if (GameState.activeExit > 0 && busyState == 0 && !isPaused && controlsEnabled == 1 && !isDead && openWindows.Count == 0) {
 			bool canBarricade = false;
 			bool canRemove = false;
 			bool canExit = false;
 			prompt = string.Empty;
-			if (currentExit) {
-				if (ProfileStorage.ToInt(currentExit.isBarricaded) != 1) {
+			if (GameState.currentExit) {
+				if (ProfileStorage.ToInt(GameState.currentExit.isBarricaded) != 1) {
 					prompt = StringHelper.Concat(prompt, "Press E to Exit Building\n");
 					canExit = true;
 				}
-				if (currentExit.barricadeObject && ProfileStorage.ToInt(currentExit.isBarricaded) != 1) {
+				if (GameState.currentExit.barricadeObject && ProfileStorage.ToInt(GameState.currentExit.isBarricaded) != 1) {
 					// Barricading is offered only while the saved count is below the saved limit.
 					// With a limit of 3 and a count of 3, no prompt is shown.
 					if (UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BarricadeLimitKey())) > UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BarricadeCountKey()))) {
 						prompt = StringHelper.Concat(prompt, Strings.BarricadePrompt());
 						canBarricade = true;
 					}
-				} else if (currentExit.barricadeObject && ProfileStorage.ToInt(currentExit.isBarricaded) == 1) {
+				} else if (GameState.currentExit.barricadeObject && ProfileStorage.ToInt(GameState.currentExit.isBarricaded) == 1) {
 					prompt = StringHelper.Concat(prompt, Strings.RemoveBarricadePrompt());
 					canRemove = true;
 				}
@@ -46,7 +46,7 @@ public partial class GameController : MonoBehaviour {
 			if (Input.GetButton(Strings.UseButton()) && Hud.menuState == 0 && !usePressed && barricadeTimer < 0.01f) {
 				if (canExit) {
 					usePressed = true;
-					ChangeLocation(string.Empty, 0, 0, nearExit);
+					ChangeLocation(string.Empty, 0, 0, GameState.activeExit);
 					CachedReferences.instance.cached_mainCameraComponent.StartFade();
 				}
 			}
@@ -60,7 +60,7 @@ public partial class GameController : MonoBehaviour {
 					if (playerRotation) {
 						// Turns the player to face the exit. The exit's Y rotation minus 180 gives
 						// the opposite heading.
-						playerRotation.SetRotation(currentExit.gameObject.transform.eulerAngles.y - 180, 0f, 0f);
+						playerRotation.SetRotation(GameState.currentExit.gameObject.transform.eulerAngles.y - 180, 0f, 0f);
 					}
 				}
 				if (canRemove) {
@@ -68,7 +68,7 @@ public partial class GameController : MonoBehaviour {
 					Hud.ShowMessage(StringHelper.Concat(Strings.RemovingBarricadeText(), (removeTimer / 5 * 100).ToString(Strings.PercentFormat()), "%"), 1.35f);
 					// The sound starts only on the first frame, while the timer is still exactly
 					// 0.
-					if (removeTimer == 0 && currentExit.barricadeSoundComp) currentExit.barricadeSoundComp.StartSound();
+					if (removeTimer == 0 && GameState.currentExit.barricadeSoundComp) GameState.currentExit.barricadeSoundComp.PlayBuildSound();
 					removeTimer += Time.deltaTime;
 					// Holding reset the other timer, so switching between barricading and removing
 					// never carries progress across.
@@ -77,40 +77,40 @@ public partial class GameController : MonoBehaviour {
 						barricadeTimer = 0;
 						removeTimer = 0;
 						barricadeDone = true;
-						currentExit.SetBarricaded(false, 0);
-						currentExit.SetBarricadeHealth(0, 0);
-						if (currentExit.barricadeSoundComp) currentExit.barricadeSoundComp.FinishSound();
+						GameState.currentExit.ResetBarricade(false, 0);
+						GameState.currentExit.SetBarricadeHealth(0, 0);
+						if (GameState.currentExit.barricadeSoundComp) GameState.currentExit.barricadeSoundComp.PlayFinishSound();
 						Hud.ShowMessage(Strings.BarricadeRemovedText(), 1.35f);
-						barricadeLog[StringHelper.Concat(ProfileStorage.GetString(Strings.LevelKey()), "_", ProfileStorage.GetString(Strings.AreaKey()), "_", ProfileStorage.GetString(Strings.BuildingKey()), "_", currentExit.exitNum.ToString())] = 0;
-						SyncBarricade(false, 0, currentExit.exitNum, false);
+						DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog[StringHelper.Concat(ProfileStorage.GetString(Strings.LevelKey()), "_", ProfileStorage.GetString(Strings.AreaKey()), "_", ProfileStorage.GetString(Strings.BuildingKey()), "_", GameState.currentExit.exitNum.ToString())] = 0;
+						SyncBarricade(false, 0, GameState.currentExit.exitNum, false);
 						SaveBarricades();
 					}
 				} else {
 					// Progress is barricadeTimer out of 10 seconds. For example, 4 seconds shows
 					// 40.
 					Hud.ShowMessage(StringHelper.Concat(Strings.BarricadingText(), (barricadeTimer / 10 * 100).ToString(Strings.PercentFormat()), "%"), 1.35f);
-					if (barricadeTimer == 0 && currentExit.barricadeSoundComp) currentExit.barricadeSoundComp.StartSound();
+					if (barricadeTimer == 0 && GameState.currentExit.barricadeSoundComp) GameState.currentExit.barricadeSoundComp.PlayBuildSound();
 					barricadeTimer += Time.deltaTime;
 					removeTimer = 0;
 					if (!(barricadeTimer < 10f)) {
 						barricadeTimer = 0;
 						removeTimer = 0;
 						barricadeDone = true;
-						currentExit.SetBarricaded(true, 0);
-						currentExit.SetBarricadeHealth(1000, 0);
-						if (currentExit.barricadeSoundComp) currentExit.barricadeSoundComp.FinishSound();
+						GameState.currentExit.ResetBarricade(true, 0);
+						GameState.currentExit.SetBarricadeHealth(1000, 0);
+						if (GameState.currentExit.barricadeSoundComp) GameState.currentExit.barricadeSoundComp.PlayFinishSound();
 						ProfileStorage.SetValue(Strings.BarricadeCountKey(), UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BarricadeCountKey())) + 1);
 						ItemBar.Refresh(false);
 						Hud.ShowMessage(Strings.BarricadeBuiltText(), 1.35f);
-						barricadeLog[StringHelper.Concat(ProfileStorage.GetString(Strings.LevelKey()), "_", ProfileStorage.GetString(Strings.AreaKey()), "_", ProfileStorage.GetString(Strings.BuildingKey()), "_", currentExit.exitNum.ToString())] = DiceRoller.Rand(1, 9999);
-						SyncBarricade(false, currentExit.exitNum, 0, false);
+						DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog[StringHelper.Concat(ProfileStorage.GetString(Strings.LevelKey()), "_", ProfileStorage.GetString(Strings.AreaKey()), "_", ProfileStorage.GetString(Strings.BuildingKey()), "_", GameState.currentExit.exitNum.ToString())] = DiceRoller.Rand(1, 9999);
+						SyncBarricade(false, GameState.currentExit.exitNum, 0, false);
 						SaveBarricades();
 					}
 				}
 			} else if (barricadeTimer > 0 || removeTimer > 0) {
 				barricadeTimer = 0;
 				removeTimer = 0;
-				if (currentExit.barricadeSoundComp) currentExit.barricadeSoundComp.StopSound();
+				if (GameState.currentExit.barricadeSoundComp) GameState.currentExit.barricadeSoundComp.StopBuildSound();
 				isBarricading = false;
 			}
 		} else {
@@ -118,7 +118,7 @@ public partial class GameController : MonoBehaviour {
 			removeTimer = 0;
 			barricadeDone = false;
 		}
-		if (nearbyItem > 0 && busyState == 0 && !Hud.isPaused && controlsEnabled == 1 && playerAlive == 1) {
+		if (nearbyItem > 0 && busyState == 0 && !isPaused && controlsEnabled == 1 && !isDead) {
 			Hud.ShowMessage(Strings.PickUpPrompt(), 1.35f);
 			if (Input.GetButton(Strings.UseButton()) && Hud.menuState == 0 && !usePressed) {
 				usePressed = true;
@@ -126,7 +126,7 @@ public partial class GameController : MonoBehaviour {
 				nearbyItem = 0;
 			}
 		}
-		if (nearbyObject > 0 && busyState == 0 && !Hud.isPaused && controlsEnabled == 1 && playerAlive == 1) {
+		if (nearbyObject > 0 && busyState == 0 && !isPaused && controlsEnabled == 1 && !isDead) {
 			Hud.ShowMessage(Strings.UseObjectPrompt(), 1.35f);
 			if (Input.GetButton(Strings.UseButton()) && Hud.menuState == 0 && !usePressed) {
 				usePressed = true;

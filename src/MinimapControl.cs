@@ -7,7 +7,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.Reflection;
 [System.Serializable]
-public class MinimapControl : MonoBehaviour
+public partial class MinimapControl : MonoBehaviour
 {
 	[NonSerialized]
 	[System.Reflection.Obfuscation(Feature="encryptconstants",ApplyToMembers=true,Exclude=true)]
@@ -38,16 +38,16 @@ public class MinimapControl : MonoBehaviour
 	public float previousMinimapSize;
 	private bool cancelAfkCountdown;
 	/// <summary>
-	/// Both area texts start as the string "empty" property, coerced to string when the runtime
+	/// Both area texts start as the string Empty field, coerced to string when the runtime
 	/// returns another type.
 	/// </summary>
 	public MinimapControl() {
-		object emptyText = UnityRuntimeServices.GetProperty(typeof(string), "empty");
+		object emptyText = UnityRuntimeServices.GetProperty(typeof(string), "Empty");
 		if ( !(emptyText is string) ) {
 			emptyText = RuntimeServices.Coerce(emptyText, typeof(string));
 		}
 		areaTypeText = (string)emptyText;
-		object emptyCoordinates = UnityRuntimeServices.GetProperty(typeof(string), "empty");
+		object emptyCoordinates = UnityRuntimeServices.GetProperty(typeof(string), "Empty");
 		if ( !(emptyCoordinates is string) ) {
 			emptyCoordinates = RuntimeServices.Coerce(emptyCoordinates, typeof(string));
 		}
@@ -67,7 +67,7 @@ public class MinimapControl : MonoBehaviour
 		DisplayAreaType();
 	}
 	private void Start() {
-		GameGlobals.minimapMaterial.SetFloat(GameStrings.MinimapOpacityProperty(), ForceMapTransparent(minimapTransparencyValue));
+		minimapMaterial.SetFloat(GameStrings.MinimapOpacityProperty(), ForceMapTransparent(minimapTransparencyValue));
 		minimapOrthagraphicSize = 32f;
 		minimapSize = 200f;
 		// Size steps by screen width: 200 above 1280 px, 180 from 850 to 1280 px, 150 below 850
@@ -81,8 +81,8 @@ public class MinimapControl : MonoBehaviour
 		previousMinimapSize = minimapSize;
 	}
 	private void Update() {
-		bool afkLocked = GameGlobals.afkMode;
-		if ( Input.GetButtonDown(GameStrings.MapButton()) && (afkLocked == false) && GameGlobals.windowOpen == 0 && GameGlobals.inputLocked == 0 && GameGlobals.chatOpen == 0 ) {
+		bool afkLocked = afkMode;
+		if ( Input.GetButtonDown(GameStrings.MapButton()) && (afkLocked == false) && windowOpen == 0 && inputLocked == 0 && chatOpen == 0 ) {
 			// During the AFK enlarged view the map key does not toggle the size. The
 			// Escape/map-key check at the end of Update still clears the AFK flag and cancels the
 			// countdown.
@@ -102,7 +102,7 @@ public class MinimapControl : MonoBehaviour
 		if ( ((enlargedMinimap == false) && enlargeMinimapAFKVersion == false) && panMinimapCounter >= 1 ) {
 			panMinimapTimer += Time.deltaTime;
 			if ( !(panMinimapTimer < 0) ) {
-				if ( panMinimapCounter >= 2 && WorldState.inSafeZone ) {
+				if ( panMinimapCounter >= 2 && inSafeZone ) {
 					enlargeMinimapAFKVersion = true;
 					StartCoroutine_Auto(AfkCountdown());
 				} else {
@@ -114,7 +114,7 @@ public class MinimapControl : MonoBehaviour
 				panMinimapTimer = 0;
 			}
 		}
-		if ( Input.GetButtonDown(GameStrings.MapSnippetButton()) && GameGlobals.windowOpen == 0 && GameGlobals.inputLocked == 0 && GameGlobals.chatOpen == 0 && enlargeMinimapAFKVersion == false && enlargedMinimap == false ) {
+		if ( Input.GetButtonDown(GameStrings.MapSnippetButton()) && windowOpen == 0 && inputLocked == 0 && chatOpen == 0 && enlargeMinimapAFKVersion == false && enlargedMinimap == false ) {
 			ToggleMapSnippet();
 		}
 		// While afkMode is set and the AFK view is off, the small map is forced back every frame,
@@ -133,16 +133,16 @@ public class MinimapControl : MonoBehaviour
 				minimapSize = 0;
 			}
 		}
-		if ( mapSnippetToggled && enlargeMinimapAFKVersion == false && GameGlobals.inputLocked == 0 ) {
+		if ( mapSnippetToggled && enlargeMinimapAFKVersion == false && inputLocked == 0 ) {
 			// Recomputes the anchor every frame while the snippet is shown, so it follows sector
 			// changes and player movement. It must match ApplyMapSnippet, except that the camera
 			// sits 15 units above the anchor here and 10 there.
-			GameGlobals.mapSnippetAnchor.transform.position = new Vector3(19980.5f + (WorldState.sectorX - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + (-WorldState.sectorY) - 0.025f + 0.5f);
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position = new Vector3(19980.5f + (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_93fbfd75e037c0dbe306e4e583490100c6a94521 - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + (-DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5b378db54d8659491aef1534ca43d74a3e4cc50d) - 0.025f + 0.5f);
 			GameObject player0 = CachedReferences.instance.cached_player0;
 			if ( player0 ) {
 				float XPosition = player0.transform.position.x;
 				float YPosition = player0.transform.position.z;
-				int packedPosition = UnityBuiltins.parseInt(Utility.GetValue(GameStrings.PlayerPositionKey()));
+				int packedPosition = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameStrings.PlayerPositionKey()));
 				if ( packedPosition > 0 ) {
 					// A positive stored value is read as X * 1000 + Y: 105042 gives X = 105 and Y
 					// = 42. Y is only correct below 1000, and zero or negative leaves the
@@ -152,11 +152,11 @@ public class MinimapControl : MonoBehaviour
 				}
 				// Offsets the anchor from the sector origin by 0.36 units per 78 position units,
 				// centred on (101, 100). For X = 140 the offset is (140 - 101) / 78 * 0.36 = 0.18.
-				GameGlobals.mapSnippetAnchor.transform.position = GameGlobals.mapSnippetAnchor.transform.position + new Vector3((XPosition - 101) / 78f * 0.36f, 0, (YPosition - 100) / 78f * 0.36f);
+				DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position + new Vector3((XPosition - 101) / 78f * 0.36f, 0, (YPosition - 100) / 78f * 0.36f);
 			}
-			GameGlobals.mapSnippetCameraHolder.transform.position = GameGlobals.mapSnippetAnchor.transform.position + new Vector3(0.025f, 15, 0.025f);
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position + new Vector3(0.025f, 15, 0.025f);
 		}
-		if ( GameGlobals.windowOpen == 0 ) {
+		if ( windowOpen == 0 ) {
 			// Sets the cancel flag on every Escape or map press with no window open, even with no
 			// countdown running. AfkCountdown clears the flag when it starts, so an old press does
 			// not cancel a new countdown.
@@ -167,18 +167,18 @@ public class MinimapControl : MonoBehaviour
 		}
 	}
 	private void OnGUI() {
-		if ( enlargedMinimap && GameGlobals.hideHud == false ) {
+		if ( enlargedMinimap && DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud == false ) {
 			DisplayPlayerList();
 			if ( enlargeMinimapAFKVersion == false ) {
-				GUI.skin = GameGlobals.hudSkin;
+				GUI.skin = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hudSkin;
 				GUI.color = Color.red;
 				GUI.skin.label.alignment = TextAnchor.MiddleCenter;
-				OutlinedText.Draw(new Rect(0, Screen.height - 20, Screen.width, 20), GameStrings.MinimapCloseHint(), Color.black, Color.white, 2);
+				DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(0, Screen.height - 20, Screen.width, 20), GameStrings.MinimapCloseHint(), Color.black, Color.white, 2);
 				GUI.skin.label.alignment = TextAnchor.UpperLeft;
 				GUI.color = Color.white;
 			} else {
-				GUI.skin = GameGlobals.mainSkin;
-				GameGlobals.DrawAfkOverlay();
+				GUI.skin = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mainSkin;
+				DrawAfkOverlay();
 			}
 		}
 	}
@@ -187,7 +187,7 @@ public class MinimapControl : MonoBehaviour
 	/// map. afkMode is still set in that case.
 	/// </summary>
 	public void ToggleMinimapSize() {
-		if ( GameGlobals.inputLocked == 1 ) {
+		if ( inputLocked == 1 ) {
 			return;
 		}
 		enlargedMinimap = !enlargedMinimap;
@@ -208,8 +208,8 @@ public class MinimapControl : MonoBehaviour
 				if ( player0 ) {
 					player0.GetComponent<Rigidbody>().mass = 99999;
 				}
-				GameGlobals.PrepareAfkMode();
-				Utility.PlaySound(GameStrings.AfkSound(), 1);
+				PrepareAfkMode();
+				Helpers.PlaySound(GameStrings.AfkSound(), 1);
 			}
 		} else {
 			// Shrinking always ends the AFK view. With the snippet on, the small map stays hidden
@@ -238,7 +238,7 @@ public class MinimapControl : MonoBehaviour
 		int secondsLeft = 5;
 		while ( secondsLeft > 0 ) {
 			if ( cancelAfkCountdown == true ) {
-				GameGlobals.ShowMessage(GameStrings.AfkCancelledMessage(), 2);
+				DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(GameStrings.AfkCancelledMessage(), 2);
 				cancelAfkCountdown = false;
 				yield break;
 			}
@@ -246,21 +246,21 @@ public class MinimapControl : MonoBehaviour
 			if ( secondsLeft == 1 ) {
 				message = GameStrings.AfkCountdownPrefix() + secondsLeft + GameStrings.AfkCountdownSecondSuffix();
 			}
-			GameGlobals.ShowMessage(message, 3);
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(message, 3);
 			yield return new WaitForSeconds(1);
 			secondsLeft--;
 		}
 		// Clears the countdown message before entering AFK, so the last "1 second" text is not
 		// left showing.
-		GameGlobals.ShowMessage(string.Empty, 3);
+		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(string.Empty, 3);
 		ToggleMinimapSize();
-		GameGlobals.afkMode = true;
+		afkMode = true;
 		cancelAfkCountdown = false;
 	}
 	public void ToggleMapSnippet() {
 		// The snippet cannot be toggled while the map is enlarged, in a safe zone, or while input
 		// is locked.
-		if ( enlargedMinimap || WorldState.inSafeZone || GameGlobals.inputLocked == 1 ) {
+		if ( enlargedMinimap || inSafeZone || inputLocked == 1 ) {
 			return;
 		}
 		mapSnippetToggled = !mapSnippetToggled;
@@ -272,31 +272,31 @@ public class MinimapControl : MonoBehaviour
 			// previousMinimapSize for the case where the snippet was never on.
 			previousMinimapSize = minimapSize;
 			minimapSize = 0;
-			GameGlobals.mapSnippetFrame.SetActive(true);
-			GameGlobals.mapSnippetCamera.enabled = true;
-			GameGlobals.mapSnippetAnchor.transform.position = new Vector3(19980.5f + (WorldState.sectorX - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + (-WorldState.sectorY) - 0.025f + 0.5f);
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_243658ea30bdcf2b2c49095e3249db6d68ebc589.SetActive(true);
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.enabled = true;
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position = new Vector3(19980.5f + (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_93fbfd75e037c0dbe306e4e583490100c6a94521 - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + (-DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5b378db54d8659491aef1534ca43d74a3e4cc50d) - 0.025f + 0.5f);
 			GameObject player0 = CachedReferences.instance.cached_player0;
 			if ( player0 ) {
 				float XPosition = player0.transform.position.x;
 				float YPosition = player0.transform.position.z;
-				int packedPosition = UnityBuiltins.parseInt(Utility.GetValue(GameStrings.PlayerPositionKey()));
+				int packedPosition = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameStrings.PlayerPositionKey()));
 				if ( packedPosition > 0 ) {
 					XPosition = Mathf.Floor(UnityBuiltins.parseFloat(packedPosition) / 1000f);
 					YPosition = UnityBuiltins.parseFloat(packedPosition) % 1000f;
 				}
-				GameGlobals.mapSnippetAnchor.transform.position = GameGlobals.mapSnippetAnchor.transform.position + new Vector3((XPosition - 101) / 78f * 0.36f, 0, (YPosition - 100) / 78f * 0.36f);
+				DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position + new Vector3((XPosition - 101) / 78f * 0.36f, 0, (YPosition - 100) / 78f * 0.36f);
 			}
-			GameGlobals.mapSnippetCameraHolder.transform.position = GameGlobals.mapSnippetAnchor.transform.position + new Vector3(0.025f, 10, 0.025f);
-			GameGlobals.mapSnippetCamera.orthographicSize = 2.5f;
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position + new Vector3(0.025f, 10, 0.025f);
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.orthographicSize = 2.5f;
 		} else {
 			minimapSize = previousMinimapSize;
-			GameGlobals.mapSnippetFrame.SetActive(false);
-			GameGlobals.mapSnippetCamera.enabled = false;
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_243658ea30bdcf2b2c49095e3249db6d68ebc589.SetActive(false);
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.enabled = false;
 			// This checks the holder object but then resets the camera, so the reset depends on
 			// the holder existing.
-			if ( GameGlobals.mapSnippetCameraHolder ) {
-				GameGlobals.mapSnippetCamera.pixelRect = new Rect(0, 0, 0, 0);
-				GameGlobals.mapSnippetCamera.orthographicSize = 5;
+			if ( DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_ac36ea8f19a3d588d4f23b9084fd4dcff620c103 ) {
+				DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.pixelRect = new Rect(0, 0, 0, 0);
+				DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.orthographicSize = 5;
 			}
 		}
 	}
@@ -305,21 +305,21 @@ public class MinimapControl : MonoBehaviour
 	/// more when a guild line is shown, 15 more for bars, and 2 as spacing.
 	/// </summary>
 	private void DisplayPlayerList() {
-		if ( GameGlobals.singlePlayerOn == false ) {
-			GUI.skin = GameGlobals.mainSkin;
+		if ( DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn == false ) {
+			GUI.skin = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mainSkin;
 			int legendHeight = 0;
 			for ( int i = 1; i < 20; i++ ) {
 				if ( DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] && DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_8d148d3f4decb9cc491a003701cdf621f9c3ef78.Length > 0 ) {
 					legendHeight += 20;
 					GUI.color = Color.black;
-					if ( Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerPkStatus[i]) > 0 ) {
+					if ( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CachedReferences.instance.cached_sfsHandler.playerPkStatus[i]) > 0 ) {
 						// The skull is drawn twice, black and then white, slightly offset, to give
 						// it an outline.
-						GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.532f, Screen.height / 2 - minimapSize * 0.572f + legendHeight, 10, 13), GameGlobals.hudSkull);
-						GUI.color = GameGlobals.Colour_white100;
-						GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.532f, Screen.height / 2 - minimapSize * 0.574f + legendHeight, 10, 13), GameGlobals.hudSkull);
+						GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.532f, Screen.height / 2 - minimapSize * 0.572f + legendHeight, 10, 13), hudSkull);
+						GUI.color = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_white100;
+						GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.532f, Screen.height / 2 - minimapSize * 0.574f + legendHeight, 10, 13), hudSkull);
 					}
-					GUI.color = GameGlobals.Colour_status_green;
+					GUI.color = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_green;
 					int colourStatus = 0;
 					bool showPVPStatus = false;
 					// Status comes from the live controller if there is one, otherwise from the
@@ -334,49 +334,49 @@ public class MinimapControl : MonoBehaviour
 					if ( showPVPStatus ) {
 						// Status values outside 0 to 4 keep the default green.
 						if ( colourStatus == 0 ) {
-							GUI.color = GameGlobals.Colour_status_green;
+							GUI.color = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_green;
 						}
 						if ( colourStatus == 1 ) {
-							GUI.color = GameGlobals.Colour_status_brightorange;
+							GUI.color = Colour_status_brightorange;
 						}
 						if ( colourStatus == 2 ) {
-							GUI.color = GameGlobals.Colour_status_orange;
+							GUI.color = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_orange;
 						}
 						if ( colourStatus == 3 ) {
-							GUI.color = GameGlobals.Colour_status_red;
+							GUI.color = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_red;
 						}
 						if ( colourStatus == 4 ) {
-							GUI.color = GameGlobals.Colour_status_gold;
+							GUI.color = Colour_status_gold;
 						}
 					}
 					string userName = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_8d148d3f4decb9cc491a003701cdf621f9c3ef78.ToString();
 					Vector2 size = GUI.skin.label.CalcSize(new GUIContent(userName));
-					OutlinedText.Draw(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + legendHeight, size.x, 40), userName, Color.black, Color.white, 2);
-					GUI.color = GetPingColour(Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerPings[i]));
-					OutlinedText.Draw(new Rect(Screen.width / 2 + minimapSize * 0.56f + size.x + 5, Screen.height / 2 - minimapSize * 0.6f + legendHeight, 200.0f, 40.0f), Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerPings[i]).ToString() + GameStrings.PingSuffix(), Color.black, Color.white, 2);
+					DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + legendHeight, size.x, 40), userName, Color.black, Color.white, 2);
+					GUI.color = GetPingColour(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CachedReferences.instance.cached_sfsHandler.playerPings[i]));
+					DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(Screen.width / 2 + minimapSize * 0.56f + size.x + 5, Screen.height / 2 - minimapSize * 0.6f + legendHeight, 200.0f, 40.0f), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CachedReferences.instance.cached_sfsHandler.playerPings[i]).ToString() + GameStrings.PingSuffix(), Color.black, Color.white, 2);
 					if ( string.IsNullOrEmpty(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b) == false && DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b.Length > 0 && DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b != string.Empty && DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b != GameStrings.NoGuildText() ) {
 						legendHeight = legendHeight + 15;
-						if ( DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b == GameGlobals.playerGuildName ) {
-							GUI.color = GameGlobals.Colour_status_cyan;
+						if ( DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b == playerGuildName ) {
+							GUI.color = Colour_status_cyan;
 						} else {
-							GUI.color = GameGlobals.Colour_status_blue;
+							GUI.color = Colour_status_blue;
 						}
 						Vector2 guildSize = GUI.skin.label.CalcSize(new GUIContent(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b.ToString()));
-						OutlinedText.Draw(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + legendHeight, guildSize.x, 40), DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b, Color.black, Color.white, 2.2f);
+						DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + legendHeight, guildSize.x, 40), DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[i].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b, Color.black, Color.white, 2.2f);
 					}
-					if ( Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerHealth[i]) > 0L || Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerMana[i]) > 0L ) {
+					if ( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CachedReferences.instance.cached_sfsHandler.playerHpPercent[i]) > 0L || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CachedReferences.instance.cached_sfsHandler.playerMpPercent[i]) > 0L ) {
 						legendHeight += 15;
 						Color previousColour = GUI.color;
 						// Bars are only drawn for values from 1 to 100, with the width in pixels
 						// equal to the value. A value above 100 still uses the 15 px of space but
 						// draws no bar.
-						if ( Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerHealth[i]) > 0L && Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerHealth[i]) <= 100L ) {
-							GUI.color = GameGlobals.Colour_status_red;
-							GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + (legendHeight - 5 + 20), (float)Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerHealth[i]), 5), CachedReferences.instance.uiBarTexture);
+						if ( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CachedReferences.instance.cached_sfsHandler.playerHpPercent[i]) > 0L && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CachedReferences.instance.cached_sfsHandler.playerHpPercent[i]) <= 100L ) {
+							GUI.color = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_red;
+							GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + (legendHeight - 5 + 20), (float)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CachedReferences.instance.cached_sfsHandler.playerHpPercent[i]), 5), CachedReferences.instance.uiBarTexture);
 						}
-						if ( Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerMana[i]) > 0L && Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerMana[i]) <= 100L ) {
+						if ( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CachedReferences.instance.cached_sfsHandler.playerMpPercent[i]) > 0L && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CachedReferences.instance.cached_sfsHandler.playerMpPercent[i]) <= 100L ) {
 							GUI.color = Color.cyan;
-							GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + (legendHeight + 5 + 20), (float)Utility.ToLong(CachedReferences.instance.cached_sfsHandler.playerMana[i]), 5), CachedReferences.instance.uiBarTexture);
+							GUI.DrawTexture(new Rect(Screen.width / 2 + minimapSize * 0.56f, Screen.height / 2 - minimapSize * 0.6f + (legendHeight + 5 + 20), (float)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CachedReferences.instance.cached_sfsHandler.playerMpPercent[i]), 5), CachedReferences.instance.uiBarTexture);
 						}
 						// Restores the colour from before the bars so later drawing is not tinted.
 						GUI.color = previousColour;
@@ -391,19 +391,19 @@ public class MinimapControl : MonoBehaviour
 	/// runs through the runtime operator, so Value can be any boxed number.
 	/// </summary>
 	public Color GetPingColour(object Value) {
-		Color clr = GameGlobals.Colour_status_green;
+		Color clr = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_green;
 		if ( RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", Value, 80)) ) {
-			clr = GameGlobals.Colour_status_yellow;
+			clr = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_yellow;
 		}
 		if ( RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", Value, 150)) ) {
-			clr = GameGlobals.Colour_status_red;
+			clr = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_red;
 		}
 		return clr;
 	}
 	public void SetMinimapTransparency(float newValue) {
 		// The material gets the inverted value while PlayerPrefs keeps the raw slider value, so
 		// Awake and Start can invert it again on the next load.
-		GameGlobals.minimapMaterial.SetFloat(GameStrings.MinimapOpacityProperty(), ForceMapTransparent(newValue));
+		minimapMaterial.SetFloat(GameStrings.MinimapOpacityProperty(), ForceMapTransparent(newValue));
 		PlayerPrefs.SetFloat(GameStrings.MinimapTransparencyKey(), newValue);
 	}
 	/// <summary>
@@ -420,8 +420,8 @@ public class MinimapControl : MonoBehaviour
 	}
 	public void DisplayAreaType() {
 		areaTypeText = string.Empty;
-		int XPosition = UnityBuiltins.parseInt(Utility.GetValue(GameStrings.SectorXKey()));
-		int YPosition = UnityBuiltins.parseInt(Utility.GetValue(GameStrings.SectorYKey()));
+		int XPosition = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameStrings.SectorXKey()));
+		int YPosition = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameStrings.SectorYKey()));
 		// A sector value of -1 on either axis clears both texts.
 		if ( XPosition == -1 || YPosition == -1 ) {
 			areaCoordinateText = string.Empty;
@@ -434,7 +434,7 @@ public class MinimapControl : MonoBehaviour
 			if ( RichPresenceManager.instance != null && RichPresenceManager.instance.richPresenceIsEnabled ) {
 				RichPresenceManager.instance.activity.Details = StringHelper.Concat(areaTypeText, " ", areaCoordinateText);
 			}
-			areaTypeText = WorldState.GetAreaName(XPosition, YPosition);
+			areaTypeText = GetAreaName(XPosition, YPosition);
 			// The checks run in order and the last match wins. A non-safe-zone area type overrides
 			// both the fixed coordinates and the 2000 to 2006 rows.
 			if ( XPosition == 1000 && YPosition == 1000 ) {
@@ -509,8 +509,8 @@ public class MinimapControl : MonoBehaviour
 					RichPresenceManager.instance.activity.Details = GameStrings.Sector2006Name();
 				}
 			}
-			if ( WorldState.hasAreaType && WorldState.inSafeZone == false ) {
-				areaTypeText = GetAreaTypeName(Utility.GetValue(GameStrings.CurrentAreaTypeKey()));
+			if ( hasAreaType && inSafeZone == false ) {
+				areaTypeText = GetAreaTypeName(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameStrings.CurrentAreaTypeKey()));
 				if ( RichPresenceManager.instance != null && RichPresenceManager.instance.richPresenceIsEnabled ) {
 					RichPresenceManager.instance.activity.Details = StringHelper.Concat(areaTypeText, " ", areaCoordinateText);
 				}

@@ -157,9 +157,9 @@ public class MinimapPlayerMarker : MonoBehaviour
     }
 
     // Scale is applied every frame, so resizing the minimap takes effect at once.
-    if (fogOfWarObject != null && !MinimapController.instance.enlargedMinimap) {
+    if (fogOfWarObject != null && !MinimapControl.instance.enlargedMinimap) {
       fogOfWarObject.transform.localScale = normalFogScale;
-    } else if (fogOfWarObject != null && MinimapController.instance.enlargedMinimap) if (GameSettings.wideView) {
+    } else if (fogOfWarObject != null && MinimapControl.instance.enlargedMinimap) if (GameSettings.wideView) {
       fogOfWarObject.transform.localScale = enlargedWideFogScale;
     } else {
       fogOfWarObject.transform.localScale = enlargedFogScale;

@@ -463,12 +463,12 @@ public partial class OptionsMenu : MonoBehaviour
                     marginOffset = 99.5f - lineOffset;
                 }
 
-                float minimapTransparencyTemp = Minimap.instance.minimapTransparencyValue;
+                float minimapTransparencyTemp = MinimapControl.instance.minimapTransparencyValue;
                 // Minimap transparency is limited to the range 0.42 to 0.7.
-                Minimap.instance.minimapTransparencyValue = UnityBuiltins.parseFloat(DrawSlider(buttonSize, MenuText.MinimapTransparencyLabel(), Minimap.instance.minimapTransparencyValue, 0.42f, 0.7f));
-                if (minimapTransparencyTemp != Minimap.instance.minimapTransparencyValue)
+                MinimapControl.instance.minimapTransparencyValue = UnityBuiltins.parseFloat(DrawSlider(buttonSize, MenuText.MinimapTransparencyLabel(), MinimapControl.instance.minimapTransparencyValue, 0.42f, 0.7f));
+                if (minimapTransparencyTemp != MinimapControl.instance.minimapTransparencyValue)
                 {
-                    Minimap.instance.SetTransparency(Minimap.instance.minimapTransparencyValue);
+                    MinimapControl.instance.SetMinimapTransparency(MinimapControl.instance.minimapTransparencyValue);
                     rowHeight = 144.5f;
                 }
 

@@ -180,9 +180,9 @@ public partial class OptionsMenu : MonoBehaviour
         rightDecrement = 56.5f;
         Crosshair.instance.crosshairMenuOpen = false;
         columnWidth = -63;
-        Minimap.instance.enlargedMinimap = false;
+        MinimapControl.instance.enlargedMinimap = false;
         offTop = (int)offsetReset;
-        Minimap.instance.enlargeMinimapAFKVersion = false;
+        MinimapControl.instance.enlargeMinimapAFKVersion = false;
         vertOffset = (int)vertOffsetReset;
         tabMenuOpen = false;
         offTop = (int)(90 + hoverEnlargement);

@@ -5,13 +5,13 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
 [Serializable]
-public class PlayerInput : MonoBehaviour
+public partial class PlayerInput : MonoBehaviour
 {
     [System.Reflection.Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
 	public  bool cCall;
 	public float aRad  = 1;
 	public float vRad  = 1;
-    public ViewBox vBx;
+    public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
     public ParticleEmitter vEm;
 	public Transform animationTorso;
 	private  Camera player0Camera;
@@ -21,10 +21,10 @@ public class PlayerInput : MonoBehaviour
 	private  bool didSwitchTo3;
 	private  int lastWeapon;
 	private  bool prevHoldButton;
-	private  PlayerWeapons Weapons;
-	private  PlayerMovement movementComponent;
-	private  PlayerStats stats;
-	private  PlayerWeapons pw;
+	private  DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 Weapons;
+	private  DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movementComponent;
+	private  DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 stats;
+	private  DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 pw;
 	private  bool liftedFinger;
 	private  bool shoutTapped;
 	private  bool fullscreened;
@@ -57,17 +57,17 @@ public class PlayerInput : MonoBehaviour
 	}
 
 	private void CheckCancelPassword(object password) {
-		// cancelledByCall is set only when the argument equals Strings.ActionName(); any other
+		// cancelledByCall is set only when the argument equals the password accessor; any other
 		// value is ignored.
-		if (!RuntimeServices.EqualityOperator(password, Strings.ActionName())) return;
+		if (!RuntimeServices.EqualityOperator(password, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_991c31e7f3ed361dd3d4f8155a7f3e2563237fdcf())) return;
 		cancelledByCall = true;
 	}
 
 	public virtual void Awake () {
-		pw 					 = GetComponent<PlayerWeapons>();
-		Weapons 			 = GetComponent<PlayerWeapons>();
-		movementComponent	 = Weapons.getPlayerMovementComponent();
-		stats           	 = Weapons.getPlayerStatsComponent();
+		pw 					 = GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+		Weapons 			 = GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+		movementComponent	 = GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+		stats           	 = Weapons;
 		player 			     = CachedReferences.instance.cached_player0;
 	}
 
@@ -110,7 +110,7 @@ public class PlayerInput : MonoBehaviour
 			UpdateWeaponScroll();
 			UpdateNonAttackInput();
 			if (actionButton) {
-				stats.TriggerAction(Strings.ActionName(), 0);
+				stats.DFEA26_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_991c31e7f3ed361dd3d4f8155a7f3e2563237fdcf(), 0);
 			}
 			UpdateWeaponSwitch();
 			UpdateHoldInput();
@@ -119,7 +119,7 @@ public class PlayerInput : MonoBehaviour
 	}
 
 	public virtual void UpdateWeaponScroll () {
-		if (InputControl.instance.weaponScrollOn && Input.GetAxis(Strings.WeaponScrollAxis()) != 0) {
+		if (GameSettings.instance.weaponScrollOn && Input.GetAxis(Strings.WeaponScrollAxis()) != 0) {
 			float scroll = Input.GetAxis(Strings.WeaponScrollAxis());
 			if (scroll > 0) {
 				// Each scroll notch moves 0.34 and the result is rounded, so a weapon takes two or
@@ -136,7 +136,7 @@ public class PlayerInput : MonoBehaviour
 				}
 			}
 			// Called on every scroll notch, even when the rounded weapon is unchanged.
-			stats.SwitchTo(Mathf.RoundToInt(scrolledWeapon), 0);
+			stats.DFEA26_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(Mathf.RoundToInt(scrolledWeapon), 0);
 		}
 	}
 
@@ -202,7 +202,7 @@ public class PlayerInput : MonoBehaviour
 		if (actionsEnabled && PlayerValues.equipedWeapon == 0) {
 			bool showShout;
 			showShout = true;
-			if (PlayerValues.hideHud) {
+			if (GameController.hideHud) {
 				showShout = false;
 			}
 			// liftedFinger makes the sonic shout fire once per press; the button must be released
@@ -222,7 +222,7 @@ public class PlayerInput : MonoBehaviour
 			// shoutTapped gives the same one-shot-per-press behaviour for the yell shout.
 			if (Input.GetButton(Strings.YellShoutButton()) && !shoutTapped) {
 				PlayerValues.yellingShout(showShout);
-				if (UIManager.instance != null) UIManager.instance.playerCharacterInfoUI.displayShoutChange(showShout);
+				if (Assembly_UnityScript.HUDManager.instance != null) Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.displayShoutChange(showShout);
 			}
 			if (Input.GetButton(Strings.YellShoutButton())) {
 				shoutTapped = true;
@@ -250,7 +250,7 @@ public class PlayerInput : MonoBehaviour
 				PlayerStates.jumpHeld = false;
 			}
 			if (Input.GetButton(Strings.JumpButton()) && !PlayerStates.jumpHeld && GameFlags.airborne) {
-				PlayerValues.ShowMessage(Strings.AirborneMessage(), 4.35f);
+				DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(Strings.AirborneMessage(), 4.35f);
 			} else if (!Input.GetButton(Strings.JumpButton())) {
 				PlayerStates.jumpHeld = false;
 			}
@@ -273,22 +273,22 @@ public class PlayerInput : MonoBehaviour
 		// ReleaseAction fires only on the frame it comes up. prevHoldButton must be updated last,
 		// after both checks.
 		if (holdButton && holdButton != prevHoldButton) {
-			stats.PressAction(Strings.ActionName(), 0);
+			stats.DFEA26_635553f5aa3930bd1f081730363b059b5b8884c6(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_991c31e7f3ed361dd3d4f8155a7f3e2563237fdcf(), 0);
 		}
 		if (GameFlags.touch4Dead && ShoutIndicator.instance != null && PlayerStates.crossHeld) {
 			ShoutIndicator.instance.ShowIcon(true);
 		}
 		if (!holdButton && holdButton != prevHoldButton) {
-			stats.ReleaseAction(Strings.ActionName(), 0);
+			stats.DFEA26_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_991c31e7f3ed361dd3d4f8155a7f3e2563237fdcf(), 0);
 		}
 		prevHoldButton = holdButton;
 	}
 
 	public virtual void UpdateWeaponSwitch () {
-		if (weapon1Button && stats.currentWeapon != 1) {
+		if (weapon1Button && stats.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9 != 1) {
 			// didSwitchTo1 makes a held key switch only once per press instead of every frame.
 			if (didSwitchTo1 != weapon1Button) {
-				stats.SwitchTo(1, 0);
+				stats.DFEA26_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(1, 0);
 				// Keeps the scroll position in step with a key switch, so the next scroll notch
 				// starts from the chosen weapon.
 				scrolledWeapon = 1;
@@ -297,18 +297,18 @@ public class PlayerInput : MonoBehaviour
 		} else {
 			didSwitchTo1 = false;
 		}
-		if (weapon2Button && stats.currentWeapon != 2) {
+		if (weapon2Button && stats.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9 != 2) {
 			if (didSwitchTo2 != weapon2Button) {
-				stats.SwitchTo(2, 0);
+				stats.DFEA26_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(2, 0);
 				scrolledWeapon = 2;
 			}
 			didSwitchTo2 = weapon2Button;
 		} else {
 			didSwitchTo2 = false;
 		}
-		if (weapon3Button && stats.currentWeapon != 3) {
+		if (weapon3Button && stats.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9 != 3) {
 			if (didSwitchTo3 != weapon3Button) {
-				stats.SwitchTo(3, 0);
+				stats.DFEA26_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(3, 0);
 				scrolledWeapon = 3;
 			}
 			didSwitchTo3 = weapon3Button;
@@ -384,7 +384,7 @@ public class PlayerInput : MonoBehaviour
 	private void Dodge () {
 		if (pw == null || movementComponent == null) return;
 		// Dodging needs the dodge ability in the unlocked set; otherwise the press is ignored.
-		if (!pw.getUnlockedAbilities().ContainsKey(ProfileStorage.MakeKey(Strings.DodgeAbilityKey()))) return;
+		if (!pw.getUnlockedAbilities().ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Strings.DodgeAbilityKey()))) return;
 		// Uses this frame's scaled axes as the dodge direction, so a dodge with no movement input
 		// passes a zero vector.
 		Vector3 direction = new Vector3(xAxis, 0, zAxis);
@@ -435,7 +435,7 @@ public class PlayerInput : MonoBehaviour
 				if (Camera.main.transform.rotation.eulerAngles.x >= 75) {
 					mousePos = CachedReferences.instance.cached_mainCamera.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, CachedReferences.instance.cached_mainCamera.transform.position.y - 1));
 				}
-				movementComponent.lookpos(mousePos, 0);
+				movementComponent.DFEA26_4455788db1567bee7e2e28c8a039f50dda9ec36b(mousePos, 0);
 			}
 		}
 	}
@@ -450,14 +450,14 @@ public class PlayerInput : MonoBehaviour
 		if (PlayerStates.didLoadScene == 1 || PlayerStates.reloading == 1) return;
 		if (!player0Camera) player0Camera = CachedReferences.instance.cached_mainCamera;
 		PlayerStates.UpdateState();
-		movementComponent.Move(new Vector3(xAxis, 0, zAxis), 0);
+		movementComponent.DFEA26_0f0f69a605cf1c53d79b812afba516a17ef0849b(new Vector3(xAxis, 0, zAxis), 0);
 	}
 
 	private bool CanAct () {
 		// Only from chapter 3 on does pausing or talking block actions and show the blocked
 		// message.
-		if (GameProgress.chapter >= 3) if (GameFlags.isPaused || GameFlags.isTalking) {
-			PlayerValues.ShowMessage(Strings.BlockedMessage(), 3);
+		if (GameProgress.chapter >= 3) if (GameController.isPaused || DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.isTalking) {
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(Strings.BlockedMessage(), 3);
 			return false;
 		}
 		return true;
@@ -485,7 +485,7 @@ public class PlayerInput : MonoBehaviour
 		int secondsLeft = 5;
 		while (secondsLeft > 0) {
 			if (cancelledByCall || cancelledByButton) {
-				PlayerValues.ShowMessage(Strings.CountdownCancelledMessage(), 2);
+				DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(Strings.CountdownCancelledMessage(), 2);
 				cancelledByButton = false;
 				// A cancel here also clears specialActive and the busy key if they are set.
 				if (PlayerValues.specialActive) {
@@ -498,7 +498,7 @@ public class PlayerInput : MonoBehaviour
 			string text = Strings.CountdownPrefix() + secondsLeft + Strings.SecondsSuffix();
 			// Uses the singular suffix only for the final "1".
 			if (secondsLeft == 1) text = Strings.CountdownPrefix() + secondsLeft + Strings.SecondSuffix();
-			PlayerValues.ShowMessage(text, 3);
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(text, 3);
 			yield return new WaitForSeconds(1);
 			secondsLeft--;
 		}
@@ -512,7 +512,7 @@ public class PlayerInput : MonoBehaviour
 		player = CachedReferences.instance.cached_player0;
 		// The very large mass leaves the player body practically immovable by physics pushes.
 		if (player) player.GetComponent<Rigidbody>().mass = 99999;
-		PlayerValues.ShowMessage(Strings.CountdownDoneMessage(), 3);
+		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(Strings.CountdownDoneMessage(), 3);
 		ProfileStorage.SetValue(Strings.CountdownDoneKey(), 1);
 		EventLog.Record(Strings.CountdownEventName(), 0);
 	}
@@ -528,19 +528,19 @@ public class PlayerInput : MonoBehaviour
 		int secondsLeft = 5;
 		while (secondsLeft > 0) {
 			if (cancelledByCall || cancelledByButton) {
-				PlayerValues.ShowMessage(Strings.MeleeCancelledMessage(), 2);
+				DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(Strings.MeleeCancelledMessage(), 2);
 				cancelledByButton = false;
 				PlayerStates.movementLocked = 0;
 				yield break;
 			}
 			string text = Strings.MeleePrefix() + secondsLeft + Strings.SecondsSuffix();
 			if (secondsLeft == 1) text = Strings.MeleePrefix() + secondsLeft + Strings.SecondSuffix();
-			PlayerValues.ShowMessage(text, 3);
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(text, 3);
 			yield return new WaitForSeconds(1);
 			secondsLeft--;
 		}
 		// Clears the countdown text before the finishing action.
-		PlayerValues.ShowMessage(string.Empty, 3);
+		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(string.Empty, 3);
 		PlayerStates.movementLocked = 0;
 		PlayerValues.MeleeFinish();
 	}
@@ -556,18 +556,18 @@ public class PlayerInput : MonoBehaviour
 		int secondsLeft = 5;
 		while (secondsLeft > 0) {
 			if (cancelledByCall || cancelledByButton) {
-				PlayerValues.ShowMessage(Strings.JumpCancelledMessage(), 2);
+				DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(Strings.JumpCancelledMessage(), 2);
 				cancelledByButton = false;
 				PlayerStates.movementLocked = 0;
 				yield break;
 			}
 			string text = Strings.JumpPrefix() + secondsLeft + Strings.SecondsSuffix();
 			if (secondsLeft == 1) text = Strings.JumpPrefixLast() + secondsLeft + Strings.SecondSuffix();
-			PlayerValues.ShowMessage(text, 3);
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(text, 3);
 			yield return new WaitForSeconds(1);
 			secondsLeft--;
 		}
-		PlayerValues.ShowMessage(string.Empty, 3);
+		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(string.Empty, 3);
 		PlayerStates.movementLocked = 0;
 		PlayerValues.JumpFinish();
 	}
@@ -583,18 +583,18 @@ public class PlayerInput : MonoBehaviour
 		int secondsLeft = 5;
 		while (secondsLeft > 0) {
 			if (cancelledByCall || cancelledByButton) {
-				PlayerValues.ShowMessage(Strings.SecondaryCancelledMessage(), 2);
+				DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(Strings.SecondaryCancelledMessage(), 2);
 				cancelledByButton = false;
 				PlayerStates.movementLocked = 0;
 				yield break;
 			}
 			string text = Strings.SecondaryPrefix() + secondsLeft + Strings.SecondsSuffix();
 			if (secondsLeft == 1) text = Strings.SecondaryPrefix() + secondsLeft + Strings.SecondSuffix();
-			PlayerValues.ShowMessage(text, 3);
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(text, 3);
 			yield return new WaitForSeconds(1);
 			secondsLeft--;
 		}
-		PlayerValues.ShowMessage(string.Empty, 3);
+		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(string.Empty, 3);
 		PlayerStates.movementLocked = 0;
 		PlayerStates.FinishSecondaryAction();
 	}
@@ -610,18 +610,18 @@ public class PlayerInput : MonoBehaviour
 		int secondsLeft = 5;
 		while (secondsLeft > 0) {
 			if (cancelledByCall || cancelledByButton) {
-				PlayerValues.ShowMessage(Strings.SpecialCancelledMessage(), 2);
+				DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(Strings.SpecialCancelledMessage(), 2);
 				cancelledByButton = false;
 				PlayerStates.movementLocked = 0;
 				yield break;
 			}
 			string text = Strings.SpecialPrefix() + secondsLeft + Strings.SecondsSuffix();
 			if (secondsLeft == 1) text = Strings.SpecialPrefix() + secondsLeft + Strings.SecondSuffix();
-			PlayerValues.ShowMessage(text, 3);
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(text, 3);
 			yield return new WaitForSeconds(1);
 			secondsLeft--;
 		}
-		PlayerValues.ShowMessage(string.Empty, 3);
+		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(string.Empty, 3);
 		PlayerStates.movementLocked = 0;
 		PlayerValues.secondaryActive = false;
 		PlayerValues.SpecialFinish();

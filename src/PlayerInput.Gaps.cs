@@ -1,0 +1,59 @@
+// The state that PlayerInput's own code reads and writes and that no file declares: the holders it names
+// PlayerStates, PlayerValues, GameFlags, GameProgress and Unlocks (no other class uses these members; they are
+// nested here so they stand for this class alone and do not shadow the PlayerStates of other files).
+// Types are taken from their uses; the code gives no starting values, so each starts at its default.
+// Their methods (dash, shouts, messages, the countdown finishers, location store) are in no file and are
+// not written here.
+using System;
+using UnityEngine;
+
+public partial class PlayerInput
+{
+	private static class PlayerStates
+	{
+		// 1 = locked / busy, as the countdowns set and test them.
+		public static int movementLocked;
+		public static int reloading;
+		public static int didLoadScene;
+		public static int setsgGameType;
+		public static int setsgGameTypeInMulti;
+		public static bool waitForEndSliding;
+		public static bool meleeHeld;
+		public static bool jumpHeld;
+		public static bool crossHeld;
+		public static float stunTimer;
+		public static float freezeTimer;
+	}
+
+	private static class PlayerValues
+	{
+		public static int equipedWeapon;
+		public static bool specialActive;
+		public static bool secondaryActive;
+		public static bool seenTutorial;
+
+		// Half the screen width, as CrosshairManager works it out (Screen.width / 2).
+		public static float halfScreenWidth
+		{
+			get { return Screen.width / 2; }
+		}
+	}
+
+	private static class GameFlags
+	{
+		public static bool touch4Dead;
+		public static bool airborne;
+	}
+
+	private static class GameProgress
+	{
+		public static int chapter;
+	}
+
+	private static class Unlocks
+	{
+		// Only slot 0 is used (read each frame by IsInputBlocked, set when the countdown ends).
+		public static bool[] flags = new bool[1];
+		public static long[] values = new long[1];
+	}
+}
