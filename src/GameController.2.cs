@@ -82,8 +82,8 @@ public partial class GameController : MonoBehaviour {
 						if (GameState.currentExit.barricadeSoundComp) GameState.currentExit.barricadeSoundComp.PlayFinishSound();
 						Hud.ShowMessage(Strings.BarricadeRemovedText(), 1.35f);
 						DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog[StringHelper.Concat(ProfileStorage.GetString(Strings.LevelKey()), "_", ProfileStorage.GetString(Strings.AreaKey()), "_", ProfileStorage.GetString(Strings.BuildingKey()), "_", GameState.currentExit.exitNum.ToString())] = 0;
-						SyncBarricade(false, 0, GameState.currentExit.exitNum, false);
-						SaveBarricades();
+						DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb.DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(false, 0, GameState.currentExit.exitNum, false);
+						DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_fda373b14aefcadef5519a686caa673d08ffa1fa();
 					}
 				} else {
 					// Progress is barricadeTimer out of 10 seconds. For example, 4 seconds shows
@@ -103,8 +103,8 @@ public partial class GameController : MonoBehaviour {
 						ItemBar.Refresh(false);
 						Hud.ShowMessage(Strings.BarricadeBuiltText(), 1.35f);
 						DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog[StringHelper.Concat(ProfileStorage.GetString(Strings.LevelKey()), "_", ProfileStorage.GetString(Strings.AreaKey()), "_", ProfileStorage.GetString(Strings.BuildingKey()), "_", GameState.currentExit.exitNum.ToString())] = DiceRoller.Rand(1, 9999);
-						SyncBarricade(false, GameState.currentExit.exitNum, 0, false);
-						SaveBarricades();
+						DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb.DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(false, GameState.currentExit.exitNum, 0, false);
+						DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_fda373b14aefcadef5519a686caa673d08ffa1fa();
 					}
 				}
 			} else if (barricadeTimer > 0 || removeTimer > 0) {

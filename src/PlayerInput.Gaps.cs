@@ -1,13 +1,13 @@
 // The state that PlayerInput's own code reads and writes and that no file declares: the holders it names
 // PlayerStates, PlayerValues, GameFlags, GameProgress and Unlocks (no other class uses these members; they are
-// nested here so they stand for this class alone and do not shadow the PlayerStates of other files).
+// nested here so they stand for this class alone, apart from the PlayerStates that EnemyController.4.cs names).
 // Types are taken from their uses; the code gives no starting values, so each starts at its default.
-// Their methods (dash, shouts, messages, the countdown finishers, location store) are in no file and are
-// not written here.
+// Their other methods (dash, shouts, the countdown finishers, UpdateState, Unlocks.Compute) are in no
+// file and cannot be read from the callers, so they are not written here.
 using System;
 using UnityEngine;
 
-public partial class PlayerInput
+public partial class PlayerInput : MonoBehaviour
 {
 	private static class PlayerStates
 	{
@@ -23,6 +23,16 @@ public partial class PlayerInput
 		public static bool crossHeld;
 		public static float stunTimer;
 		public static float freezeTimer;
+		// The player's last ground position (x, z), set each frame while movement is free and
+		// setsgGameTypeInMulti is 1.
+		public static float locationX;
+		public static float locationZ;
+
+		public static void SetLocation(float x, float z)
+		{
+			locationX = x;
+			locationZ = z;
+		}
 	}
 
 	private static class PlayerValues

@@ -202,7 +202,7 @@ public partial class PlayerInput : MonoBehaviour
 		if (actionsEnabled && PlayerValues.equipedWeapon == 0) {
 			bool showShout;
 			showShout = true;
-			if (GameController.hideHud) {
+			if (DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud) {
 				showShout = false;
 			}
 			// liftedFinger makes the sonic shout fire once per press; the button must be released
@@ -505,7 +505,7 @@ public partial class PlayerInput : MonoBehaviour
 		// Unlike the other countdowns, this one leaves movement locked when it completes. It also
 		// sets the busy key and specialActive, and either of those makes IsInputBlocked true.
 		PlayerStates.movementLocked = 1;
-		Unlocks.values[0] = RuntimeServices.UnboxInt64(Unlocks.Compute(UnityBuiltins.parseInt(ProfileData.GetString(Strings.ProfileValueKey()))));
+		Unlocks.values[0] = RuntimeServices.UnboxInt64(Unlocks.Compute(UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.ProfileValueKey()))));
 		Unlocks.flags[0] = true;
 		ProfileStorage.SetValue(Strings.BusyKey(), 1);
 		PlayerValues.specialActive = true;
