@@ -44,7 +44,7 @@ public class ChatManager : MonoBehaviour
 
 			else
 			{
-				ParseMessage (ClientManager.playerName, chatBoxInputField.text);
+				ParseMessage (sfsMultiplayerScript.accountName, chatBoxInputField.text);
 				
 				ChangeChatAppearance();
 				

@@ -4,7 +4,6 @@
 // Types are taken from their uses; the code gives no starting values, so each starts at its default.
 // Their other methods (dash, shouts, the countdown finishers, UpdateState, Unlocks.Compute) are in no
 // file and cannot be read from the callers, so they are not written here.
-using System;
 using UnityEngine;
 
 public partial class PlayerInput : MonoBehaviour
