@@ -12,12 +12,11 @@ public partial class DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34
 	public static DFEA26_099715388181797a0b81aeed1117e738b54bace7[] DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb = new DFEA26_099715388181797a0b81aeed1117e738b54bace7[slotCount];
 	public static DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443[] DFEA26_334354ca3df2650f2e13c603d80e9a4cbe894956 = new DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443[slotCount];
 
-	// PvP rule: may the attacker (its pvpStatus and player number) hit this player? Only another
-	// player, and only when both have PvP on (a nonzero status).
+	// PvP rule: may the attacker (its pvpStatus and player number) hit this player? The rule stands
+	// in ClientMP, the registry's readable copy, with the same signature.
 	public static bool DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 target, int pvpStatus, int playerNum)
 	{
-		if (!(bool) target) return false;
-		return target.playerNum != playerNum && target.pvpStatus != 0 && pvpStatus != 0;
+		return ClientMP.CanAttack(target, pvpStatus, playerNum);
 	}
 
 	// The masking used for the per-slot stored values (a boxed long, as the callers unbox it).

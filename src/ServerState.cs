@@ -100,5 +100,5 @@ public partial class ServerState
 		return result;
 	}
 
-	public static KeyValuePair<List<string>, List<string>> ParseResponse(UnityEngine.WWW www) { return DFEA26_bc3b7ab68b016f8fec22f1e3c3fb6b61b97ed97d(www); }
+	public static KeyValuePair<List<string>, List<string>> ParseResponse(UnityEngine.WWW www) { return global::www.url_response(www); }
 }

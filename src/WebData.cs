@@ -223,7 +223,7 @@ public partial class WebData {
 				}
 				if (h)
 				{
-					a.Connect(StringCodec.Decode(StringTable.ZoneName()), b.serverIndex);
+					a.Connect(TextCodec.Decode(StringTable.ZoneName()), b.serverIndex);
 				}
 				// Always returns false, even after Connect is called, so callers cannot use the
 				// result to tell whether a connection was started.

@@ -12,7 +12,7 @@ public partial class www  {
 	/// missing signature or time, a reported error, or a failed signature check; otherwise the
 	/// parsed key and value lists in reply order.
 	/// </summary>
-	private static KeyValuePair<List<string>, List<string>> url_response(WWW www) {
+	internal static KeyValuePair<List<string>, List<string>> url_response(WWW www) {
 		if (Application.isEditor)
 		{
 			Debug.Log(www.url);

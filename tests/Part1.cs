@@ -323,5 +323,54 @@ namespace Tests
             Assert.Null(slots.GetGameObject("female_LightHelmetSet"));
             Assert.Null(slots.GetGameObject("male_Axe_MainMelee1"));
         }
+
+        // ChatManager
+
+        static string[] ChatScene(string typed, params string[] events)
+        {
+            var args = new System.Collections.Generic.List<string> { "--frames", "4",
+                "--object", "HUD", "--component", "Assembly_UnityScript.HUDManager",
+                "--object", "Line", "--component", "UnityEngine.UI.Text", "--object", "Holder", "--object", "Back",
+                "--object", "Field", "--component", "UnityEngine.UI.InputField", "--set", "text=" + typed,
+                "--object", "Bar", "--component", "UnityEngine.UI.Scrollbar",
+                "--object", "SFS", "--component", "SFSMultiplayer", "--set", "accountName=Ann",
+                "--object", "Chat", "--component", "ChatManager", "--set", "messagePrefab=@Line", "--set", "chatBoxBackground=@Back",
+                "--set", "chatBoxInputField=@Field/UnityEngine.UI.InputField", "--set", "chatBoxScrollbar=@Bar/UnityEngine.UI.Scrollbar",
+                "--set", "chatBoxMessageHolder=@Holder", "--set", "sfsMultiplayerScript=@SFS/SFSMultiplayer" };
+            args.AddRange(events);
+            return args.ToArray();
+        }
+
+        [Fact]
+        public void ChatOpensOnEnterAndPostsTheTypedLineUnderThePlayersName()
+        {
+            HUDManager.instance = null;
+            Player player = Run.Scene(ChatScene("", "--key", "2:Return"));
+            ChatManager chat = player.Created("Chat").GetComponent<ChatManager>();
+            Assert.Equal(20, chat.messageObjectPool.Count);
+            Assert.True(chat.chatIsActive);
+            Assert.True(player.Created("Back").activeSelf);
+
+            HUDManager.instance = null;
+            player = Run.Scene(ChatScene("hi", "--key", "2:Return"));
+            chat = player.Created("Chat").GetComponent<ChatManager>();
+            var shown = chat.messageObjectPool.FindAll(t => t.gameObject.activeSelf);
+            Assert.Single(shown);
+            Assert.Equal("Ann: hi", shown[0].text);
+            Assert.Equal(HUDManager.instance.Colour_white100, shown[0].color);
+            Assert.Equal(string.Empty, chat.chatBoxInputField.text);
+            Assert.False(chat.chatIsActive);
+            Assert.False(player.Created("Back").activeSelf);
+        }
+
+        [Fact]
+        public void ChatEscapeDiscardsTheTypedTextWithoutPostingIt()
+        {
+            HUDManager.instance = null;
+            Player player = Run.Scene(ChatScene("typed", "--key", "2:Escape"));
+            ChatManager chat = player.Created("Chat").GetComponent<ChatManager>();
+            Assert.Equal(string.Empty, chat.chatBoxInputField.text);
+            Assert.DoesNotContain(chat.messageObjectPool, t => t.gameObject.activeSelf);
+        }
     }
 }

@@ -79,7 +79,7 @@ namespace UnityEngine
 
     public partial class LineRenderer : Renderer
     {
-        private Vector3[] positions = new Vector3[0];
+        private Vector3[] positions = new Vector3[2];
         private Color startColor = Color.white, endColor = Color.white;
         private float startWidth = 1f, endWidth = 1f;
 
