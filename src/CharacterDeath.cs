@@ -34,7 +34,7 @@ public partial class CharacterDeath : UnityEngine.MonoBehaviour
         if (!(spawned is UnityEngine.Transform))
         spawned = Boo.Lang.Runtime.RuntimeServices.Coerce(spawned, typeof(UnityEngine.Transform));
         UnityEngine.Transform dead = (UnityEngine.Transform)spawned;
-        Ragdoll ragdoll = dead.GetComponent<Ragdoll>();
+        DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 ragdoll = dead.GetComponent<DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
         if (GetLootInfo() != null)
         {
             LootInfo lootInfo = GetLootInfo();
@@ -42,7 +42,7 @@ public partial class CharacterDeath : UnityEngine.MonoBehaviour
             // party share is not below the party threshold.
             if (Secure.Decode(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || !(Secure.Decode(LootSettings.PartyShare) < LootSettings.PartyShareThreshold))
             if (DeathUtility.RollLoot(999, lootInfo) && ragdoll != null)
-            ragdoll.DropItem(StringHelper.Concat(Strings.LootPrefix(), Strings.LootSuffix()));
+            ragdoll.DFEA26_c136f9b9930dc7da2b8c64de1660349d8e26d369(StringHelper.Concat(Strings.LootPrefix(), Strings.LootSuffix()));
             audio = dead.gameObject.AddComponent<UnityEngine.AudioSource>();
             audio.Stop();
             object lootClip = UnityScript.Lang.UnityRuntimeServices.Invoke(assetLibrary, "DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{StringHelper.Concat(gender, Strings.DeathSoundSuffix())}, typeof(UnityEngine.MonoBehaviour));

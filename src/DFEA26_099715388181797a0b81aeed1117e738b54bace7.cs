@@ -5,7 +5,7 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
 [Serializable]
-public class DFEA26_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
+public partial class DFEA26_099715388181797a0b81aeed1117e738b54bace7 : MonoBehaviour
 {
 	[System.Reflection.Obfuscation(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]
 	public bool cCall;

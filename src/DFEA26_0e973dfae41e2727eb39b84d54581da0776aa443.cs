@@ -305,10 +305,10 @@ public class DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 : UnityEngine.MonoB
 	{
 		// The synced value is re-applied only when it changes, and the cache is updated right
 		// after the call.
-		if (DFEA26_f5d95a83bd1c6c10dc4c857c799b3d9f128a9369 != DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1 (MPScript.DFEA26_74f0f44c079d57ef1c0db9771c51b97e512239b6 [playerNum]))
+		if (DFEA26_f5d95a83bd1c6c10dc4c857c799b3d9f128a9369 != DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1 (MPScript.playerWeapons [playerNum]))
 		{
-			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.DFEA26_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f ((int) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1 (MPScript.DFEA26_74f0f44c079d57ef1c0db9771c51b97e512239b6 [playerNum]), (object) 0);
-			DFEA26_f5d95a83bd1c6c10dc4c857c799b3d9f128a9369 = (int) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1 (MPScript.DFEA26_74f0f44c079d57ef1c0db9771c51b97e512239b6 [playerNum]);
+			DFEA26_148a6b806cca19ace8683effad6c2ac9fc26ef45.DFEA26_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f ((int) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1 (MPScript.playerWeapons [playerNum]), (object) 0);
+			DFEA26_f5d95a83bd1c6c10dc4c857c799b3d9f128a9369 = (int) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1 (MPScript.playerWeapons [playerNum]);
 		}
 		bool useLookString = true;
 		// The previous flag is kept boxed as an object. It starts null, so the first frame counts

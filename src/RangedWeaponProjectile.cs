@@ -487,7 +487,7 @@ public class RangedWeaponProjectile : MonoBehaviour
                 HitStats.RecordMobHit(mobInfo.mobId);
             }
 
-            mobHealth.ApplyDamage(damage, knockbackForce * knockbackMultiplier, (float)ownerPlayerNum, projectileCrit, true, 0, 0f, true, false, EncryptedValues.Decrypt(weaponRef.wElementalType), EncryptedValues.Decrypt(weaponRef.wElementalDuration), EncryptedValues.Decrypt(weaponRef.wElementalAmount), uniqueAttributes, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
+            mobHealth.ApplyDamage(damage, knockbackForce * knockbackMultiplier, (float)ownerPlayerNum, projectileCrit, true, 0, 0f, true, false, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalType), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalDuration), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalAmount), uniqueAttributes, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
 
             ApplyElementalEffect(mobHealth);
 
@@ -539,10 +539,10 @@ public class RangedWeaponProjectile : MonoBehaviour
             // Damage taken by player 0 from others is added at most once per realtime instant. The
             // stored time is compared against the current time, so a second hit in the same frame
             // does not add to the total again.
-            if (targetShip.playerNum == 0 && ownerPlayerNum != 0 && !(EncryptedValues.Decrypt(EncryptedValues.lastDamageTakenTime) >= Time.realtimeSinceStartup))
+            if (targetShip.playerNum == 0 && ownerPlayerNum != 0 && !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(EncryptedValues.lastDamageTakenTime) >= Time.realtimeSinceStartup))
             {
-                EncryptedValues.lastDamageTakenTime = EncryptedValues.Encrypt(Time.realtimeSinceStartup);
-                EncryptedValues.damageTakenTotal = EncryptedValues.Encrypt(EncryptedValues.Decrypt(EncryptedValues.damageTakenTotal) + playerDamage);
+                EncryptedValues.lastDamageTakenTime = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
+                EncryptedValues.damageTakenTotal = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(EncryptedValues.damageTakenTotal) + playerDamage);
             }
 
             targetShip.ApplyDamage(playerDamage, 0, true, projectMemberIDRef, ownerPlayerNum, false);
@@ -570,28 +570,28 @@ public class RangedWeaponProjectile : MonoBehaviour
     {
         // Cryo also slows movement by the elemental amount. The other elements only start the
         // effect timer.
-        string elementalType = EncryptedValues.Decrypt(weaponRef.wElementalType);
+        string elementalType = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalType);
 
         if (elementalType == GameStrings.CryoElement())
         {
             target.elementalEffectActive = true;
-            target.elementalDurationTimer = EncryptedValues.Decrypt(weaponRef.wElementalDuration);
-            target.movementComp.cryoSpeedMulti = EncryptedValues.Decrypt(weaponRef.wElementalAmount);
+            target.elementalDurationTimer = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalDuration);
+            target.movementComp.cryoSpeedMulti = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalAmount);
         }
         else if (elementalType == GameStrings.SecondElement())
         {
             target.elementalEffectActive = true;
-            target.elementalDurationTimer = EncryptedValues.Decrypt(weaponRef.wElementalDuration);
+            target.elementalDurationTimer = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalDuration);
         }
         else if (elementalType == GameStrings.ThirdElement())
         {
             target.elementalEffectActive = true;
-            target.elementalDurationTimer = EncryptedValues.Decrypt(weaponRef.wElementalDuration);
+            target.elementalDurationTimer = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalDuration);
         }
         else if (elementalType == GameStrings.FourthElement())
         {
             target.elementalEffectActive = true;
-            target.elementalDurationTimer = EncryptedValues.Decrypt(weaponRef.wElementalDuration);
+            target.elementalDurationTimer = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalDuration);
         }
     }
 }

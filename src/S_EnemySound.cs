@@ -4,7 +4,7 @@ using UnityEngine;
 public class S_EnemySound : MonoBehaviour
 {
 	private GlobalPlayerManifest globalPlayerManifest;
-	private S_EnemyComponentVars enemyComponents;
+	private DFEA26_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 enemyComponents;
 	
 	public GameObject footstepSoundGO;
 	private AudioSource footstepAudioSource;
@@ -45,7 +45,7 @@ void Update()
 
 private void AwakenCS()
 {
-	enemyComponents = this.GetComponent<S_EnemyComponentVars>();
+	enemyComponents = this.GetComponent<DFEA26_e9ade8212c90e295d11d2dfb0bd0a08d894a9088>();
 	footstepAudioSource = footstepSoundGO.GetComponent<AudioSource>();
 	voiceAudioSource = voiceSoundGO.GetComponent<AudioSource>();
 }
@@ -86,14 +86,14 @@ public void A_PlaySpeakDeath()
 	
 	AudioClip enemySoundType = null;
 	
-    if (enemyComponents.GetEnemyController().gender == WB_ENEMY_GENDER.NATIVE)
+    if (enemyComponents.DFEA26_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().gender == WB_ENEMY_GENDER.NATIVE)
         enemySoundType = globalPlayerManifest.GetClip(ENEMY_SOUND_TYPE.NATIVE_DEATH);
 	else
         enemySoundType = globalPlayerManifest.GetClip(ENEMY_SOUND_TYPE.NORMAN_DEATH);
 
 	voiceAudioSource.pitch = voicePitch;
 	// Death and the spoken lines use twice the scaled volume, and the hit sound uses four times.
-	voiceAudioSource.volume = voiceVolumeMulti * PlayerVolume.DistanceDampening(this.transform.position) * 2;
+	voiceAudioSource.volume = voiceVolumeMulti * DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position) * 2;
 	voiceAudioSource.clip = enemySoundType;
 	voiceAudioSource.Play();
 }
@@ -104,7 +104,7 @@ public void A_PlaySpeakHit()
 	PrepareAudioSource(voiceAudioSource);
 
 	voiceAudioSource.pitch = 1.0f;
-	voiceAudioSource.volume = voiceVolumeMulti * PlayerVolume.DistanceDampening(this.transform.position) * 4;
+	voiceAudioSource.volume = voiceVolumeMulti * DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position) * 4;
 	voiceAudioSource.clip = globalPlayerManifest.GetClip(ENEMY_SOUND_TYPE.PAIN);
 	voiceAudioSource.Play();
 }
@@ -118,7 +118,7 @@ public void PlayFootstepRandomClip(float volume)
 	CacheGlobalPlayerManifest();
 	PrepareAudioSource(footstepAudioSource);
     
-	footstepAudioSource.volume = volume * footstepVolumeMulti * PlayerVolume.DistanceDampening(transform.position);
+	footstepAudioSource.volume = volume * footstepVolumeMulti * DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
 	// With footstepPitch 1 and a roll of 2, the pitch is 0.8 + 0.2 = 1.0. The pitch scales with
 	// footstepPitch.
 	footstepAudioSource.pitch = footstepPitch * 0.8f + DiceRoller.Rand(1, 4) * (footstepPitch * 0.1f);
@@ -143,9 +143,9 @@ public void A_PlaySpeakOn()
 	CacheGlobalPlayerManifest();
 	PrepareAudioSource(voiceAudioSource);
 	
-	voiceAudioSource.volume = voiceVolumeMulti * PlayerVolume.DistanceDampening(transform.position) * 2;
+	voiceAudioSource.volume = voiceVolumeMulti * DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * 2;
 	voiceAudioSource.pitch = voicePitch * 0.8f + DiceRoller.Rand(1, 4) * (voicePitch * 0.1f);
-	voiceAudioSource.clip = GetEnemyVoiceType(enemyComponents.GetEnemyController().gender, "2_HARD", 3);
+	voiceAudioSource.clip = GetEnemyVoiceType(enemyComponents.DFEA26_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().gender, "2_HARD", 3);
 	voiceAudioSource.Play();
 }
 
@@ -154,9 +154,9 @@ public void A_PlayPyroWalkSpeakOn()
 	CacheGlobalPlayerManifest();
 	PrepareAudioSource(voiceAudioSource);
 	
-	voiceAudioSource.volume = voiceVolumeMulti * PlayerVolume.DistanceDampening(this.transform.position) * 2;
+	voiceAudioSource.volume = voiceVolumeMulti * DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position) * 2;
 	voiceAudioSource.pitch = voicePitch * 0.8f + DiceRoller.Rand(1, 4) * (voicePitch * 0.1f);
-	voiceAudioSource.clip = GetEnemyVoiceType(enemyComponents.GetEnemyController().gender, "3_IMPOSSIBLE", 3);
+	voiceAudioSource.clip = GetEnemyVoiceType(enemyComponents.DFEA26_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().gender, "3_IMPOSSIBLE", 3);
 	voiceAudioSource.Play();
 }
 
@@ -165,9 +165,9 @@ public void A_PlaySpeakPal()
 	CacheGlobalPlayerManifest();
 	PrepareAudioSource(voiceAudioSource);
 	
-	voiceAudioSource.volume = voiceVolumeMulti * PlayerVolume.DistanceDampening(this.transform.position) * 2;
+	voiceAudioSource.volume = voiceVolumeMulti * DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position) * 2;
 	voiceAudioSource.pitch = voicePitch * 0.8f + DiceRoller.Rand(1, 4) * (voicePitch * 0.1f);
-	voiceAudioSource.clip = GetEnemyVoiceType(enemyComponents.GetEnemyController().gender, "1_NORMAL", 3);
+	voiceAudioSource.clip = GetEnemyVoiceType(enemyComponents.DFEA26_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().gender, "1_NORMAL", 3);
 	voiceAudioSource.Play();
 }
 
@@ -197,7 +197,7 @@ private AudioClip GetEnemyVoiceType(string gender, string skill, int max_skill)
 	
 	int rand = (int)DiceRoller.Rand(1, max_skill);
 	
-	audioClip  = globalPlayerManifest.GetClip(enemyComponents.GetEnemyController().gender + skill + rand.ToString());
+	audioClip  = globalPlayerManifest.GetClip(enemyComponents.DFEA26_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().gender + skill + rand.ToString());
 	
 	return audioClip;
 }

@@ -50,7 +50,7 @@ public partial class SearchBoxCollider : MonoBehaviour
 
     public GameObject ragdollBody;
 
-    public Ragdoll ragdollBodyRagdollComp;
+    public DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251 ragdollBodyRagdollComp;
 
     public bool exemptFromChecks;
 
@@ -146,7 +146,7 @@ public partial class SearchBoxCollider : MonoBehaviour
         bool result = IsActiveBox();
         if (result)
         {
-            result = Hud.openWindows == 0;
+            result = GameState.openWindows.Count == 0;
         }
         if (result)
         {
@@ -154,7 +154,7 @@ public partial class SearchBoxCollider : MonoBehaviour
         }
         if (result)
         {
-            result = !Hud.isPaused;
+            result = !GameState.isPaused;
         }
         if (result)
         {
@@ -178,7 +178,7 @@ public partial class SearchBoxCollider : MonoBehaviour
         bool result = isCollidingWithPlayer;
         if (result)
         {
-            result = GameState.currentBox == this;
+            result = DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b == this;
         }
         return result;
     }
@@ -203,11 +203,11 @@ public partial class SearchBoxCollider : MonoBehaviour
         int next;
         // Post-increment: this box takes the current counter value as its name suffix and the
         // shared counter moves on by one, so each box created in a session gets its own name. The
-        // name is also the key used in GameState.boxesInRange.
+        // name is also the key used in DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.
         boxCounter = next = (index = boxCounter) + 1;
         box.name = RuntimeServices.op_Addition(prefix, index);
         myBoxCollider = GetComponent<BoxCollider>();
-        SearchBoxRegistry.Register(this);
+        DFEA26_cfaafc1782645920be3ac346cebc39f681a572b3.DFEA26_1bf759cfa9b6c1d2e63a41a10ed838895d303e0e(this);
     }
 
     public virtual void Init()
@@ -251,7 +251,7 @@ public partial class SearchBoxCollider : MonoBehaviour
         // gives 0.33%, shown as 1%.
         float percent = searchProgress / searchDuration * 100;
         if (!(percent <= 0)) text = StringHelper.Concat(Strings.SearchProgressText(), Mathf.Ceil(percent).ToString(Strings.NumberFormat()), "%");
-        Hud.ShowMessage(text, 1.35f);
+        DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(text, 1.35f);
     }
 
     public virtual void CheckSearch()
@@ -268,10 +268,10 @@ public partial class SearchBoxCollider : MonoBehaviour
         {
             GameState.StopPlayer();
             GameState.PlaySearchAnimation();
-            GameState.searchingBox = this;
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 = this;
             StartSearch();
             GameState.LockInput();
-            SearchTracker.OnSearchStarted(this);
+            DFEA26_cfaafc1782645920be3ac346cebc39f681a572b3.DFEA26_863fa55c937f57fa7f8627bccb88287830a4007b(this);
         }
         // Nothing is resolved until progress reaches the full duration, and only for boxes flagged
         // hasContents. An empty result resets progress, so the player has to fill it again.
@@ -279,7 +279,7 @@ public partial class SearchBoxCollider : MonoBehaviour
         if (HasItem()) CompleteSearch(true, true);
         else
         {
-            Hud.ShowNothingHere();
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ShowNothingHere();
             searchProgress = 0;
         }
     }
@@ -298,11 +298,11 @@ public partial class SearchBoxCollider : MonoBehaviour
             // The five found texts assume Rand returns 1 through 5 inclusive. A value outside that
             // range shows no message.
             int choice = (int)DiceRoller.Rand(1, 5);
-            if (choice == 1) Hud.ShowMessage(Strings.FoundText1(), 2);
-            if (choice == 2) Hud.ShowMessage(Strings.FoundText2(), 2);
-            if (choice == 3) Hud.ShowMessage(Strings.FoundText3(), 2);
-            if (choice == 4) Hud.ShowMessage(Strings.FoundText4(), 2);
-            if (choice == 5) Hud.ShowMessage(Strings.FoundText5(), 2);
+            if (choice == 1) DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(Strings.FoundText1(), 2);
+            if (choice == 2) DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(Strings.FoundText2(), 2);
+            if (choice == 3) DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(Strings.FoundText3(), 2);
+            if (choice == 4) DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(Strings.FoundText4(), 2);
+            if (choice == 5) DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(Strings.FoundText5(), 2);
         }
         isFinished = true;
         searchProgress = 0;
@@ -339,7 +339,7 @@ public partial class SearchBoxCollider : MonoBehaviour
         if ((bool)(UnityEngine.Object)body)
         {
             ragdollBody = body;
-            ragdollBodyRagdollComp = ragdollBody.GetComponent<Ragdoll>();
+            ragdollBodyRagdollComp = ragdollBody.GetComponent<DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
         }
         // hasRagdoll stays true once set, until ResetState clears it.
         if ((UnityEngine.Object)ragdollBodyRagdollComp != (UnityEngine.Object)null) hasRagdoll = true;
@@ -347,7 +347,7 @@ public partial class SearchBoxCollider : MonoBehaviour
         // boxKey is the save slot, level, area and the x, y, z position, joined by spaces. A box
         // that moves before Init, or a different number format, gives a different key, and the box
         // is then no longer recognised as searched.
-        string prefix = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(SessionPrefs.Get(Strings.SaveSlotKey()), " "), SessionPrefs.Get(Strings.LevelKey())), " "), SessionPrefs.Get(Strings.AreaKey())), " ");
+        string prefix = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.SaveSlotKey()), " "), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.LevelKey())), " "), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.AreaKey())), " ");
         Vector3 posX = gameObject.transform.position;
         string withX = RuntimeServices.op_Addition(RuntimeServices.op_Addition(prefix, posX.x.ToString(Strings.NumberFormat())), " ");
         Vector3 posY = gameObject.transform.position;
@@ -370,11 +370,11 @@ public partial class SearchBoxCollider : MonoBehaviour
             // the HUD lists.
             if (RuntimeServices.EqualityOperator(force, (object)false))
             {
-                if (placed) SearchBoxRegistry.AddPlaced(this);
-                if (isEvent) SearchBoxRegistry.AddEvent(this);
+                if (placed) DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2.Add(gameObject);
+                if (isEvent) DFEA26_cfaafc1782645920be3ac346cebc39f681a572b3.DFEA26_4e6912d4ec19b42c9d28f065896496155ef81f38(this);
             }
-            Hud.searchedBoxObjects.Add(gameObject);
-            Hud.searchedBoxes.Add(this);
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.searchedBoxObjects.Add(gameObject);
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.searchedBoxes.Add(this);
         }
     }
 
@@ -389,10 +389,10 @@ public partial class SearchBoxCollider : MonoBehaviour
     {
         // Entry is recorded once per stay, keyed by the object name. The ContainsKey check keeps
         // the list from receiving duplicates on every physics step.
-        if (!GameState.boxesInRange.ContainsKey(gameObject.name) && other.gameObject.name == Strings.PlayerName())
+        if (!DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(gameObject.name) && other.gameObject.name == Strings.PlayerName())
         {
-            GameState.boxesInRange[gameObject.name] = this;
-            GameState.boxesInRangeList.Add(this);
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca[gameObject.name] = this;
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Add(this);
             isCollidingWithPlayer = true;
         }
         if (hideOverlappingObject && other.gameObject.name == "DFEA26_c5ca2dfd17d503d20172b9229f162c4b45df7384")
@@ -406,10 +406,10 @@ public partial class SearchBoxCollider : MonoBehaviour
     {
         // The player is removed from the range tracking only if it was registered. The overlapping
         // object is restored on any exit.
-        if (GameState.boxesInRange.ContainsKey(gameObject.name) && other.gameObject.name == Strings.PlayerName())
+        if (DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(gameObject.name) && other.gameObject.name == Strings.PlayerName())
         {
-            GameState.boxesInRange.Remove(gameObject.name);
-            GameState.boxesInRangeList.Remove(this);
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Remove(gameObject.name);
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Remove(this);
             isCollidingWithPlayer = false;
         }
         if (hideOverlappingObject && overlappingObject != (UnityEngine.Object)null)
@@ -443,8 +443,8 @@ public partial class SearchBoxCollider : MonoBehaviour
     {
         // The ragdoll's search is started at most once. ragdollSearchStarted is only cleared by
         // ResetState.
-        if (searchType.Length > 0 && (bool)(UnityEngine.Object)ragdollBody && !ragdollSearchStarted && (bool)(UnityEngine.Object)ragdollBodyRagdollComp) ragdollBodyRagdollComp.StartSearch();
-        GameState.searchingBox = this;
+        if (searchType.Length > 0 && (bool)(UnityEngine.Object)ragdollBody && !ragdollSearchStarted && (bool)(UnityEngine.Object)ragdollBodyRagdollComp) ragdollBodyRagdollComp.DFEA26_96b1d69f403d98b0d1eaef6fb23dc45a580ede57();
+        DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 = this;
         ragdollSearchStarted = true;
         SetSearchState(1);
     }
@@ -454,14 +454,14 @@ public partial class SearchBoxCollider : MonoBehaviour
     /// </summary>
     public virtual void OnDisable()
     {
-        if (GameState.currentBox == this) GameState.currentBox = null;
-        if (GameState.boxesInRange.ContainsKey(gameObject.name))
+        if (DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b == this) DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
+        if (DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(gameObject.name))
         {
-            GameState.boxesInRange.Remove(gameObject.name);
-            GameState.boxesInRangeList.Remove(this);
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Remove(gameObject.name);
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Remove(this);
             isCollidingWithPlayer = false;
         }
-        if (GameState.searchingBox == this) GameState.searchingBox = null;
+        if (DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 == this) DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 = null;
     }
 
     /// <summary>
@@ -470,40 +470,40 @@ public partial class SearchBoxCollider : MonoBehaviour
     /// </summary>
     public virtual void OnDestroy()
     {
-        if (GameState.currentBox == this) GameState.currentBox = null;
-        if (GameState.boxesInRange.ContainsKey(gameObject.name))
+        if (DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b == this) DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
+        if (DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(gameObject.name))
         {
-            GameState.boxesInRange.Remove(gameObject.name);
-            GameState.boxesInRangeList.Remove(this);
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Remove(gameObject.name);
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Remove(this);
             isCollidingWithPlayer = false;
         }
-        if (GameState.searchingBox == this) GameState.searchingBox = null;
+        if (DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 == this) DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 = null;
         SetColor(transform.parent, new Color(0.588f, 0.588f, 0.588f));
-        SearchBoxRegistry.Unregister(this);
+        DFEA26_cfaafc1782645920be3ac346cebc39f681a572b3.DFEA26_7efc5dec1a64f7cec17f2069b1cf5d6afb58ab03(this);
     }
 
     public virtual void CompleteSearch()
     {
-        if (searchType.Length > 0 && (bool)(UnityEngine.Object)ragdollBody && (bool)(UnityEngine.Object)ragdollBodyRagdollComp) ragdollBodyRagdollComp.StartCoroutine(ragdollBodyRagdollComp.FinishSearch());
+        if (searchType.Length > 0 && (bool)(UnityEngine.Object)ragdollBody && (bool)(UnityEngine.Object)ragdollBodyRagdollComp) ragdollBodyRagdollComp.StartCoroutine(ragdollBodyRagdollComp.DFEA26_8982caa74d8b30d5ef2d8cabae5d62c104a56545());
         SetColor(transform.parent, new Color(0.588f, 0.588f, 0.588f));
         if (hideOverlappingObject && overlappingObject != (UnityEngine.Object)null)
         {
             overlappingObject.SetActive(true);
         }
-        if (GameState.currentBox == this) GameState.currentBox = null;
-        if (GameState.boxesInRange.ContainsKey(gameObject.name))
+        if (DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b == this) DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
+        if (DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(gameObject.name))
         {
-            GameState.boxesInRange.Remove(gameObject.name);
-            GameState.boxesInRangeList.Remove(this);
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Remove(gameObject.name);
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Remove(this);
             isCollidingWithPlayer = false;
         }
-        if (GameState.searchingBox == this) GameState.searchingBox = null;
+        if (DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 == this) DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 = null;
         enabled = false;
         // For item boxes the spawned item replaces the whole parent object, and one pending item
         // is counted off the loader without going below zero.
         if (searchType.Contains(Strings.ItemTag()))
         {
-            ItemSpawner.Spawn(gameObject.transform.parent.position, searchType);
+            DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_42602f780d32e8882c181f570f252d56527da4a6(gameObject.transform.parent.position, searchType);
             Destroy(gameObject.transform.parent.gameObject);
             if (CachedReferences.instance.cached_loadingObject.pendingItems > 0) CachedReferences.instance.cached_loadingObject.pendingItems = CachedReferences.instance.cached_loadingObject.pendingItems - 1;
         }

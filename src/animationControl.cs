@@ -46,7 +46,7 @@ public class animationControl : MonoBehaviour
 	[NonSerialized]
 	public float baseRunSpeed = 8.0f;
 	private int facing = 1;
-	private PlayerSounds soundScript;
+	private FootstepControl soundScript;
 	private PlayerController playerScript;
 	private Transform lookAtTarget;
 	private Quaternion headRotTarget;
