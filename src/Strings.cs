@@ -18,6 +18,7 @@ public partial class Strings : UnityEngine.MonoBehaviour
 	[NonSerialized] private static string cached_AimTag2 = string.Empty;
 	[NonSerialized] private static string cached_AimTag3 = string.Empty;
 	[NonSerialized] private static string cached_AirborneMessage = string.Empty;
+	[NonSerialized] private static string cached_NothingHereText = string.Empty;
 	[NonSerialized] private static string cached_AllBarricadedMessage = string.Empty;
 	[NonSerialized] private static string cached_AmmoLootBoostKey = string.Empty;
 	[NonSerialized] private static string cached_AmmoLootBoostLabel = string.Empty;
@@ -494,6 +495,13 @@ public partial class Strings : UnityEngine.MonoBehaviour
 		if (cached_AirborneMessage != string.Empty) return cached_AirborneMessage;
 		cached_AirborneMessage = string.Join(string.Empty, new string[] { "\u00ab" + "AirborneMessage" + "\u00bb" });
 		return cached_AirborneMessage;
+	}
+
+	public static string NothingHereText()
+	{
+		if (cached_NothingHereText != string.Empty) return cached_NothingHereText;
+		cached_NothingHereText = string.Join(string.Empty, new string[] { "\u00ab" + "NothingHereText" + "\u00bb" });
+		return cached_NothingHereText;
 	}
 
 	public static string AllBarricadedMessage()
