@@ -56,11 +56,11 @@ public partial class GameController : MonoBehaviour {
 				isBarricading = true;
 				if (!playerObject) playerObject = CachedReferences.instance.cached_player0;
 				if (playerObject) {
-					if (!playerRotation) playerRotation = (PlayerRotation)playerObject.GetComponent(typeof(PlayerRotation));
+					if (!playerRotation) playerRotation = (DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)playerObject.GetComponent(typeof(DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7));
 					if (playerRotation) {
 						// Turns the player to face the exit. The exit's Y rotation minus 180 gives
 						// the opposite heading.
-						playerRotation.SetRotation(GameState.currentExit.gameObject.transform.eulerAngles.y - 180, 0f, 0f);
+						playerRotation.DFEA26_c9f3e12ecebdcc7212943b292ebb9e2df7a7d421((int)(GameState.currentExit.gameObject.transform.eulerAngles.y - 180));
 					}
 				}
 				if (canRemove) {

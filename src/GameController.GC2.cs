@@ -51,7 +51,8 @@ public partial class GameController
 	[System.NonSerialized]
 	public static bool isBarricading;
 
-	// Player 0's rotation component, looked up on first use.
+	// Player 0's movement component (the one whose heading setter turns the player), looked up on
+	// first use.
 	[System.NonSerialized]
-	public static PlayerRotation playerRotation;
+	public static DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 playerRotation;
 }

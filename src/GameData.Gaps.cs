@@ -98,14 +98,4 @@ public partial class GameData
 	public static int auxValue9;
 	[NonSerialized]
 	public static bool layersApplied;
-	[NonSerialized]
-	public static float modeTimer;
-	[NonSerialized]
-	public static float modeTimerMirror;
-	[NonSerialized]
-	public static float playerMode;
-	[NonSerialized]
-	public static int playerModeMirror;
-	[NonSerialized]
-	public static float searchedIndex;
 }

@@ -8,11 +8,11 @@ public partial class GameData : MonoBehaviour {
 	/// </summary>
 	public static float GetBrightness(Vector3 position){
 		float bright = 0.3f;
-		if( !mainPlayer ){
+		if( !DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.mainPlayer ){
 		}else{
 			var brightness = 1f;
-			var dis1 = Mathf.Abs(mainPlayer.transform.position.x-position.x);
-			var dis2 = Mathf.Abs(mainPlayer.transform.position.z-position.z);
+			var dis1 = Mathf.Abs(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.mainPlayer.transform.position.x-position.x);
+			var dis2 = Mathf.Abs(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.mainPlayer.transform.position.z-position.z);
 			var dis = dis1+dis2;
 			var max = 30;
 			// Example: a point 10 units away on X and 5 on Z gives (30-15)/30 = 0.5, so the result
@@ -44,10 +44,10 @@ public partial class GameData : MonoBehaviour {
 		auxInt10=(int)(81f+auxInt6);};auxInt11=(180);
 	}
 	public static void AddTrackedObject(){
-		string firstKey=StringDecoder.Decode(EncodedStrings.FirstLookupKey());
-		string secondKey=StringDecoder.Decode(EncodedStrings.SecondLookupKey());
-		if( trackedComponent && !trackedObjects.Contains(trackedComponent.gameObject) ){
-		trackedObjects.Add(trackedComponent.gameObject);auxFloat8=(133.25f);
+		string firstKey=DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(EncodedStrings.FirstLookupKey());
+		string secondKey=DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(EncodedStrings.SecondLookupKey());
+		if( trackedComponent && !DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2.Contains(trackedComponent.gameObject) ){
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2.Add(trackedComponent.gameObject);auxFloat8=(133.25f);
 		}
 	}
 	private static void UpdateAuxB(object arg0, object arg1, object arg2, object arg3, object arg4){
@@ -91,43 +91,43 @@ public partial class GameData : MonoBehaviour {
 	private static void UpdatePlayerMode(){
 		// The mode is read before the timer runs so a switch made this frame is caught by the
 		// comparison further down.
-		int getSize = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerMode);
-		if(UIManager.instance!=null){
-		UIManager.instance.playerCharacterInfoUI.Refresh();auxFloat15=(113.25f);
+		int getSize = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a);
+		if(Assembly_UnityScript.HUDManager.instance!=null){
+		Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.Refresh();auxFloat15=(113.25f);
 		}
 		// The timer only counts while it is above zero; at zero or below the mode is left alone.
-		if(!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(modeTimer)<=(0))){
-		modeTimerMirror=RuntimeServices.UnboxSingle(Wrap(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(modeTimer)-Time.deltaTime));
+		if(!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b)<=(0))){
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_90085bd30957ec22e542d3b3f9b5b6816c34b912=RuntimeServices.UnboxSingle(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b)-Time.deltaTime));
 		auxInt16=(145);
-		modeTimer=DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(modeTimer)-Time.deltaTime);
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b=DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b)-Time.deltaTime);
 		auxInt5=(56);
 		// On expiry the timer is pinned to exactly 0, then mode 1 becomes 3 and mode 2 becomes 0;
 		// other modes stay as they are.
-		if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(modeTimer)>(0)){
+		if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b)>(0)){
 		}else{
-		modeTimerMirror=RuntimeServices.UnboxSingle(Wrap(0f));auxFloat12=(74.5f);
-		modeTimer=DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_90085bd30957ec22e542d3b3f9b5b6816c34b912=RuntimeServices.UnboxSingle(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0f));auxFloat12=(74.5f);
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b=DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 		auxInt4=(110);
-		if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerMode)==(1)){
-		playerModeMirror=RuntimeServices.UnboxInt32(Wrap(3));auxFloat10=(83.75f);
-		playerMode=DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(3);
+		if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a)==(1)){
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_32547243dbf02209994b46bb036c468bf2c2f0e8=RuntimeServices.UnboxInt32(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(3));auxFloat10=(83.75f);
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a=DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(3);
 		auxInt5=(31);
-		}if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerMode)==(2)){
-		playerModeMirror=RuntimeServices.UnboxInt32(Wrap(0));auxFloat13=(-11);
-		playerMode=DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+		}if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a)==(2)){
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_32547243dbf02209994b46bb036c468bf2c2f0e8=RuntimeServices.UnboxInt32(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0));auxFloat13=(-11);
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a=DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 		auxInt9=(86+auxInt10);
-		}};};if(!mainPlayer){
-		mainPlayer=CachedReferences.instance.cached_player0;
-		auxInt11=(94);};if( !!(mainPlayer)){
+		}};};if(!DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.mainPlayer){
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.mainPlayer=CachedReferences.instance.cached_player0;
+		auxInt11=(94);};if( !!(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.mainPlayer)){
 		// Layers are reapplied only when the mode changed this frame or have not yet been applied,
 		// which avoids scanning every GameObject each frame.
-		if(getSize!=DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerMode)||!layersApplied){
-		if(UIManager.instance!=null){
-		UIManager.instance.playerCharacterInfoUI.Refresh();auxFloat4=(3.5f);
+		if(getSize!=DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a)||!layersApplied){
+		if(Assembly_UnityScript.HUDManager.instance!=null){
+		Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.Refresh();auxFloat4=(3.5f);
 		}
-		mainPlayer.BroadcastMessage("DFEA26_340d335ba72944cce9cb7f985162cfec20b433ab",DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerMode));
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.mainPlayer.BroadcastMessage("DFEA26_340d335ba72944cce9cb7f985162cfec20b433ab",DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a));
 		auxFloat9=(-106.25f+auxInt4);
-		if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerMode)==(3)){
+		if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a)==(3)){
 		foreach(GameObject enemy in FindObjectsOfType(typeof(GameObject))){
 		if( enemy.CompareTag(EncodedStrings.EnemyTag())){
 		enemy.layer = LayerMask.NameToLayer(EncodedStrings.EnemyLayerName());
@@ -191,20 +191,20 @@ public partial class GameData : MonoBehaviour {
 		// Nothing is recorded while GameState.lockCount is above zero.
 		if(GameState.lockCount>(0)){
 		return;
-		}searchedObjects[searchedName] = true;
+		}DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.searchedObjects[searchedName] = true;
 		auxFloat16=(40.25f+auxValue4);
 		// The history is a ring buffer: the newest name overwrites the oldest slot and the index
 		// wraps to 0 at the array length.
-		searchedHistory[searchedIndex]=searchedName;
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06[DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_6edf6027c5019e2cb626478517ea7cbc63fe5396]=searchedName;
 		auxInt6=(int)(auxFloat15-auxFloat14);
-		searchedIndex+=(1);
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_6edf6027c5019e2cb626478517ea7cbc63fe5396+=(1);
 		auxFloat10=(auxValue11-auxInt13);
-		if(searchedIndex>=searchedHistory.Length){
-		searchedIndex=(0);};var searchedObjectsText=string.Join(",",searchedHistory);
+		if(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_6edf6027c5019e2cb626478517ea7cbc63fe5396>=DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06.Length){
+		DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_6edf6027c5019e2cb626478517ea7cbc63fe5396=(0);};var searchedObjectsText=string.Join(",",DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06);
 		// The whole buffer is saved together with the next write index so the ring order can be
 		// rebuilt on load.
-		ProfileStorage.SetValue(EncodedStrings.SearchedObjectsKey(),searchedObjectsText, true);
-		ProfileStorage.SetValue(EncodedStrings.SearchedIndexKey(),searchedIndex, true);
+		ProfileStorage.SetValue(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6ddf1aaf0072515b3a126a1359b1a286c0989d8ef(),searchedObjectsText, true);
+		ProfileStorage.SetValue(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c8544b2b5d3b51518de643a86a721111e3495ab8f(),DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_6edf6027c5019e2cb626478517ea7cbc63fe5396, true);
 		auxFloat12=(auxInt11+auxFloat4);
 	}
 }

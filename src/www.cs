@@ -23,7 +23,7 @@ public partial class www  {
 			Debug.Log(www.error);
 			return new KeyValuePair<List<string>, List<string>>(null, null);
 		}
-		KeyValuePair<List<string>, List<string>> response = parse_response(Encoding.UTF8.GetString(www.bytes));
+		KeyValuePair<List<string>, List<string>> response = DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_800be5845821fb4b6c65d7ec5f30e4ed9273e9ae(Encoding.UTF8.GetString(www.bytes));
 		string hash = string.Empty;
 		string time = string.Empty;
 		string error = string.Empty;
@@ -58,7 +58,7 @@ public partial class www  {
 		string text = response_builder.ToString();
 		// A reply counts as verified only when both signature and time are present and the
 		// signature matches the salted digest of the rebuilt text.
-		bool verified = hash.Length > 0 && time.Length > 0 && hash == hex_string.encode(signer.sign(text, _tc.response_salt()));
+		bool verified = hash.Length > 0 && time.Length > 0 && hash == HexHashUtility.ComputeAlternateHexHash(DFEA26_2f8e2c9b63c6fd6022bf0c391fb0b42804974035.DFEA26_a629273317750e5e1066a20072fd22221f206aaa(text, _tc.response_salt()));
 		bool changed = false;
 		SFSMultiplayer multiplayer = CachedReferences.instance.cached_sfsMultiplayer;
 		SmartFoxHandler handler = CachedReferences.instance.cached_sfsHandler;
@@ -69,7 +69,7 @@ public partial class www  {
 			string current = string.Join(",", multiplayer.serverIPs, 0, multiplayer.serverIPs.Length);
 			// Each list uses its own shift amount: -13 here, -29 for server ports, -11 for cd
 			// ports.
-			string received = plplayerprefsx.shift_string(server_ips, -13);
+			string received = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_77b4c0dc1c8e3b21e507f006df7042f0b365a298(server_ips, -13);
 			if (current != received)
 			{
 				multiplayer.serverIPs = received.Split(new char[] { ',' });
@@ -79,7 +79,7 @@ public partial class www  {
 		if (verified && server_ports.Length > 0)
 		{
 			string current = string.Join(",", multiplayer.serverPorts, 0, multiplayer.serverPorts.Length);
-			string received = plplayerprefsx.shift_string(server_ports, -29);
+			string received = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_77b4c0dc1c8e3b21e507f006df7042f0b365a298(server_ports, -29);
 			if (current != received)
 			{
 				multiplayer.serverPorts = received.Split(new char[] { ',' });
@@ -89,7 +89,7 @@ public partial class www  {
 		if (verified && cd_ports.Length > 0)
 		{
 			string current = string.Join(",", multiplayer.cdPorts, 0, multiplayer.cdPorts.Length);
-			string received = plplayerprefsx.shift_string(cd_ports, -11);
+			string received = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_77b4c0dc1c8e3b21e507f006df7042f0b365a298(cd_ports, -11);
 			if (current != received)
 			{
 				multiplayer.cdPorts = received.Split(new char[] { ',' });
@@ -101,7 +101,7 @@ public partial class www  {
 		if (changed)
 		{
 			handler.connectCount = 0;
-			if (!game_mode.singlePlayerOn && multiplayer.smartFox != null)
+			if (!GameController.singlePlayerOn && multiplayer.smartFox != null)
 			{
 				multiplayer.DisconnectFromMP();
 			}
@@ -148,15 +148,15 @@ public partial class www  {
 		}
 		if (!verified)
 		{
-			errorhandler.Err(_tc.error_title(), string.Empty);
-			errorhandler.show_message(_tc.error_message());
+			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(_tc.error_title(), string.Empty);
+			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(_tc.error_message());
 			return new KeyValuePair<List<string>, List<string>>(null, null);
 		}
 		return response;
 	}
 
 	public static UnityEngine.WWWForm wwwform_object(string url, UnityScript.Lang.Array _d, UnityScript.Lang.Array _f) {
-		return wwwform_object_array(url, _d, _f);
+		return DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_a19dcc9af76d1eaa9668ddfefdc386f4092f447e(url, _d, _f);
 	}
 
 	public static UnityEngine.WWWForm wwwform_object(string url, List<string> _d, List<string> _f) {
@@ -173,27 +173,27 @@ public partial class www  {
 		a2.Add(_tc.www_prod_not());
 		b.Add(Time.realtimeSinceStartup.ToString());
 		a2.Add(_tc.key_session());
-		b.Add(secure_prefs.GetString(_tc.pref_session()).ToString());
+		b.Add(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(_tc.pref_session()).ToString());
 		a2.Add(_tc.key_auth());
-		b.Add(secure_prefs.GetString(_tc.pref_auth()).ToString());
+		b.Add(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(_tc.pref_auth()).ToString());
 		if (CachedReferences.instance.cached_sfsMultiplayer != null && CachedReferences.instance.cached_sfsMultiplayer.MPFullGameName != null) {
 			a2.Add(_tc.gfmp());
 			b.Add(CachedReferences.instance.cached_sfsMultiplayer.MPFullGameName);
 		}
 		// The stored login session is sent once and then cleared so later requests no longer carry
 		// it.
-		string pref = plplayerprefsx.GetString("DFEA26_d3418fb15124eb78603ae20d90aadb0f1111b6e4").ToString();
-		string pref_extra = plplayerprefsx.GetString("DFEA26_478694b0f642e4b3ffba8144dc1fe4227d4398f1").ToString();
+		string pref = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("DFEA26_d3418fb15124eb78603ae20d90aadb0f1111b6e4").ToString();
+		string pref_extra = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("DFEA26_478694b0f642e4b3ffba8144dc1fe4227d4398f1").ToString();
 		if (pref.Length > 0 && pref != _tc.pref_default())
 		{
 			a2.Add(_tc.key_login_session());
 			b.Add(pref);
 			a2.Add(_tc.key_login_extra());
 			b.Add(pref_extra);
-			plplayerprefsx.hashtable_load();
-			plplayerprefsx.SetString("DFEA26_d3418fb15124eb78603ae20d90aadb0f1111b6e4", string.Empty);
-			plplayerprefsx.SetString("DFEA26_478694b0f642e4b3ffba8144dc1fe4227d4398f1", string.Empty);
-			plplayerprefsx.hashtable_save();
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_80e6f3750d91be30a495a4272ee0c57ca883dc13();
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("DFEA26_d3418fb15124eb78603ae20d90aadb0f1111b6e4", string.Empty);
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("DFEA26_478694b0f642e4b3ffba8144dc1fe4227d4398f1", string.Empty);
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
 		}
 		// _d supplies keys and _f values by index; _f must have at least as many items as _d.
 		for (int i = 0; i < _d.Count; i++)
@@ -208,7 +208,7 @@ public partial class www  {
 		}
 		// The signature is added after the text is built, so it is not part of what it signs.
 		a2.Add(_tc.gfd());
-		b.Add(hex_string.encode(signer.sign(text, _tc.request_salt())));
+		b.Add(HexHashUtility.ComputeAlternateHexHash(DFEA26_2f8e2c9b63c6fd6022bf0c391fb0b42804974035.DFEA26_a629273317750e5e1066a20072fd22221f206aaa(text, _tc.request_salt())));
 		WWWForm wWWForm = new WWWForm();
 		for (int k = 0; k < a2.Count; k++)
 		{
