@@ -145,7 +145,7 @@ public class DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 : UnityEngine.MonoB
 			// pvpStatus starts at 0, so the first nonzero value read from the server is also
 			// broadcast.
 			int previousPvpStatus = pvpStatus;
-			pvpStatus = (int) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1 (MPScript.DFEA26_40f6c2d9dcd19bb57b7c1dfaeefc18c8ab0fdbd3 [playerNum]);
+			pvpStatus = (int) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1 (MPScript.playerStates [playerNum]);
 			if (previousPvpStatus != pvpStatus)
 				((UnityEngine.Component)this).BroadcastMessage("DFEA26_340d335ba72944cce9cb7f985162cfec20b433ab", (object) pvpStatus);
 			if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1 (MPScript.DFEA26_fbf1df7799c41f32d9591c810276d330667eddf3 [playerNum]) == 1L)
