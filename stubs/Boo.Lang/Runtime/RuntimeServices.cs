@@ -6,6 +6,7 @@ using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Numerics;
 using System.Reflection;
 using System.Text;
 
@@ -906,46 +907,36 @@ namespace Boo.Lang.Runtime
             switch (PromotedCode(lhsCode, rhsCode))
             {
                 case TypeCode.Decimal:
-                    return DecimalOperator(name, left.ToDecimal(culture), right.ToDecimal(culture));
+                    return NumberOperator(name, left.ToDecimal(culture), right.ToDecimal(culture));
                 case TypeCode.Double:
-                    return DoubleOperator(name, left.ToDouble(culture), right.ToDouble(culture));
+                    return NumberOperator(name, left.ToDouble(culture), right.ToDouble(culture));
                 case TypeCode.Single:
-                    return SingleOperator(name, left.ToSingle(culture), right.ToSingle(culture));
+                    return NumberOperator(name, left.ToSingle(culture), right.ToSingle(culture));
                 case TypeCode.UInt64:
-                    return UInt64Operator(name, left.ToUInt64(culture), right.ToUInt64(culture));
+                    return IntegerOperator(name, left.ToUInt64(culture), right.ToUInt64(culture));
                 case TypeCode.Int64:
-                    return Int64Operator(name, left.ToInt64(culture), right.ToInt64(culture));
+                    return IntegerOperator(name, left.ToInt64(culture), right.ToInt64(culture));
                 default:
-                    return Int32Operator(name, left.ToInt32(culture), right.ToInt32(culture));
+                    return IntegerOperator(name, left.ToInt32(culture), right.ToInt32(culture));
             }
         }
 
-        static object Int32Operator(string name, int a, int b)
+        /// <summary>The bitwise and shift operators of a promoted integer type, then the arithmetic ones.</summary>
+        static object IntegerOperator<T>(string name, T a, T b) where T : IBinaryInteger<T>
         {
             switch (name)
             {
-                case "op_Addition": return a + b;
-                case "op_Subtraction": return a - b;
-                case "op_Multiply": return a * b;
-                case "op_Division": return a / b;
-                case "op_Modulus": return a % b;
-                case "op_Exponentiation": return Math.Pow(a, b);
                 case "op_BitwiseAnd": return a & b;
                 case "op_BitwiseOr": return a | b;
                 case "op_ExclusiveOr": return a ^ b;
-                case "op_ShiftLeft": return a << b;
-                case "op_ShiftRight": return a >> b;
-                case "op_LessThan": return a < b;
-                case "op_LessThanOrEqual": return a <= b;
-                case "op_GreaterThan": return a > b;
-                case "op_GreaterThanOrEqual": return a >= b;
-                case "op_Equality": return a == b;
-                case "op_Inequality": return a != b;
+                case "op_ShiftLeft": return a << int.CreateTruncating(b);
+                case "op_ShiftRight": return a >> int.CreateTruncating(b);
             }
-            throw new ArgumentException("Int32 " + name + " Int32");
+            return NumberOperator(name, a, b);
         }
 
-        static object Int64Operator(string name, long a, long b)
+        /// <summary>Arithmetic and comparison on a promoted numeric type; exponentiation gives a double.</summary>
+        static object NumberOperator<T>(string name, T a, T b) where T : INumber<T>
         {
             switch (name)
             {
@@ -954,12 +945,8 @@ namespace Boo.Lang.Runtime
                 case "op_Multiply": return a * b;
                 case "op_Division": return a / b;
                 case "op_Modulus": return a % b;
-                case "op_Exponentiation": return Math.Pow(a, b);
-                case "op_BitwiseAnd": return a & b;
-                case "op_BitwiseOr": return a | b;
-                case "op_ExclusiveOr": return a ^ b;
-                case "op_ShiftLeft": return a << (int)b;
-                case "op_ShiftRight": return a >> (int)b;
+                case "op_Exponentiation" when typeof(T) != typeof(decimal):
+                    return Math.Pow(double.CreateTruncating(a), double.CreateTruncating(b));
                 case "op_LessThan": return a < b;
                 case "op_LessThanOrEqual": return a <= b;
                 case "op_GreaterThan": return a > b;
@@ -967,91 +954,7 @@ namespace Boo.Lang.Runtime
                 case "op_Equality": return a == b;
                 case "op_Inequality": return a != b;
             }
-            throw new ArgumentException("Int64 " + name + " Int64");
-        }
-
-        static object UInt64Operator(string name, ulong a, ulong b)
-        {
-            switch (name)
-            {
-                case "op_Addition": return a + b;
-                case "op_Subtraction": return a - b;
-                case "op_Multiply": return a * b;
-                case "op_Division": return a / b;
-                case "op_Modulus": return a % b;
-                case "op_Exponentiation": return Math.Pow(a, b);
-                case "op_BitwiseAnd": return a & b;
-                case "op_BitwiseOr": return a | b;
-                case "op_ExclusiveOr": return a ^ b;
-                case "op_ShiftLeft": return a << (int)b;
-                case "op_ShiftRight": return a >> (int)b;
-                case "op_LessThan": return a < b;
-                case "op_LessThanOrEqual": return a <= b;
-                case "op_GreaterThan": return a > b;
-                case "op_GreaterThanOrEqual": return a >= b;
-                case "op_Equality": return a == b;
-                case "op_Inequality": return a != b;
-            }
-            throw new ArgumentException("UInt64 " + name + " UInt64");
-        }
-
-        static object SingleOperator(string name, float a, float b)
-        {
-            switch (name)
-            {
-                case "op_Addition": return a + b;
-                case "op_Subtraction": return a - b;
-                case "op_Multiply": return a * b;
-                case "op_Division": return a / b;
-                case "op_Modulus": return a % b;
-                case "op_Exponentiation": return Math.Pow(a, b);
-                case "op_LessThan": return a < b;
-                case "op_LessThanOrEqual": return a <= b;
-                case "op_GreaterThan": return a > b;
-                case "op_GreaterThanOrEqual": return a >= b;
-                case "op_Equality": return a == b;
-                case "op_Inequality": return a != b;
-            }
-            throw new ArgumentException("Single " + name + " Single");
-        }
-
-        static object DoubleOperator(string name, double a, double b)
-        {
-            switch (name)
-            {
-                case "op_Addition": return a + b;
-                case "op_Subtraction": return a - b;
-                case "op_Multiply": return a * b;
-                case "op_Division": return a / b;
-                case "op_Modulus": return a % b;
-                case "op_Exponentiation": return Math.Pow(a, b);
-                case "op_LessThan": return a < b;
-                case "op_LessThanOrEqual": return a <= b;
-                case "op_GreaterThan": return a > b;
-                case "op_GreaterThanOrEqual": return a >= b;
-                case "op_Equality": return a == b;
-                case "op_Inequality": return a != b;
-            }
-            throw new ArgumentException("Double " + name + " Double");
-        }
-
-        static object DecimalOperator(string name, decimal a, decimal b)
-        {
-            switch (name)
-            {
-                case "op_Addition": return a + b;
-                case "op_Subtraction": return a - b;
-                case "op_Multiply": return a * b;
-                case "op_Division": return a / b;
-                case "op_Modulus": return a % b;
-                case "op_LessThan": return a < b;
-                case "op_LessThanOrEqual": return a <= b;
-                case "op_GreaterThan": return a > b;
-                case "op_GreaterThanOrEqual": return a >= b;
-                case "op_Equality": return a == b;
-                case "op_Inequality": return a != b;
-            }
-            throw new ArgumentException("Decimal " + name + " Decimal");
+            throw new ArgumentException(typeof(T).Name + " " + name + " " + typeof(T).Name);
         }
     }
 }
