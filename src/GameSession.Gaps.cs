@@ -9,27 +9,27 @@ public partial class GameSession
 	[NonSerialized]
 	public static float encodedTotal;
 	[NonSerialized]
-	public static int padA;
+	public static float padA;
 	[NonSerialized]
-	public static int padAA;
+	public static float padAA;
 	[NonSerialized]
 	public static float padAB;
 	[NonSerialized]
-	public static int padAC;
+	public static float padAC;
 	[NonSerialized]
 	public static float padAD;
 	[NonSerialized]
-	public static int padAE;
+	public static float padAE;
 	[NonSerialized]
-	public static int padAF;
+	public static float padAF;
 	[NonSerialized]
 	public static float padAG;
 	[NonSerialized]
-	public static int padAH;
+	public static float padAH;
 	[NonSerialized]
-	public static int padAI;
+	public static float padAI;
 	[NonSerialized]
-	public static int padAJ;
+	public static float padAJ;
 	[NonSerialized]
 	public static float padAK;
 	[NonSerialized]
@@ -37,43 +37,43 @@ public partial class GameSession
 	[NonSerialized]
 	public static float padAM;
 	[NonSerialized]
-	public static int padAN;
+	public static float padAN;
 	[NonSerialized]
-	public static int padAO;
+	public static float padAO;
 	[NonSerialized]
-	public static int padAP;
+	public static float padAP;
 	[NonSerialized]
 	public static float padAQ;
 	[NonSerialized]
-	public static int padAR;
+	public static float padAR;
 	[NonSerialized]
-	public static int padB;
+	public static float padB;
 	[NonSerialized]
 	public static float padC;
 	[NonSerialized]
 	public static float padD;
 	[NonSerialized]
-	public static int padE;
+	public static float padE;
 	[NonSerialized]
-	public static int padF;
+	public static float padF;
 	[NonSerialized]
 	public static float padG;
 	[NonSerialized]
-	public static int padH;
+	public static float padH;
 	[NonSerialized]
 	public static float padI;
 	[NonSerialized]
-	public static int padJ;
+	public static float padJ;
 	[NonSerialized]
 	public static float padK;
 	[NonSerialized]
-	public static int padL;
+	public static float padL;
 	[NonSerialized]
 	public static float padM;
 	[NonSerialized]
 	public static float padN;
 	[NonSerialized]
-	public static int padO;
+	public static float padO;
 	[NonSerialized]
 	public static float padP;
 	[NonSerialized]
@@ -87,13 +87,13 @@ public partial class GameSession
 	[NonSerialized]
 	public static float padU;
 	[NonSerialized]
-	public static int padV;
+	public static float padV;
 	[NonSerialized]
 	public static float padW;
 	[NonSerialized]
-	public static int padX;
+	public static float padX;
 	[NonSerialized]
-	public static int padY;
+	public static float padY;
 	[NonSerialized]
 	public static float padZ;
 	[NonSerialized]

@@ -11,7 +11,7 @@ public partial class HitVolumeScript
 	[NonSerialized]
 	public bool DFEA26_07001d2a3d0b857f0af8c73994483866658b66cd;
 	[NonSerialized]
-	public float DFEA26_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5;
+	public DFEA26_010e10534a83a53423bfc440a185aa5731373c0f DFEA26_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5;
 	[NonSerialized]
 	public int DFEA26_0c06c0b6102a19207d71a849daafee514dba51ea;
 	[NonSerialized]
@@ -61,7 +61,7 @@ public partial class HitVolumeScript
 	[NonSerialized]
 	public static float DFEA26_a35d647648119146f396291a788c2608f996f3f5;
 	[NonSerialized]
-	public PlayerScript DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
+	public DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
 	[NonSerialized]
 	public int DFEA26_b800ee1c11cd45c60ebabced75883b4288bcfe2c;
 	[NonSerialized]

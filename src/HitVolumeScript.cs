@@ -46,9 +46,9 @@ public partial class HitVolumeScript : MonoBehaviour
         DFEA26_714f6c1093a2b72460ee4ea6282a25b2864e6023 = (int) firstSeed;
         // The owner's components are read from the parent object, so this zone must sit directly
         // under the fighter that owns it.
-        DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72 = (PlayerScript) (object) transform.parent.gameObject.GetComponent(typeof(PlayerScript));
+        DFEA26_a6f011027053b6aa4bde4e6ed89ed3069018ac72 = (DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65) (object) transform.parent.gameObject.GetComponent(typeof(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65));
         DFEA26_31d5dc2ec7e9fa754a505d28a77690fe064a3be0 = 51.5f - DFEA26_00e0679a9ac5bd9e7905dcc3b61d14eb4a576dab;
-        DFEA26_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5 = (merry_control) (object) transform.parent.gameObject.GetComponent(typeof(merry_control));
+        DFEA26_0ac69a716fb55cc4e75e8a0a51766df523e6d2d5 = (DFEA26_010e10534a83a53423bfc440a185aa5731373c0f) (object) transform.parent.gameObject.GetComponent(typeof(DFEA26_010e10534a83a53423bfc440a185aa5731373c0f));
         DFEA26_25bacbcdd694ecc5fce0bda19788a1a572379235 = (int) secondSeed;
     }
 
@@ -129,7 +129,7 @@ public partial class HitVolumeScript : MonoBehaviour
                     // damage is dealt.
                     if (other.gameObject && other.gameObject.activeSelf)
                     {
-                        var target = (RolandController) (object) other.gameObject.GetComponent(typeof(RolandController));
+                        var target = (DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163) (object) other.gameObject.GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163));
                         // The running total only changes for player 0, and only when the stored
                         // time is earlier than the current real time. The stored time is then
                         // stamped with now. For example, a total of 30 with damage 12 becomes 42.

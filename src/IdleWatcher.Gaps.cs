@@ -25,7 +25,7 @@ public partial class IdleWatcher
 	[NonSerialized]
 	public static float scratch13;
 	[NonSerialized]
-	public static int scratch14;
+	public static float scratch14;
 	[NonSerialized]
 	public static float scratch15;
 	[NonSerialized]
@@ -75,7 +75,7 @@ public partial class IdleWatcher
 	[NonSerialized]
 	public static int seedIndex;
 	[NonSerialized]
-	public static float seedTable;
+	public static int[] seedTable;
 	[NonSerialized]
 	public float storedChecksum;
 }
