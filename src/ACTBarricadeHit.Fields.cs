@@ -1,0 +1,63 @@
+// Fields that this class's own code uses and no file declares; each typed from its uses.
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+public partial class ACTBarricadeHit
+{
+    private static bool barricadeActionDone;
+    private static int barricadeTimer;
+    public static int canInteract;
+    public static int controlsEnabled;
+    public static int currentBuilding;
+    public static bool currentExit;
+    public static bool isBusy;
+    public static int isDriving;
+    public static int isGrounded;
+    public static int isKnockedDown;
+    private static bool isWorkingOnBarricade;
+    private static int nearbyItem;
+    public static int nearbySearchable;
+    public static GameObject player;
+    private static bool playerMotor;
+    private static int removeTimer;
+    private static int scratch01;
+    private static int scratch02;
+    private static int scratch03;
+    private static float scratch04;
+    private static int scratch05;
+    private static float scratch06;
+    public static float scratch07;
+    private static int scratch08;
+    private static float scratch09;
+    private static int scratch10;
+    public static int scratch11;
+    private static int scratch12;
+    public static float scratch13;
+    private static float scratch14;
+    private static int scratch15;
+    public static int scratch16;
+    private static int scratch17;
+    private static int scratch18;
+    private static int scratch19;
+    private static float scratch22;
+    private static int scratch23;
+    private static int scratch24;
+    private static float scratch25;
+    private static float scratch26;
+    private static float scratch27;
+    public static float scratch28;
+    private static float scratch29;
+    public static float scratch30;
+    private static int scratch31;
+    private static int scratch32;
+    private static int scratch33;
+    private static float scratch34;
+    public static float scratch35;
+    private static float scratch36;
+    private static int scratch37;
+    public static float scratch38;
+    private static int scratch39;
+    private static int scratch40;
+    private static bool useButtonHeld;
+}

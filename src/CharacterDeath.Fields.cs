@@ -1,0 +1,14 @@
+// Fields that this class's own code uses and no file declares; each typed from its uses.
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+public partial class CharacterDeath
+{
+    public object assetLibrary;
+    private int encodedScore;
+    public string gender;
+    public bool isABandit;
+    public int playerNum;
+    private bool scoreStored;
+}

@@ -1,0 +1,67 @@
+// Fields that this class's own code uses and no file declares; each typed from its uses.
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+public partial class EnemyBehaviour
+{
+    public int activateGuard;
+    public bool canScream;
+    public bool canVomit;
+    private string currentDifficulty;
+    public float fadeAlpha;
+    public int fadeDirection;
+    private static float fillerA;
+    private static int fillerAA;
+    private static int fillerAB;
+    private static int fillerAC;
+    private static int fillerAD;
+    private static int fillerAE;
+    private static int fillerAF;
+    private static int fillerAG;
+    private static int fillerB;
+    private static float fillerC;
+    private static int fillerD;
+    private static int fillerE;
+    private static float fillerF;
+    private static int fillerG;
+    private static int fillerH;
+    private static int fillerI;
+    private static int fillerJ;
+    public static int fillerK;
+    private static int fillerL;
+    private static int fillerM;
+    private static float fillerN;
+    private static float fillerO;
+    public static float fillerP;
+    private static int fillerQ;
+    private static int fillerR;
+    private static float fillerS;
+    private static int fillerT;
+    private static int fillerU;
+    public static int fillerV;
+    private static int fillerW;
+    public static float fillerX;
+    private static float fillerY;
+    private static int fillerZ;
+    public bool hasScreamed;
+    public bool isAware;
+    public bool isDying;
+    private bool isPaused;
+    public bool isStunned;
+    private float lastTickTime;
+    private int loopGuard;
+    public int pauseCount;
+    public int playerIndex;
+    private int screamCheckCounter;
+    public int screamCount;
+    private int screamGuard;
+    public int screamRatio;
+    private bool skipTick;
+    public float speedMultiplier;
+    private bool targetInRange;
+    private int vomitCheckCounter;
+    public int vomitCooldown;
+    private int vomitGuard;
+    public string vomitSettingKey;
+}

@@ -1,0 +1,11 @@
+// Fields that this class's own code uses and no file declares; each typed from its uses.
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+public partial class LevelManager
+{
+    public static bool[] items;
+    public static GameObject[] pendingObjects;
+    public static bool preferredItem;
+}

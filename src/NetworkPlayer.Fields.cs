@@ -1,0 +1,12 @@
+// Fields that this class's own code uses and no file declares; each typed from its uses.
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+public partial class NetworkPlayer
+{
+    private char delimiterChar;
+    public bool isABandit;
+    private int loadoutSeed;
+    public int playerNum;
+}

@@ -1,0 +1,61 @@
+// Fields that this class's own code uses and no file declares; each typed from its uses.
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+public partial class playerNUMBS
+{
+    private static int _time;
+    private static float abduction;
+    private static int apiexception;
+    public static int arena_ID;
+    private static float array_length;
+    private static float beds_timer;
+    public static object[] bottom_ID;
+    private static int cached_client_and_ID;
+    private static float cached_display_name;
+    public static int canyon_ID;
+    private static float canyon_time;
+    private static float comeback;
+    private static float drift_timer;
+    private static int eid1;
+    private static int goingtowork;
+    private static int great_debate;
+    private static float iPecksGPS;
+    private static int idle_countdown;
+    private static int index_if_server_1_copy_by_staying_behind;
+    private static int index_user_kills;
+    private static int intpoint;
+    private static string last_leader;
+    private static float lat_offset;
+    private static int lat_size;
+    private static int latentthe;
+    private static int lighter_mrodunion;
+    public static UnityEngine.Object lil_crate;
+    public static int match_timer;
+    public static bool may_run_NUMBS;
+    private static int may_write;
+    private static int mp_end_mins;
+    private static int mrodunion;
+    public static int mute_playerNUMBS;
+    private static float numbeduppis;
+    public static object[] numbers_oh_so_huge;
+    private static int o1;
+    private static int o2;
+    public static float pretties;
+    private static int require_one;
+    private static int require_two;
+    public static float sat_fit;
+    public static SmartFoxHandler sfsHandler;
+    private static float sparkle;
+    private static float sun_motion_adjust;
+    private static int team_killstreak;
+    private static int thirty;
+    public static float tilt;
+    private static float time_passed;
+    public static float time_paused;
+    private static int too_good_at_gambling;
+    public static int track_deaths;
+    public static int wondered;
+    private static float wow_allCaps;
+}

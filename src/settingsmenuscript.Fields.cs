@@ -1,0 +1,10 @@
+// Fields that this class's own code uses and no file declares; each typed from its uses.
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+public partial class settingsmenuscript
+{
+    public static Color Colour_status_brightorange;
+    public static Color Colour_white100;
+}
