@@ -7,7 +7,7 @@ public class AIBehaviorContainerAnimation : AIBehaviorContainer
 	{
 		// Disable Movement.
 		if(_script.movementComponent != null)
-			_script.movementComponent.ChangeDisableMovement(false, 0);
+			_script.movementComponent.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
 
 		// Set Behavior to AnimationMesh.
 		if(_script.attackComponent.animationMesh[aiBehaviorName] == null)
@@ -46,7 +46,7 @@ public class AIBehaviorContainerAnimation : AIBehaviorContainer
 	public override void DeactivateBehavior (MonsterBase _script)
 	{
 		if(_script.movementComponent != null)
-			_script.movementComponent.ChangeDisableMovement(true, 0);
+			_script.movementComponent.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
 
 		Debug.Log ("DEACTIVATING ATTACK BEHAVIOR ANIMATION");
 

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [System.Serializable]
-public class BoostDisplay : MonoBehaviour {
+public partial class BoostDisplay : MonoBehaviour {
 	public UnityEngine.UI.Text speedBoostTextPrefab;
 	public UnityEngine.UI.Text damageBoostTextPrefab;
 	public UnityEngine.UI.Text expBoostTextPrefab;
@@ -15,19 +15,19 @@ public class BoostDisplay : MonoBehaviour {
 	public UnityEngine.UI.Text searchSpeedBoostTextPrefab;
 	public UnityEngine.UI.Text lootSpotBoostTextPrefab;
 	public virtual void UpdateBoosts () {
-		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.SpeedBoostKey())), speedBoostTextPrefab, Strings.SpeedBoostLabel());
-		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.DamageBoostKey())), damageBoostTextPrefab, Strings.DamageBoostLabel());
-		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.ExpBoostKey())), expBoostTextPrefab, Strings.ExpBoostLabel());
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.SpeedBoostKey())), speedBoostTextPrefab, Strings.SpeedBoostLabel());
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.DamageBoostKey())), damageBoostTextPrefab, Strings.DamageBoostLabel());
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ExpBoostKey())), expBoostTextPrefab, Strings.ExpBoostLabel());
 		// Damage reduction is stored inverted, so 2 minus the value turns a stored 0.8 into 1.2
 		// and it shows as +20%, a gain.
-		ShowBoost(2f - UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.DamageReductionBoostKey())), damageReductionBoostTextPrefab, Strings.DamageReductionBoostLabel());
-		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.PvpPointsBoostKey())), pvpPointsBoostTextPrefab, Strings.PvpPointsBoostLabel());
-		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.ArmourLootBoostKey())), armourLootBoostTextPrefab, Strings.ArmourLootBoostLabel());
-		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.WeaponLootBoostKey())), weaponLootBoostTextPrefab, Strings.WeaponLootBoostLabel());
-		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.CashLootBoostKey())), cashLootBoostTextPrefab, Strings.CashLootBoostLabel());
-		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.AmmoLootBoostKey())), ammoLootBoostTextPrefab, Strings.AmmoLootBoostLabel());
-		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.SearchSpeedBoostKey())), searchSpeedBoostTextPrefab, Strings.SearchSpeedBoostLabel());
-		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(PlayerData.GetValue(Strings.LootSpotBoostKey())), lootSpotBoostTextPrefab, Strings.LootSpotBoostLabel());
+		ShowBoost(2f - UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.DamageReductionBoostKey())), damageReductionBoostTextPrefab, Strings.DamageReductionBoostLabel());
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.PvpPointsBoostKey())), pvpPointsBoostTextPrefab, Strings.PvpPointsBoostLabel());
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ArmourLootBoostKey())), armourLootBoostTextPrefab, Strings.ArmourLootBoostLabel());
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.WeaponLootBoostKey())), weaponLootBoostTextPrefab, Strings.WeaponLootBoostLabel());
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.CashLootBoostKey())), cashLootBoostTextPrefab, Strings.CashLootBoostLabel());
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.AmmoLootBoostKey())), ammoLootBoostTextPrefab, Strings.AmmoLootBoostLabel());
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.SearchSpeedBoostKey())), searchSpeedBoostTextPrefab, Strings.SearchSpeedBoostLabel());
+		ShowBoost(UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.LootSpotBoostKey())), lootSpotBoostTextPrefab, Strings.LootSpotBoostLabel());
 	}
 	public virtual void ShowBoost (float multiplier, UnityEngine.UI.Text boostText, string label) {
 		// A multiplier of exactly 1 means no boost, so its label is hidden instead of showing 0%.

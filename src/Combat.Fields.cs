@@ -13,7 +13,7 @@ public partial class Combat
     private static int comboTimer;
     private static float cryptDmgStartingWeak;
     public static int cryptDmgWeakness;
-    public static long[] damageByEnemy;
+    public static Dictionary<int, long> damageByEnemy = new Dictionary<int, long>();
     private static int deathCounter;
     private static int deathHandled;
     private static int deathPose;
@@ -28,7 +28,9 @@ public partial class Combat
     private static int groundY;
     private static float gunResist;
     private static float healMod;
-    public static int hitAnimSelection;
+    // The hub's in-play flag (1 while a level is being played; the rush start, the bosses and the
+    // level wait read it the same way): the damage routine drops hits on player 0 while it is 0.
+    public static int hitAnimSelection { get => DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba; set => DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = value; }
     private static int hitDisplayTime;
     private static int hitPoseIndex;
     private static int interfaceFlag;
@@ -53,7 +55,8 @@ public partial class Combat
     private static int targetDmgResistMod;
     private static int targetDmgWeaknessMod;
     private static float tiltAngle;
-    public static int turnCounter;
+    // The hub's step counter: the damage routine's callers check it after the call.
+    public static int turnCounter { get => DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7; set => DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = value; }
     private static int tweenPointer;
     private static int weaknessRot;
 }

@@ -10,7 +10,7 @@ public partial class Combat : MonoBehaviour
     /// Applies one enemy hit. Only player 0 takes HP, shield and UI changes; any other playerNum
     /// returns after streak and ratio bookkeeping.
     /// </summary>
-    private static void ApplyHitToPlayer(float hitFactor, bool forceEnemyToAct, int enemyIndex, int playerNum, string weapon)
+    internal static void ApplyHitToPlayer(float hitFactor, bool forceEnemyToAct, int enemyIndex, int playerNum, string weapon)
 	{
         float originalHitFactor = hitFactor;
         turnCounter++;
@@ -120,14 +120,14 @@ public partial class Combat : MonoBehaviour
 		}
 
 		// The handler may be null. Guard, evasion and shield-break reduction then never apply.
-		PlayerHandler handler = CachedReferences.instance.cached_player0Handler;
+		DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 handler = CachedReferences.instance.cached_player0Handler;
 		int startingHP = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.HPCur()));
 		int startingShield = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.Shield()));
 		bool guarded = false;
 		string guardKey = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(StatKeys.GuardStatus());
 		// Guard needs an unforced hit, a shield above 0 and a guard status that decodes to
 		// GuardActive.
-		if (!forceEnemyToAct && handler != null && handler.GetStatusEffects().ContainsKey(guardKey) && startingShield > 0 && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.GetStatusEffects()[guardKey]) == StatKeys.GuardActive())
+		if (!forceEnemyToAct && handler != null && handler.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(guardKey) && startingShield > 0 && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65()[guardKey]) == StatKeys.GuardActive())
 		{
 			float guardMinShield = UnityBuiltins.parseFloat(ProfileStorage.GetString(StatKeys.GuardMinShield()));
 			// Guard also needs a positive minimum, and the current shield must be at least that
@@ -148,11 +148,11 @@ public partial class Combat : MonoBehaviour
 			hitFactor = 1f;
 
 		string evasionKey = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(StatKeys.Evasion());
-		if (!forceEnemyToAct && handler != null && handler.GetStatusEffects().ContainsKey(evasionKey) && startingShield > 0)
+		if (!forceEnemyToAct && handler != null && handler.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(evasionKey) && startingShield > 0)
 		{
 			// The evasion value is a 0–1 chance. At 0.3, rolls 0–29 of 0–99 succeed and cut the
 			// hit to 1.
-			float evasionChance = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.GetStatusEffects()[evasionKey])));
+			float evasionChance = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65()[evasionKey])));
 			if (DiceRoller.Rand(0, 99) < DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(evasionChance) * 100)
 				hitFactor = 1f;
 		}
@@ -222,19 +222,19 @@ public partial class Combat : MonoBehaviour
 
 		if (handler != null)
 		{
-			if (shieldBroken && handler.GetStatusEffects().ContainsKey(breakReductionKey))
+			if (shieldBroken && handler.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(breakReductionKey))
 			{
 				// Without a break-chance entry, the reduction chance defaults to 1, so the
 				// reduction always applies.
 				float reductionChance = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
-				if (handler.GetStatusEffects().ContainsKey(breakChanceKey))
-					reductionChance = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.GetStatusEffects()[breakChanceKey])));
+				if (handler.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(breakChanceKey))
+					reductionChance = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65()[breakChanceKey])));
 
 				if (!(DiceRoller.Rand(0, 99) >= DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(reductionChance) * 100))
 				{
 					// The break reduction is a fraction of the damage. 10 damage with a reduction
 					// of 0.3 becomes 7.
-					damageToPlayer = (int)(damageToPlayer * (1 - UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.GetStatusEffects()[breakReductionKey]))));
+					damageToPlayer = (int)(damageToPlayer * (1 - UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65()[breakReductionKey]))));
 					numEnemyAtkInOneBlock = 88;
 				}
 			}
@@ -326,9 +326,9 @@ public partial class Combat : MonoBehaviour
 
 			turnCounter++;
 			tweenPointer = 139;
-			RushMeter.rushSize = 0;
+			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
 			spinRate = -18;
-			RushMeter.SetFrozen(true);
+			DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(true);
 			interfaceFlag = 3;
 			OnPlayerDefeated();
 			dingName = (int)(starRotateCounter + targetDmgResistMod);

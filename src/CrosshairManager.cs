@@ -2,7 +2,7 @@ using UnityEngine;
 
 //This class contains the crosshair manager
 
-public class CrosshairManager : MonoBehaviour {
+public partial class CrosshairManager : MonoBehaviour {
 	
 	//our instance of ourselves
 	[System.NonSerialized]

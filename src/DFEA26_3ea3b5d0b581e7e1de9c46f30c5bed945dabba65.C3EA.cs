@@ -35,7 +35,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 	[NonSerialized]
 	public static int DFEA26_40431d37d0084c701771bd96dae54843e14a92bc;
 	[NonSerialized]
-	public static int DFEA26_451c91bf6bdf10768d4710dced95fd84e6bef8c1;
+	public static float DFEA26_451c91bf6bdf10768d4710dced95fd84e6bef8c1;
 	[NonSerialized]
 	public static int DFEA26_4604c7353aacdf675858063b195651661f41d1e4;
 	[NonSerialized]
@@ -51,7 +51,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 	[NonSerialized]
 	public static int DFEA26_76cda0fcead4534519a9ef00db77fdfe9e8a2e82;
 	[NonSerialized]
-	public static int DFEA26_7916041af8429e322090e2c1852afb7c22b0a950;
+	public static float DFEA26_7916041af8429e322090e2c1852afb7c22b0a950;
 	[NonSerialized]
 	public static float DFEA26_858f09e49bea3565932c88804ec79884e371e722;
 	[NonSerialized]
@@ -59,7 +59,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 	[NonSerialized]
 	public static float DFEA26_87da27e97f7fced8beacaa239a40f13e8efb5211;
 	[NonSerialized]
-	public static int DFEA26_8cc1522900408bbd319909c8ef161215f87cd481;
+	public static float DFEA26_8cc1522900408bbd319909c8ef161215f87cd481;
 	[NonSerialized]
 	public static float DFEA26_99944f77210ae01dba96db4ebd70a4e0a712ac0e;
 	[NonSerialized]
@@ -81,7 +81,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 	[NonSerialized]
 	public static int DFEA26_d0b720171d43e2bbc457e1913c82ec2ee004ba6a;
 	[NonSerialized]
-	public static int DFEA26_d7da51befad99397d1fe6fca84dc4e2788e612b5;
+	public static float DFEA26_d7da51befad99397d1fe6fca84dc4e2788e612b5;
 	[NonSerialized]
 	public static float DFEA26_d9b19e50a63f589e3717008bdd281d459623a3f4;
 	[NonSerialized]

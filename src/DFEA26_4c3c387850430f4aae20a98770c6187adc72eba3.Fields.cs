@@ -18,7 +18,7 @@ public partial class DFEA26_4c3c387850430f4aae20a98770c6187adc72eba3
     private static int DFEA26_2ba27d2ea044f7ee94a1bbdb521fc885d3ac25be;
     private static float DFEA26_2f0d8d363dab53aaebae42c46cbdb2ac14e1d4ae;
     private static int DFEA26_2f8cce8c4e621be4be70009ce34fa194ef34fe65;
-    private static int DFEA26_339ae3af689ae83e67bbe9c77ecb721944b23920;
+    private static float DFEA26_339ae3af689ae83e67bbe9c77ecb721944b23920;
     private static int DFEA26_3d512e2f9127524a14b711b84ff006b2a62507b1;
     public static int DFEA26_5862a3272c2e17f1b8871d3821c7d28741a68ed2;
     private static float DFEA26_5cc239523b29d83e83005a227f7c14c4c84c7fcb;

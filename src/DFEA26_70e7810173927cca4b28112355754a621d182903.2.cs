@@ -410,7 +410,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
                             alu.velocityUpdateMode = AudioVelocityUpdateMode.Dynamic;
                             alu.volume = 0.55f;
                             alu.pitch = 0.65f + DiceRoller.Rand(0, 4) * 0.1f;
-                            alu.clip = CachedReferences.instance.cached_globalPlayerManifest.DFEA26_3c037ab4a6f6a06367a9242b9228a7e728685f7f(GetAttributeString(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0f858951e7e63aa73b7976423d781854c988ba9df()));
+                            alu.clip = CachedReferences.instance.cached_globalPlayerManifest.GetAudioClip(GetAttributeString(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0f858951e7e63aa73b7976423d781854c988ba9df()));
                             alu.Play();
                         }
                         // The current target and state are saved before the hit can stun, so they
@@ -446,7 +446,7 @@ public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehav
                             aoy.DFEA26_4f4a08630582ab1cbd27145a8d7cb74dc91092a5.Push(aom);
                         }
                         aoy.DFEA26_051d93484aab722cde2c1b95a1ac9bc29c419858 = aol;
-                        aoy.enemyComponents.DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51().DFEA26_d9910d17f6ecb6d9e8dd6b01a5f39736cf7f75a4();
+                        aoy.enemyComponents.DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51().A_PlaySpeakHit();
                         // Damage applies unless the flag is set. When the flag is set, damage
                         // still applies if the second value is positive.
                         if (!aoy.movementComp.DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f || !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aoy.DFEA26_25f15e8a850925de86ac2ab90a8c5241c1713d59) <= 0))

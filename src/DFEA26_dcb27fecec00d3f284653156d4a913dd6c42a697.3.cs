@@ -67,7 +67,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 				{
 					DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add( materialsToCombineHair[ materialIndex ] );
 				}
-				GameObject hairObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245( gender, "_", wearableName ) );
+				GameObject hairObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245( gender, "_", wearableName ) );
 				if( ( bool )hairObject )
 				{
 					hairObject.SetActive( true );
@@ -97,7 +97,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 					{
 						DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add( materialsToCombineBeard[ materialIndex ] );
 					}
-					GameObject beardObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245( gender, "_", wearableName ) );
+					GameObject beardObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245( gender, "_", wearableName ) );
 					if( ( bool )beardObject )
 					{
 						beardObject.SetActive( true );
@@ -124,7 +124,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 						{
 							DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add( materialsToCombineSkin[ materialIndex ] );
 						}
-						GameObject skinObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245( gender, "_", wearableName ) );
+						GameObject skinObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245( gender, "_", wearableName ) );
 						if( ( bool )skinObject )
 						{
 							skinObject.SetActive( true );
@@ -150,7 +150,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 			// value the next check rejects, so the hair stays hidden.
 			string firstCoverName = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b805630fdf0ff76443c0fae9c5104106bcc6e8eaf() ) );
 			string secondCoverName = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1184b506fd1d0a0713b44f5c4b3c8e30aa11300bf() ) );
-			if( globalManifest.DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de( DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_04b6d130c42b5a0347fe2bb54c54b61f181dc687( firstCoverName ).ToLower() ) || globalManifest.DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de( DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_04b6d130c42b5a0347fe2bb54c54b61f181dc687( secondCoverName ).ToLower() ) )
+			if( globalManifest.DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de( DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_d1aa6e03468b194403ab9d7a16c49bb0c17159e5( firstCoverName ).ToLower() ) || globalManifest.DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de( DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_d1aa6e03468b194403ab9d7a16c49bb0c17159e5( secondCoverName ).ToLower() ) )
 			{
 				wearableName = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7c3b00c726a243f5def15a7095204ce90a2ab15af();
 			}
@@ -161,7 +161,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 		}
 		// The colour is resolved through the manifest. A "^" in the result marks rim data, which
 		// is parsed into a float array.
-		colorName = globalManifest.DFEA26_a6d24aaa89ec6b4aa6417360dca5dd1dc44b6b1f( colorName );
+		colorName = globalManifest.resolveColourName( colorName );
 		float[] rimColor = null;
 		bool hasRimColor = false;
 		if( !string.IsNullOrEmpty( colorName ) && colorName.Contains( "^" ) )
@@ -201,7 +201,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 		{
 			// The object is found by gender, "_" and name. If it is missing, no renderer is
 			// recorded.
-			GameObject wearableObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245( gender, "_", wearableName ) );
+			GameObject wearableObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245( gender, "_", wearableName ) );
 			if( !( bool )wearableObject )
 			{
 				return false;
@@ -219,7 +219,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 				}
 				wearableRenderer.material = material;
 				wearableRenderer.material.shader = GlobalPlayerManifest.getAssignedShader( wearableRenderer.material );
-				if( hasRimColor && GlobalPlayerManifest.DFEA26_5992b68a517a5f7f9054b0816b50284340888339( wearableRenderer.material.shader ) )
+				if( hasRimColor && GlobalPlayerManifest.isAdvancedShader( wearableRenderer.material.shader ) )
 				{
 					// Rim strength is the requested value minus the shader's base strength,
 					// clamped to 0..1. For example, a base of 0.3 and a request of 0.8 give 0.5. A

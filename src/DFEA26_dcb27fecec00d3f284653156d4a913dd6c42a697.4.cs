@@ -74,7 +74,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
         if (baseName == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_efdca6709645d9cbcd6893e8b8d8abf6c0074f34f())
             return;
 
-        UnityEngine.GameObject item = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(objectName);
+        UnityEngine.GameObject item = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject(objectName);
         // Unity's bool conversion also treats a destroyed object as missing.
         if (!item)
             return;
@@ -85,12 +85,12 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
         UnityEngine.Material material = itemRenderer.material;
         UnityEngine.Shader shader = GlobalPlayerManifest.getAssignedShader(material);
         float alpha = material.color.a;
-        DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(objectName).SetActive(true);
+        DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject(objectName).SetActive(true);
         visibleRenderers.Add(itemRenderer);
         // A named variant swaps in the manifest material called base, underscore, variant.
         if (variant.Length > 0)
         {
-            material = globalManifest.DFEA26_bff63c34d9b403e91ef589bfe0c3889013b42bda(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(baseName, "_", variant));
+            material = globalManifest.GetMaterial(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(baseName, "_", variant));
         }
 
         // A fadeAlpha below 1 takes its shader from the manifest for the chosen material.
@@ -133,13 +133,13 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
     public virtual void HideDefaultPart()
     {
         string partName = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_22d3b76dafd0fba18d5e1db504ad63068241b70cf());
-        DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(partName).SetActive(false);
+        DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject(partName).SetActive(false);
     }
 
     public virtual void ShowDefaultPart()
     {
         string partName = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_22d3b76dafd0fba18d5e1db504ad63068241b70cf());
-        DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(partName).SetActive(true);
+        DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject(partName).SetActive(true);
     }
 
     public virtual void OnDestroy()

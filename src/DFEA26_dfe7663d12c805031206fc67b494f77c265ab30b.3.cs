@@ -127,7 +127,7 @@ public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehav
 	private IEnumerator DFEA26_187374d3e6df029da5bc912e15f08fa0a7f2cfd1()
 	{
 		yield return new WaitForSeconds(0.5f);
-		DFEA26_d12201107fa35ce72bd3830ffa1fbbf97306181a(gameObject);
+		Destroy(gameObject);
 	}
 	public static void DFEA26_4c0da3b8a69df208c17817b11463550364be86a5()
 	{

@@ -183,7 +183,7 @@ public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c : MonoBehav
                                     DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c.DFEA26_653d54f41750c8467c2c561a3287f89ff59d24e9 = 63 + DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c.DFEA26_d96c5f5b87f0a4e860f76cf363487fc75fb704ba;
                                     // The screen position of the target is passed along with the
                                     // damage, taken from the cached main camera.
-                                    bsv.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(bsx, bss, (float) bst, (object) 0, (object) false, (object) 1, (object) 1f, (object)bsu, (object) false, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_22d1c82cce4e6674d5b967166740f95699f36ee1f(), (object) bta.wElementalDuration, (object) bta.wElementalAmount, (object) bta.wUniqueAttributes, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(bta.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bsn].transform.position), (float) 0);
+                                    bsv.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(bsx, bss, (float) bst, 0, false, 1, 1f, bsu, false, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_22d1c82cce4e6674d5b967166740f95699f36ee1f(), bta.wElementalDuration, bta.wElementalAmount, bta.wUniqueAttributes, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(bta.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bsn].transform.position), (float) 0);
                                     DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c.DFEA26_d96c5f5b87f0a4e860f76cf363487fc75fb704ba = 10.75f;
                                 }
                                 else

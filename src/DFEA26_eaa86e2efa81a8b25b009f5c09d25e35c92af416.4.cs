@@ -257,7 +257,7 @@ public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : MonoBehav
             DFEA26_a1bc7913b0c739f93171289cd8217083e95f47f3 = -51;
             // Called last so it sees the id, type, chat lines, event id, name and data already
             // assigned.
-            npc.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e();
+            npc.Initialize();
             DFEA26_d256f1ed481b33cc1c8f0520ea7ce336ef96bb27 = DFEA26_d3753b3e69c4988d1843ef0650674d292c6462de - DFEA26_5aea587dc289fcaea206cd327b61b726a99b6d61;
         }
         return NewObj;

@@ -8,7 +8,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBehav
 	/// </summary>
 	public static string DFEA26_82ac793f3398ae4001bf1f216ba57f94ea5eb4ef()
 	{
-		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a).ToString();
+		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_c603d2436c786e6ecf35d9a5a5179387efbe351a).ToString();
 	}
 
 	public static void DFEA26_f5b56b981791a2d6b6c1708a709832681969d6a3()

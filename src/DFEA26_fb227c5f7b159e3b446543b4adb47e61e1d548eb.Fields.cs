@@ -12,11 +12,9 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb
     private static float DFEA26_3eac045e365487af8996e5527db6395705de340b;
     private static int DFEA26_4171f674a99eafa182bdc810ec0d2d20976db140;
     private static float DFEA26_473eddb839dd43c018e2f616ade59a7223c32266;
-    public static bool[] DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8;
     private static float DFEA26_7b9f2d8b857aaf42531c04f8255012ae077d55f4;
     private static int DFEA26_7e1c293e6ca327d412929632449cfb64ff2c2f2a;
     public static int DFEA26_9d8e17af1c9b3d0856c161f084a6697abba81520;
-    private static bool DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b;
     private static int DFEA26_a81ed3b3aa63db208e81897d6d93325e7ebf7cac;
     private static int DFEA26_bf8cc413772de1584adbd51732065da6b4008938;
     private static int DFEA26_c346177477946df893fdfc7202df11c3fce7bd90;

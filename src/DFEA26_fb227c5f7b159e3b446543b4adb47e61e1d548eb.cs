@@ -23,7 +23,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngi
             // nothing matches, neither step runs.
             CachedReferences.instance.cached_loadingObject.DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stairs[index]);
             DFEA26_4171f674a99eafa182bdc810ec0d2d20976db140 = (int)value;
-            CachedReferences.instance.cached_mainCameraComponent.DFEA26_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
+            CachedReferences.instance.cached_mainCameraComponent.ResetCollision();
             DFEA26_37f825a7ad8b35192fc00e2ad8df57f62bbd150a = (int)(86.25f - DFEA26_7b9f2d8b857aaf42531c04f8255012ae077d55f4);
             break;
         }
@@ -42,7 +42,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngi
         for (int count = stairs.Length; index < count; index++) if (stairs[index].stairNum == stairNumber) {
             CachedReferences.instance.cached_loadingObject.DFEA26_b1fb3350367edc1c4cd75a9a627ae3b2eccd5d80(stairs[index]);
             DFEA26_a81ed3b3aa63db208e81897d6d93325e7ebf7cac = 185;
-            CachedReferences.instance.cached_mainCameraComponent.DFEA26_141cacf78b512bc3f8e1c8a9f9708549ac87317c();
+            CachedReferences.instance.cached_mainCameraComponent.ResetCollision();
             DFEA26_cdd4a820635249e24b02e2e320aaf87e7098e5a4 = DFEA26_9d8e17af1c9b3d0856c161f084a6697abba81520 - DFEA26_cdd4a820635249e24b02e2e320aaf87e7098e5a4;
             break;
         }
@@ -66,14 +66,14 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngi
     }
     private static void SelectDefault() {
         // Clears the old selection first, so an empty collection leaves nothing selected.
-        if (DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b) DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
-        if (DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Count == 0) return;
-        DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8[0];
+        if (DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b) DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
+        if (DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.Count == 0) return;
+        DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8[0];
         DFEA26_473eddb839dd43c018e2f616ade59a7223c32266 = 47.5f;
         // Keeps this object as the selection when it still exists and its name is a key in the
         // collection. Otherwise the first entry stays selected. The existence check runs before
         // .gameObject is read.
-        if (DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 && DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(DFEA26_90e49e4442b6eb3afe1c281c7348476997105893.gameObject.name)) DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = DFEA26_90e49e4442b6eb3afe1c281c7348476997105893;
+        if (DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 && DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893.gameObject.name)) DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_a1b802c4839b452c3a56f31ac47813c80934de7b = DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893;
     }
     /// <summary>
     /// Writes one line per placed object, then empties the list.
@@ -83,7 +83,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngi
         SearchBoxCollider marker;
         string line;
         // Each item is cast to GameObject below, so a non-GameObject element throws.
-        System.Collections.IEnumerator items = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(DFEA26_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2);
+        System.Collections.IEnumerator items = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2);
         while (items.MoveNext()) {
             placed = (UnityEngine.GameObject)items.Current;
             // Null or destroyed entries are skipped without writing a line, but the Clear below
@@ -105,7 +105,7 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : UnityEngi
             }
         }
         // Clears only after the loop, so every entry is visited before the list is emptied.
-        DFEA26_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2.Clear();
+        DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2.Clear();
         DFEA26_3eac045e365487af8996e5527db6395705de340b = -78.25f;
     }
 }

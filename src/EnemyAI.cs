@@ -11,7 +11,7 @@ public partial class EnemyAI : MonoBehaviour
 
 	public float vRad = 1f;
 
-	public VisionTrigger vBx;
+	public DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044 vBx;
 
 	public ParticleEmitter vEm;
 
@@ -83,7 +83,7 @@ public partial class EnemyAI : MonoBehaviour
 
 	public float turnMulti = 1f;
 
-	private EnemyComponents enemyComponents;
+	private DFEA26_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 enemyComponents;
 
 	private static float fillerY = 23f;
 
@@ -148,7 +148,7 @@ public partial class EnemyAI : MonoBehaviour
 
 	private bool flagA;
 
-	private EnemyHelper helper;
+	private DFEA26_c2f9b4cd483174cdbcf211d98d6b130366122d68 helper;
 
 	private float timer;
 

@@ -19,7 +19,7 @@ public partial class EnemyAnimationScript
     public float knockbackRemaining;
     public bool movementLocked;
     private int notStuckTime;
-    private int runTransitionProgress;
+    private float runTransitionProgress;
     public float runTransitionSpeedRate;
     private string state;
     private float stuckThreshold;

@@ -40,10 +40,10 @@ public partial class EnemyBehaviour
     private static int fillerT;
     private static int fillerU;
     public static int fillerV;
-    private static int fillerW;
+    private static float fillerW;
     public static float fillerX;
     private static float fillerY;
-    private static int fillerZ;
+    private static float fillerZ;
     public bool hasScreamed;
     public bool isAware;
     public bool isDying;

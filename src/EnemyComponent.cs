@@ -1,3 +1,6 @@
+// The enemy damage component DFEA26_70e78101…: its stun routine and the field block of a second hit routine;
+// the file named the class EnemyComponent, which no file uses, over the members that the hit routine et/eu
+// (DFEA26_70e78101….2.cs) uses under their hashed names (stun icon, stun timer, stun flag, body, weight).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -14,13 +17,13 @@ using Random = UnityEngine.Random;
 using Vector2 = UnityEngine.Vector2;
 using Vector3 = UnityEngine.Vector3;
 
-public partial class EnemyComponent : MonoBehaviour
+public partial class DFEA26_70e7810173927cca4b28112355754a621d182903 : MonoBehaviour
 {
 	internal sealed partial class StunRoutine : GenericGenerator<object>
 	{
-		internal EnemyComponent ako;
+		internal DFEA26_70e7810173927cca4b28112355754a621d182903 ako;
 
-		public StunRoutine(EnemyComponent self_)
+		public StunRoutine(DFEA26_70e7810173927cca4b28112355754a621d182903 self_)
 		{
 			ako = self_;
 		}
@@ -35,9 +38,9 @@ public partial class EnemyComponent : MonoBehaviour
 
 			internal float akr;
 
-			internal EnemyComponent aks;
+			internal DFEA26_70e7810173927cca4b28112355754a621d182903 aks;
 
-			public StunRoutineEnumerator(EnemyComponent self_)
+			public StunRoutineEnumerator(DFEA26_70e7810173927cca4b28112355754a621d182903 self_)
 			{
 				aks = self_;
 			}
@@ -56,11 +59,11 @@ public partial class EnemyComponent : MonoBehaviour
 				{
 					// Only light enemies are stunned: body mass must be at most 501 and the parsed
 					// weight text below 2001, otherwise the routine ends without any effect.
-					if (!(aks.body.mass <= 501f))
+					if (!(aks.DFEA26_050759447e9614ff91db1c84cdced3f2f27bf4bc.mass <= 501f))
 					{
 						return false;
 					}
-					if (!(UnityBuiltins.parseFloat(aks.weightText) < 2001f))
+					if (!(UnityBuiltins.parseFloat(aks.DFEA26_63ecbdea772724dbb4934363c37f86f80b331b59) < 2001f))
 					{
 						return false;
 					}
@@ -71,9 +74,9 @@ public partial class EnemyComponent : MonoBehaviour
 						return false;
 					}
 					aks.stunResetBuffer = 1.5f;
-					if (aks.refToMovementManager.isFlipped)
+					if (aks.DFEA26_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.DFEA26_47c56b486515b8a1bade745c301fc79528869549)
 					{
-						aks.refToMovementManager.ResetToNoFlip();
+						aks.DFEA26_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.DFEA26_d3ac4afed6f3fb543429baf4002d36cb025eea62();
 					}
 					if (aks.movementComp.target != null)
 					{
@@ -89,10 +92,10 @@ public partial class EnemyComponent : MonoBehaviour
 					if (aks.animationMesh[akp])
 					{
 						aks.animationMesh.CrossFade(akp, 0.1f);
-						aks.stopForce = 0;
-						aks.movementComp.OnStun(true, 0);
-						aks.refToMovementManager.OnStun(true, 0);
-						aks.OnStun(true, 0);
+						aks.DFEA26_eaa79bf6928b6355266c7e705101dccb78f02834 = 0;
+						aks.movementComp.DFEA26_83802d6fb41542d08b977e54060227dc4760915f(true, 0);
+						aks.DFEA26_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.DFEA26_83802d6fb41542d08b977e54060227dc4760915f(true, 0);
+						aks.DFEA26_83802d6fb41542d08b977e54060227dc4760915f(true, 0);
 					}
 					// Stun strength per hit: 0.08 normally, 0.5 when the enemy has the heavy stun
 					// component.
@@ -105,49 +108,49 @@ public partial class EnemyComponent : MonoBehaviour
 					// lowered by the stun strength and clamped at -3, so repeated hits extend the
 					// stun up to that floor. Example: a heavy enemy at -2.8 goes to -3.3 and is
 					// clamped to -3.
-					if (aks.isStunned)
+					if (aks.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
 					{
-						aks.stopForce = aks.stopForce - akq;
-						if (!(aks.stopForce >= -3f))
+						aks.DFEA26_eaa79bf6928b6355266c7e705101dccb78f02834 = aks.DFEA26_eaa79bf6928b6355266c7e705101dccb78f02834 - akq;
+						if (!(aks.DFEA26_eaa79bf6928b6355266c7e705101dccb78f02834 >= -3f))
 						{
-							aks.stopForce = -3f;
+							aks.DFEA26_eaa79bf6928b6355266c7e705101dccb78f02834 = -3f;
 						}
 						return false;
 					}
 					// Detach and hide any previous icon before spawning a new one, so an enemy
 					// never holds two pooled icons.
-					if (aks.stunIcon)
+					if (aks.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152)
 					{
-						aks.stunIcon.transform.SetParent(null);
-						aks.stunIcon.SetActive(false);
-						aks.stunIcon = null;
+						aks.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.transform.SetParent(null);
+						aks.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.SetActive(false);
+						aks.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = null;
 					}
-					aks.stunIcon = PoolManager.instance.Spawn(PoolManager.instance.stunIconPool, PoolManager.instance.stunIconPrefab, PoolManager.instance.stunIconPoolHolder);
-					aks.stunIcon.SetActive(true);
-					aks.stunIcon.transform.SetParent(aks.transform);
+					aks.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152 = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.stunIconPool, ObjectPoolManager.instance.stunIconPrefab, ObjectPoolManager.instance.stunIconPoolHolder);
+					aks.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.SetActive(true);
+					aks.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.transform.SetParent(aks.transform);
 					// The icon sits at a fixed world height of 3 above the enemy's x and z, not at
 					// an offset from its own height.
-					aks.stunIcon.transform.position = new Vector3(aks.transform.position.x, 3f, aks.transform.position.z);
-					aks.stopForce = 0;
+					aks.DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152.transform.position = new Vector3(aks.transform.position.x, 3f, aks.transform.position.z);
+					aks.DFEA26_eaa79bf6928b6355266c7e705101dccb78f02834 = 0;
 					if (aks.animationMesh[StringTable.StunAnimation()])
 					{
 						aks.animationMesh.Play(StringTable.StunAnimation());
 						// A negative stopForce marks the stun as active for this amount; the
 						// routine then yields and resumes in state 2.
-						aks.stopForce = akq * -1f;
+						aks.DFEA26_eaa79bf6928b6355266c7e705101dccb78f02834 = akq * -1f;
 						return YieldDefault(2);
 					}
 				}
 				else
 				{
-					aks.movementComp.OnStun(true, 0);
-					aks.refToMovementManager.OnStun(true, 0);
-					aks.OnStun(true, 0);
+					aks.movementComp.DFEA26_83802d6fb41542d08b977e54060227dc4760915f(true, 0);
+					aks.DFEA26_f66a09737a7fc4f48e63536c0729a8cf54f37fa9.DFEA26_83802d6fb41542d08b977e54060227dc4760915f(true, 0);
+					aks.DFEA26_83802d6fb41542d08b977e54060227dc4760915f(true, 0);
 				}
 				// Knockback impulse scales with mass so every enemy gets the same change in speed:
 				// a mass of 100 gives an impulse of 450, pushed backwards and slightly upwards.
-				akr = aks.body.mass * 4.5f;
-				aks.body.AddForce((-aks.transform.forward + Vector3.up * 0.15f).normalized * akr, ForceMode.Impulse);
+				akr = aks.DFEA26_050759447e9614ff91db1c84cdced3f2f27bf4bc.mass * 4.5f;
+				aks.DFEA26_050759447e9614ff91db1c84cdced3f2f27bf4bc.AddForce((-aks.transform.forward + Vector3.up * 0.15f).normalized * akr, ForceMode.Impulse);
 				YieldDefault(1);
 				return false;
 			}
@@ -185,9 +188,9 @@ public partial class EnemyComponent : MonoBehaviour
 
 		internal float triggerTime;
 
-		internal EnemyComponent self;
+		internal DFEA26_70e7810173927cca4b28112355754a621d182903 self;
 
-		public HitRoutine(float multiplier, Vector3 force, int pierce, object crit, object damageType, int effect, object hitEffect, object overridePrefab, object prefabPool, object prefabHolder, object id, object extraData, Vector3 bulletOriginPosition, float triggerTime, EnemyComponent self_)
+		public HitRoutine(float multiplier, Vector3 force, int pierce, object crit, object damageType, int effect, object hitEffect, object overridePrefab, object prefabPool, object prefabHolder, object id, object extraData, Vector3 bulletOriginPosition, float triggerTime, DFEA26_70e7810173927cca4b28112355754a621d182903 self_)
 		{
 			this.multiplier = multiplier;
 			this.force = force;
@@ -255,13 +258,13 @@ public partial class EnemyComponent : MonoBehaviour
 
 			internal int loopCount;
 
-			internal FloatingText floatingText;
+			internal DynamicCombatText floatingText;
 
 			internal int textIndex;
 
 			internal string textValue;
 
-			internal FloatingText secondFloatingText;
+			internal DynamicCombatText secondFloatingText;
 
 			internal Rigidbody targetBody;
 
@@ -283,7 +286,7 @@ public partial class EnemyComponent : MonoBehaviour
 
 			internal Collider currentCollider;
 
-			internal EnemyComponent hitEnemy;
+			internal DFEA26_70e7810173927cca4b28112355754a621d182903 hitEnemy;
 
 			internal string animationName;
 
@@ -311,7 +314,7 @@ public partial class EnemyComponent : MonoBehaviour
 
 			internal Collider splashCollider;
 
-			internal EnemyComponent splashEnemy;
+			internal DFEA26_70e7810173927cca4b28112355754a621d182903 splashEnemy;
 
 			internal int splashEnemyIndex;
 
@@ -401,9 +404,9 @@ public partial class EnemyComponent : MonoBehaviour
 
 			internal float triggerTime;
 
-			internal EnemyComponent self;
+			internal DFEA26_70e7810173927cca4b28112355754a621d182903 self;
 
-			public HitRoutineEnumerator(float multiplier, Vector3 force, int pierce, object crit, object damageType, int effect, object hitEffect, object overridePrefab, object prefabPool, object prefabHolder, object id, object extraData, Vector3 bulletOriginPosition, float triggerTime, EnemyComponent self_)
+			public HitRoutineEnumerator(float multiplier, Vector3 force, int pierce, object crit, object damageType, int effect, object hitEffect, object overridePrefab, object prefabPool, object prefabHolder, object id, object extraData, Vector3 bulletOriginPosition, float triggerTime, DFEA26_70e7810173927cca4b28112355754a621d182903 self_)
 			{
 				this.multiplier = multiplier;
 				this.force = force;

@@ -55,7 +55,7 @@ public partial class EnemyKillerScan : MonoBehaviour
 
 			internal Collider hitCollider;
 
-			internal PlayerHandler hitPlayer;
+			internal DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 hitPlayer;
 
 			internal int hitPlayerNum;
 
@@ -93,9 +93,9 @@ public partial class EnemyKillerScan : MonoBehaviour
 								// stealth 0.2 gives 8, a perk of 0.5 gives 4, Easy (0.25) gives 3,
 								// and the +2 below gives 5.
 								range = baseRange - baseRange * UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[index].GetCharacterName(), Keys.StealthSuffix())));
-								if (DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[index].GetPerks().ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Keys.StealthPerkKey())))
+								if (DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[index].DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Keys.StealthPerkKey())))
 								{
-									range = range * (1 - UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[index].GetPerks()[DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Keys.StealthPerkKey())])));
+									range = range * (1 - UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[index].DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65()[DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Keys.StealthPerkKey())])));
 								}
 								if (Difficulty.current == Keys.ModeEasy() || Difficulty.current == Keys.ModeVeryEasy())
 								{
@@ -161,9 +161,9 @@ public partial class EnemyKillerScan : MonoBehaviour
 						// Sight range uses the default character's stealth value and player 0's
 						// perks, whichever player the ray hits.
 						sightRange += baseRange - baseRange * UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(Keys.DefaultCharacter(), Keys.StealthSuffix())));
-						if (CachedReferences.instance.cached_player0Handler != null && CachedReferences.instance.cached_player0Handler.GetPerks().ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Keys.SightPerkKey())))
+						if (CachedReferences.instance.cached_player0Handler != null && CachedReferences.instance.cached_player0Handler.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65().ContainsKey(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Keys.SightPerkKey())))
 						{
-							sightRange = sightRange * (1 - UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CachedReferences.instance.cached_player0Handler.GetPerks()[DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Keys.SightPerkKey())])));
+							sightRange = sightRange * (1 - UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CachedReferences.instance.cached_player0Handler.DFEA26_445e88de8ab27daf7812b2f83e6cdac16d08cd65()[DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Keys.SightPerkKey())])));
 						}
 						if (!GameOptions.reducedAssist && Difficulty.current == Keys.ModeCasual())
 						{
@@ -189,7 +189,7 @@ public partial class EnemyKillerScan : MonoBehaviour
 							// sighting.
 							if (!hitCollider.isTrigger && hitCollider.CompareTag(Keys.PlayerTag()) && hitCollider.gameObject.activeSelf)
 							{
-								hitPlayer = hitCollider.gameObject.GetComponent<PlayerHandler>();
+								hitPlayer = hitCollider.gameObject.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
 								hitPlayerNum = hitPlayer.playerNum;
 								// playerNum is used directly as an index into the registry arrays,
 								// so it must lie within their length.

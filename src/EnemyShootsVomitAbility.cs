@@ -1,7 +1,10 @@
+// The zombie AI DFEA26_3ea3b5d0…: its ranged special attack (the Boo generator that fires a pooled acid
+// or flame projectile) and its static helpers; the file named the class EnemyShootsVomitAbility, which
+// no file uses, over the same members and scratch statics (DFEA26_3ea3b5d0….C3EA.cs).
 using UnityEngine;
 using System.Collections;
 
-public partial class EnemyShootsVomitAbility : MonoBehaviour {
+public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehaviour {
 
 	private static void UpdateValuesA(object first, object second, object third, object fourth, object fifth) {
 			float valueA = 37.25f;
@@ -162,9 +165,9 @@ public partial class EnemyShootsVomitAbility : MonoBehaviour {
 	[System.Serializable]
 	internal sealed class ShootVomitRoutine : Boo.Lang.GenericGenerator<WaitForSeconds> {
 
-		internal EnemyShootsVomitAbility owner;
+		internal DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 owner;
 
-		public ShootVomitRoutine(EnemyShootsVomitAbility self) : base () {
+		public ShootVomitRoutine(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self) : base () {
 			owner = self;
 		}
 
@@ -198,24 +201,24 @@ public partial class EnemyShootsVomitAbility : MonoBehaviour {
 			string previousState = owner.movementComp.state;
 			if ((owner.attackWhileMoving && owner.movementComp)) {
 				owner.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
-				EnemyShootsVomitAbility.DFEA26_587ddfa1016c189aa7ba89243d238ba8dccd6baf=(int)(offsetA);
+				DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_587ddfa1016c189aa7ba89243d238ba8dccd6baf=(int)(offsetA);
 				owner.movementComp.state = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e63522b7d41d8f7911247d49444718beb9932dcef();
-				EnemyShootsVomitAbility.DFEA26_76cda0fcead4534519a9ef00db77fdfe9e8a2e82 = (int)((EnemyShootsVomitAbility.DFEA26_87da27e97f7fced8beacaa239a40f13e8efb5211)+(EnemyShootsVomitAbility.DFEA26_76cda0fcead4534519a9ef00db77fdfe9e8a2e82));
+				DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_76cda0fcead4534519a9ef00db77fdfe9e8a2e82 = (int)((DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_87da27e97f7fced8beacaa239a40f13e8efb5211)+(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_76cda0fcead4534519a9ef00db77fdfe9e8a2e82));
 			}
 			owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = expected;
-			EnemyShootsVomitAbility.DFEA26_35f3fa69d5a4e2546f66338a351d2df8080c5086=-22.5f;
+			DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_35f3fa69d5a4e2546f66338a351d2df8080c5086=-22.5f;
 			owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = expected;
-			EnemyShootsVomitAbility.DFEA26_05d7271c920f3433b08ed047cad29758e2f9c7da=(EnemyShootsVomitAbility.DFEA26_745fdfaa11085337477eaab8025e5a889403edd6)-(EnemyShootsVomitAbility.DFEA26_5a356de90b4d3c628ae54b7ded652fb68c710c50);
+			DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_05d7271c920f3433b08ed047cad29758e2f9c7da=(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_745fdfaa11085337477eaab8025e5a889403edd6)-(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_5a356de90b4d3c628ae54b7ded652fb68c710c50);
 			if (owner.animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) {
 				owner.animationMesh.CrossFade(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
-				EnemyShootsVomitAbility.DFEA26_8cc1522900408bbd319909c8ef161215f87cd481=94.5f;
+				DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_8cc1522900408bbd319909c8ef161215f87cd481=94.5f;
 			}
 			if (owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51()) {
 				owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
-				EnemyShootsVomitAbility.DFEA26_86a63b88c94a326ab4146d59701414b99e2c1923 = (int)((EnemyShootsVomitAbility.DFEA26_d9b19e50a63f589e3717008bdd281d459623a3f4)-(EnemyShootsVomitAbility.DFEA26_451c91bf6bdf10768d4710dced95fd84e6bef8c1));
+				DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_86a63b88c94a326ab4146d59701414b99e2c1923 = (int)((DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_d9b19e50a63f589e3717008bdd281d459623a3f4)-(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_451c91bf6bdf10768d4710dced95fd84e6bef8c1));
 			}
 			yield return new WaitForSeconds(owner.specialAttackAnimDuration);
-			EnemyShootsVomitAbility.DFEA26_745fdfaa11085337477eaab8025e5a889403edd6=(int)((EnemyShootsVomitAbility.DFEA26_c99ac727acae86f16eeb0a01076660da741d9ac9)-(EnemyShootsVomitAbility.DFEA26_bff57742d69d46b8866604b9b6518cd5f22c22ed));
+			DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_745fdfaa11085337477eaab8025e5a889403edd6=(int)((DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_c99ac727acae86f16eeb0a01076660da741d9ac9)-(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_bff57742d69d46b8866604b9b6518cd5f22c22ed));
 			float obstacleDistance = 9999.0f;
 			float targetDistance = 9999.0f;
 			if (owner.lookNozzle && owner.movementComp.target) {
@@ -225,7 +228,7 @@ public partial class EnemyShootsVomitAbility : MonoBehaviour {
 				// 5. The obstacle distance below uses the same measure, so the two can be
 				// compared.
 				targetDistance = Mathf.Abs(target.position.x - owner.lookNozzle.transform.position.x) + Mathf.Abs(target.position.z - owner.lookNozzle.transform.position.z);
-				EnemyShootsVomitAbility.DFEA26_76cda0fcead4534519a9ef00db77fdfe9e8a2e82=(int)offsetB;
+				DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_76cda0fcead4534519a9ef00db77fdfe9e8a2e82=(int)offsetB;
 				Vector3 forward = owner.transform.TransformDirection(new Vector3(0, 0, 1));
 				RaycastHit hit = new RaycastHit();
 				int layerMask = 1793024;
@@ -241,7 +244,7 @@ public partial class EnemyShootsVomitAbility : MonoBehaviour {
 					if (!hit.collider.isTrigger) {
 						if ((!hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_061839839d9ac50dc64ffec304294b2ca24e587ef()) && !hit.collider.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8af36dad8ef21d1cbac5e7f976073a224a9135e8f()))) {
 							obstacleDistance = Mathf.Abs(hit.point.x - owner.lookNozzle.transform.position.x) + Mathf.Abs(hit.point.z - owner.lookNozzle.transform.position.z);
-							EnemyShootsVomitAbility.DFEA26_87da27e97f7fced8beacaa239a40f13e8efb5211=127.75f;
+							DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_87da27e97f7fced8beacaa239a40f13e8efb5211=127.75f;
 						}
 					}
 				}
@@ -252,9 +255,9 @@ public partial class EnemyShootsVomitAbility : MonoBehaviour {
 					Vector3 origin = owner.lookNozzle.transform.position;
 					Vector3 destination = target.position;
 					origin.y = 1.5f;
-					EnemyShootsVomitAbility.DFEA26_587ddfa1016c189aa7ba89243d238ba8dccd6baf=(int)((EnemyShootsVomitAbility.DFEA26_39f07fd44bc7bae87ce644a68d8bb302fe2707bc)-(EnemyShootsVomitAbility.DFEA26_858f09e49bea3565932c88804ec79884e371e722));
+					DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_587ddfa1016c189aa7ba89243d238ba8dccd6baf=(int)((DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_39f07fd44bc7bae87ce644a68d8bb302fe2707bc)-(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_858f09e49bea3565932c88804ec79884e371e722));
 					destination.y = 1.5f;
-					EnemyShootsVomitAbility.DFEA26_ff667f59da65e68193ba7ad93633f6a7ccb033ed=184;
+					DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_ff667f59da65e68193ba7ad93633f6a7ccb033ed=184;
 					Vector3 direction = destination - origin;
 					// Both ends are placed at height 1.5 and the vertical part is removed, so the
 					// projectile travels level. If the target is straight above or below the
@@ -262,30 +265,30 @@ public partial class EnemyShootsVomitAbility : MonoBehaviour {
 					// it.
 					direction.y = 0;
 					direction.Normalize();
-					EnemyShootsVomitAbility.DFEA26_4604c7353aacdf675858063b195651661f41d1e4=(int)((EnemyShootsVomitAbility.DFEA26_87da27e97f7fced8beacaa239a40f13e8efb5211)+(EnemyShootsVomitAbility.DFEA26_099eff622f36b719ae5b9ba3721e118361f38694));
+					DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_4604c7353aacdf675858063b195651661f41d1e4=(int)((DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_87da27e97f7fced8beacaa239a40f13e8efb5211)+(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_099eff622f36b719ae5b9ba3721e118361f38694));
 					GameObject projectile = null;
 					string attackType = owner.specialAttackType;
 					if (attackType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b8be156967fcb47bfe42b46914deb17a84309953f()) {
 						projectile = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.enemyAcidProjectilePool, ObjectPoolManager.instance.enemyAcidProjectilePrefab, ObjectPoolManager.instance.enemyAcidProjectilePoolHolder);
-						EnemyShootsVomitAbility.DFEA26_3cd0b9694461f0dd422eb36f3553ff68b6e2e986=(int)(0.25f - EnemyShootsVomitAbility.DFEA26_3cd0b9694461f0dd422eb36f3553ff68b6e2e986);
+						DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_3cd0b9694461f0dd422eb36f3553ff68b6e2e986=(int)(0.25f - DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_3cd0b9694461f0dd422eb36f3553ff68b6e2e986);
 					} else if (attackType == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_34c33c8a15cc2f25e429015c2d2e0de31193f0bdf()) {
 						projectile = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.enemyFlameProjectilePool, ObjectPoolManager.instance.enemyFlameProjectilePrefab, ObjectPoolManager.instance.enemyFlameProjectilePoolHolder);
-						EnemyShootsVomitAbility.DFEA26_c21d1af2f148d25d8824c4da65bab07d34cdfb65=(int)((EnemyShootsVomitAbility.DFEA26_aaffe38d01a0a2460e6c88f021aed0a6e22ebe7b)-(EnemyShootsVomitAbility.DFEA26_87da27e97f7fced8beacaa239a40f13e8efb5211));
+						DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_c21d1af2f148d25d8824c4da65bab07d34cdfb65=(int)((DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_aaffe38d01a0a2460e6c88f021aed0a6e22ebe7b)-(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_87da27e97f7fced8beacaa239a40f13e8efb5211));
 					}
 					// The projectile is placed at the lowered nozzle point before it is rotated
 					// and configured.
 					projectile.transform.position = origin;
-					EnemyShootsVomitAbility.DFEA26_05d7271c920f3433b08ed047cad29758e2f9c7da=(int)((35)-(EnemyShootsVomitAbility.DFEA26_05fa9ce64359545eaa1cdfb124a8d267f43b4439));
+					DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_05d7271c920f3433b08ed047cad29758e2f9c7da=(int)((35)-(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_05fa9ce64359545eaa1cdfb124a8d267f43b4439));
 					if (direction != Vector3.zero) {
 						projectile.transform.rotation = Quaternion.LookRotation(direction);
-						EnemyShootsVomitAbility.DFEA26_ff667f59da65e68193ba7ad93633f6a7ccb033ed=92 - EnemyShootsVomitAbility.DFEA26_1ce6b0e35fa7f6e245f98881a7c9dcfd53276113;
+						DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_ff667f59da65e68193ba7ad93633f6a7ccb033ed=92 - DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_1ce6b0e35fa7f6e245f98881a7c9dcfd53276113;
 					}
-					VomitProjectile vomitProjectile = (VomitProjectile)projectile.GetComponent(typeof(VomitProjectile));
+					DFEA26_036f197cb49fda77b57a07a705b6b5c739f8d422 vomitProjectile = (DFEA26_036f197cb49fda77b57a07a705b6b5c739f8d422)projectile.GetComponent(typeof(DFEA26_036f197cb49fda77b57a07a705b6b5c739f8d422));
 					if (vomitProjectile != null) {
 						// The projectile receives the flattened direction, the ability's damage,
 						// speed, duration and size, and the enemy's own game object.
 						vomitProjectile.DFEA26_41acd124b042fca4d6e56ad07a3d70134c554ea6(direction, owner.specialAttackDamage, owner.specialAttackSpeed, owner.specialAttackDuration, owner.specialAttackSize, owner.gameObject, owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1);
-						EnemyShootsVomitAbility.DFEA26_1b3744a3b3a8831f5e55986615b1db24634802ea = 103.25f;
+						DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_1b3744a3b3a8831f5e55986615b1db24634802ea = 103.25f;
 					}
 				}
 			}
@@ -294,11 +297,11 @@ public partial class EnemyShootsVomitAbility : MonoBehaviour {
 				// With a 2.0 s clip it waits a further 1.25 s. A clip shorter than 0.75 s gives a
 				// wait of zero or less.
 				yield return new WaitForSeconds(owner.animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3].length - 0.75f);
-				EnemyShootsVomitAbility.DFEA26_745fdfaa11085337477eaab8025e5a889403edd6=(int)((92.75f)-(EnemyShootsVomitAbility.DFEA26_bf0ac7e0c19051eb8608c26db9353240714a79bd));
+				DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_745fdfaa11085337477eaab8025e5a889403edd6=(int)((92.75f)-(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_bf0ac7e0c19051eb8608c26db9353240714a79bd));
 			} else {
 				// With no attack clip present, a fixed 1 s wait stands in for the clip length.
 				yield return new WaitForSeconds(1.0f);
-				EnemyShootsVomitAbility.DFEA26_c99ac727acae86f16eeb0a01076660da741d9ac9=(60.75f)-(EnemyShootsVomitAbility.DFEA26_86a63b88c94a326ab4146d59701414b99e2c1923);
+				DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_c99ac727acae86f16eeb0a01076660da741d9ac9=(60.75f)-(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_86a63b88c94a326ab4146d59701414b99e2c1923);
 			}
 			// The restore uses the same condition as the override, so the state is only put back
 			// when it was changed.
@@ -311,15 +314,15 @@ public partial class EnemyShootsVomitAbility : MonoBehaviour {
 				owner.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
 			}
 			owner.DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
-			EnemyShootsVomitAbility.DFEA26_ff667f59da65e68193ba7ad93633f6a7ccb033ed=-33;
+			DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_ff667f59da65e68193ba7ad93633f6a7ccb033ed=-33;
 			owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
-			EnemyShootsVomitAbility.DFEA26_87da27e97f7fced8beacaa239a40f13e8efb5211=97 - EnemyShootsVomitAbility.DFEA26_bff57742d69d46b8866604b9b6518cd5f22c22ed;
+			DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_87da27e97f7fced8beacaa239a40f13e8efb5211=97 - DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_bff57742d69d46b8866604b9b6518cd5f22c22ed;
 		}
 	}
 
 	[System.Serializable]
 	internal sealed partial class SecondRoutine : Boo.Lang.GenericGenerator<WaitForSeconds> {
 
-		internal EnemyShootsVomitAbility owner;
+		internal DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 owner;
 	}
 }

@@ -12,7 +12,7 @@ public partial class EnemySiren
     private float resetTime;
     private int scratch01;
     public int scratch02;
-    private int scratch03;
+    private float scratch03;
     private int scratch04;
     private int scratch05;
     private int scratch06;

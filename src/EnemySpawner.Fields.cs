@@ -32,7 +32,7 @@ public partial class EnemySpawner
     private static float dummy3;
     private static float dummy4;
     private static int dummy5;
-    private static int dummy6;
+    private static float dummy6;
     private static float dummy7;
     private static int dummy8;
     private static float dummy9;
@@ -48,7 +48,7 @@ public partial class EnemySpawner
     private static int scratchB;
     private static float scratchC;
     private static int scratchD;
-    private static int scratchE;
+    private static float scratchE;
     private static float scratchF;
     private static int scratchG;
     private static float scratchH;

@@ -1,16 +1,17 @@
+// The explosion DFEA26_e86b9d29…: its start, hit gathering and delayed blast, which start its own hit
+// routine kk (DFEA26_e86b9d29….2/.3); the file named the class ExplosionPhysicsForce, which no file uses.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-[Serializable]
-public partial class ExplosionPhysicsForce : MonoBehaviour
+public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBehaviour
 {
     public virtual void Awake()
     {
         this.audioComponent = this.GetComponent<AudioSource>();
-        this.DFEA26_0d60d0fb3bf5b3d6aea8a00596d070266c6b699b = this.GetComponent<SphereCollider>();
-        this.DFEA26_ff908d4621a678ecdcae27045971de51c42a2661 = this.GetComponent<Detonator>();
+        this.sphereCollider = this.GetComponent<SphereCollider>();
+        this.detonator = this.GetComponent<Detonator>();
     }
 
     public virtual void Update()
@@ -60,14 +61,14 @@ public partial class ExplosionPhysicsForce : MonoBehaviour
         {
             // The Contains check keeps each object once, since OnTriggerStay fires every physics
             // step.
-            if (!this.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(other.gameObject))
+            if (!this.hitObjects.Contains(other.gameObject))
             {
-                this.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(other.gameObject);
+                this.hitObjects.Add(other.gameObject);
             }
         }
         else if (other.CompareTag(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8af36dad8ef21d1cbac5e7f976073a224a9135e8f()) && !other.isTrigger)
         {
-            var playerCharacter = other.gameObject.GetComponent<PlayerCharacter>() as PlayerCharacter;
+            var playerCharacter = other.gameObject.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>() as DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163;
             // A bandit explosion ignores players carrying this component.
             if ((bool)this.isABandit && (bool)(playerCharacter.gameObject.GetComponent<Bandit>() as Bandit))
             {
@@ -77,9 +78,9 @@ public partial class ExplosionPhysicsForce : MonoBehaviour
             // Bandit explosions hit any other player; otherwise the pvp rule decides.
             if (((bool)this.isABandit || DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_189903f0d84ee30d4215563d2e2e1550169375c5(playerCharacter, this.pvpStatus, this.playerNum)))
             {
-                if (!this.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(other.gameObject))
+                if (!this.hitObjects.Contains(other.gameObject))
                 {
-                    this.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(other.gameObject);
+                    this.hitObjects.Add(other.gameObject);
                 }
             }
         }
@@ -91,19 +92,19 @@ public partial class ExplosionPhysicsForce : MonoBehaviour
         // previous explosion was still counting down.
         this.doHitTimes = 0;
         // A fresh list per explosion, so targets from an earlier blast are never hit again.
-        this.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
-        this.DFEA26_0d60d0fb3bf5b3d6aea8a00596d070266c6b699b.radius = this.explosionRange;
-        ExplosionPhysicsForce.explodeNum++;
-        object explosionId = ExplosionPhysicsForce.explodeNum;
+        this.hitObjects = new List<GameObject>();
+        this.sphereCollider.radius = this.explosionRange;
+        this.explodeNum++;
+        object explosionId = this.explodeNum;
         yield return new WaitForSeconds(this.explosionDelayTime);
-        // explodeNum is static, so a later StartExplosion on any instance changes it during the
-        // wait, and this explosion then skips its blast, sound and hits.
-        if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(explosionId, (object)ExplosionPhysicsForce.explodeNum))
+        // A later StartExplosion on this object changes explodeNum during the wait, and this
+        // explosion then skips its blast, sound and hits.
+        if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(explosionId, (object)this.explodeNum))
         {
             yield break;
         }
 
-        this.DFEA26_ff908d4621a678ecdcae27045971de51c42a2661.Explode();
+        this.detonator.Explode();
         if ((bool)this.audioComponent)
         {
             this.audioComponent.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);

@@ -6,9 +6,10 @@ using UnityScript.Lang;
 
 public partial class Farm
 {
-    public static Array blockerPositions;
+    public static int[] blockerPositions;
+    public static bool[] blockerActive;
     public static bool[] itemFlags;
-    public static Array itemIds;
+    public static int[] itemIds;
     public static int[] itemPositions;
     public static bool[] itemSpreading;
     public static int[] itemTimers;

@@ -5,7 +5,7 @@ public partial class FootstepControl : Footsteps
 {
     public override void PlayFootstep(float volume)
     {
-        footstep.volume = volume * globalSound.SetPlayerPosition (transform.position);
+        footstep.volume = volume * DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
         // Pitch rises in steps of 0.1 from 0.8.
         footstep.pitch = 0.8f + DiceRoller.Rand(0, 4) * 0.1f;
         footstep.clip = globalManifest.GetAudioClip(StringHelper.Concat(ProtectedStrings.FootstepClipPrefix(), DiceRoller.Rand(1, 2).ToString()));
@@ -14,7 +14,7 @@ public partial class FootstepControl : Footsteps
     
     public override void Update()
     {
-        if (!globalPlayer.PauseGame)
+        if (!GameState.isPaused)
         {
             // Predicted before UpdateRunEnergy runs, so the check below compares the real change
             // with a regen of 1.5 per second, e.g. deltaTime 0.02 adds 0.03.
@@ -25,7 +25,7 @@ public partial class FootstepControl : Footsteps
             }
         }
         UpdateRunEnergy();        
-        if (!globalPlayer.PauseGame)
+        if (!GameState.isPaused)
         {
             playerStats.currentRunEnergy = runEnergy;
             if (playerStats.currentRunEnergy >= maxRunEnergy)
@@ -82,8 +82,8 @@ public partial class FootstepControl : Footsteps
 
     public override void PlaySteps(float speed, bool sprint)
     {
-        string noise1 = playerData.GetValue(StringHelper.Concat(ProtectedStrings.SkillPrefix(), ProtectedStrings.NoiseSkillName()));
-		var noise = int.Parse (playerData.GetValue(StringHelper.Concat(ProtectedStrings.SkillPrefix(), ProtectedStrings.NoiseLevelKey())));
+        string noise1 = PlayerData.Get(StringHelper.Concat(ProtectedStrings.SkillPrefix(), ProtectedStrings.NoiseSkillName()));
+		var noise = int.Parse (PlayerData.Get(StringHelper.Concat(ProtectedStrings.SkillPrefix(), ProtectedStrings.NoiseLevelKey())));
 		
 		if (noise1.IndexOf (ProtectedStrings.BonusMarker(), 0)> -1) 
 		{
@@ -99,7 +99,7 @@ public partial class FootstepControl : Footsteps
                 leftwall = true;
             }
         }
-        if (float.Parse(playerStats.GetValue(ProtectedStrings.VelocityKey())) < Mathf.Round(float.Parse(playerData.GetValue(StringHelper.Concat(ProtectedStrings.SkillPrefix(), ProtectedStrings.AgilityKey()))) * 0.25f) && !leftwall) 
+        if (float.Parse(playerStats.GetValue(ProtectedStrings.VelocityKey())) < Mathf.Round(float.Parse(PlayerData.Get(StringHelper.Concat(ProtectedStrings.SkillPrefix(), ProtectedStrings.AgilityKey()))) * 0.25f) && !leftwall) 
 		{
             // Halves noise when velocity is below a quarter of agility, unless the surface effect
             // is active. Mathf.RoundToInt rounds halves to even, so 5 gives 2 and 7 gives 4.
@@ -108,9 +108,9 @@ public partial class FootstepControl : Footsteps
 		
         float runSpeed = playerStats.GetStat (1f);
 		// At the max skill level, runSpeed keeps the GetStat(1f) value.
-		if (playerData.GetValue(StringHelper.Concat(ProtectedStrings.SkillPrefix(), ProtectedStrings.SpeedSkillKey())).ToString () != ProtectedStrings.MaxSkillLevel()) 
+		if (PlayerData.Get(StringHelper.Concat(ProtectedStrings.SkillPrefix(), ProtectedStrings.SpeedSkillKey())).ToString () != ProtectedStrings.MaxSkillLevel()) 
 		{
-			runSpeed = playerStats.GetStat (float.Parse(playerData.GetValue(StringHelper.Concat(ProtectedStrings.SkillPrefix(), ProtectedStrings.SpeedSkillKey()))));
+			runSpeed = playerStats.GetStat (float.Parse(PlayerData.Get(StringHelper.Concat(ProtectedStrings.SkillPrefix(), ProtectedStrings.SpeedSkillKey()))));
 		}
 		if (!sprint) 
         {

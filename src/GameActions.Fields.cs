@@ -22,7 +22,7 @@ public partial class GameActions
     private static int hotelNoise;
     private static int indiaNoise;
     public static int indigoNoise;
-    private static int ivoryNoise;
+    private static float ivoryNoise;
     private static float julietNoise;
     private static float jupiterNoise;
     private static int kiloNoise;
@@ -48,7 +48,7 @@ public partial class GameActions
     public static float uniformNoise;
     private static int uranusNoise;
     private static float venusNoise;
-    private static int victorNoise;
+    private static float victorNoise;
     private static int violetNoise;
     private static float whiskeyNoise;
     private static int xrayNoise;

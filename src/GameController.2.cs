@@ -11,8 +11,8 @@ public partial class GameController : MonoBehaviour {
 		string prompt = string.Empty;
 		if (doorLevelName.Length > 0 && openWindows.Count == 0 && busyState == 0 && !isPaused && controlsEnabled == 1 && !isDead) {
 			prompt = Strings.EnterBuildingPrompt();
-			Hud.ShowMessage(prompt, 1.35f);
-			if (Input.GetButton(Strings.UseButton()) && Hud.menuState == 0 && !usePressed) {
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(prompt, 1.35f);
+			if (Input.GetButton(Strings.UseButton()) && DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0 && !usePressed) {
 				usePressed = true;
 				ChangeLocation(doorLevelName, doorPosX, doorPosY, doorId);
 				CachedReferences.instance.cached_mainCameraComponent.StartFade();
@@ -40,10 +40,10 @@ public partial class GameController : MonoBehaviour {
 					canRemove = true;
 				}
 			}
-			Hud.ShowMessage(prompt, 1.35f);
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(prompt, 1.35f);
 			// Exiting waits until barricadeTimer is below 0.01, so a barricade in progress blocks
 			// leaving.
-			if (Input.GetButton(Strings.UseButton()) && Hud.menuState == 0 && !usePressed && barricadeTimer < 0.01f) {
+			if (Input.GetButton(Strings.UseButton()) && DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0 && !usePressed && barricadeTimer < 0.01f) {
 				if (canExit) {
 					usePressed = true;
 					ChangeLocation(string.Empty, 0, 0, GameState.activeExit);
@@ -52,7 +52,7 @@ public partial class GameController : MonoBehaviour {
 			}
 			// barricadeDone stays true until the player leaves the exit area. This stops a held
 			// button from starting a new barricade or removal right after one finishes.
-			if (Input.GetButton(Strings.BarricadeButton()) && Hud.menuState == 0 && !usePressed && (canBarricade || canRemove) && !barricadeBlocked && !barricadeDone) {
+			if (Input.GetButton(Strings.BarricadeButton()) && DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0 && !usePressed && (canBarricade || canRemove) && !barricadeBlocked && !barricadeDone) {
 				isBarricading = true;
 				if (!playerObject) playerObject = CachedReferences.instance.cached_player0;
 				if (playerObject) {
@@ -65,7 +65,7 @@ public partial class GameController : MonoBehaviour {
 				}
 				if (canRemove) {
 					// Progress is removeTimer out of 5 seconds. For example, 2.5 seconds shows 50.
-					Hud.ShowMessage(StringHelper.Concat(Strings.RemovingBarricadeText(), (removeTimer / 5 * 100).ToString(Strings.PercentFormat()), "%"), 1.35f);
+					DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringHelper.Concat(Strings.RemovingBarricadeText(), (removeTimer / 5 * 100).ToString(Strings.PercentFormat()), "%"), 1.35f);
 					// The sound starts only on the first frame, while the timer is still exactly
 					// 0.
 					if (removeTimer == 0 && GameState.currentExit.barricadeSoundComp) GameState.currentExit.barricadeSoundComp.PlayBuildSound();
@@ -80,7 +80,7 @@ public partial class GameController : MonoBehaviour {
 						GameState.currentExit.ResetBarricade(false, 0);
 						GameState.currentExit.SetBarricadeHealth(0, 0);
 						if (GameState.currentExit.barricadeSoundComp) GameState.currentExit.barricadeSoundComp.PlayFinishSound();
-						Hud.ShowMessage(Strings.BarricadeRemovedText(), 1.35f);
+						DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(Strings.BarricadeRemovedText(), 1.35f);
 						DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog[StringHelper.Concat(ProfileStorage.GetString(Strings.LevelKey()), "_", ProfileStorage.GetString(Strings.AreaKey()), "_", ProfileStorage.GetString(Strings.BuildingKey()), "_", GameState.currentExit.exitNum.ToString())] = 0;
 						DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb.DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(false, 0, GameState.currentExit.exitNum, false);
 						DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_fda373b14aefcadef5519a686caa673d08ffa1fa();
@@ -88,7 +88,7 @@ public partial class GameController : MonoBehaviour {
 				} else {
 					// Progress is barricadeTimer out of 10 seconds. For example, 4 seconds shows
 					// 40.
-					Hud.ShowMessage(StringHelper.Concat(Strings.BarricadingText(), (barricadeTimer / 10 * 100).ToString(Strings.PercentFormat()), "%"), 1.35f);
+					DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringHelper.Concat(Strings.BarricadingText(), (barricadeTimer / 10 * 100).ToString(Strings.PercentFormat()), "%"), 1.35f);
 					if (barricadeTimer == 0 && GameState.currentExit.barricadeSoundComp) GameState.currentExit.barricadeSoundComp.PlayBuildSound();
 					barricadeTimer += Time.deltaTime;
 					removeTimer = 0;
@@ -101,7 +101,7 @@ public partial class GameController : MonoBehaviour {
 						if (GameState.currentExit.barricadeSoundComp) GameState.currentExit.barricadeSoundComp.PlayFinishSound();
 						ProfileStorage.SetValue(Strings.BarricadeCountKey(), UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BarricadeCountKey())) + 1);
 						ItemBar.Refresh(false);
-						Hud.ShowMessage(Strings.BarricadeBuiltText(), 1.35f);
+						DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(Strings.BarricadeBuiltText(), 1.35f);
 						DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog[StringHelper.Concat(ProfileStorage.GetString(Strings.LevelKey()), "_", ProfileStorage.GetString(Strings.AreaKey()), "_", ProfileStorage.GetString(Strings.BuildingKey()), "_", GameState.currentExit.exitNum.ToString())] = DiceRoller.Rand(1, 9999);
 						DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb.DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(false, GameState.currentExit.exitNum, 0, false);
 						DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_fda373b14aefcadef5519a686caa673d08ffa1fa();
@@ -119,16 +119,16 @@ public partial class GameController : MonoBehaviour {
 			barricadeDone = false;
 		}
 		if (nearbyItem > 0 && busyState == 0 && !isPaused && controlsEnabled == 1 && !isDead) {
-			Hud.ShowMessage(Strings.PickUpPrompt(), 1.35f);
-			if (Input.GetButton(Strings.UseButton()) && Hud.menuState == 0 && !usePressed) {
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(Strings.PickUpPrompt(), 1.35f);
+			if (Input.GetButton(Strings.UseButton()) && DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0 && !usePressed) {
 				usePressed = true;
 				PickUpItem(nearbyItem);
 				nearbyItem = 0;
 			}
 		}
 		if (nearbyObject > 0 && busyState == 0 && !isPaused && controlsEnabled == 1 && !isDead) {
-			Hud.ShowMessage(Strings.UseObjectPrompt(), 1.35f);
-			if (Input.GetButton(Strings.UseButton()) && Hud.menuState == 0 && !usePressed) {
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(Strings.UseObjectPrompt(), 1.35f);
+			if (Input.GetButton(Strings.UseButton()) && DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0 && !usePressed) {
 				usePressed = true;
 				UseObject(nearbyObject);
 				nearbyObject = 0;

@@ -5,9 +5,9 @@ using UnityEngine;
 public partial class GameSession
 {
 	[NonSerialized]
-	public static float encodedStage;
+	public static int encodedStage;
 	[NonSerialized]
-	public static float encodedTotal;
+	public static int encodedTotal;
 	[NonSerialized]
 	public static float padA;
 	[NonSerialized]

@@ -70,7 +70,7 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 	[System.NonSerialized]
 	public static int counter16;
 	[System.NonSerialized]
-	public static DFEA26_679495976293380ec816940f8cfe1572536cb8e6 currentEntry;
+	public static DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.TrackedTask currentEntry;
 	
 	public GameSession()
 	{
@@ -203,13 +203,13 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 	public static UnityScript.Lang.Array pending = new UnityScript.Lang.Array();
 	
 	[System.NonSerialized]
-	public static System.Collections.Generic.List<DFEA26_679495976293380ec816940f8cfe1572536cb8e6> entryList = new System.Collections.Generic.List<DFEA26_679495976293380ec816940f8cfe1572536cb8e6>();
+	public static System.Collections.Generic.List<DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.TrackedTask> entryList = new System.Collections.Generic.List<DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.TrackedTask>();
 	
 	[System.NonSerialized]
 	public static System.Collections.Generic.Dictionary<int, int> idMap = new System.Collections.Generic.Dictionary<int, int>();
 	
 	[System.NonSerialized]
-	public static System.Collections.Generic.Dictionary<int, DFEA26_679495976293380ec816940f8cfe1572536cb8e6> entriesById = new System.Collections.Generic.Dictionary<int, DFEA26_679495976293380ec816940f8cfe1572536cb8e6>();
+	public static System.Collections.Generic.Dictionary<int, DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.TrackedTask> entriesById = new System.Collections.Generic.Dictionary<int, DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.TrackedTask>();
 	
 	[System.NonSerialized]
 	public static string currentName = string.Empty;
@@ -330,9 +330,9 @@ public partial class GameSession : UnityEngine.MonoBehaviour
 		// true, runs on every EndSession call regardless.
 		if (isActive)
 		{
-			DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
+			DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
 		}
-		DFEA26_19a6abb50d1f78b96a6b40fe916077c3f1462eff((object)true);
+		DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_19a6abb50d1f78b96a6b40fe916077c3f1462eff((object)true);
 		scratch31 = 125f;
 	}
 	

@@ -28,7 +28,7 @@ public partial class Grabbable_Slap : MonoBehaviour
             else { if (r != null) r.mass = 20; }
             // Clear the flag and read timeHeld before nulling carrySpot, since both need the
             // carrier still set.
-            carrySpot.GetComponent<CarrySpot>().isGrabbed = false;
+            carrySpot.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().isGrabbed = false;
 
             timeHeldMax = timeHeld + timeHeldMin;
             carrySpot = null;
@@ -101,7 +101,7 @@ public partial class Grabbable_Slap : MonoBehaviour
         if (mismatch > 0) {
             DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF RoundValue check " + mismatch, string.Empty);
             timeHeldMin = 39.5f;
-            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(GameClock.Now());
+            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5dfe616134d62e3e20b402ace4401b597bb0a0ecf());
             speed = 75 - holdTotal;
         }
     }

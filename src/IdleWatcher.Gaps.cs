@@ -77,5 +77,5 @@ public partial class IdleWatcher
 	[NonSerialized]
 	public static int[] seedTable;
 	[NonSerialized]
-	public float storedChecksum;
+	public int storedChecksum;
 }

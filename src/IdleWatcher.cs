@@ -18,12 +18,12 @@ public partial class IdleWatcher : MonoBehaviour {
 		}
 		else {
 			Dictionary<string, string> launchParams = GetLaunchParams ();
-			string flagKey = ParamCodec.EncodeKey (StringTable.IdleFlagKey ());
-			string timeoutKey = ParamCodec.EncodeKey (StringTable.IdleTimeoutKey ());
+			string flagKey = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d (StringTable.IdleFlagKey ());
+			string timeoutKey = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d (StringTable.IdleTimeoutKey ());
 			// Idle tracking runs only when the flag setting is present and decodes to the expected
 			// value. Otherwise the state is cleared each frame, so turning it back on starts from
 			// a fresh position.
-			if (!launchParams.ContainsKey(flagKey) || ParamCodec.DecodeValue (launchParams[flagKey] ) != StringTable.IdleFlagValue ()) {
+			if (!launchParams.ContainsKey(flagKey) || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1 (launchParams[flagKey] ) != StringTable.IdleFlagValue ()) {
 				isIdle = false;
 				scratch6 += scratch7;
 				idleTime = 0;
@@ -37,7 +37,7 @@ public partial class IdleWatcher : MonoBehaviour {
 				if (launchParams.ContainsKey(timeoutKey) ) {
 					// A negative timeout is clamped to 0, which makes the character idle on the
 					// first still frame.
-					timeout = UnityEngine.Mathf.Max(0, UnityScript.Lang.UnityBuiltins.parseFloat(ParamCodec.DecodeValue (launchParams[timeoutKey] ) ) );
+					timeout = UnityEngine.Mathf.Max(0, UnityScript.Lang.UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1 (launchParams[timeoutKey] ) ) );
 					scratch10 = 7 - scratch11;
 				}
 				Vector3 position = transform.position;
@@ -150,7 +150,7 @@ public partial class IdleWatcher : MonoBehaviour {
 	/// operators accept. For factor 3 and value 7 the result is 26.
 	/// </summary>
 	[Boo.Lang.DuckTypedAttribute]object ComputeChecksum (object value) {
-		int factor = ParamCodec.ChecksumFactor ;
+		int factor = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 ;
 		return Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition",Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply",factor ,value ),5);
 	}
 

@@ -28,8 +28,4 @@ public partial class MapMarkers
 	public static float DFEA26_d05c677b567a1ef8fda345d073f997a80519fa10;
 	[NonSerialized]
 	public static float DFEA26_de7d8b96e1b400dbbb8f17f30addbd86da3fb893;
-	[NonSerialized]
-	public static UnityEngine.GameObject mapMPMarkerPrefab;
-	[NonSerialized]
-	public static UnityEngine.GameObject mapMarkerPrefab;
 }

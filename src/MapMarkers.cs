@@ -28,24 +28,24 @@ public partial class MapMarkers : MonoBehaviour
 	/// </summary>
 	static public void InstanceMapMarker (int pNum)
 	{
-		if(MyMarkers.playerMarkers[pNum])
+		if(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.remoteMarkers[pNum])
 			return;
 		
-		GameObject prefab=mapMarkerPrefab;
+		GameObject prefab=GameState.mapMarkerPrefab;
 		// Slot 0 uses mapMarkerPrefab; every other slot uses the multiplayer look.
 		if(pNum > 0)
-			prefab=mapMPMarkerPrefab;
+			prefab=GameState.mapMPMarkerPrefab;
 		
 		// Spawned far outside the play area. The height adds Rand(1,900)*0.0001, between 0.0001
 		// and 0.09, so markers sit at slightly different heights, e.g. 450 gives 10000.145.
 		GameObject mapMarker=(GameObject)Instantiate(prefab, 
 		                                             new Vector3(9999,10000.1f+DiceRoller.Rand(1,900)*0.0001f,9999), Quaternion.identity);
-		mapMarker.AddComponent<MapMarkerState>();
+		mapMarker.AddComponent<MinimapPlayerMarker>();
 		// Setup runs right after AddComponent, before the marker is stored.
-		mapMarker.GetComponent<MapMarkerState>().Setup(pNum);
+		mapMarker.GetComponent<MinimapPlayerMarker>().SetPlayer(pNum);
 		DFEA26_2b053b491a538ac44a26999600e8811262ef2344=58.25f;
 		// Storing the marker here is what makes the guard at the top skip this slot next time.
-		MyMarkers.playerMarkers[pNum]=mapMarker;
+		DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.remoteMarkers[pNum]=mapMarker;
 		DFEA26_05f3bd6bc22ab1f02d3b5208de6015d709d667d4=104.25f;
 	}
 	static void SetupPlayer (object inPlayer, object buildList, object pType, object cType, object GUIWidth)

@@ -37,7 +37,7 @@ public class MinimapPlayerMarker : MonoBehaviour
 
   private bool hasIdentity;
 
-  private PlayerIdentity playerIdentity;
+  private DFEA26_099715388181797a0b81aeed1117e738b54bace7 playerIdentity;
 
   private object markerMaterial;
 
@@ -89,8 +89,8 @@ public class MinimapPlayerMarker : MonoBehaviour
       }
 
       // When an identity is present it is checked after the character, so its colour index wins.
-      if (((bool) ((UnityEngine.Object) playerIdentity)) && currentColor != playerIdentity.colorIndex) {
-        currentColor = playerIdentity.colorIndex;
+      if (((bool) ((UnityEngine.Object) playerIdentity)) && currentColor != playerIdentity.DFEA26_723667d9d2c169eed5bbf1b4873a3223296976d6) {
+        currentColor = playerIdentity.DFEA26_723667d9d2c169eed5bbf1b4873a3223296976d6;
         RuntimeServices.SetProperty(markerMaterial, "color", GetStatusColor(currentColor));
       }
     }
@@ -99,8 +99,8 @@ public class MinimapPlayerMarker : MonoBehaviour
     // applies when both team names are non-empty and differ from the no-team text, and the colour
     // doesn't match the identity index; it reads playerIdentity directly, which is only assigned
     // in SetPlayer.
-    if (!GameSettings.hideTeamColors && playerNum > 0 && (bool) ((UnityEngine.Object) DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum]) && PlayerRegistry.playerInfos[playerNum].teamName.Length > 0 && PlayerRegistry.playerInfos[playerNum].teamName != EncodedStrings.NoTeamText() && StatusColors.localTeamName.Length > 0 && StatusColors.localTeamName != EncodedStrings.NoTeamText() && PlayerRegistry.playerInfos[playerNum].teamName == StatusColors.localTeamName && currentColor != playerIdentity.colorIndex) {
-      RuntimeServices.SetProperty(markerMaterial, "color", StatusColors.Colour_status_cyan);
+    if (!GameSettings.hideTeamColors && playerNum > 0 && (bool) ((UnityEngine.Object) DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum]) && DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[playerNum].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b.Length > 0 && DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[playerNum].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b != EncodedStrings.NoTeamText() && NicknameUI.DFEA26_74d683608ff15edaa2a8fd68cbb8ceed5a402832.Length > 0 && NicknameUI.DFEA26_74d683608ff15edaa2a8fd68cbb8ceed5a402832 != EncodedStrings.NoTeamText() && DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[playerNum].DFEA26_d7279c65605874bed3bbaae39b9796be73edfb0b == NicknameUI.DFEA26_74d683608ff15edaa2a8fd68cbb8ceed5a402832 && currentColor != playerIdentity.DFEA26_723667d9d2c169eed5bbf1b4873a3223296976d6) {
+      RuntimeServices.SetProperty(markerMaterial, "color", NicknameUI.Colour_status_cyan);
     }
   }
 
@@ -110,13 +110,13 @@ public class MinimapPlayerMarker : MonoBehaviour
     Color a;
     // The fog is created once and only in dark-fog settings or the fog game mode. It starts
     // inactive and the visibility checks below switch it on.
-    if (fogOfWarObject == null) if (GameSettings.darkFog || MatchInfo.gameMode == EncodedStrings.FogGameModeText()) {
+    if (fogOfWarObject == null) if (GameSettings.darkFog || GameSettings.gameMode == EncodedStrings.FogGameModeText()) {
       fogOfWarObject = (GameObject) GameObject.Instantiate(CachedReferences.instance.fogOfWarObject, Vector3.zero, Quaternion.identity);
       fogOfWarObject.transform.parent = ((Component) (this)).transform;
       fogOfWarObject.transform.position = new Vector3(((Component) (this)).transform.position.x + 1f, ((Component) (this)).transform.position.y + 1f, ((Component) (this)).transform.position.z + 1f);
       a = new Color(0, 0, 0, 0.95f);
-      if (MatchInfo.gameMode == EncodedStrings.FogGameModeText()) a = new Color(0.8f, 0.8f, 0.8f, 0.4f);
-      if (MatchInfo.gameMode == EncodedStrings.FogGameModeText() && GameSettings.brownFog) a = new Color(0.4f, 0.25f, 0.05f, 0.4f);
+      if (GameSettings.gameMode == EncodedStrings.FogGameModeText()) a = new Color(0.8f, 0.8f, 0.8f, 0.4f);
+      if (GameSettings.gameMode == EncodedStrings.FogGameModeText() && GameSettings.brownFog) a = new Color(0.4f, 0.25f, 0.05f, 0.4f);
       // These checks run in order and each can overwrite the colour set before it. The map check
       // follows the mode checks, and darkFog comes last so it always takes priority.
       if (GameSettings.mapName == EncodedStrings.GreyFogMapText()) a = new Color(0.3f, 0.3f, 0.3f, 0.4f);
@@ -127,24 +127,24 @@ public class MinimapPlayerMarker : MonoBehaviour
 
     float b;
     if (fogOfWarObject != null) {
-      if (FogSettings.fogLevel == 0) {
+      if (GameSettings.fogLevel == 0) {
         // After Destroy the object still exists until the end of the frame, so the checks below
         // still run on it this frame.
         GameObject.Destroy(fogOfWarObject);
       }
 
-      if (!fogOfWarObject.activeSelf && (GameSettings.darkFog || MatchInfo.gameMode == EncodedStrings.FogGameModeText())) {
+      if (!fogOfWarObject.activeSelf && (GameSettings.darkFog || GameSettings.gameMode == EncodedStrings.FogGameModeText())) {
         // Only the local marker (playerNum zero or below) ever shows fog. Markers for other
         // players keep theirs hidden.
         if (playerNum <= 0) {
           fogOfWarObject.SetActive(true);
         }
-      } else if (fogOfWarObject.activeSelf && !GameSettings.darkFog && MatchInfo.gameMode != EncodedStrings.FogGameModeText()) {
+      } else if (fogOfWarObject.activeSelf && !GameSettings.darkFog && GameSettings.gameMode != EncodedStrings.FogGameModeText()) {
         fogOfWarObject.SetActive(false);
       }
 
       // In the fog game mode a wide view hides the fog, unless darkFog is on.
-      if (fogOfWarObject.activeSelf && !GameSettings.darkFog && MatchInfo.gameMode == EncodedStrings.FogGameModeText() && GameSettings.wideView) {
+      if (fogOfWarObject.activeSelf && !GameSettings.darkFog && GameSettings.gameMode == EncodedStrings.FogGameModeText() && GameSettings.wideView) {
         fogOfWarObject.SetActive(false);
       }
 
@@ -170,10 +170,10 @@ public class MinimapPlayerMarker : MonoBehaviour
   {
     playerNum = RuntimeServices.UnboxInt32(pnum);
     mainPlayer = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[playerNum];
-    mainPlayerScript = PlayerRegistry.playerInfos[playerNum].GetCharacter();
+    mainPlayerScript = mainPlayer ? mainPlayer.GetComponent<PlayerCharacter>() : null;
     // The identity is captured only once. Later SetPlayer calls keep the first one found.
-    if (((UnityEngine.Object) playerIdentity) == null && ((bool) ((UnityEngine.Object) PlayerRegistry.playerInfos[playerNum].GetIdentity()))) {
-      playerIdentity = PlayerRegistry.playerInfos[playerNum].GetIdentity();
+    if (((UnityEngine.Object) playerIdentity) == null && ((bool) ((UnityEngine.Object) DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[playerNum]))) {
+      playerIdentity = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[playerNum];
       hasIdentity = true;
     }
   }
@@ -194,6 +194,6 @@ public class MinimapPlayerMarker : MonoBehaviour
     object a = colorIndex;
     // Index 0 gives green, 1 bright orange, 2 orange, 3 red, 4 green, and any other value also
     // falls back to green.
-    return !RuntimeServices.EqualityOperator(a, 0) ? !RuntimeServices.EqualityOperator(a, 1) ? !RuntimeServices.EqualityOperator(a, 2) ? !RuntimeServices.EqualityOperator(a, 3) ? !RuntimeServices.EqualityOperator(a, 4) ? StatusColors.Colour_status_green : StatusColors.Colour_status_green : StatusColors.Colour_status_red : StatusColors.Colour_status_orange : StatusColors.Colour_status_brightorange : StatusColors.Colour_status_green;
+    return !RuntimeServices.EqualityOperator(a, 0) ? !RuntimeServices.EqualityOperator(a, 1) ? !RuntimeServices.EqualityOperator(a, 2) ? !RuntimeServices.EqualityOperator(a, 3) ? !RuntimeServices.EqualityOperator(a, 4) ? NicknameUI.Colour_status_green : NicknameUI.Colour_status_green : NicknameUI.Colour_status_red : NicknameUI.Colour_status_orange : NicknameUI.Colour_status_brightorange : NicknameUI.Colour_status_green;
   }
 }

@@ -5,5 +5,5 @@ using UnityEngine;
 
 public partial class MonsterBrain
 {
-    public UnityEngine.Object targetPlayer;
+    public UnityEngine.GameObject targetPlayer;
 }

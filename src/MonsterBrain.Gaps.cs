@@ -37,13 +37,13 @@ public partial class MonsterBrain
 	[NonSerialized]
 	public int loopCount;
 	[NonSerialized]
-	public float mouthPoint;
+	public Transform mouthPoint;
 	[NonSerialized]
 	public static int noise1;
 	[NonSerialized]
 	public static float noise10;
 	[NonSerialized]
-	public static int noise11;
+	public static float noise11;
 	[NonSerialized]
 	public static float noise12;
 	[NonSerialized]
@@ -135,7 +135,7 @@ public partial class MonsterBrain
 	[NonSerialized]
 	public int vomitCooldown;
 	[NonSerialized]
-	public float vomitPrefab;
+	public GameObject vomitPrefab;
 	[NonSerialized]
 	public int vomitStartCount;
 	[NonSerialized]

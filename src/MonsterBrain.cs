@@ -11,14 +11,14 @@ public partial class MonsterBrain : UnityEngine.MonoBehaviour {
         // && binds tighter than ||, so a roll of 1 passes, and so does the first scream
         // (screamCount 0 and hasScreamed unset). isIncapacitated uses the bound taken from isDead,
         // so it must be at least as long.
-        if ((bool)(UnityEngine.Object)targetPlayer && playerIndex > -1 && playerIndex < ((System.Array)PlayerState.isDead).Length) if (DiceRoller.Rand(1, screamRatio) == 1 || screamCount == 0 && !hasScreamed) if (!isDying && isChasing == _c && (bool)(UnityEngine.Object)targetPlayer && targetPlayer.activeSelf && !PlayerState.isIncapacitated[playerIndex] && !isBusy) {
+        if ((bool)(UnityEngine.Object)targetPlayer && playerIndex > -1 && playerIndex < ((System.Array)DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b).Length) if (DiceRoller.Rand(1, screamRatio) == 1 || screamCount == 0 && !hasScreamed) if (!isDying && isChasing == _c && (bool)(UnityEngine.Object)targetPlayer && targetPlayer.activeSelf && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerIndex] && !isBusy) {
             screamStartCount = 0;
             noise2 = 92 + noise3;
             // Unity runs the routine up to its first yield before StartCoroutine_Auto returns, so
             // screamStartCount must already be at least 1 by then.
             StartCoroutine_Auto(_a.ScreamRoutine());
             noise4 = 39.25f;
-            if (screamStartCount < 1) IntegrityGuard.Fail();
+            if (screamStartCount < 1) DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
         }
         screamCheckCount++;
         noise4 = 25 - noise5;
@@ -43,7 +43,7 @@ public partial class MonsterBrain : UnityEngine.MonoBehaviour {
         MonsterBrain _b = this;
         vomitCheckCount++;
         noise4 = -6f;
-        if ((bool)(UnityEngine.Object)targetPlayer) if (!(skeleton.HeadBone.localScale.x <= 0.01f) && playerIndex > -1 && playerIndex < ((System.Array)PlayerState.isDead).Length) {
+        if ((bool)(UnityEngine.Object)targetPlayer) if (!(skeleton.HeadBone.localScale.x <= 0.01f) && playerIndex > -1 && playerIndex < ((System.Array)DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b).Length) {
             if (playerIndex == 0) if (GameState.safeMode || Stats.GetValue(StatKeys.vomitUnlock) == 0) {
                 // The early return adds its own second count so that UpdateLoop's check of 2 still
                 // holds.
@@ -51,13 +51,13 @@ public partial class MonsterBrain : UnityEngine.MonoBehaviour {
                 noise18 = 44 + noise19;
                 return;
             }
-            if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(Stats.GetValue(vomitStatKey) <= 0) && !(vomitCooldown > 0) && (bool)(UnityEngine.Object)vomitPrefab && (bool)(UnityEngine.Object)mouthPoint && canVomit && !isDying && isChasing == _c && targetPlayer.activeSelf && (bool)(UnityEngine.Object)targetPlayer && !PlayerState.isIncapacitated[playerIndex] && !PlayerState.isDead[playerIndex] && !isBusy) {
+            if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(Stats.GetValue(vomitStatKey) <= 0) && !(vomitCooldown > 0) && (bool)(UnityEngine.Object)vomitPrefab && (bool)(UnityEngine.Object)mouthPoint && canVomit && !isDying && isChasing == _c && targetPlayer.activeSelf && (bool)(UnityEngine.Object)targetPlayer && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerIndex] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerIndex] && !isBusy) {
                 vomitStartCount = 0;
                 noise14 = 54;
                 if (!IsOutOfRange((object)theVomitRadius)) StartCoroutine_Auto(_b.VomitRoutine());
                 // Zero after the start call means VomitRoutine did not raise vomitStartCount
                 // before its first yield.
-                if (vomitStartCount < 1) IntegrityGuard.Fail();
+                if (vomitStartCount < 1) DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
             }
         }
         vomitCheckCount++;
@@ -101,7 +101,7 @@ public partial class MonsterBrain : UnityEngine.MonoBehaviour {
         noise24 = noise20 + noise30;
         StartCoroutine_Auto(_a.UpdateLoop());
         noise27 = 28.75f;
-        if (loopCount < 2) IntegrityGuard.Fail();
+        if (loopCount < 2) DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
         beginCount++;
         noise31 = (int)(41.25f - noise13);
     }
@@ -156,17 +156,17 @@ public partial class MonsterBrain : UnityEngine.MonoBehaviour {
                     noise24 = 115.75f;
                     CheckScream();
                     noise30 = 79 + noise22;
-                    if (screamCheckCount < 2) IntegrityGuard.Fail();
+                    if (screamCheckCount < 2) DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
                 }
                 if (!(Stats.GetValue(vomitStatKey) <= 0)) {
                     vomitCheckCount = 0;
                     CheckVomit();
                     noise26 = noise28 + noise30;
-                    if (vomitCheckCount < 2) IntegrityGuard.Fail();
+                    if (vomitCheckCount < 2) DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
                 }
                 // A destroyed targetPlayer converts to false, so both checks fail and chasing
                 // stops.
-                if ((bool)(UnityEngine.Object)targetPlayer && playerIndex > -1 && playerIndex < ((System.Array)PlayerState.isDead).Length) if ((bool)(UnityEngine.Object)targetPlayer && targetPlayer.activeSelf && !PlayerState.isIncapacitated[playerIndex] && !PlayerState.isDead[playerIndex] && isAwake && !isDisabled) {
+                if ((bool)(UnityEngine.Object)targetPlayer && playerIndex > -1 && playerIndex < ((System.Array)DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b).Length) if ((bool)(UnityEngine.Object)targetPlayer && targetPlayer.activeSelf && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerIndex] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerIndex] && isAwake && !isDisabled) {
                     isChasing = true;
                     noise2 = noise15 - noise38;
                     // Every path adds exactly one to branchCount, and the guard after the if/else
@@ -187,7 +187,7 @@ public partial class MonsterBrain : UnityEngine.MonoBehaviour {
                 branchCount++;
                 noise11 = 51;
             }
-            if (branchCount < 1) IntegrityGuard.Fail();
+            if (branchCount < 1) DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
         }
     }
     private static void ShuffleE(object arg1, object arg2, object arg3, object arg4, object arg5) {

@@ -5,9 +5,9 @@ using UnityEngine;
 
 public partial class NetworkStateSync
 {
-    public static PlayerController playerController;
-    private static string protectedSessionKey;
-    public static object removalList;
+    public static DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 playerController;
+    private static string protectedSessionKey = string.Empty;
+    public static UnityScript.Lang.Array removalList = new UnityScript.Lang.Array();
     public static SmartFoxHandler sfsHandler;
-    public static object[] stateData;
+    public static Hashtable stateData = new Hashtable();
 }

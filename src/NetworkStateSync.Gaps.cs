@@ -17,9 +17,9 @@ public partial class NetworkStateSync
 	[NonSerialized]
 	public static float protectedExtraValue;
 	[NonSerialized]
-	public static float protectedLastTarget;
+	public static string protectedLastTarget = string.Empty;
 	[NonSerialized]
-	public static float protectedPaused;
+	public static bool protectedPaused;
 	[NonSerialized]
 	public static float protectedScore;
 	[NonSerialized]

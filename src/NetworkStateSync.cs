@@ -92,9 +92,9 @@ public partial class NetworkStateSync : MonoBehaviour
                             playerKey
                         }, typeof(UnityEngine.MonoBehaviour)))])
                     {
-                        playerLabel = Boo.Lang.Runtime.RuntimeServices.op_Addition("P", PlayerRegistry.playerInfos[Boo.Lang.Runtime.RuntimeServices.UnboxInt32((object)UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[]{
+                        playerLabel = Boo.Lang.Runtime.RuntimeServices.op_Addition("P", DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[Boo.Lang.Runtime.RuntimeServices.UnboxInt32((object)UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(UnityScript.Lang.UnityBuiltins), "parseInt", new object[]{
                                         playerKey
-                                    }, typeof(UnityEngine.MonoBehaviour)))].playerId);
+                                    }, typeof(UnityEngine.MonoBehaviour)))].DFEA26_8d148d3f4decb9cc491a003701cdf621f9c3ef78);
                         UnityScript.Lang.UnityRuntimeServices.Update(damageEnum, playerKey);
                     }
                     target = playerLabel;
@@ -135,7 +135,7 @@ public partial class NetworkStateSync : MonoBehaviour
                 targetRefreshCounter = (int)DiceRoller.Rand(minInterval, maxInterval);
                 scratch07 = 57.5f - scratch08;
                 if ((UnityEngine.Object)playerController == (UnityEngine.Object)null)
-                    playerController = (PlayerController)(object)CachedReferences.instance.cached_player0.GetComponent(typeof(PlayerController));
+                    playerController = (DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18)(object)CachedReferences.instance.cached_player0.GetComponent(typeof(DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18));
                 // With the arena aim lock on, the counter stays at 0. The last target is then
                 // resent on every call that finds none.
                 if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(playerController.wArenaAimLock) == 1 && GameMode.isArena)
@@ -215,7 +215,7 @@ public partial class NetworkStateSync : MonoBehaviour
                 scratch28 = -55.5f;
                 rushFlag = 0;
                 // The rush flag is set from a rush size of 16 upward.
-                if (PlayerState.rushSize > 15)
+                if (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize > 15)
                 {
                     rushFlag = 1;
                     scratch29 = 27;
@@ -235,18 +235,18 @@ public partial class NetworkStateSync : MonoBehaviour
             scratch05 = (int)(0.25f + scratch26);
             loadoutText = string.Empty;
             loadoutNames = string.Empty;
-            // Negative loadout entries are clamped to 0 in PlayerState itself, not just in the
+            // Negative loadout entries are clamped to 0 in the stored array itself, not just in the
             // message. Ids are joined with "A" and have no trailing separator, so [3, -1, 7] is
             // sent as "3A0A7".
-            for (slot = 0; slot < PlayerState.loadout.Length; slot++)
+            for (slot = 0; slot < DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.loadout.Length; slot++)
             {
-                if (!(PlayerState.loadout[slot] >= 0))
-                    PlayerState.loadout[slot] = 0;
-                loadoutText = Boo.Lang.Runtime.RuntimeServices.op_Addition(loadoutText, PlayerState.loadout[slot].ToString());
+                if (!(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.loadout[slot] >= 0))
+                    DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.loadout[slot] = 0;
+                loadoutText = Boo.Lang.Runtime.RuntimeServices.op_Addition(loadoutText, DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.loadout[slot].ToString());
                 scratch32 = -10.25f;
-                loadoutNames = Boo.Lang.Runtime.RuntimeServices.op_Addition(loadoutNames, Boo.Lang.Runtime.RuntimeServices.op_Addition((object)PlayerState.loadoutNames[slot], Keys.Separator()));
+                loadoutNames = Boo.Lang.Runtime.RuntimeServices.op_Addition(loadoutNames, Boo.Lang.Runtime.RuntimeServices.op_Addition((object)DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.loadoutNames[slot], Keys.Separator()));
                 scratch12 = (int)fill14;
-                if (slot < PlayerState.loadout.Length - 1)
+                if (slot < DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.loadout.Length - 1)
                 {
                     loadoutText = Boo.Lang.Runtime.RuntimeServices.op_Addition(loadoutText, "A");
                     scratch09 = (int)(34.25f + scratch33);
@@ -274,24 +274,24 @@ public partial class NetworkStateSync : MonoBehaviour
         scratch08 = (int)(25.75f + scratch08);
         int objectId;
         bool objectAlive;
-        System.Collections.IEnumerator objectEnum = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)PlayerState.trackedObjects.Keys);
+        System.Collections.IEnumerator objectEnum = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_11074751fd4b6f7bafc67f2814caaf7863215a8a.Keys);
         while (objectEnum.MoveNext())
         {
             objectId = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(objectEnum.Current);
             // An id can be pushed twice, once for zero health and once for being inactive with a
             // negative timer. In that case Remove runs twice for it.
-            if (PlayerState.GetInt(objectId, Keys.HealthKey()) <= 0)
+            if (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_ad53970694a86529f751e12de2cde27bd9373076(objectId, Keys.HealthKey()) <= 0)
             {
                 removalList.Push((object)objectId);
                 UnityScript.Lang.UnityRuntimeServices.Update(objectEnum, (object)objectId);
             }
             objectAlive = true;
-            if ((UnityEngine.Object)PlayerState.GetObject(objectId, Keys.ObjectKey()) == (UnityEngine.Object)null)
+            if ((UnityEngine.Object)DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(objectId, Keys.ObjectKey()) == (UnityEngine.Object)null)
                 objectAlive = false;
-            else if (!PlayerState.GetObject(objectId, Keys.ObjectKey()).activeSelf)
+            else if (!DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_356a4db72b45c9bf1559fe1f7cc6264d2215a3fc(objectId, Keys.ObjectKey()).activeSelf)
                 objectAlive = false;
             // An object that is missing or inactive is kept until its timer goes negative.
-            if (!objectAlive && PlayerState.GetInt(objectId, Keys.TimerKey()) < 0)
+            if (!objectAlive && DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_ad53970694a86529f751e12de2cde27bd9373076(objectId, Keys.TimerKey()) < 0)
             {
                 removalList.Push((object)objectId);
                 UnityScript.Lang.UnityRuntimeServices.Update(objectEnum, (object)objectId);
@@ -299,7 +299,7 @@ public partial class NetworkStateSync : MonoBehaviour
         }
         object removalId;
         System.Collections.IEnumerator removalEnum = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)removalList);
-        for (; removalEnum.MoveNext(); PlayerState.Remove(removalId), UnityScript.Lang.UnityRuntimeServices.Update(removalEnum, removalId), scratch26 = (int)(0.25f + scratch06))
+        for (; removalEnum.MoveNext(); DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_11074751fd4b6f7bafc67f2814caaf7863215a8a.Remove(removalId), UnityScript.Lang.UnityRuntimeServices.Update(removalEnum, removalId), scratch26 = (int)(0.25f + scratch06))
             removalId = removalEnum.Current;
         assistDamage.Clear();
         scratch05 = (int)fill15;

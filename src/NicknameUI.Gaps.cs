@@ -23,9 +23,7 @@ public partial class NicknameUI
 	[NonSerialized]
 	public static object DFEA26_28f90007c79afaa9269c77274b35ad56adf0e1c2;
 	[NonSerialized]
-	public static float DFEA26_74d683608ff15edaa2a8fd68cbb8ceed5a402832;
-	[NonSerialized]
-	public static bool DFEA26_82987a439d21942f905f8ee4bd1c3927182128a8;
+	public static string DFEA26_74d683608ff15edaa2a8fd68cbb8ceed5a402832 = string.Empty;
 	[NonSerialized]
 	public static UnityEngine.Texture hudSkull;
 }

@@ -22,19 +22,19 @@ public partial class NicknameUI : MonoBehaviour
 	{
 		// IMGUI calls this for many event types per frame. Drawing only on Repaint draws the
 		// labels once per frame, and not during layout or input passes.
-		if (DFEA26_82987a439d21942f905f8ee4bd1c3927182128a8 && UnityEngine.Event.current.type == UnityEngine.EventType.Repaint && !DFEA26_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance)
+		if (DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_82987a439d21942f905f8ee4bd1c3927182128a8 && UnityEngine.Event.current.type == UnityEngine.EventType.Repaint && !DFEA26_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance)
 		{
 			// Order sets the stacking. Later calls draw on top, so player names cover markers.
 			DrawMarkers();
 			DrawPlayerNames();
-			DFEA26_256bf2dc8d54001e97a772ad8f4036b26e83a099();
-			DFEA26_f4637be0616cad886fa7f391c33a1284005a0f5d();
+			hud_overlay.entity_names();
+			hud_overlay.printAll();
 		}
 	}
 
 	public static void DrawMarkers()
 	{
-		var style = DFEA26_b1e899b7dcd7a34ac4a381056e6ffaffaf465a5f(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_41a622ec1d30b2e5dcfe6de9ffbe899f597895a5f());
+		var style = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_b1e899b7dcd7a34ac4a381056e6ffaffaf465a5f(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_41a622ec1d30b2e5dcfe6de9ffbe899f597895a5f());
 		// GUI.color is shared global state. It is restored after the loop so later GUI code keeps
 		// its own tint.
 		var previousColor = UnityEngine.GUI.color;
@@ -69,7 +69,7 @@ public partial class NicknameUI : MonoBehaviour
 
 	public static void DrawPlayerNames()
 	{
-		var style = DFEA26_b1e899b7dcd7a34ac4a381056e6ffaffaf465a5f(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1749743b7571e16a12f37722a5907a4b8fc6eb02f());
+		var style = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_b1e899b7dcd7a34ac4a381056e6ffaffaf465a5f(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1749743b7571e16a12f37722a5907a4b8fc6eb02f());
 		var previousColor = UnityEngine.GUI.color;
 		// Slots run from 1 to 29. Slot 0 is never drawn.
 		for (int slot = 1; slot <= 29; slot++)
@@ -114,7 +114,7 @@ public partial class NicknameUI : MonoBehaviour
 									UnityEngine.GUI.color = Colour_status_gold;
 								DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new UnityEngine.Rect(screenPos.x - 250f, UnityEngine.Screen.height - screenPos.y, 500f, 50f), DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_d7235cb0f6886572ec16a68bc2462aca8b059145[slot].DFEA26_8d148d3f4decb9cc491a003701cdf621f9c3ef78, UnityEngine.Color.black, UnityEngine.Color.white, 2f, style);
 								// The skull check runs only for slots below 20.
-								if (slot < 20 && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CachedReferences.instance.cached_sfsHandler.DFEA26_2cdac72eb58f5256ff6b49ca49929be2171ab0f2[slot]) == 1)
+								if (slot < 20 && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(CachedReferences.instance.cached_sfsHandler.playerPkStatus[slot]) == 1)
 								{
 									UnityEngine.GUI.color = Colour_white100;
 									// The skull is drawn about 20 px above the name's top edge and

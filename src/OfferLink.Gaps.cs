@@ -85,5 +85,5 @@ public partial class OfferLink
 	[NonSerialized]
 	public static bool pageClosed;
 	[NonSerialized]
-	public static bool pageEnabled;
+	public static bool pageEnabled = true;
 }

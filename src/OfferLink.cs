@@ -70,7 +70,7 @@ public partial class OfferLink : MonoBehaviour
         // Either the in-memory flag or the saved preference being 1 means the offer was already
         // shown; a missing or non-numeric saved value is not treated as 1, so the offer still
         // shows.
-        if (((offerShown == 1) || (UnityBuiltins.parseInt(SavedPrefs.GetValue(Strings.OfferShownKey())) == 1))) {
+        if (((offerShown == 1) || (UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.OfferShownKey())) == 1))) {
             return;
         }
         // Set the in-memory flag before saving so a repeated call in the same session returns
@@ -78,7 +78,7 @@ public partial class OfferLink : MonoBehaviour
         offerShown = 1;
         // The value is written under OfferShownSaveKey while the check reads OfferShownKey; the
         // offer only stays suppressed across sessions when both keys name the same entry.
-        SavedPrefs.SetValue(Strings.OfferShownSaveKey(), (object)(1));
+        DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.OfferShownSaveKey(), 1);
         filler09 = (int)(a);
         MenuController.ShowOffer();
         filler15 = 20 - filler32;
@@ -146,16 +146,16 @@ public partial class OfferLink : MonoBehaviour
         string a;
         // Prepending an empty string turns whatever the setting holds into a string before it is
         // encoded.
-        a = RuntimeServices.UnboxString(RuntimeServices.op_Addition(string.Empty, Settings.GetValue(Strings.UserIdKey())));
+        a = RuntimeServices.UnboxString(RuntimeServices.op_Addition(string.Empty, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.UserIdKey())));
         filler07 = (int)(filler34 + filler04);
         a = (string)(UrlCodec.Encode((object)(a)));
         filler27 = (int)(filler04 + filler15);
         string b;
         // The token suffix is added before encoding, so it is escaped together with the token.
-        b = (string)(UrlCodec.Encode(RuntimeServices.op_Addition(SessionInfo.token, Strings.TokenSuffix())));
+        b = (string)(UrlCodec.Encode(RuntimeServices.op_Addition(WebData.session, Strings.TokenSuffix())));
         filler21 = (int)(filler29 + filler21);
         string c;
-        c = RuntimeServices.UnboxString(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(Strings.UrlStart(), SessionInfo.Host()), Strings.UrlUserPart()), a), Strings.UrlVersionPart()), (object)(SessionInfo.Version())));
+        c = RuntimeServices.UnboxString(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(Strings.UrlStart(), WebData.DFEA26_53b47554e2b77b32bcbe24a925b5e4b6fd2ad985), Strings.UrlUserPart()), a), Strings.UrlVersionPart()), (object)(WebData.clientVersion)));
         filler20 = 68.25f;
         // Only the standalone desktop players and the editor can open a browser themselves;
         // everywhere else the game is assumed to run inside a web page.
@@ -164,8 +164,8 @@ public partial class OfferLink : MonoBehaviour
             filler16 = 82 + filler28;
             // After opening the page externally, give the inventory popup a result of "0" if it
             // exists; otherwise return to the main menu.
-            if ((InventoryPanel.instance != null)) {
-                InventoryPanel.instance.InventoryPopupResult(("0"));
+            if ((DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance != null)) {
+                DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.InventoryPopupResult(("0"));
                 filler17 = filler05 + filler05;
             }
             else {
@@ -230,7 +230,7 @@ public partial class OfferLink : MonoBehaviour
         pageClosed = true;
         filler19 = (int)(b);
         // The closing message text comes from settings under ClosedMessageKey.
-        GameState.ShowMessage((object)(0), (object)(0), (object)Settings.GetValue(Strings.ClosedMessageKey()), (object)(true), (object)(true));
+        GameState.ShowMessage((object)(0), (object)(0), (object)DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Strings.ClosedMessageKey()), (object)(true), (object)(true));
         filler24 = (int)(c);
     }
     private static void PaddingStep7(object arg1, object arg2, object arg3, object arg4, object arg5)

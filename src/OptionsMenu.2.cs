@@ -225,7 +225,7 @@ public partial class OptionsMenu : MonoBehaviour
                         rowHeight -= centerPadding;
                     }
 
-                    GameSettings.instance.Save(MenuText.FilmGrainKey(), GameSettings.instance.filmGrainOn);
+                    GameSettings.instance.SaveBool(MenuText.FilmGrainKey(), GameSettings.instance.filmGrainOn);
                     scoreboardOffset = horizontalOffset - labelOffset;
                 }
 
@@ -318,8 +318,8 @@ public partial class OptionsMenu : MonoBehaviour
                 {
                     singlePlayerOn = true;
                     floatingOffset = (int)(73.75f + sliderOffset);
-                    MPScript.singlePlayerOn = true;
-                    PlayerPrefsStore.Save(MenuText.ForcedSinglePlayerKey(), singlePlayerOn);
+                    GameController.MPScript.singlePlayerOn = true;
+                    GameSettings.instance.SaveBool(MenuText.ForcedSinglePlayerKey(), singlePlayerOn);
                     horizontalOffset = 36.25f;
                     GUI.enabled = false;
                     sliderTransparency = 6;
@@ -329,7 +329,7 @@ public partial class OptionsMenu : MonoBehaviour
                 singlePlayerOn = DrawToggle(buttonSize, MenuText.SinglePlayerLabel(), singlePlayerOn);
                 if (singlePlayerTemp != singlePlayerOn)
                 {
-                    PlayerPrefsStore.Save(MenuText.SinglePlayerKey(), singlePlayerOn);
+                    GameSettings.instance.SaveBool(MenuText.SinglePlayerKey(), singlePlayerOn);
                     sliderTransparency = 42 + scrollTopOffset;
                     SessionState.instance.singlePlayerIsOn = singlePlayerOn;
                     floatingOffset = (int)(rowHeight + columnOffset);
@@ -361,7 +361,7 @@ public partial class OptionsMenu : MonoBehaviour
                 GameSettings.instance.weaponScrollOn = DrawToggle(buttonSize, MenuText.WeaponScrollLabel(), GameSettings.instance.weaponScrollOn);
                 if (weaponScrollTemp != GameSettings.instance.weaponScrollOn)
                 {
-                    GameSettings.instance.Save(MenuText.WeaponScrollKey(), GameSettings.instance.weaponScrollOn);
+                    GameSettings.instance.SaveBool(MenuText.WeaponScrollKey(), GameSettings.instance.weaponScrollOn);
                     spacingOffset = toggleTextOffset - floatingOffset;
                 }
 
@@ -379,15 +379,15 @@ public partial class OptionsMenu : MonoBehaviour
 
                 bool showChatTemp = showChat;
                 showChat = DrawToggle(buttonSize, MenuText.ShowChatLabel(), showChat);
-                if (showChatTemp != showChat) PlayerPrefsStore.Save(MenuText.ShowChatKey(), showChat);
+                if (showChatTemp != showChat) GameSettings.instance.SaveBool(MenuText.ShowChatKey(), showChat);
 
                 bool showNamesTemp = showNames;
                 showNames = DrawToggle(buttonSize, MenuText.ShowNamesLabel(), showNames);
-                if (showNamesTemp != showNames) PlayerPrefsStore.Save(MenuText.ShowNamesKey(), showNames);
+                if (showNamesTemp != showNames) GameSettings.instance.SaveBool(MenuText.ShowNamesKey(), showNames);
 
                 bool showPingTemp = showPing;
                 showPing = DrawToggle(buttonSize, MenuText.ShowPingLabel(), showPing);
-                if (showPingTemp != showPing) PlayerPrefsStore.Save(MenuText.ShowPingKey(), showPing);
+                if (showPingTemp != showPing) GameSettings.instance.SaveBool(MenuText.ShowPingKey(), showPing);
 
                 bool saveEnabledKeyword = GUI.enabled;
                 // The private keyword can only be edited in shared multiplayer. In a tutorial,
@@ -440,7 +440,7 @@ public partial class OptionsMenu : MonoBehaviour
                 muteInBackground = DrawToggle(buttonSize, MenuText.MuteInBackgroundLabel(), muteInBackground);
                 if (muteTemp != muteInBackground)
                 {
-                    PlayerPrefsStore.Save(MenuText.MuteInBackgroundKey(), muteInBackground);
+                    GameSettings.instance.SaveBool(MenuText.MuteInBackgroundKey(), muteInBackground);
                     sliderTransparency = floatingOffset - centerPadding;
                 }
 
@@ -492,7 +492,7 @@ public partial class OptionsMenu : MonoBehaviour
                 GameSettings.instance.bossHealthBarsOn = DrawToggle(buttonSize, MenuText.BossHealthBarsLabel(), GameSettings.instance.bossHealthBarsOn);
                 if (bossHealthBarsOnTemp != GameSettings.instance.bossHealthBarsOn)
                 {
-                    GameSettings.instance.Save(MenuText.BossHealthBarsKey(), GameSettings.instance.bossHealthBarsOn);
+                    GameSettings.instance.SaveBool(MenuText.BossHealthBarsKey(), GameSettings.instance.bossHealthBarsOn);
                     toggleTextOffset = 102;
                 }
 
@@ -500,7 +500,7 @@ public partial class OptionsMenu : MonoBehaviour
                 GameSettings.instance.damageNumbersOn = DrawToggle(buttonSize, MenuText.DamageNumbersLabel(), GameSettings.instance.damageNumbersOn);
                 if (damageNumbersOnTemp != GameSettings.instance.damageNumbersOn)
                 {
-                    GameSettings.instance.Save(MenuText.DamageNumbersKey(), GameSettings.instance.damageNumbersOn);
+                    GameSettings.instance.SaveBool(MenuText.DamageNumbersKey(), GameSettings.instance.damageNumbersOn);
                     centerPadding = 101;
                 }
 
@@ -508,7 +508,7 @@ public partial class OptionsMenu : MonoBehaviour
                 GameSettings.instance.tracersOn = DrawToggle(buttonSize, MenuText.TracersLabel(), GameSettings.instance.tracersOn);
                 if (tracersOnTemp != GameSettings.instance.tracersOn)
                 {
-                    GameSettings.instance.Save(MenuText.TracersKey(), GameSettings.instance.tracersOn);
+                    GameSettings.instance.SaveBool(MenuText.TracersKey(), GameSettings.instance.tracersOn);
                     columnOffset = (int)(scoreboardOffset - topPadding);
                 }
 
@@ -516,7 +516,7 @@ public partial class OptionsMenu : MonoBehaviour
                 GameSettings.instance.progressBarsOn = DrawToggle(buttonSize, MenuText.ProgressBarsLabel(), GameSettings.instance.progressBarsOn);
                 if (progressBarsOnTemp != GameSettings.instance.progressBarsOn)
                 {
-                    GameSettings.instance.Save(MenuText.ProgressBarsKey(), GameSettings.instance.progressBarsOn);
+                    GameSettings.instance.SaveBool(MenuText.ProgressBarsKey(), GameSettings.instance.progressBarsOn);
                     scoreboardOffset = horizontalOffset - rowHeight;
                 }
 
@@ -524,7 +524,7 @@ public partial class OptionsMenu : MonoBehaviour
                 GameSettings.instance.inventoryCountHUDOn = DrawToggle(buttonSize, MenuText.InventoryCountLabel(), GameSettings.instance.inventoryCountHUDOn);
                 if (inventoryCountHUDTemp != GameSettings.instance.inventoryCountHUDOn)
                 {
-                    GameSettings.instance.Save(MenuText.InventoryCountKey(), GameSettings.instance.inventoryCountHUDOn);
+                    GameSettings.instance.SaveBool(MenuText.InventoryCountKey(), GameSettings.instance.inventoryCountHUDOn);
                     verticalOffset = 141;
                 }
 
@@ -532,7 +532,7 @@ public partial class OptionsMenu : MonoBehaviour
                 GameSettings.instance.displayBoostsInHUD = DrawToggle(buttonSize, MenuText.BoostsLabel(), GameSettings.instance.displayBoostsInHUD);
                 if (displayBoostsInHUDTemp != GameSettings.instance.displayBoostsInHUD)
                 {
-                    GameSettings.instance.Save(MenuText.BoostsKey(), GameSettings.instance.displayBoostsInHUD);
+                    GameSettings.instance.SaveBool(MenuText.BoostsKey(), GameSettings.instance.displayBoostsInHUD);
                     marginOffset = 12 - labelOffset;
                 }
 
@@ -540,7 +540,7 @@ public partial class OptionsMenu : MonoBehaviour
                 showGlobalText = DrawToggle(buttonSize, MenuText.GlobalTextLabel(), showGlobalText);
                 if (showGlobalTextTemp != showGlobalText)
                 {
-                    PlayerPrefsStore.Save(MenuText.GlobalTextKey(), showGlobalText);
+                    GameSettings.instance.SaveBool(MenuText.GlobalTextKey(), showGlobalText);
                     rowOffset = (int)(marginOffset + toggleTextOffset);
                 }
 
@@ -551,7 +551,7 @@ public partial class OptionsMenu : MonoBehaviour
                     // escapeMenuOpen is cleared first.
                     escapeMenuOpen = 0;
                     toggleTextOffset = (int)paddingHeight;
-                    HudController.instance.crosshairMenuOpen = true;
+                    CrosshairManager.instance.crosshairMenuOpen = true;
                     scoreboardOffset = scrollTopOffset - scrollTopOffset;
                 }
 
@@ -609,9 +609,9 @@ public partial class OptionsMenu : MonoBehaviour
                     CachedReferences.instance.cached_sfsMultiplayer.privateInstanceKeyword = instanceKeyword;
                     CachedReferences.instance.cached_sfsMultiplayer.MPGameName = StringHelper.Concat(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceKeyword, gameName);
                     rowOffset = (int)(scrollTopOffset + horizontalOffset);
-                    PlayerPrefsStore.Save(MenuText.InstanceKeywordKey(), CachedReferences.instance.cached_sfsMultiplayer.privateInstanceKeyword);
+                    GameSettings.instance.SaveBool(MenuText.InstanceKeywordKey(), CachedReferences.instance.cached_sfsMultiplayer.privateInstanceKeyword);
                     verticalOffset = (int)state;
-                    MPScript.DisconnectFromMP();
+                    GameController.MPScript.DisconnectFromMP();
                     optionsLabelOffset = 31 - toggleTextOffset;
                 }
 
@@ -634,9 +634,9 @@ public partial class OptionsMenu : MonoBehaviour
                 // dropped. The null check avoids disconnecting when no connection exists.
                 if (singlePlayerOn)
                 {
-                    MPScript.singlePlayerOn = true;
+                    GameController.MPScript.singlePlayerOn = true;
                     topPadding = (int)bottomState;
-                    if (MPScript.smartFox != null) MPScript.DisconnectFromMP();
+                    if (GameController.MPScript.smartFox != null) GameController.MPScript.DisconnectFromMP();
                 }
             }
 
@@ -687,9 +687,9 @@ public partial class OptionsMenu : MonoBehaviour
 
                 if (singlePlayerOn)
                 {
-                    MPScript.singlePlayerOn = true;
+                    GameController.MPScript.singlePlayerOn = true;
                     toggleTextOffset = (int)heightMargin;
-                    if (MPScript.smartFox != null) MPScript.DisconnectFromMP();
+                    if (GameController.MPScript.smartFox != null) GameController.MPScript.DisconnectFromMP();
                 }
             }
             else if (!Input.GetKey(KeyCode.Escape) && !Input.GetKey(KeyCode.F1))

@@ -35,7 +35,7 @@ public partial class OptionsMenu
     public static int popupOpen;
     private static float rowHeight;
     private static int rowOffset;
-    private static int scoreboardOffset;
+    private static float scoreboardOffset;
     public static Vector2 scrollPosition;
     private static float scrollTopOffset;
     private static bool showChat;

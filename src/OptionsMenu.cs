@@ -11,7 +11,7 @@ public partial class OptionsMenu : MonoBehaviour
         float resetOffset = -1.75f;
         // The open request waits while Tab is held or currentMenu is 5 or more; doOptions stays 1,
         // so the dialog opens on a later frame once both clear.
-        if (doOptions == 1 && !tabPressed && options.currentMenu < 5)
+        if (doOptions == 1 && !tabPressed && MenuController.currentMenu < 5)
         {
             doOptions = 0;
             OpenOptions();
@@ -178,7 +178,7 @@ public partial class OptionsMenu : MonoBehaviour
         labelTop = (int)(44.5f + columnWidth);
         doCloseOptions = 0;
         rightDecrement = 56.5f;
-        Crosshair.instance.crosshairMenuOpen = false;
+        CrosshairManager.instance.crosshairMenuOpen = false;
         columnWidth = -63;
         MinimapControl.instance.enlargedMinimap = false;
         offTop = (int)offsetReset;
@@ -192,7 +192,7 @@ public partial class OptionsMenu : MonoBehaviour
         // before the player is spawned does not touch physics.
         if (player && CachedReferences.instance.cached_player0Rigidbody)
         {
-            CachedReferences.instance.cached_player0Rigidbody.mass = CachedReferences.instance.cached_player0Handler.GetMass();
+            CachedReferences.instance.cached_player0Rigidbody.mass = CachedReferences.instance.cached_player0Handler.DFEA26_0939111a9bcac500e80ee42ecf2542a2e4ff500d();
             scrollPos = leftDecrement + labelTop;
         }
         optionsMenu_updateCursor();

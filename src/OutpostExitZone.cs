@@ -41,7 +41,7 @@ public class OutpostExitZone : MonoBehaviour {
 						// so a 3.0 s delay ends after about 1.5 s.
 						this.leaveTimer += Time.deltaTime;
 					}
-					HudMessages.ShowMessage(StringHelper.Concat(GameStrings.LeavingMessageStart(), (leaveDelay - this.leaveTimer).ToString(GameStrings.TimerFormat()), GameStrings.LeavingMessageEnd()), 1.35F);
+					DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringHelper.Concat(GameStrings.LeavingMessageStart(), (leaveDelay - this.leaveTimer).ToString(GameStrings.TimerFormat()), GameStrings.LeavingMessageEnd()), 1.35F);
 				}
 				// Outside multiplayer the zone is left on the first counted frame, with no
 				// countdown.
@@ -69,9 +69,9 @@ public class OutpostExitZone : MonoBehaviour {
 		if (!RuntimeServices.EqualityOperator(CachedReferences.instance.cached_sfsMultiplayer.smartFox, null)) {
 			CachedReferences.instance.cached_sfsMultiplayer.DisconnectFromMP();
 		}
-		HudMessages.ClearMessages();
-		WaveSpawner.rushSize = 0;
-		WaveSpawner.ResetWaves(true);
+		DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ClearMessages();
+		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
+		DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(true);
 		GameState.ResetLevel();
 		// The three stats are zeroed only for outposts numbered below 99.
 		if (this.outpostNum < 99) {

@@ -34,7 +34,7 @@ public partial class PlayerCharacter : MonoBehaviour
 		// Clamping runs only when wDbg is false, and only offline or on the host. Online clients
 		// never clamp here.
 		if (!wDbg)
-		if (!MatchState.isOnline || MatchState.isHost == expected)
+		if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 || DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 == expected)
 		{
 			int maxX;
 			Vector3 posA;
@@ -57,7 +57,7 @@ public partial class PlayerCharacter : MonoBehaviour
 				gameObject.transform.position = posA;
 				// The rigidbody is moved to the clamped transform so the body and the transform
 				// agree.
-				body.MovePosition(transform.position);
+				playerRigidbody.MovePosition(transform.position);
 				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
 			}
 			if (!(gameObject.transform.position.z <= 192))
@@ -67,7 +67,7 @@ public partial class PlayerCharacter : MonoBehaviour
 				posB = gameObject.transform.position;
 				posB.z = maxZ;
 				gameObject.transform.position = posB;
-				body.MovePosition(transform.position);
+				playerRigidbody.MovePosition(transform.position);
 				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
 			}
 			if (!(gameObject.transform.position.x >= 10))
@@ -77,7 +77,7 @@ public partial class PlayerCharacter : MonoBehaviour
 				posC = gameObject.transform.position;
 				posC.x = minX;
 				gameObject.transform.position = posC;
-				body.MovePosition(transform.position);
+				playerRigidbody.MovePosition(transform.position);
 				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
 			}
 			if (!(gameObject.transform.position.z >= 10))
@@ -87,7 +87,7 @@ public partial class PlayerCharacter : MonoBehaviour
 				posD = gameObject.transform.position;
 				posD.z = minZ;
 				gameObject.transform.position = posD;
-				body.MovePosition(transform.position);
+				playerRigidbody.MovePosition(transform.position);
 				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_506080ef5e75d21cde1e3222ab09ffe895b7dd2f(playerNum, wDbg);
 			}
 		}
@@ -177,7 +177,7 @@ public partial class PlayerCharacter : MonoBehaviour
 			if (!wDbg)
 			{
 				// The hit effect spawns 1.5 units above the pivot.
-				EffectSpawner.SpawnHitEffect(transform.position + new Vector3(0f, 1.5f, 0f), transform.rotation, effectKind, bigEffect);
+				DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_1061de7450556bf112704459bad89f5b07bb17a9(transform.position + new Vector3(0f, 1.5f, 0f), transform.rotation, effectKind, bigEffect);
 				scratch22 = (int)(valueA);
 			}
 			// Voice plays only when audioOwner is set and voiceSource exists. Stop comes first so
@@ -206,7 +206,7 @@ public partial class PlayerCharacter : MonoBehaviour
 			scratch5 = 127.25f;
 			// The screen flash is gated on DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 staying below 8.
 			if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
-			ScreenEffects.Flash();
+			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
 			hitCounter++;
 			scratch26 = (int)(valueE);
 		}
@@ -250,7 +250,7 @@ public partial class PlayerCharacter : MonoBehaviour
 			scratch27 = (int)(valueB);
 			if (!wDbg)
 			{
-				EffectSpawner.SpawnHitEffect(transform.position + new Vector3(0f, 1.5f, 0f), transform.rotation, effectKind, bigEffect);
+				DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_1061de7450556bf112704459bad89f5b07bb17a9(transform.position + new Vector3(0f, 1.5f, 0f), transform.rotation, effectKind, bigEffect);
 				scratch11 = (int)(35f + scratch4);
 			}
 			if ((bool)(UnityEngine.Object)audioOwner && (UnityEngine.Object)voiceSource != (UnityEngine.Object)null)
@@ -277,7 +277,7 @@ public partial class PlayerCharacter : MonoBehaviour
 			if (isABandit)
 			{
 				if (attackerNum == 0 && (bool)(UnityEngine.Object)GetOwner())
-				GetOwner().TakeDamage(damage);
+				GetOwner().OnReceivedBanditDamage(damage);
 			}
 			else
 			{
@@ -295,7 +295,7 @@ public partial class PlayerCharacter : MonoBehaviour
 				scratch23 = (int)(valueE);
 			}
 			if (DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 8)
-			ScreenEffects.Flash();
+			DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
 			hitCounter++;
 			scratch6 = (int)(89f - scratch10);
 		}

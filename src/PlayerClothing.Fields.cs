@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class PlayerClothing
+public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697
 {
     private string lastArmour;
     private string lastArmourColor;
@@ -18,7 +18,6 @@ public partial class PlayerClothing
     private string lastPantsColor;
     private string lastShirt;
     private string lastShirtColor;
-    private bool needsRebuild;
     private float scratch01;
     private float scratch04;
     private int scratch05;

@@ -1,7 +1,7 @@
 using System;
 
 [System.Serializable]
-public partial class PlayerClothing : UnityEngine.MonoBehaviour {
+public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngine.MonoBehaviour {
     // Methods
     public void UpdateClothingPart(string part)
     {
@@ -17,27 +17,27 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
         UnityEngine.Material material = null;
         string item = null;
         if (part == ClothingStrings.PartPants()) {
-            item = ValueUtil.AsString(StringHelper.Concat(playerData, ClothingStrings.PantsKey()));
+            item = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, ClothingStrings.PantsKey()));
             scratch01 = scratch02 - scratch03;
         }
         else if (part == ClothingStrings.PartShirt()) {
-            item = ValueUtil.AsString(StringHelper.Concat(playerData, ClothingStrings.ShirtKey()));
+            item = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, ClothingStrings.ShirtKey()));
             scratch04 = 4 + scratch05;
         }
         else if (part == ClothingStrings.PartHat()) {
-            item = ValueUtil.AsString(StringHelper.Concat(playerData, ClothingStrings.HatKey()));
+            item = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, ClothingStrings.HatKey()));
             scratch06 = scratch04 + scratch07;
         }
         else if (part == ClothingStrings.PartMask()) {
-            item = ValueUtil.AsString(StringHelper.Concat(playerData, ClothingStrings.MaskKey()));
+            item = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, ClothingStrings.MaskKey()));
             scratch08 = (int)(scratch08 + scratch09);
         }
         else if (part == ClothingStrings.PartArmour()) {
-            item = ValueUtil.AsString(StringHelper.Concat(playerData, ClothingStrings.ArmourKey()));
+            item = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, ClothingStrings.ArmourKey()));
             scratch08 = (int)localScratch1;
         }
         else if (part == ClothingStrings.PartCoat()) {
-            item = ValueUtil.AsString(StringHelper.Concat(playerData, ClothingStrings.CoatKey()));
+            item = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, ClothingStrings.CoatKey()));
             scratch10 = 10 + scratch01;
         }
         else {
@@ -47,32 +47,32 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
         // A comma means the stored value lists several items. It is narrowed to one before the
         // name and colour are parsed.
         if (item.IndexOf(",", 0) > -1) {
-            item = ResolveMultiItem(item);
+            item = PickRandomOption(item);
         }
-        string itemName = ItemStringUtil.GetItemName(item);
+        string itemName = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_04b6d130c42b5a0347fe2bb54c54b61f181dc687(item);
         // When no name can be read, the text before the first underscore is used instead. For
         // example, "boots_red" gives "boots".
         if (itemName == ClothingStrings.NoneValue()) {
             itemName = item.Split(new char[] { '_' })[0];
         }
-        itemName = ItemStringUtil.Sanitize(itemName);
+        itemName = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_d1aa6e03468b194403ab9d7a16c49bb0c17159e5(itemName);
         scratch12 = 84.25f;
         itemName = itemName.ToLower();
         scratch13 = 24;
-        string itemColor = ItemStringUtil.GetItemColor(item);
-        itemColor = ItemStringUtil.Sanitize(itemColor);
+        string itemColor = GetItemColor(item);
+        itemColor = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_d1aa6e03468b194403ab9d7a16c49bb0c17159e5(itemColor);
         if (part == ClothingStrings.PartHat()) {
             // Cache hit. The slot's saved renderers and materials are copied into the shared lists
-            // and its mesh is switched back on. Nothing is reloaded and needsRebuild is left
+            // and its mesh is switched back on. Nothing is reloaded and DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 is left
             // untouched.
             if (lastHat == item && lastHatColor == itemColor) {
                 for (int i = 0; i < visibleRenderersHats.Count; i++) {
                     visibleRenderers.Add(visibleRenderersHats[i]);
                 }
                 for (int i = 0; i < materialsToCombineHats.Count; i++) {
-                    materialsToCombine.Add(materialsToCombineHats[i]);
+                    DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineHats[i]);
                 }
-                UnityEngine.GameObject hatObject = ChildLookup.Find(StringHelper.Concat(gender, "_", itemName));
+                UnityEngine.GameObject hatObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(StringHelper.Concat(gender, "_", itemName));
                 if (hatObject != null) {
                     hatObject.SetActive(true);
                 }
@@ -82,7 +82,7 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
                 // Cache miss. The slot's saved lists are emptied and the new item and colour are
                 // recorded before loading. A repeat call with the same values will then hit the
                 // cache, even if the steps below return early and leave the lists empty.
-                needsRebuild = true;
+                DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = true;
                 visibleRenderersHats.Clear();
                 scratch14 = 60;
                 materialsToCombineHats.Clear();
@@ -99,16 +99,16 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
                     visibleRenderers.Add(visibleRenderersMasks[i]);
                 }
                 for (int i = 0; i < materialsToCombineMasks.Count; i++) {
-                    materialsToCombine.Add(materialsToCombineMasks[i]);
+                    DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineMasks[i]);
                 }
-                UnityEngine.GameObject maskObject = ChildLookup.Find(StringHelper.Concat(gender, "_", itemName));
+                UnityEngine.GameObject maskObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(StringHelper.Concat(gender, "_", itemName));
                 if (maskObject != null) {
                     maskObject.SetActive(true);
                 }
                 return;
             }
             else {
-                needsRebuild = true;
+                DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = true;
                 scratch18 = (int)(scratch08 - scratch19);
                 visibleRenderersMasks.Clear();
                 scratch14 = scratch01 - scratch05;
@@ -126,16 +126,16 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
                     visibleRenderers.Add(visibleRenderersCoats[i]);
                 }
                 for (int i = 0; i < materialsToCombineCoats.Count; i++) {
-                    materialsToCombine.Add(materialsToCombineCoats[i]);
+                    DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineCoats[i]);
                 }
-                UnityEngine.GameObject coatObject = ChildLookup.Find(StringHelper.Concat(gender, "_", itemName));
+                UnityEngine.GameObject coatObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(StringHelper.Concat(gender, "_", itemName));
                 if (coatObject != null) {
                     coatObject.SetActive(true);
                 }
                 return;
             }
             else {
-                needsRebuild = true;
+                DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = true;
                 visibleRenderersCoats.Clear();
                 scratch22 = 73;
                 materialsToCombineCoats.Clear();
@@ -152,16 +152,16 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
                     visibleRenderers.Add(visibleRenderersShirts[i]);
                 }
                 for (int i = 0; i < materialsToCombineShirts.Count; i++) {
-                    materialsToCombine.Add(materialsToCombineShirts[i]);
+                    DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineShirts[i]);
                 }
-                UnityEngine.GameObject shirtObject = ChildLookup.Find(StringHelper.Concat(gender, "_", itemName));
+                UnityEngine.GameObject shirtObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(StringHelper.Concat(gender, "_", itemName));
                 if (shirtObject != null) {
                     shirtObject.SetActive(true);
                 }
                 return;
             }
             else {
-                needsRebuild = true;
+                DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = true;
                 visibleRenderersShirts.Clear();
                 scratch26 = 108.75f;
                 materialsToCombineShirts.Clear();
@@ -178,16 +178,16 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
                     visibleRenderers.Add(visibleRenderersPants[i]);
                 }
                 for (int i = 0; i < materialsToCombinePants.Count; i++) {
-                    materialsToCombine.Add(materialsToCombinePants[i]);
+                    DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombinePants[i]);
                 }
-                UnityEngine.GameObject pantsObject = ChildLookup.Find(StringHelper.Concat(gender, "_", itemName));
+                UnityEngine.GameObject pantsObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(StringHelper.Concat(gender, "_", itemName));
                 if (pantsObject != null) {
                     pantsObject.SetActive(true);
                 }
                 return;
             }
             else {
-                needsRebuild = true;
+                DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = true;
                 visibleRenderersPants.Clear();
                 scratch26 = scratch16 + scratch11;
                 materialsToCombinePants.Clear();
@@ -201,23 +201,23 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
         else if (part == ClothingStrings.PartArmour()) {
             // Armour also counts as unchanged only if the armour flag matches the last one seen.
             // Changing the flag alone forces a reload.
-            if (lastArmour == item && lastArmourColor == itemColor && ValueUtil.AsString(StringHelper.Concat(playerData, ClothingStrings.ArmourFlagKey())) == lastArmourFlag) {
+            if (lastArmour == item && lastArmourColor == itemColor && DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, ClothingStrings.ArmourFlagKey())) == lastArmourFlag) {
                 for (int i = 0; i < visibleRenderersArmours.Count; i++) {
                     visibleRenderers.Add(visibleRenderersArmours[i]);
                 }
                 for (int i = 0; i < materialsToCombineArmours.Count; i++) {
-                    materialsToCombine.Add(materialsToCombineArmours[i]);
+                    DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineArmours[i]);
                 }
                 // The armour mesh is looked up by the raw item string, unlike the other slots,
                 // which use the cleaned lowercase name.
-                UnityEngine.GameObject armourObject = ChildLookup.Find(StringHelper.Concat(gender, "_", item));
+                UnityEngine.GameObject armourObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(StringHelper.Concat(gender, "_", item));
                 if (armourObject != null) {
                     armourObject.SetActive(true);
                 }
                 return;
             }
             else {
-                needsRebuild = true;
+                DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 = true;
                 visibleRenderersArmours.Clear();
                 scratch16 = -21f;
                 materialsToCombineArmours.Clear();
@@ -228,7 +228,7 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
                 scratch16 = scratch18 - scratch07;
                 // The flag is recorded before the check below. With flag "1" the armour is never
                 // shown, and the cached lists stay empty, so later hits add nothing.
-                lastArmourFlag = ValueUtil.AsString(StringHelper.Concat(playerData, ClothingStrings.ArmourFlagKey()));
+                lastArmourFlag = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, ClothingStrings.ArmourFlagKey()));
                 scratch04 = 43.25f - scratch29;
             }
         }
@@ -240,7 +240,7 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
         // Items that do not accept custom colours have their colour swapped for the manifest's
         // fallback colour.
         if (!globalManifest.AllowsCustomColor(itemName)) {
-            itemColor = globalManifest.GetFallbackColor(itemColor);
+            itemColor = globalManifest.DFEA26_a6d24aaa89ec6b4aa6417360dca5dd1dc44b6b1f(itemColor);
             scratch12 = scratch05 - scratch01;
         }
         bool hasTint = false;
@@ -248,31 +248,31 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
         // A "^" marks a tint colour. ParseColor's result is read as red, green and blue in 0–255
         // at indexes 0–2, then strength at index 3.
         if (!string.IsNullOrEmpty(itemColor) && itemColor.Contains("^")) {
-            tintValues = ItemStringUtil.ParseColor(itemColor);
+            tintValues = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_79c369baf1cdf09d2885e45401adc1d899fc9eb1(itemColor);
             hasTint = true;
             scratch15 = (int)localScratch4;
         }
-        material = LoadPartMaterial(part, itemName, itemColor);
+        material = DFEA26_bff63c34d9b403e91ef589bfe0c3889013b42bda(part, itemName, itemColor);
         scratch21 = (int)localScratch5;
         // A head-covering hat is skipped while the mask is also a head covering, so only the mask
         // shows. The hat cache is already set, so this hat stays hidden on cache hits until the
         // hat or its colour changes.
-        if (part == ClothingStrings.PartHat() && globalManifest.IsHeadCovering(itemName)) {
-            string maskName = ValueUtil.AsString(StringHelper.Concat(playerData, ClothingStrings.MaskKey())).ToLower();
-            if (globalManifest.IsHeadCovering(maskName)) {
+        if (part == ClothingStrings.PartHat() && globalManifest.DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de(itemName)) {
+            string maskName = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, ClothingStrings.MaskKey())).ToLower();
+            if (globalManifest.DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de(maskName)) {
                 return;
             }
         }
         // Combined items add no mesh of their own. Their material and tint go into the shared
         // combine list and into the slot's list, so a cache hit can replay them.
-        if (globalManifest.UsesCombinedMaterial(itemName)) {
+        if (globalManifest.DFEA26_9f3de95dc2b75d74fef195b52f203d583a33ddbf(itemName)) {
             // A missing material is only logged. The slot then stays empty in the cache until its
             // item or colour changes.
             if (!material) {
                 UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition(itemName, ClothingStrings.MaterialMissingMessage()));
             }
             else {
-                materialsToCombine.Add(new System.Collections.Generic.KeyValuePair<UnityEngine.Material, float[]>(material, tintValues));
+                DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(new System.Collections.Generic.KeyValuePair<UnityEngine.Material, float[]>(material, tintValues));
                 scratch10 = scratch04 + scratch10;
                 if (part == ClothingStrings.PartHat()) {
                     materialsToCombineHats.Add(new System.Collections.Generic.KeyValuePair<UnityEngine.Material, float[]>(material, tintValues));
@@ -296,7 +296,7 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
             }
         }
         else {
-            UnityEngine.GameObject partObject = ChildLookup.Find(StringHelper.Concat(gender, "_", itemName));
+            UnityEngine.GameObject partObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(StringHelper.Concat(gender, "_", itemName));
             if (!partObject) {
                 return;
             }
@@ -314,9 +314,9 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
                 scratch14 = scratch15 + scratch01;
                 // The shader is resolved after the material is assigned, so it applies to the
                 // renderer's own copy and not the loaded asset.
-                partRenderer.material.shader = GlobalPlayerManifest.ResolveShader(partRenderer.material);
+                partRenderer.material.shader = GlobalPlayerManifest.getAssignedShader(partRenderer.material);
                 scratch28 = scratch04 - scratch21;
-                if (hasTint && GlobalPlayerManifest.SupportsTint(partRenderer.material.shader)) {
+                if (hasTint && GlobalPlayerManifest.DFEA26_5992b68a517a5f7f9054b0816b50284340888339(partRenderer.material.shader)) {
                     // The final strength is the chosen strength minus the material's base value,
                     // clamped to 0–1. For example, with base 0.3 and tint strength 0.8 the result
                     // is 0.5; with base 0.3 and tint strength 0.2 the result is -0.1, which is
@@ -338,7 +338,7 @@ public partial class PlayerClothing : UnityEngine.MonoBehaviour {
                         strength += tintValues[3];
                     }
                     else {
-                        strength += GlobalPlayerManifest.DefaultTintStrength;
+                        strength += GlobalPlayerManifest.DFEA26_ee28ac2f747a57ea077f7599675636781fd2c166;
                     }
                     // The negated comparisons also catch NaN and set it to the bound.
                     if (!(strength >= 0)) {

@@ -13,5 +13,5 @@ public partial class PlayerController
     private float runEnergy;
     private bool runOn;
     public Vector3 stuckCheckLast;
-    private int stuckTime;
+    private float stuckTime;
 }

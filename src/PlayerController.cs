@@ -44,9 +44,9 @@ public partial class PlayerController : MonoBehaviour
 			newVelocity.y = playerRigidBody.velocity.y;
 			if (playerRigidBody.isKinematic == false)
 				playerRigidBody.velocity = newVelocity;
-			animationComponent.playAnimation(StringTable.run());
-			animationComponent.aimDirection (inputMoveDirection);
-			GameManager.updatePlayer (playerNum);
+			animationComponent.SetMoveAnim(StringTable.run());
+			animationComponent.SetMoveDir(inputMoveDirection);
+			PlayerManager.UpdatePlayerSnapshot(playerNum);
 		} else {
 			// Each horizontal axis is clamped to the range -1 to 1 before scaling.
 			if (direction.x > 1) direction.x = 1;
@@ -63,15 +63,15 @@ public partial class PlayerController : MonoBehaviour
 				direction = inputMoveDirection;
 				finalSpeed = getMovementSpeedDivider() * playerWalkSpeed + playerBaseSpeed;
 				direction *= finalSpeed;
-				animationComponent.playAnimation(StringTable.run());
+				animationComponent.SetMoveAnim(StringTable.run());
 			} else if (runOn == false) {
 				finalSpeed = getWalkSpeedDivider();
 				direction *= finalSpeed;
-				animationComponent.playAnimation(StringTable.walk());
+				animationComponent.SetMoveAnim(StringTable.walk());
 			} else {
 				finalSpeed = getMovementSpeedDivider();
 				direction *= finalSpeed;
-				animationComponent.playAnimation(StringTable.run());
+				animationComponent.SetMoveAnim(StringTable.run());
 				if (direction != Vector3.zero && playerNum == 0) {
 					// Energy drains at 3 per second. At a fixedDeltaTime of 0.02 that is 0.06 per
 					// step.
@@ -80,7 +80,7 @@ public partial class PlayerController : MonoBehaviour
 					{
 						if(runEnergyFail.isPlaying==false)
 						{
-							runEnergyFail.volume = AudioController.getDistanceVolume(transform.position);
+							runEnergyFail.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
 							runEnergyFail.Play ();
 						}
 						// Energy is floored here, so it never stays below 0.0012. The sound only
@@ -89,7 +89,7 @@ public partial class PlayerController : MonoBehaviour
 					}
 				}
 			}
-			GameManager.updatePlayerMovement (playerNum);
+			PlayerManager.RefreshPlayerSnapshot(playerNum);
 
 			// actual movement calculations
 			if (stuckCheckLast!= Vector3.zero&&(transform.position.x>stuckCheckLast.x+finalSpeed*Time.fixedDeltaTime*.25f||transform.position.x<stuckCheckLast.x-finalSpeed*Time.fixedDeltaTime*.25f||transform.position.z>stuckCheckLast.z+finalSpeed*Time.fixedDeltaTime*.25f||transform.position.z<stuckCheckLast.z-finalSpeed*Time.fixedDeltaTime*.25f))
@@ -121,7 +121,7 @@ public partial class PlayerController : MonoBehaviour
 					Vector3 checkVelocity = playerRigidBody.velocity.normalized * (playerRigidBody.velocity.magnitude - obstacleCheckRange) * checkRadius;
 					playerRigidBody.AddForce(-checkVelocity);
 				}
-				if (LevelManager.isLoadingLevel == false) {
+				if (Application.isLoadingLevel == false) {
 					// The probe is raised 0.7 above the target and uses a radius of 0.25.
 					if (!checkForWall (newPosXZ + new Vector3(0, 0.7f, 0), 0.25f)) {
 						playerRigidBody.MovePosition (newPosXZ);
@@ -160,8 +160,8 @@ public partial class PlayerController : MonoBehaviour
 
 
 			if (playerNum == 0) GameManager.updateCover ();
-			animationComponent.aimDirection(direction);
-			GameManager.updatePlayer (playerNum);
+			animationComponent.SetMoveDir(direction);
+			PlayerManager.UpdatePlayerSnapshot(playerNum);
 		}
 	}
 }

@@ -2,13 +2,13 @@
 // PlayerStates, PlayerValues, GameFlags, GameProgress and Unlocks (no other class uses these members; they are
 // nested here so they stand for this class alone, apart from the PlayerStates that EnemyController.4.cs names).
 // Types are taken from their uses; the code gives no starting values, so each starts at its default.
-// Their other methods (dash, shouts, the countdown finishers, UpdateState, Unlocks.Compute) are in no
-// file and cannot be read from the callers, so they are not written here.
+// Their methods (dash, shouts, the countdown finishers, UpdateState, Unlocks.Compute) are in
+// PlayerInput.P7a.cs.
 using UnityEngine;
 
 public partial class PlayerInput : MonoBehaviour
 {
-	private static class PlayerStates
+	private static partial class PlayerStates
 	{
 		// 1 = locked / busy, as the countdowns set and test them.
 		public static int movementLocked;
@@ -34,7 +34,7 @@ public partial class PlayerInput : MonoBehaviour
 		}
 	}
 
-	private static class PlayerValues
+	private static partial class PlayerValues
 	{
 		public static int equipedWeapon;
 		public static bool specialActive;
@@ -59,7 +59,7 @@ public partial class PlayerInput : MonoBehaviour
 		public static int chapter;
 	}
 
-	private static class Unlocks
+	private static partial class Unlocks
 	{
 		// Only slot 0 is used (read each frame by IsInputBlocked, set when the countdown ends).
 		public static bool[] flags = new bool[1];

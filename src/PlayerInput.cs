@@ -86,7 +86,7 @@ public partial class PlayerInput : MonoBehaviour
 				if (tz > 188) tz = 188;
 				if (tx < 14) tx = 14;
 				if (tz < 14) tz = 14;
-				SpawnLocation.Store();
+				SpawnLocation.Store(tx, tz);
 				SpawnLocation.Save();
 			}
 		}
@@ -375,9 +375,9 @@ public partial class PlayerInput : MonoBehaviour
 			Dodge();
 		}
 		if (sprintButton) {
-			movementComponent.SetSprinting(1);
+			movementComponent.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(1);
 		} else {
-			movementComponent.SetSprinting(0);
+			movementComponent.DFEA26_dd9ed6bef554b48cc233ac845befe020dc6163a6(0);
 		}
 	}
 

@@ -64,7 +64,7 @@ public partial class PlayerManager : MonoBehaviour
         if (isABandit && banditSync())
         {
             gameObject.layer = LayerMask.NameToLayer(DataKeys.enemyLayer());
-            banditSync().sendStats(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.maxHealthKey())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.maxManaKey())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.maxStaminaKey())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.banditWeaponKey1())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.banditWeaponKey2())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.banditWeaponKey3())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.banditArmorKey())));
+            banditSync().InitializeBandit(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.maxHealthKey())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.maxManaKey())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.maxStaminaKey())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.banditWeaponKey1())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.banditWeaponKey2())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.banditWeaponKey3())), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.banditArmorKey())));
         }
         string mod = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.modifierKey()));
         if (mod.IndexOf(DataKeys.bonusTag(), 0) > -1)
@@ -112,7 +112,7 @@ public partial class PlayerManager : MonoBehaviour
         float p = UnityBuiltins.parseFloat(maxHealth) + 2f * UnityBuiltins.parseFloat(bonusAttack) + UnityBuiltins.parseFloat(level);
         // maxHealth is an int but p is a float, so this is float division.
         r_Sep = maxHealth / p;
-        projectiles().setStats((30.124f + 0.2412f * attack) * 1.5f, 0f);
+        projectiles().SetJumpSpeed((30.124f + 0.2412f * attack) * 1.5f, 0f);
         float weaponFactor = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1f);
         if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(characterData, DataKeys.weaponPowerKey())).ToString() != DataKeys.noneValue())
         {
@@ -122,12 +122,12 @@ public partial class PlayerManager : MonoBehaviour
         // and 3.6 for add. With power 0 and factor 1, tr ≈ 3.42 and add ≈ 5.35.
         float tr = 2.3f * (1.1f + 0.004f * power) * 1.35f * DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponFactor);
         float add = 3.6f * (1.1f + 0.004f * power) * 1.35f * DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponFactor);
-        projectiles().setShots(tr, 0f);
-        projectiles().setBonus(add, 0f);
+        projectiles().DFEA26_65d6dcd83805a3e162422141ada705182ff6deaf(tr, 0f);
+        projectiles().DFEA26_feb30ceba4644b16a99548da5c1e4cfe57b4a05f(add, 0f);
         if (realController())
         {
-            realController().setShotRange(tr);
-            realController().setBonusRange(add);
+            realController().SetWalkSpeed(tr);
+            realController().SetRunSpeed(add);
         }
         if (playerNum == 0) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(DataKeys.weaponPowerStat(), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponFactor));
         float aim = 24.8f - 0.2f * agility;
@@ -169,16 +169,16 @@ public partial class PlayerManager : MonoBehaviour
             HudManager.refreshStats();
             HudManager.refreshWeapons();
             HudManager.refreshBoosts();
-            if (GameUI.instance != null)
+            if (Assembly_UnityScript.HUDManager.instance != null)
             {
-                GameUI.instance.playerStatusBarsUI.updateHealth();
-                GameUI.instance.playerStatusBarsUI.updateMana();
-                GameUI.instance.playerStatusBarsUI.updateStamina();
-                GameUI.instance.playerStatusBarsUI.updateInjury();
-                GameUI.instance.playerBoostsUI.refresh();
-                GameUI.instance.playerCharacterInfoUI.updateStats();
-                GameUI.instance.playerCharacterInfoUI.updateWeapons();
-                GameUI.instance.playerCharacterInfoUI.updateEquipment();
+                Assembly_UnityScript.HUDManager.instance.playerStatusBarsUI.updateHealth();
+                Assembly_UnityScript.HUDManager.instance.playerStatusBarsUI.updateMana();
+                Assembly_UnityScript.HUDManager.instance.playerStatusBarsUI.updateStamina();
+                Assembly_UnityScript.HUDManager.instance.playerStatusBarsUI.updateInjury();
+                Assembly_UnityScript.HUDManager.instance.playerBoostsUI.refresh();
+                Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.updateStats();
+                Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.updateWeapons();
+                Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.updateEquipment();
             }
         }
     }

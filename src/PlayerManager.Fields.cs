@@ -29,12 +29,12 @@ public partial class PlayerManager
     private static float noiseS;
     private static float noiseT;
     private static float noiseU;
-    public static float noiseV;
+    public static int noiseV;
     private static int noiseW;
     private static int noiseX;
-    public static bool[] playerDirty;
+    public static bool[] playerDirty = new bool[30];
     public int playerNum;
-    public static Vector3[] playerVelocity;
+    public static Vector3[] playerVelocity = new Vector3[30];
     private int weaponSeed;
     private char weaponSeparator;
 }

@@ -14,8 +14,8 @@ public partial class PlayerManager : MonoBehaviour
 	public static object GetEncodedValue(bool single)
 	{
 		return !single
-			? EncodeValue(UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(settingsSource.GetKey())) * 3)
-			: EncodeValue(UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(settingsSource.GetKey())));
+			? EncodeValue(UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8c37af2905c3ea533ada4564ce739e09e07a59b4f())) * 3)
+			: EncodeValue(UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8c37af2905c3ea533ada4564ce739e09e07a59b4f())));
 	}
 
 	private static void ShuffleNoiseA(object first, object second, object third, object fourth, object fifth)
@@ -39,7 +39,7 @@ public partial class PlayerManager : MonoBehaviour
 	[Boo.Lang.DuckTyped]
 	private static object EncodeValue(object value)
 	{
-		int factor = Quantizer.Factor;
+		int factor = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820;
 		noiseL = 104;
 		return Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", factor, value), 5);
 	}
@@ -92,16 +92,16 @@ public partial class PlayerManager : MonoBehaviour
 	/// </summary>
 	private static void SpawnSceneNpcs()
 	{
-		List<NpcSpawnPoint> spawnPoints = NpcSpawnPoint.GetAll();
-		foreach (NpcSpawnPoint spawnPoint in spawnPoints)
+		List<DFEA26_5ee6c276630476accaee9a9b5e09029f745fb063> spawnPoints = DFEA26_5ee6c276630476accaee9a9b5e09029f745fb063.GetAll();
+		foreach (DFEA26_5ee6c276630476accaee9a9b5e09029f745fb063 spawnPoint in spawnPoints)
 		{
 			for (int slot = 20; slot < 30; slot++)
 			{
 				// Unity's bool test on GameObject treats destroyed objects as empty, so their
 				// slots are reused.
-				if (playerObjects[slot])
+				if (ClientMP.playerObjects[slot])
 					continue;
-				SpawnNpc(slot, spawnPoint.gameObject.transform.position.x, spawnPoint.gameObject.transform.position.z, spawnPoint.gameObject.transform.rotation.eulerAngles.y, spawnPoint.NPCType, spawnPoint.NPCID, spawnPoint.NPCNewName, spawnPoint.NPCNewData, spawnPoint.NPCChatScript, spawnPoint.NPCEventID);
+				ClientMP.SpawnNPC(slot, spawnPoint.gameObject.transform.position.x, spawnPoint.gameObject.transform.position.z, spawnPoint.gameObject.transform.rotation.eulerAngles.y, spawnPoint.NPCType, spawnPoint.NPCID, spawnPoint.NPCNewName, spawnPoint.NPCNewData, spawnPoint.NPCChatScript, spawnPoint.NPCEventID);
 				noiseN = (int)(11 - noiseJ);
 				// The marker is removed only after a successful spawn, so it can't fill a second
 				// slot.
@@ -141,7 +141,7 @@ public partial class PlayerManager : MonoBehaviour
 		{
 			// activeSelf ignores parent state, so a character under an inactive parent is still
 			// signalled. Slots with no linked component are skipped.
-			if (playerObjects[i] && playerObjects[i].activeSelf && playerScripts[i] && playerScripts[i].GetLinkedComponent())
+			if (ClientMP.playerObjects[i] && ClientMP.playerObjects[i].activeSelf && playerScripts[i] && playerScripts[i].GetLinkedComponent())
 				playerScripts[i].GetLinkedComponent().PrimaryAction();
 		}
 	}
@@ -177,7 +177,7 @@ public partial class PlayerManager : MonoBehaviour
 	{
 		for (int i = 0; i < 30; i++)
 		{
-			if (playerObjects[i] && playerObjects[i].activeSelf && playerScripts[i] && playerScripts[i].GetLinkedComponent())
+			if (ClientMP.playerObjects[i] && ClientMP.playerObjects[i].activeSelf && playerScripts[i] && playerScripts[i].GetLinkedComponent())
 				playerScripts[i].GetLinkedComponent().SecondaryAction();
 		}
 	}
@@ -201,7 +201,7 @@ public partial class PlayerManager : MonoBehaviour
 		// unchanged.
 		if (Boo.Lang.Runtime.RuntimeServices.ToBool(wDbg))
 			return;
-		Rigidbody myRB = playerObjects[playerNum].GetComponent<Rigidbody>();
+		Rigidbody myRB = ClientMP.playerObjects[playerNum].GetComponent<Rigidbody>();
 		// Only X and Z are quantized and stored. Height is not recorded.
 		playerPosX[playerNum] = Quantizer.Quantize(myRB.position.x);
 		playerPosZ[playerNum] = Quantizer.Quantize(myRB.position.z);

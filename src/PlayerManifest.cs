@@ -5,7 +5,7 @@ public partial class PlayerManifest : MonoBehaviour {
     public Material GetMaterial(string attribute, string colour, string type)
     {
 		Material MyMaterial = null;
-        if (globalManifest.IsAccessoryType(type) || globalManifest.IsArmourType(colour))
+        if (globalManifest.IsAccessoryType(type) || globalManifest.IsListedFirst(colour))
         {
 			MyMaterial = globalManifest.GetMaterial(gender + "_" + attribute + "_" + colour + "_" + type);
 			// Unity's bool cast treats null or destroyed materials as missing, so retry without

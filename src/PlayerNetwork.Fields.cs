@@ -13,7 +13,7 @@ public partial class PlayerNetwork
     public Collider playerCollider;
     public PlayerInput playerInput;
     public GlobalPlayerManifest playerManifest;
-    public PlayerMovement playerMovement;
+    public DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 playerMovement;
     private int playerNum;
     public Rigidbody playerRigidbody;
     private int pvpStatus;

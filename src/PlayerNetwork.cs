@@ -73,7 +73,7 @@ public partial class PlayerNetwork : MonoBehaviour
             UpdateLights();
         }
         if (pSB != null) pSBCollider = pSB.GetComponent<Collider>();
-        playerMovement = ((Component)this).gameObject.GetComponent<PlayerMovement>();
+        playerMovement = ((Component)this).gameObject.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
         playerAnimation = ((Component)this).gameObject.GetComponent<PlayerAnimation>();
         playerHealth = ((Component)this).gameObject.GetComponent<PlayerHealth>();
         playerInventory = ((Component)this).gameObject.GetComponent<PlayerInventory>();
@@ -97,14 +97,14 @@ public partial class PlayerNetwork : MonoBehaviour
             yield return new WaitForSeconds(((0.2f)));
             // When the room count parses below 1, slot 0 is cleared to id 0 with its flag false.
             // Otherwise slot 0 is refilled from the lookup on every tick.
-            if (UnityBuiltins.parseInt(RoomVariables.GetValue(StringTable.PlayerCountKey())) < ((int)((0 + 1))))
+            if (UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.PlayerCountKey())) < ((int)((0 + 1))))
              {
              DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[((0 + 1 - 1))] = 0L;
              DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
              }
             else
              {
-             DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[((0 + 1 - 1))] = RuntimeServices.UnboxInt64(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(PlayerVariables.GetValue(StringTable.PlayerIdKey()))));
+             DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[((0 + 1 - 1))] = RuntimeServices.UnboxInt64(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.PlayerIdKey()))));
              DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[((0 + 1 - 1))] = true;
              }
         }
@@ -127,7 +127,7 @@ public partial class PlayerNetwork : MonoBehaviour
          {
          displayName = StringHelper.Concat(StringTable.GuestPrefix(),playerNum.ToString(),StringTable.GuestSuffix());
          }
-        GetNameTag().SetName(displayName,0);
+        GetCustomizer().ApplyFor(displayName,0);
     }
     public virtual void SetGender(object temp)
     {

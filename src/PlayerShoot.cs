@@ -46,8 +46,8 @@ public partial class PlayerShoot : MonoBehaviour {
             // use the real count.
             if (Obscure.Reveal(infiniteAmmo) == 1) b = 999;
             ammoHud.SetAmmo(Obscure.Reveal(clipAmmoCheck[currentWeapon]), b, 0);
-            if (HudManager.instance != null) {
-                HudManager.instance.playerWeaponUI.UpdateAmmo(Obscure.Reveal(clipAmmoCheck[currentWeapon]), b, 0);
+            if (Assembly_UnityScript.HUDManager.instance != null) {
+                Assembly_UnityScript.HUDManager.instance.playerWeaponUI.UpdateAmmo(Obscure.Reveal(clipAmmoCheck[currentWeapon]), b, 0);
             }
         }
     }
@@ -75,16 +75,16 @@ public partial class PlayerShoot : MonoBehaviour {
                     g--;
                     Obscure.SetValue(StringHelper.Concat(Keys.AmmoPrefix(), Obscure.Reveal(wAmmoType)), g);
                     ammoHud.SetAmmo(Obscure.Reveal(clipAmmoCheck[currentWeapon]), g, 0);
-                    if (HudManager.instance != null) {
-                        HudManager.instance.playerWeaponUI.UpdateAmmo(Obscure.Reveal(clipAmmoCheck[currentWeapon]), g, 0);
+                    if (Assembly_UnityScript.HUDManager.instance != null) {
+                        Assembly_UnityScript.HUDManager.instance.playerWeaponUI.UpdateAmmo(Obscure.Reveal(clipAmmoCheck[currentWeapon]), g, 0);
                     }
                 }
                 if (Obscure.Reveal(infiniteAmmo) == 1) {
                     g = 999;
                 }
                 ammoHud.SetAmmo(Obscure.Reveal(clipAmmoCheck[currentWeapon]), g, 0);
-                if (HudManager.instance != null) {
-                    HudManager.instance.playerWeaponUI.UpdateAmmo(Obscure.Reveal(clipAmmoCheck[currentWeapon]), g, 0);
+                if (Assembly_UnityScript.HUDManager.instance != null) {
+                    Assembly_UnityScript.HUDManager.instance.playerWeaponUI.UpdateAmmo(Obscure.Reveal(clipAmmoCheck[currentWeapon]), g, 0);
                 }
             }
             // The last round zeroes the shot timer and plays the empty click straight away.

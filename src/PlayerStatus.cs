@@ -24,7 +24,7 @@ public partial class PlayerStatus : MonoBehaviour {
 				if (pair.Length != 2)
 					continue;
 				// If a key appears twice, the later entry wins.
-				settingsTable[PrefsCodec.Decode(pair[0].Trim())] = PrefsCodec.Decode(pair[1].Trim());
+				settingsTable[WWW.UnEscapeURL(pair[0].Trim())] = WWW.UnEscapeURL(pair[1].Trim());
 			}
 		}
 	}
@@ -33,7 +33,7 @@ public partial class PlayerStatus : MonoBehaviour {
 	// Lights
 
 	public virtual void UpdateLights () {
-		if ((!LightingProfile.CheckPrimary() || LightingFlags.forceOn || LightingProfile.CheckSecondary()) && !hideLights) {
+		if ((!DeviceInfo.IsMobile() || DebugSettings.forceLights || DeviceInfo.IsHighEnd()) && !hideLights) {
 			if (sL && !sL.activeSelf) sL.SetActive(true);
 			if (mFL && !mFL.activeSelf) mFL.SetActive(true);
 			if (fFL && !fFL.activeSelf) fFL.SetActive(true);
@@ -43,10 +43,10 @@ public partial class PlayerStatus : MonoBehaviour {
 			if (fFL && fFL.activeSelf) fFL.SetActive(false);
 		}
 
-		// This check runs after the first block, so it overrides forceOn. While the mode is
-		// inactive or at stage 0 or 1, sL and mFL stay off, but fFL still follows the quality
+		// This check runs after the first block, so it overrides forceLights. While lighting is
+		// off or the quality level is 0 or 1, sL and mFL stay off, but fFL still follows the quality
 		// check.
-		if (!GameMode.active || GameMode.stage == 0 || GameMode.stage == 1) {
+		if (!GameSettings.lightingEnabled || GameSettings.qualityLevel == 0 || GameSettings.qualityLevel == 1) {
 			if (mFL && mFL.activeSelf) mFL.SetActive(false);
 			if (sL && sL.activeSelf) sL.SetActive(false);
 		}
@@ -105,7 +105,7 @@ public partial class PlayerStatus : MonoBehaviour {
 			// stopped.
 			yield return new WaitForSeconds(0.2f);
 			// Values below 1 mean no one is logged in, and slot 0 is cleared.
-			if (int.Parse(PrefsCodec.GetString(GameStrings.LoggedInKey())) < 1) {
+			if (int.Parse(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(GameStrings.LoggedInKey())) < 1) {
 				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = 0L;
 				DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
 			} else {

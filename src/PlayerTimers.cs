@@ -39,14 +39,14 @@ public partial class PlayerTimers : MonoBehaviour
 				// saved back as 0, so a starving player loses 1 health every 120 seconds.
 				if (hunger < 0)
 				{
-					Player.Damage(1, true, 0, 0, string.Empty);
+					DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(1, true, 0, 0, string.Empty);
 					hunger = 0;
 				}
 				PlayerData.Set(DataKeys.HungerKey(), hunger);
 				PlayerSync.SaveHunger();
-				if (GameUI.instance != null)
+				if (Assembly_UnityScript.HUDManager.instance != null)
 				{
-					GameUI.instance.playerStatusBarsUI.Refresh();
+					Assembly_UnityScript.HUDManager.instance.playerStatusBarsUI.Refresh();
 				}
 			}
 		}
@@ -89,10 +89,10 @@ public partial class PlayerTimers : MonoBehaviour
 			yield return new WaitForSeconds(5);
 			if (UnityBuiltins.parseInt(PlayerData.Get(DataKeys.ProtectionKey())) < 1 && Player.loggedIn == 1 && Player.spawned == 1 && Player.dead == 0)
 			{
-				if (GameUI.instance != null)
+				if (Assembly_UnityScript.HUDManager.instance != null)
 				{
-					GameUI.instance.playerBoostsUI.Refresh();
-					GameUI.instance.playerCharacterInfoUI.RefreshStats();
+					Assembly_UnityScript.HUDManager.instance.playerBoostsUI.Refresh();
+					Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.RefreshStats();
 				}
 				PlayerSync.SaveBoosts();
 			}
@@ -107,10 +107,10 @@ public partial class PlayerTimers : MonoBehaviour
 			if (Player.loggedIn == 1 && Player.spawned == 1)
 			{
 				PlayerSync.SaveState();
-				if (GameUI.instance != null)
+				if (Assembly_UnityScript.HUDManager.instance != null)
 				{
-					GameUI.instance.playerCharacterInfoUI.RefreshHealth();
-					GameUI.instance.playerCharacterInfoUI.RefreshMana();
+					Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.RefreshHealth();
+					Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.RefreshMana();
 				}
 			}
 		}

@@ -16,10 +16,10 @@ public partial class PowerPoint : MonoBehaviour
 		Progress.stat6 = 0;
 		Progress.stat7 = 0;
 		// Only in multiplayer is the travel point's own position saved first.
-		if ( !GameMode.singlePlayerOn )
+		if ( !GameController.singlePlayerOn )
 		{
-			Progress.posXKey = Codec.Encode ( This.position.x );
-			Progress.posZKey = Codec.Encode ( This.position.z );
+			Progress.posXKey = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d ( This.position.x );
+			Progress.posZKey = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d ( This.position.z );
 			Progress.posX = Boo.Lang.Runtime.RuntimeServices.UnboxSingle ( Progress.Round ( This.position.x ) );
 			Progress.posZ = Boo.Lang.Runtime.RuntimeServices.UnboxSingle ( Progress.Round ( This.position.z ) );
 			Progress.Save ( false );
@@ -35,8 +35,8 @@ public partial class PowerPoint : MonoBehaviour
 			body.isKinematic = true;
 			// When a player exists, this overwrites the travel point's position recorded above, so
 			// the saved position is the player's.
-			Progress.posXKey = Codec.Encode ( player.transform.position.x );
-			Progress.posZKey = Codec.Encode ( player.transform.position.z );
+			Progress.posXKey = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d ( player.transform.position.x );
+			Progress.posZKey = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d ( player.transform.position.z );
 			Progress.posX = Boo.Lang.Runtime.RuntimeServices.UnboxSingle ( Progress.Round ( player.transform.position.x ) );
 			Progress.posZ = Boo.Lang.Runtime.RuntimeServices.UnboxSingle ( Progress.Round ( player.transform.position.z ) );
 		}

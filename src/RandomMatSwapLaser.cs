@@ -18,14 +18,14 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
                     case 1:
                         return false;
                     case 2:
-                        if (UnityBuiltins.parseInt(SavedPrefs.GetValue(PrefKeys.UnlockKey())) < 1 &&
+                        if (UnityBuiltins.parseInt(ProfileStorage.GetString(PrefKeys.UnlockKey())) < 1 &&
                             PlayerAttributes.isGameLoaded == 1 &&
                             PlayerAttributes.isPlaying == 1 &&
                             PlayerAttributes.isPaused == 0)
                         {
                             // The counter drops by one per two-minute tick, so a saved value of 3
                             // runs out after about eight minutes of unpaused play.
-                            aeq = UnityBuiltins.parseInt(SavedPrefs.GetValue(PrefKeys.CounterKey())) - 1;
+                            aeq = UnityBuiltins.parseInt(ProfileStorage.GetString(PrefKeys.CounterKey())) - 1;
 
                             // Once the counter would go below zero, the player state changes and
                             // the value is clamped, so it is saved as 0 and never stored negative.
@@ -36,13 +36,13 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
                             }
 
                             // Saved before SaveGameData so the lowered value is part of that save.
-                            SavedPrefs.SetValue(PrefKeys.CounterKey(), (object) aeq);
+                            ProfileStorage.SetValue(PrefKeys.CounterKey(), (object) aeq);
 
                             playerstats.SaveGameData();
 
-                            if (PlayerCAI.instance != null)
+                            if (Assembly_UnityScript.HUDManager.instance != null)
                             {
-                                PlayerCAI.instance.playerStatusBarsUI.CheckHealthNormalUI();
+                                Assembly_UnityScript.HUDManager.instance.playerStatusBarsUI.CheckHealthNormalUI();
                             }
                         }
                         break;
@@ -72,16 +72,16 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
                     case 2:
                         // Same gate as the counter timer: these checks run only in the locked mode
                         // during unpaused play.
-                        if (UnityBuiltins.parseInt(SavedPrefs.GetValue(PrefKeys.UnlockKey())) < 1 &&
+                        if (UnityBuiltins.parseInt(ProfileStorage.GetString(PrefKeys.UnlockKey())) < 1 &&
                             PlayerAttributes.isGameLoaded == 1 &&
                             PlayerAttributes.isPlaying == 1 &&
                             PlayerAttributes.isPaused == 0)
                         {
-                            if (PlayerCAI.instance != null)
+                            if (Assembly_UnityScript.HUDManager.instance != null)
                             {
-                                PlayerCAI.instance.playerBoostsUI.CheckBoostsLockUI();
+                                Assembly_UnityScript.HUDManager.instance.playerBoostsUI.CheckBoostsLockUI();
 
-                                PlayerCAI.instance.playerCharacterInfoUI.CheckCharacterEnergyManaUI();
+                                Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.CheckCharacterEnergyManaUI();
                             }
 
                             playerstats.PlayerInventoryLockCheck();
@@ -117,11 +117,11 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
                         {
                             playerstats.AutoSaveGameData();
 
-                            if (PlayerCAI.instance != null)
+                            if (Assembly_UnityScript.HUDManager.instance != null)
                             {
-                                PlayerCAI.instance.playerCharacterInfoUI.CheckCharacterInfoUI();
+                                Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.CheckCharacterInfoUI();
 
-                                PlayerCAI.instance.playerCharacterInfoUI.ShowMessageSaving();
+                                Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.ShowMessageSaving();
                             }
                         }
                         break;

@@ -229,9 +229,9 @@ public class RangedWeaponProjectile : MonoBehaviour
                 }
                 proximityCheckTimer = 0.05f;
 
-                for (int i = 0; i < GameRegistry.proximityTargets.Length; i++)
+                for (int i = 0; i < ClientMP.playerObjects.Length; i++)
                 {
-                    GameObject target = GameRegistry.proximityTargets[i];
+                    GameObject target = ClientMP.playerObjects[i];
 
                     if (target == null || !target.activeSelf)
                     {
@@ -457,7 +457,7 @@ public class RangedWeaponProjectile : MonoBehaviour
         {
             damage = 0;
             MobHitbox mobHitbox = null;
-            MobHealth mobHealth = null;
+            DFEA26_70e7810173927cca4b28112355754a621d182903 mobHealth = null;
             MobInfo mobInfo = null;
 
             // A dedicated hitbox child is redirected to its owner's collider. The hit is then
@@ -487,7 +487,7 @@ public class RangedWeaponProjectile : MonoBehaviour
                 HitStats.RecordMobHit(mobInfo.mobId);
             }
 
-            mobHealth.ApplyDamage(damage, knockbackForce * knockbackMultiplier, (float)ownerPlayerNum, projectileCrit, true, 0, 0f, true, false, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalType), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalDuration), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalAmount), uniqueAttributes, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
+            mobHealth.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, knockbackForce * knockbackMultiplier, (float)ownerPlayerNum, projectileCrit, true, 0, 0f, true, false, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalType), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalDuration), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponRef.wElementalAmount), uniqueAttributes, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
 
             ApplyElementalEffect(mobHealth);
 
@@ -500,8 +500,8 @@ public class RangedWeaponProjectile : MonoBehaviour
         }
         else if (other.CompareTag(GameStrings.PlayerShipTag()))
         {
-            ShipController targetShip = GameRegistry.shipsByInstanceId[other.gameObject.GetInstanceID()];
-            ShipController ownerShip = weaponRef.ownerShip;
+            DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 targetShip = ClientMP.playerDataById[other.gameObject.GetInstanceID()];
+            DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163 ownerShip = weaponRef.DFEA26_ceda09391fd172efe5a8e6c2dcda398f4b923664;
 
             if (!targetShip || !ownerShip)
             {
@@ -521,7 +521,7 @@ public class RangedWeaponProjectile : MonoBehaviour
                 return;
             }
 
-            if (!(ownerShip.isABandit || GameRegistry.CanAttack(targetShip, ownerShip.pvpStatus, ownerShip.playerNum)))
+            if (!(ownerShip.isABandit || ClientMP.CanAttack(targetShip, ownerShip.pvpStatus, ownerShip.playerNum)))
             {
                 return;
             }
@@ -539,13 +539,13 @@ public class RangedWeaponProjectile : MonoBehaviour
             // Damage taken by player 0 from others is added at most once per realtime instant. The
             // stored time is compared against the current time, so a second hit in the same frame
             // does not add to the total again.
-            if (targetShip.playerNum == 0 && ownerPlayerNum != 0 && !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(EncryptedValues.lastDamageTakenTime) >= Time.realtimeSinceStartup))
+            if (targetShip.playerNum == 0 && ownerPlayerNum != 0 && !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
             {
-                EncryptedValues.lastDamageTakenTime = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
-                EncryptedValues.damageTakenTotal = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(EncryptedValues.damageTakenTotal) + playerDamage);
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + playerDamage);
             }
 
-            targetShip.ApplyDamage(playerDamage, 0, true, projectMemberIDRef, ownerPlayerNum, false);
+            targetShip.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(playerDamage, 0, true, projectMemberIDRef, ownerPlayerNum, false);
 
             if (ownerPlayerNum == 0)
             {
@@ -557,7 +557,7 @@ public class RangedWeaponProjectile : MonoBehaviour
                         projectileCrit = 1;
                     }
 
-                    DamagePopupManager.ShowDamage(0, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), playerDamage, projectileMoveDirection, projectileCrit);
+                    DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(0, CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), playerDamage, projectileMoveDirection, projectileCrit);
                 }
                 HitStats.RecordPlayerHit(targetShip.playerNum);
 
@@ -566,7 +566,7 @@ public class RangedWeaponProjectile : MonoBehaviour
         }
     }
 
-    private void ApplyElementalEffect(MobHealth target)
+    private void ApplyElementalEffect(DFEA26_70e7810173927cca4b28112355754a621d182903 target)
     {
         // Cryo also slows movement by the elemental amount. The other elements only start the
         // effect timer.

@@ -19,7 +19,7 @@ public partial class RequestService
     private static int filler12;
     private static int filler13;
     private static float filler14;
-    private static int filler15;
+    private static float filler15;
     private static int filler16;
     private static int filler17;
     private static int filler18;

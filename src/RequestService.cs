@@ -43,13 +43,13 @@ public partial class RequestService {
 		// after, so the coroutine may not finish.
 		if (((Application.platform == RuntimePlatform.WindowsPlayer) || (Application.platform == RuntimePlatform.OSXPlayer)) || (Application.isEditor))
 		{
-			coroutineHost.StartCoroutine(coroutineHost.VisitUrl(a));
+			coroutineHost.StartCoroutine(coroutineHost.DFEA26_d9fc6fbb57b5697122754d788a6f8a02657685af(a));
 			filler07 = 92 - filler03;
 			Application.OpenURL(a);
 			filler19 = (filler20 + filler21);
 			Application.Quit();
 		} else {
-			coroutineHost.StartCoroutine(coroutineHost.VisitUrl(a));
+			coroutineHost.StartCoroutine(coroutineHost.DFEA26_d9fc6fbb57b5697122754d788a6f8a02657685af(a));
 			filler18 = (int)(filler22 + filler23);
 			Application.Quit();
 		}
@@ -268,9 +268,9 @@ public partial class RequestService {
 		// for it.
 		if ((id > 0))
 		{
-			coroutineHost.PostRequest(a, b, GetRequestHandler(id), c, e, g, h, id, false);
+			coroutineHost.DFEA26_e8da3441ca5fc9ef0f3910a477e06d6874d31990(a, b, ServerState.NextCounter(id), c, e, g, h, id, false);
 		} else {
-			coroutineHost.PostRequest(a, b, GetRequestHandler(id), c, e, g, h, id);
+			coroutineHost.DFEA26_e8da3441ca5fc9ef0f3910a477e06d6874d31990(a, b, ServerState.NextCounter(id), c, e, g, h, id);
 		}
 	}
 	

@@ -30,8 +30,8 @@ public partial class RuntimeMap
     private static int _upperHalfBufferZone;
     public static Camera bakeCamera;
     public static GameObject cameraObject;
-    public static bool mapMarkerPrefab;
-    public static bool mapPrefab;
+    public static GameObject mapMarkerPrefab;
+    public static GameObject mapPrefab;
     public static GameObject mapRenderer;
     public static GameObject object_queue;
     public static GameObject object_render;

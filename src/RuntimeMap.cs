@@ -205,12 +205,12 @@ public partial class RuntimeMap:MonoBehaviour{
 		_chosenSkyboxPrefab = 107f;
 		RenderTexture.active = currentRenderTexture;
 		_cameraMinY = 18 + _cameraMinX;
-		if(UIManager.instance!=null){
-			UIManager.instance.playerMinimapUI.minimapRenderTexture = (_myMapImage as Texture) as RenderTexture;
+		if(Assembly_UnityScript.HUDManager.instance!=null){
+			Assembly_UnityScript.HUDManager.instance.playerMinimapUI.minimapRenderTexture = (_myMapImage as Texture) as RenderTexture;
 
 			_negativeSpawnCoordinateDistance = (int) (75.75f - _negativeSpawnYOffset);
 
-			UIManager.instance.playerMinimapUI.BakeAnimationCyclesFromRenderTexture(_textureMap as RenderTexture);
+			Assembly_UnityScript.HUDManager.instance.playerMinimapUI.BakeAnimationCyclesFromRenderTexture(_textureMap as RenderTexture);
 			_sConversionMultiplier = -93;
 		}
 

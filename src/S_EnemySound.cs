@@ -87,9 +87,9 @@ public void A_PlaySpeakDeath()
 	AudioClip enemySoundType = null;
 	
     if (enemyComponents.DFEA26_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().gender == WB_ENEMY_GENDER.NATIVE)
-        enemySoundType = globalPlayerManifest.GetClip(ENEMY_SOUND_TYPE.NATIVE_DEATH);
+        enemySoundType = globalPlayerManifest.GetAudioClip(ENEMY_SOUND_TYPE.NATIVE_DEATH);
 	else
-        enemySoundType = globalPlayerManifest.GetClip(ENEMY_SOUND_TYPE.NORMAN_DEATH);
+        enemySoundType = globalPlayerManifest.GetAudioClip(ENEMY_SOUND_TYPE.NORMAN_DEATH);
 
 	voiceAudioSource.pitch = voicePitch;
 	// Death and the spoken lines use twice the scaled volume, and the hit sound uses four times.
@@ -105,7 +105,7 @@ public void A_PlaySpeakHit()
 
 	voiceAudioSource.pitch = 1.0f;
 	voiceAudioSource.volume = voiceVolumeMulti * DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position) * 4;
-	voiceAudioSource.clip = globalPlayerManifest.GetClip(ENEMY_SOUND_TYPE.PAIN);
+	voiceAudioSource.clip = globalPlayerManifest.GetAudioClip(ENEMY_SOUND_TYPE.PAIN);
 	voiceAudioSource.Play();
 }
 
@@ -126,9 +126,9 @@ public void PlayFootstepRandomClip(float volume)
 	int clip = (int)DiceRoller.Rand(1, 2);
 	
 	if (clip == 1)
-		footstepAudioSource.clip = globalPlayerManifest.GetClip(ENEMY_SOUND_TYPE.FOOTSTEPS_01);
+		footstepAudioSource.clip = globalPlayerManifest.GetAudioClip(ENEMY_SOUND_TYPE.FOOTSTEPS_01);
 	else
-		footstepAudioSource.clip = globalPlayerManifest.GetClip(ENEMY_SOUND_TYPE.FOOTSTEPS_02);
+		footstepAudioSource.clip = globalPlayerManifest.GetAudioClip(ENEMY_SOUND_TYPE.FOOTSTEPS_02);
 	
 	footstepAudioSource.Play();
 }
@@ -197,7 +197,7 @@ private AudioClip GetEnemyVoiceType(string gender, string skill, int max_skill)
 	
 	int rand = (int)DiceRoller.Rand(1, max_skill);
 	
-	audioClip  = globalPlayerManifest.GetClip(enemyComponents.DFEA26_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().gender + skill + rand.ToString());
+	audioClip  = globalPlayerManifest.GetAudioClip(enemyComponents.DFEA26_b93a4c97f77f39cbd046cace2f4da4ee86ba855f().gender + skill + rand.ToString());
 	
 	return audioClip;
 }

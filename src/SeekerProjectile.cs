@@ -13,7 +13,7 @@ public class SeekerProjectile : MonoBehaviour
     public float steerSearchRate = 1f;
 
     private float searchTimer;
-    private ProjectileMoveScript projectileMove;
+    private RangedWeaponProjectile projectileMove;
     private Transform target;
     private int searchMask;
 
@@ -40,7 +40,7 @@ public class SeekerProjectile : MonoBehaviour
 
     public void Awake()
     {
-        projectileMove = GetComponent<ProjectileMoveScript>();
+        projectileMove = GetComponent<RangedWeaponProjectile>();
         // The mask is built once from steerActorLayer, so changing that field after Awake has no
         // effect on searching. Layer 17 is always included.
         searchMask = (1 << steerActorLayer) | (1 << 17);
@@ -69,7 +69,7 @@ public class SeekerProjectile : MonoBehaviour
         // so every later disable spawns it.
         if (!firstDisable)
         {
-            Objects.SpawnEffect(seekerVisualTransform.position + new Vector3(0, 0.5f, 0), seekerVisualTransform.rotation, 0, true, 0.5f);
+            DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_1061de7450556bf112704459bad89f5b07bb17a9(seekerVisualTransform.position + new Vector3(0, 0.5f, 0), seekerVisualTransform.rotation, 0, true, 0.5f);
         }
 
         if (firstDisable)
@@ -122,7 +122,7 @@ public class SeekerProjectile : MonoBehaviour
         foreach (Collider hit in hits)
         {
             if (visitedTargets.Contains(hit.transform)) continue;
-            var enemy = hit.GetComponent<Enemy>();
+            var enemy = hit.GetComponent<EnemyScript>();
             if (enemy != null)
             {
                 var distance = Vector3.Distance(transform.position, hit.transform.position);

@@ -28,7 +28,7 @@ public partial class SimpleWaypointSystem
     private static int retainer;
     private static int saluted;
     private static int sensation;
-    private static int shriek;
+    private static float shriek;
     private static float stretched;
     private static int threshold;
 }

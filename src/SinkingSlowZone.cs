@@ -23,8 +23,8 @@ public class SinkingSlowZone : MonoBehaviour {
 		if (GameState.isPaused) return;
 		if (GameState.mode != 1) return;
 		if (GameState.subMode != 1) return;
-		PlayerStats stats = CachedReferences.instance.cached_player0Handler.GetPlayerStats();
-		CharMotor motor = CachedReferences.instance.cached_player0Handler.GetCharMotor();
+		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 stats = CachedReferences.instance.cached_player0Handler.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb();
+		DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 motor = CachedReferences.instance.cached_player0Handler.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb();
 		float playerHeight = CachedReferences.instance.cached_player0Handler.transform.position.y;
 		// InverseLerp maps height from depthStart down to depthEnd onto 0..1: at y = -1.05 the
 		// factor is 0.5, above -0.1 it is 0, below -2 it is 1.
@@ -70,8 +70,8 @@ public class SinkingSlowZone : MonoBehaviour {
 			// Leaving clears both penalties and pushes the restored multipliers to the motor,
 			// since Update stops applying anything once playerInside is false.
 			currentSpeedFactor = 1f;
-			PlayerStats stats = CachedReferences.instance.cached_player0Handler.GetPlayerStats();
-			CharMotor motor = CachedReferences.instance.cached_player0Handler.GetCharMotor();
+			DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 stats = CachedReferences.instance.cached_player0Handler.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb();
+			DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 motor = CachedReferences.instance.cached_player0Handler.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb();
 			stats.SetSpeedPenalty(0, 0, true);
 			stats.SetJumpPenalty(0, 0, true);
 			motor.SetMoveSpeedMultiplier(stats.GetMoveSpeedMultiplier());

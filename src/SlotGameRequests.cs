@@ -43,8 +43,8 @@ public partial class SlotGameRequests
         keys.Add(StringTable.ActionKey());
         values.Add(action.ToString());
         keys.Add(StringTable.TokenKey());
-        values.Add(SavedData.GetValue(StringTable.TokenPrefKey()));
-        serverHandler.SendToGame(data, password, NextRequestNumber(0), curBetValue, extraItemId, keys, values, action);
+        values.Add(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.TokenPrefKey()));
+        serverHandler.DFEA26_e8da3441ca5fc9ef0f3910a477e06d6874d31990(data, password, ServerState.NextCounter(0), curBetValue, extraItemId, keys, values, action);
     }
 
     public static void HandleResponse(KeyValuePair<List<string>, List<string>> response, object context)
@@ -93,10 +93,10 @@ public partial class SlotGameRequests
             }
             // Keys not handled above are stored under a name built from the target extension name.
             // Handled keys are never stored.
-            SavedData.SetValue(BuildPrefKey(targetExtName, response.Key[i]), response.Value[i], 0);
+            DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(BuildPrefKey(targetExtName, response.Key[i]), response.Value[i], 0);
         }
         // Saving once after the loop writes every stored value before the spin starts.
-        SavedData.Save();
+        DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
         // Only action 1 starts a spin. Other actions only store values and may show an item.
         if (act == 1)
         {
@@ -121,7 +121,7 @@ public partial class SlotGameRequests
                 hashtable[StringTable.TypeKey()] = StringTable.RewardType();
                 hashtable[StringTable.MessageKey()] = msg;
                 hashtable[StringTable.ColorKey()] = Color.cyan;
-                CachedReferences.instance.cached_sfsHandler.ShowMessage(hashtable);
+                CachedReferences.instance.cached_sfsHandler.StartNotification(hashtable);
                 HudController.RefreshCredits();
                 HudController.RefreshBet();
             }

@@ -5,7 +5,7 @@ using UnityEngine;
 
 public partial class TaskManager
 {
-    public static CollectionBase activeTasks;
+    public static UnityScript.Lang.Array activeTasks = new UnityScript.Lang.Array();
     private static int baseValue;
     private static int counterA;
     private static int counterB;
@@ -32,7 +32,7 @@ public partial class TaskManager
     private static int offsetA;
     public static int offsetB;
     private static int offsetC;
-    public static object queuedTasks;
+    public static List<int> queuedTasks = new List<int>();
     private static float scaleA;
     private static float scaleB;
     private static float scaleC;

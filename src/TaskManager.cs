@@ -30,7 +30,7 @@ public partial class TaskManager : UnityEngine.MonoBehaviour
     private static void SaveTasks(object hash)
     {
         if (Boo.Lang.Runtime.RuntimeServices.ToBool(hash))
-            SaveBatch.Begin();
+            DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_80e6f3750d91be30a495a4272ee0c57ca883dc13();
 
         int a;
         System.Collections.IEnumerator b = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object)queuedTasks);
@@ -41,14 +41,14 @@ public partial class TaskManager : UnityEngine.MonoBehaviour
             // them.
             if (System.Convert.ToInt32(taskTable[(object)StringHelper.Concat(a.ToString(), Keys.IdField())]) > 0)
             {
-                SaveBatch.Write(
+                DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(
                     StringHelper.Concat(Keys.SavePrefix(),
                         taskTable[(object)StringHelper.Concat(a.ToString(), Keys.IdField())].ToString(), Keys.CountField()),
                             DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(System.Convert.ToInt32(
                                 taskTable[(object)StringHelper.Concat(a.ToString(), Keys.AmountField())])),
                                 false);
                 UnityScript.Lang.UnityRuntimeServices.Update(b, (object)a);
-                SaveBatch.Write(
+                DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(
                     StringHelper.Concat(Keys.SavePrefix(),
                         taskTable[(object)StringHelper.Concat(a.ToString(), Keys.IdField())].ToString(), Keys.TimeField()),
                             DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(
@@ -59,7 +59,7 @@ public partial class TaskManager : UnityEngine.MonoBehaviour
         }
 
         if (Boo.Lang.Runtime.RuntimeServices.ToBool(hash))
-            SaveBatch.Commit();
+            DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
     }
 
     private static void ShiftScales(object unused1, object unused2, object unused3, object unused4, object unused5)
@@ -262,7 +262,7 @@ public partial class TaskManager : UnityEngine.MonoBehaviour
             if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object)activeTasks[h], i))
                 r = h;
         if (r > -1)
-            ((System.Collections.CollectionBase)activeTasks).RemoveAt(r);
+            activeTasks.RemoveAt(r);
         r = -1;
         counterG = ((int)y);
         for (int h = 0; h < queuedTasks.Count; h++)

@@ -31,7 +31,7 @@ public partial class TriggerEvent
     private static float stateS;
     private static float stateT;
     private static float stateU;
-    public static float stateV;
+    public static int stateV;
     private static int stateW;
     private static int stateX;
     private static float stateY;

@@ -5,7 +5,7 @@ using UnityEngine;
 
 public partial class UpdateAvatar
 {
-    public bool DFEA26_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07;
+    public Texture DFEA26_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07;
     private bool DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2;
     private bool DFEA26_7644c744356ee8386a5789ca88ad97ed22e9c31a;
     public Texture DFEA26_99f7eb3d9b04094e65477e367f0bb576535a85b2;

@@ -13,7 +13,7 @@ public partial class UpdateAvatar : MonoBehaviour
 		{
 			// Only the non-mutant path restores the body's default material and texture; the
 			// mutant path leaves the current material in place.
-			Renderer bodyRenderer = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.FindPart(stickman_base.GetBodyMeshName(gender, stickman_base.GetBodyVariant())).GetComponent<Renderer>();
+			Renderer bodyRenderer = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_22d3b76dafd0fba18d5e1db504ad63068241b70cf())).GetComponent<Renderer>();
 			bodyRenderer.material = DFEA26_9d294fcba9e141a40225ad2acb18e2a61c10fc17;
 			bodyRenderer.material.mainTexture = DFEA26_99f7eb3d9b04094e65477e367f0bb576535a85b2;
 		}
@@ -25,10 +25,10 @@ public partial class UpdateAvatar : MonoBehaviour
 		else
 			UpdateAvatarGO(0, 0);
 		// Backpack visibility is reapplied after the rebuild.
-		if (PlayerScript.hideBackpack)
-			HideBackpack();
+		if (GameController.hideBackpack)
+			BackpackView.Hide();
 		else
-			ShowBackpack();
+			BackpackView.Show();
 		if(DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2)
 			DFEA26_560014eea4a6221da1d9e8c0cac0ead25c52e6c2 = false;
 		isUpdatingAvatar = false;
@@ -51,13 +51,13 @@ public partial class UpdateAvatar : MonoBehaviour
 			// The flag is still updated when the texture is missing; only the texture swap is
 			// skipped.
 			if (DFEA26_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07)
-				DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.FindPart(stickman_base.GetBodyMeshName(gender, stickman_base.GetBodyVariant())).GetComponent<Renderer>().material.mainTexture = DFEA26_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07;
+				DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_22d3b76dafd0fba18d5e1db504ad63068241b70cf())).GetComponent<Renderer>().material.mainTexture = DFEA26_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07;
 		}
 		else if (!isFemale && DFEA26_7644c744356ee8386a5789ca88ad97ed22e9c31a == true)
 		{
 			DFEA26_7644c744356ee8386a5789ca88ad97ed22e9c31a = isFemale;
 			if (DFEA26_99f7eb3d9b04094e65477e367f0bb576535a85b2)
-				DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.FindPart(stickman_base.GetBodyMeshName(gender, stickman_base.GetBodyVariant())).GetComponent<Renderer>().material.mainTexture = DFEA26_99f7eb3d9b04094e65477e367f0bb576535a85b2;
+				DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_22d3b76dafd0fba18d5e1db504ad63068241b70cf())).GetComponent<Renderer>().material.mainTexture = DFEA26_99f7eb3d9b04094e65477e367f0bb576535a85b2;
 		}
 	}
 

@@ -7,7 +7,7 @@ public partial class VenusBubbleSpawner
 {
     private static int _spawnDelay;
     private int _vomitedIndex;
-    public GameObject[] _vomitedPlayers;
+    public GameObject[] _vomitedPlayers = new GameObject[5];
     public static float angle;
     private static int betterRadiusGreaterness;
     private bool canEmit;
@@ -32,7 +32,6 @@ public partial class VenusBubbleSpawner
     private static float refreshSpawn;
     private static float spawnConsideration;
     private static int spawnDelay;
-    private static int valueTimes;
     private static int variableSeed;
     private static int venusVomit;
     private float vomitAmount;

@@ -10,11 +10,11 @@ public partial class VenusBubbleSpawner : MonoBehaviour {
 		
 		spawnDelay = VenusBubbleSpawner_;
 		
-		_move = (Move)transform.parent.gameObject.GetComponent(typeof(Move));
+		_move = (DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65)transform.parent.gameObject.GetComponent(typeof(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65));
 		
 		_spawnDelay = (int)(elapsedTime - maximumRange);
 		
-		_disease = (Disease)transform.parent.gameObject.GetComponent(typeof(Disease));
+		_disease = (DFEA26_010e10534a83a53423bfc440a185aa5731373c0f)transform.parent.gameObject.GetComponent(typeof(DFEA26_010e10534a83a53423bfc440a185aa5731373c0f));
 		
 		spawnDelay = 41 - myRadius;
 	}
@@ -41,7 +41,7 @@ public partial class VenusBubbleSpawner : MonoBehaviour {
 	}
 
 	public virtual void FixedUpdate()  {
-		_move.playerInside = false;
+		_move.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a = false;
 		variableSeed = 42;
 	}
 
@@ -207,35 +207,35 @@ public partial class VenusBubbleSpawner : MonoBehaviour {
 					}
 					
 					if(other.gameObject && other.gameObject.activeSelf)                  {
-						var      otherStatus = (PlayerStatus)other.gameObject.GetComponent(typeof(PlayerStatus));
+						var      otherStatus = (DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163)other.gameObject.GetComponent(typeof(DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163));
 						
 						// Stats, fatigue and movement penalties only ever apply to player number
 						// 0. Every caught player still gets the vomit distance below.
 						if(otherStatus.playerNum == 0)                     {
 							// Time is only added when the stored last vomit time is not at or
 							// after now. This stops the same moment from being counted twice.
-							if(!(GameStats.Decode(GameStats.lastVomitTime) >= Time.realtimeSinceStartup))                        {
-								GameStats.lastVomitTime = GameStats.Encode(Time.realtimeSinceStartup);
+							if(!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))                        {
+								DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
 								refreshSpawn = 2f;
 								
-								GameStats.timeSpentVomited = GameStats.Encode(GameStats.Decode(GameStats.timeSpentVomited) + vomitAmount);
+								DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + vomitAmount);
 								flag = 18;
 							}
 							
 							// Fatigue effects are skipped when the decoded fatigue amount is zero
 							// or negative.
-							if(!(GameStats.Decode(_move.GetFatigueAmount()) <= 0))                        {
-								otherStatus.AddSpeedStatusEffect().AddFatigueRecalculating(GameStats.Decode(_move.GetFatigueAmount()),1f,false);
-								otherStatus.AddSpeedStatusEffect().AddYDelta(GameStats.Decode(_move.GetYDelta()),(float)0,false);
+							if(!(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(_move.DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()) <= 0))                        {
+								otherStatus.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(_move.DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()),1f,false);
+								otherStatus.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(_move.DFEA26_0fa21143694f150aca2a1426d6ac5c7963a9c8af()),(float)0,false);
 								holdTime = -13;
-								otherStatus.AddMovementStatusEffect().AddVomitWeightReturn(otherStatus.AddSpeedStatusEffect().AddStaminaRecalculating());
+								otherStatus.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().SetWalkSpeed(otherStatus.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
 								spawnDelay = 30;
-								otherStatus.AddMovementStatusEffect().AddNewFatigueState(otherStatus.AddSpeedStatusEffect().AddTusslerize());
+								otherStatus.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().SetRunSpeed(otherStatus.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_6a3fcf2c52407a3454514130c1e1f40822a58103());
 								feelingSpawn = outerRadius + followOpacity;
 							}
 						}
 						
-						otherStatus.AddVomitDistance(vomitAmount,1,false,0,-1,false);
+						otherStatus.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(vomitAmount,1,false,0,-1,false);
 						venusVomit = frameStartTime - holdTime;
 					}
 				}
@@ -244,7 +244,7 @@ public partial class VenusBubbleSpawner : MonoBehaviour {
 			// Set on every stay while a player touches the zone, even when not emitting.
 			// FixedUpdate clears it before the physics step's trigger callbacks, so it only stays
 			// true while contact continues.
-			_move.playerInside = true;
+			_move.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a = true;
 			newRadius = 161.25f;
 		}
 	}
@@ -303,12 +303,12 @@ public partial class VenusBubbleSpawner : MonoBehaviour {
 	/// so only seeds below 1001 times the length end up in range.
 	/// </summary>
 	public static void RandomizeRandom (int seed)  {
-		valueTimes = seed;
+		DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
 		spawnConsideration = 129.75f;
 		// Breaks as soon as the value is below the length, so seeds already in range come through
 		// unchanged.
-		for(var i=1;(i<=1000);i++)if(valueTimes>=Shuffle.Length)      {
-				valueTimes-=Shuffle.Length;
+		for(var i=1;(i<=1000);i++)if(DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1>=DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length)      {
+				DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1-=DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
 			} else      {
 				break;
 			}

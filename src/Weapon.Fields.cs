@@ -7,5 +7,4 @@ public partial class Weapon
 {
     private bool canFire;
     private int knockBackPower;
-    private static int randomIndex;
 }

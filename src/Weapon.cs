@@ -5,7 +5,7 @@ public partial class Weapon : MonoBehaviour
 {
     private int slotOffset(int slotIndex)
     {
-        int firstSlot = controller.firstSlotIndex;
+        int firstSlot = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820;
         // Offsets step by 66 per slot and start at one step for the first slot: with
         // firstSlotIndex 2, slot 2 gives 66 and slot 4 gives 198.
         return (slotIndex - firstSlot + 1) * 66;
@@ -21,9 +21,9 @@ public partial class Weapon : MonoBehaviour
             // never claims the weapon.
             if (!other.isTrigger)
             {
-                if (nameMatch && other.tag == global.bulletTag())
+                if (nameMatch && other.tag == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8af36dad8ef21d1cbac5e7f976073a224a9135e8f())
                 {
-                    targetPlayerId = controller.findPlayerInListByName(targetPlayer.name);
+                    targetPlayerId = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name);
                     canFire = false;
                 }
             }
@@ -34,8 +34,8 @@ public partial class Weapon : MonoBehaviour
     {
         // Any collider leaving whose name resolves to the claimed player releases the claim, even
         // if it did not carry the bullet tag.
-        if (targetPlayerId == controller.findPlayerInListByName(other.gameObject.name))
-            targetPlayerId = controller.findPlayerInListByName(global.noPlayer());
+        if (targetPlayerId == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(other.gameObject.name))
+            targetPlayerId = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_4d5216b054deff389e05a873df67245809711facf());
     }
 
     public static void Init()
@@ -45,13 +45,13 @@ public partial class Weapon : MonoBehaviour
     //Basic random number generator (call instead of Random.Range)
     public static void SeedRandom(int seed)
     {
-        randomIndex = seed;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
         // Wraps the seed into the table by repeated subtraction, capped at 1000 passes.
         for (int i = 1; i <= 1000; i++)
         {
-            if (randomIndex >= randomTable.Length)
+            if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length)
             {
-                randomIndex -= randomTable.Length;
+                DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
             }
             else
             {
@@ -64,15 +64,15 @@ public partial class Weapon : MonoBehaviour
     {
         // Wraps only once, which is enough for an index that is always below twice the table
         // length.
-        if (randomIndex >= randomTable.Length)
+        if (DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length)
         {
-            randomIndex -= randomTable.Length;
+            DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
         }
         int num2 = (max - min) + 1;
         // Both bounds are inclusive: min 1, max 6 gives num2 6, and a table value of 20 yields 20
         // % 6 + 1 = 3.
-        int num = (randomTable[randomIndex] % num2) + min;
-        randomIndex++;
+        int num = (DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9[DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1] % num2) + min;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1++;
         return num;
     }
 

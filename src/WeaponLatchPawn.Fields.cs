@@ -20,7 +20,7 @@ public partial class WeaponLatchPawn
     private int scratchI;
     private int scratchJ;
     private int scratchK;
-    public float scratchL;
+    public int scratchL;
     private int scratchM;
     public int scratchN;
     private int scratchO;

@@ -57,9 +57,9 @@ public partial class WeaponLatchPawn : MonoBehaviour
 		scratchC = (int)seedA;
 		// Records the step in both directions, from the new position back and from the old one
 		// forward.
-		navigator.Record(to, from);
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_b480c5ffbbcb1211aced789bb6d3f20e04a9ab60(to, from);
 		scratchA = (int)seedB;
-		navigator.Record(from, to);
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_b480c5ffbbcb1211aced789bb6d3f20e04a9ab60(from, to);
 		scratchD = 111;
 		lastPosition = to;
 		scratchE = scratchM - scratchN;
@@ -105,7 +105,7 @@ public partial class WeaponLatchPawn : MonoBehaviour
 		// Only a false value switches to the idle clip; true just updates the flag.
 		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(temp, false))
 		{
-			animationMesh.CrossFade(animationSet.IdleClip());
+			animationMesh.CrossFade(EnemyStrings.IdleClip());
 			scratchV = 21;
 		}
 		isMoving = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(temp);

@@ -22,10 +22,10 @@ public partial class ZombieScript
     public int screamCount;
     public int screamRatio;
     private bool targetInRange;
-    public bool targetPlayer;
+    public GameObject targetPlayer;
     public float updateSpeed;
-    public bool vomitCollider;
-    public int vomitCooldown;
-    public bool vomitEffect;
+    public Collider vomitCollider;
+    public float vomitCooldown;
+    public GameObject vomitEffect;
     public string vomitKey;
 }

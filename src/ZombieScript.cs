@@ -6,13 +6,13 @@ public partial class ZombieScript : MonoBehaviour
 {
 	private void CheckScream()
 	{
-		if ((bool)targetPlayer && playerIndex > -1 && playerIndex < PlayerManager.playersDead.Length)
+		if ((bool)targetPlayer && playerIndex > -1 && playerIndex < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b.Length)
 		{
 			// && binds before ||, so the first scream is forced while screamCount is 0 and none
 			// has played yet.
 			if (DiceRoller.Rand(1, screamRatio) == 1 || screamCount == 0 && !hasScreamed)
 			{
-				if (!isStunned && targetInRange && (bool)targetPlayer && targetPlayer.activeSelf && !PlayerManager.playersHidden[playerIndex] && !isDying)
+				if (!isStunned && targetInRange && (bool)targetPlayer && targetPlayer.activeSelf && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerIndex] && !isDying)
 				{
 					StartCoroutine_Auto(Scream());
 				}
@@ -26,16 +26,16 @@ public partial class ZombieScript : MonoBehaviour
 		{
 			return;
 		}
-		if (bodyRig.HeadBone.localScale.x <= 0.01f || playerIndex <= -1 || playerIndex >= PlayerManager.playersDead.Length)
+		if (bodyRig.HeadBone.localScale.x <= 0.01f || playerIndex <= -1 || playerIndex >= DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b.Length)
 		{
 			return;
 		}
 		// Player 0 is never vomited on during the tutorial or before the tutorial key is set.
-		if (playerIndex == 0 && (GameSettings.isTutorial || ProfileStorage.GetInt(SaveKeys.tutorialKey) == 0))
+		if (playerIndex == 0 && (GameState.isTutorial || ProfileStorage.GetInt(SaveKeys.tutorialKey) == 0))
 		{
 			return;
 		}
-		if (fadeAlpha >= 1f && fadeDirection == 0 && ProfileStorage.GetInt(vomitKey) > 0 && vomitCooldown <= 0 && (bool)vomitEffect && (bool)vomitCollider && canVomit && !isStunned && targetInRange && targetPlayer.activeSelf && (bool)targetPlayer && !PlayerManager.playersHidden[playerIndex] && !PlayerManager.playersDead[playerIndex] && !isDying)
+		if (fadeAlpha >= 1f && fadeDirection == 0 && ProfileStorage.GetInt(vomitKey) > 0 && vomitCooldown <= 0 && (bool)vomitEffect && (bool)vomitCollider && canVomit && !isStunned && targetInRange && targetPlayer.activeSelf && (bool)targetPlayer && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerIndex] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerIndex] && !isDying)
 		{
 			if (!IsBlocked(theVomitRadius))
 			{
@@ -71,7 +71,7 @@ public partial class ZombieScript : MonoBehaviour
 			if (gameObject.activeSelf)
 			{
 				needsUpdate = false;
-				difficulty = ProfileStorage.GetString(LevelInfo.GetCurrentLevel());
+				difficulty = ProfileStorage.GetString(GameStrings.CurrentLevel());
 				if (canScream)
 				{
 					CheckScream();
@@ -82,7 +82,7 @@ public partial class ZombieScript : MonoBehaviour
 				}
 				// This runs after the scream and vomit checks, so those checks read the previous
 				// tick's targetInRange. A mask always clears it.
-				if ((bool)targetPlayer && playerIndex > -1 && playerIndex < PlayerManager.playersDead.Length && targetPlayer.activeSelf && !PlayerManager.playersHidden[playerIndex] && !PlayerManager.playersDead[playerIndex] && isActive && !isMasked)
+				if ((bool)targetPlayer && playerIndex > -1 && playerIndex < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b.Length && targetPlayer.activeSelf && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerIndex] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerIndex] && isActive && !isMasked)
 				{
 					targetInRange = true;
 				}

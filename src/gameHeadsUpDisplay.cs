@@ -97,7 +97,7 @@ public partial class gameHeadsUpDisplay : MonoBehaviour
 			{
 				player0.GetComponent<Rigidbody>().mass = 99999;
 			}
-			hideHUDTimesChecker();
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_9af097afb677ea287a84a736724c34e2f97d16d6();
 			DFEA26_70f1de7d0be2d676d63d812e5c96e49a96c75e5c = (41 - DFEA26_1b66c4c63b4c2efc0be45d59ddda182602917bbd);
 			gameHelpHUD.HUDhelpMsg(Language.gameHeadsUpDisplay.LoadingWorldScreen(), 1);
 			DFEA26_05f3bd6bc22ab1f02d3b5208de6015d709d667d4 = (35.5f + DFEA26_c3a8b986a81bc90e6e940626f8fadde3cea9a18e);
@@ -181,13 +181,13 @@ public partial class gameHeadsUpDisplay : MonoBehaviour
 				string userName = gameWorldPermission.GetString(Language.gameHeadsUpDisplay.CurUserName()).ToLower();
 				// The session name is instance name + hour + "_" + minute. For example, hour "7"
 				// and minute "30" give name + "7_30".
-				MPScript.MPGameName = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceName, gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeHr())), "_"), gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeMin()));
+				CachedReferences.instance.cached_sfsMultiplayer.MPGameName = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceName, gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeHr())), "_"), gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeMin()));
 				// When the day is above 0 and the selector is not active, "_" + day is appended,
 				// giving name + "7_30_2" for day 2. A day that parses to 0 leaves the shorter
 				// name.
 				if ((UnityScript.Lang.UnityBuiltins.parseInt(gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeDay())) > 0) && (!LanguageScript.MPSelectorActive))
 				{
-					MPScript.MPGameName = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceName, gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeHr())), "_"), gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeMin())), "_"), gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeDay()));
+					CachedReferences.instance.cached_sfsMultiplayer.MPGameName = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceName, gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeHr())), "_"), gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeMin())), "_"), gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeDay()));
 				}
 				if (!LanguageScript.MPSelectorActive) if ((userName != Language.gameHeadsUpDisplay.Host()) && (userName != Language.gameHeadsUpDisplay.GuestName1()) && (!string.IsNullOrEmpty(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceKeyword))) CachedReferences.instance.cached_sfsMultiplayer.MPGameName = StringHelper.Concat(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceKeyword, CachedReferences.instance.cached_sfsMultiplayer.MPGameName);
 				if (gameStartScript.startNewGame()) CachedReferences.instance.cached_sfsMultiplayer.MPGameName = StringHelper.Concat(CachedReferences.instance.cached_sfsMultiplayer.MPGameName, "t");
@@ -197,7 +197,7 @@ public partial class gameHeadsUpDisplay : MonoBehaviour
 				{
 					singlePlayerOn = true;
 					DFEA26_d05c677b567a1ef8fda345d073f997a80519fa10 = (DFEA26_de7d8b96e1b400dbbb8f17f30addbd86da3fb893 - DFEA26_c3a8b986a81bc90e6e940626f8fadde3cea9a18e);
-					MPScript.singlePlayerOn = true;
+					CachedReferences.instance.cached_sfsMultiplayer.singlePlayerOn = true;
 					gameInitValues.MPsinglePlayerOn(Language.gameHeadsUpDisplay.singleMPTime(), singlePlayerOn);
 					DFEA26_fe9090eb1bd20b8f285db88dae324dca60aba49b = (int)(82 - DFEA26_05f3bd6bc22ab1f02d3b5208de6015d709d667d4);
 				}
@@ -205,11 +205,11 @@ public partial class gameHeadsUpDisplay : MonoBehaviour
 				// multiplayer labels are not read again here.
 				if (singlePlayerOn != true)
 				{
-					MPScript.MPFullGameName = gameInitValues.MPworkLabelRead(Language.gameHeadsUpDisplay.MPFullGameName(), false);
+					CachedReferences.instance.cached_sfsMultiplayer.MPFullGameName = gameInitValues.MPworkLabelRead(Language.gameHeadsUpDisplay.MPFullGameName(), false);
 					DFEA26_fe9090eb1bd20b8f285db88dae324dca60aba49b = 48;
-					MPScript.MPFullGameNameTime = gameInitValues.MPworkLabelRead(Language.gameHeadsUpDisplay.MPFullGameNameTime(), false);
+					CachedReferences.instance.cached_sfsMultiplayer.MPFullGameNameTime = gameInitValues.MPworkLabelRead(Language.gameHeadsUpDisplay.MPFullGameNameTime(), false);
 					DFEA26_1b66c4c63b4c2efc0be45d59ddda182602917bbd = (71 - DFEA26_603078bdbb6c446694afaa0a9b806d9d536b2e7c);
-					MPScript.MPInstanceFollow = gameInitValues.MPworkLabelRead(Language.gameHeadsUpDisplay.MPInstanceFollow(), false);
+					CachedReferences.instance.cached_sfsMultiplayer.MPInstanceFollow = gameInitValues.MPworkLabelRead(Language.gameHeadsUpDisplay.MPInstanceFollow(), false);
 					DFEA26_485fa7e574fa9b332caf3783941104d0f2f0b725 = (DFEA26_9665fa867b92a15e1eb8497f4d20770b66550cf3 - DFEA26_6db7b7c11729c0551a4dd213d7a255f669ba26d3);
 					gameStartScript.MPSelectorMainPurpose();
 					DFEA26_1b66c4c63b4c2efc0be45d59ddda182602917bbd = 62;

@@ -1,12 +1,10 @@
 // Fields that this class's own code uses and no file declares; each typed from its uses.
+// (The message log, its flags, hideHud and the gold colour are the HUD's, DFEA26_95e0ad9a…, and
+// NicknameUI's: the routines here now name them there.)
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
 public partial class hud_overlay
 {
-    public static Color Colour_status_gold;
-    public static int DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0;
-    public static Color[] DFEA26_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd;
-    public static bool hideHud;
 }

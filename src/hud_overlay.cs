@@ -4,7 +4,7 @@ public partial class hud_overlay : MonoBehaviour {
 	
 	public static void hyper_entity_view(){
 	
-		if(hideHud){
+		if(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud){
 		
 			return;
 		
@@ -72,7 +72,7 @@ public partial class hud_overlay : MonoBehaviour {
 	
 	public static void printAll () {
 	
-		if(hideHud){
+		if(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud){
 		
 			return;
 		
@@ -80,7 +80,7 @@ public partial class hud_overlay : MonoBehaviour {
 		
 		Color oldColor = GUI.color;
 	
-		GUIStyle toPrint = blackCenteredStyle(hud_strings.print_font());
+		GUIStyle toPrint = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_b1e899b7dcd7a34ac4a381056e6ffaffaf465a5f(hud_strings.print_font());
 		
 		float totalHeight = 0;
 
@@ -91,11 +91,11 @@ public partial class hud_overlay : MonoBehaviour {
 		
 		// Walks from the newest entry to the oldest. An entry shows for 30 s after its stored
 		// time, or always while the flag is 1.
-		for(int i = DFEA26_c922bdd621fc97b374f89dec9d5c103c659813bf.Count - 1; i >= 0; i --) if(Time.realtimeSinceStartup < DFEA26_000fa81547bebafca18b31ea5bf9b9191fedc7eb[i] + 30 || DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0  == 1){
+		for(int i = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_c922bdd621fc97b374f89dec9d5c103c659813bf.Count - 1; i >= 0; i --) if(Time.realtimeSinceStartup < DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_000fa81547bebafca18b31ea5bf9b9191fedc7eb[i] + 30 || DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0  == 1){
 			
-			if(DFEA26_c922bdd621fc97b374f89dec9d5c103c659813bf[i].Length > 0){
+			if(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_c922bdd621fc97b374f89dec9d5c103c659813bf[i].Length > 0){
 			
-				result = toPrint.CalcHeight(new GUIContent(DFEA26_c922bdd621fc97b374f89dec9d5c103c659813bf[i]), 240.0f );	
+				result = toPrint.CalcHeight(new GUIContent(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_c922bdd621fc97b374f89dec9d5c103c659813bf[i]), 240.0f );	
 						
 				// Height is added before drawing, so each entry stacks above the last. With
 				// heights of 20, the rect tops are Screen.height - 10 - 20, then - 40.
@@ -108,9 +108,9 @@ public partial class hud_overlay : MonoBehaviour {
 				}
 			
 				// Color.white leaves GUI.color as it is instead of tinting.
-				if(DFEA26_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd[i] != Color.white){
+				if(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd[i] != Color.white){
 				
-					GUI.color = DFEA26_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd[i];
+					GUI.color = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd[i];
 					
 				}
 				
@@ -119,24 +119,24 @@ public partial class hud_overlay : MonoBehaviour {
 				
 				// Rich text is switched off only for this entry, then reset from the value read
 				// before the loop.
-				if(!DFEA26_9e1cc62193b266647d4548d5c564f2c4418e232d[i])toPrint.richText = false;
+				if(!DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_9e1cc62193b266647d4548d5c564f2c4418e232d[i])toPrint.richText = false;
 				 
 				// While the flag is 1, the stack starts 35 px above the bottom instead of 10.
-				if(DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0  == 1){
+				if(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0  == 1){
 					
-					scripter_for_libraries.b_GUI_Label_positioner(new Rect(Screen.width - 240 - 10, Screen.height - 35 - totalHeight, 240.0f,result), DFEA26_c922bdd621fc97b374f89dec9d5c103c659813bf[i], Color.black, Color.white, 2.0f, toPrint);					
+					DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(Screen.width - 240 - 10, Screen.height - 35 - totalHeight, 240.0f,result), DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_c922bdd621fc97b374f89dec9d5c103c659813bf[i], Color.black, Color.white, 2.0f, toPrint);					
 					
-				}else scripter_for_libraries.b_GUI_Label_positioner(new Rect(Screen.width - 240 - 10, Screen.height - 10 - totalHeight, 240.0f,result), DFEA26_c922bdd621fc97b374f89dec9d5c103c659813bf[i], Color.black, Color.white, 2.0f, toPrint);
+				}else DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(Screen.width - 240 - 10, Screen.height - 10 - totalHeight, 240.0f,result), DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_c922bdd621fc97b374f89dec9d5c103c659813bf[i], Color.black, Color.white, 2.0f, toPrint);
 
 				GUI.color = Color.white;
 
-				if(!DFEA26_9e1cc62193b266647d4548d5c564f2c4418e232d[i])toPrint.richText = goldPadding;
+				if(!DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_9e1cc62193b266647d4548d5c564f2c4418e232d[i])toPrint.richText = goldPadding;
 			
 			}
 			
-			if(DFEA26_051e0404faed098f8b142fa9af9a7c6af8aef8c1[i].Length > 0){
+			if(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_051e0404faed098f8b142fa9af9a7c6af8aef8c1[i].Length > 0){
 			
-				result = toPrint.CalcHeight(new GUIContent(DFEA26_051e0404faed098f8b142fa9af9a7c6af8aef8c1[i]), 240.0f );	
+				result = toPrint.CalcHeight(new GUIContent(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_051e0404faed098f8b142fa9af9a7c6af8aef8c1[i]), 240.0f );	
 				
 				totalHeight += result;
 				
@@ -145,9 +145,9 @@ public partial class hud_overlay : MonoBehaviour {
 				}
 		
 				// Only a value of 1 gives gold; any other value gives red.
-				if(DFEA26_7b05f88922980e4fbfc5f6ec417069426eaddd9f[i] == 1){
+				if(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_7b05f88922980e4fbfc5f6ec417069426eaddd9f[i] == 1){
 				
-					GUI.color = Colour_status_gold;					
+					GUI.color = NicknameUI.Colour_status_gold;					
 					
 				}else{
 					
@@ -155,11 +155,11 @@ public partial class hud_overlay : MonoBehaviour {
 					
 				}
 				
-				if(DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0  == 1){
+				if(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0  == 1){
 					
-					scripter_for_libraries.b_GUI_Label_positioner(new Rect(Screen.width - 240 - 10, Screen.height - 35 - totalHeight, 240.0f,result), DFEA26_051e0404faed098f8b142fa9af9a7c6af8aef8c1[i], Color.black, Color.white, 2.0f, toPrint);					
+					DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(Screen.width - 240 - 10, Screen.height - 35 - totalHeight, 240.0f,result), DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_051e0404faed098f8b142fa9af9a7c6af8aef8c1[i], Color.black, Color.white, 2.0f, toPrint);					
 				
-				}else scripter_for_libraries.b_GUI_Label_positioner(new Rect(Screen.width - 240 - 10, Screen.height - 10 - totalHeight, 240.0f,result), DFEA26_051e0404faed098f8b142fa9af9a7c6af8aef8c1[i], Color.black, Color.white, 2.0f, toPrint);
+				}else DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(Screen.width - 240 - 10, Screen.height - 10 - totalHeight, 240.0f,result), DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_051e0404faed098f8b142fa9af9a7c6af8aef8c1[i], Color.black, Color.white, 2.0f, toPrint);
 
 
 				GUI.color = Color.white;
@@ -175,7 +175,7 @@ public partial class hud_overlay : MonoBehaviour {
 		
 		Color oldColor = GUI.color;
 	
-		GUIStyle toPrint = blackCenteredStyle(hud_strings.name_font());
+		GUIStyle toPrint = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_b1e899b7dcd7a34ac4a381056e6ffaffaf465a5f(hud_strings.name_font());
 	
 		TextAnchor oldAnchor = toPrint.alignment;
 		
@@ -187,19 +187,19 @@ public partial class hud_overlay : MonoBehaviour {
 	
 		// Checks 30 slots. A name is drawn only if its slot is set and active, its text is not
 		// empty and its fade value is above 0.
-		for(int i = 0; i < 30; i ++)if(global_spawn_vars.index_natural_data[i] != null&&DFEA26_5840bfd4f5c071eb7a7b7bccbf06d24ed6b50b94[i].Length > 0 && DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[i] > 0 && global_spawn_vars.index_natural_data[i].activeSelf == true){
+		for(int i = 0; i < 30; i ++)if(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] != null&&NicknameUI.DFEA26_5840bfd4f5c071eb7a7b7bccbf06d24ed6b50b94[i].Length > 0 && NicknameUI.DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[i] > 0 && DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].activeSelf == true){
 		
 			// The range test is a square of ±12 units on x and z around the camera, not a circle.
-			if(global_spawn_vars.index_natural_data[i].transform.position.y > -3 && Mathf.Abs(global_spawn_vars.index_natural_data[i].transform.position.x - (CachedReferences.instance.cached_mainCamera.transform.position.x)) < 12 && Mathf.Abs(global_spawn_vars.index_natural_data[i].transform.position.z - (CachedReferences.instance.cached_mainCamera.transform.position.z)) < 12) {
+			if(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].transform.position.y > -3 && Mathf.Abs(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].transform.position.x - (CachedReferences.instance.cached_mainCamera.transform.position.x)) < 12 && Mathf.Abs(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].transform.position.z - (CachedReferences.instance.cached_mainCamera.transform.position.z)) < 12) {
 		
 				
 				
-				Vector3 inv_bogus_screen_vector = CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(global_spawn_vars.index_natural_data[i].transform.position + new Vector3(0,3,0) );
+				Vector3 inv_bogus_screen_vector = CachedReferences.instance.cached_mainCamera.WorldToScreenPoint(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].transform.position + new Vector3(0,3,0) );
 				
 				
 				
 				
-				float alpha = DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[i];
+				float alpha = NicknameUI.DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[i];
 				
 				
 				
@@ -261,7 +261,7 @@ public partial class hud_overlay : MonoBehaviour {
 				toPrint.alignment = TextAnchor.UpperLeft;
 				
 				// Names of 30 or more characters keep UpperLeft; shorter ones are centred.
-				if(DFEA26_5840bfd4f5c071eb7a7b7bccbf06d24ed6b50b94[i].Length < 30) toPrint.alignment = TextAnchor.UpperCenter;
+				if(NicknameUI.DFEA26_5840bfd4f5c071eb7a7b7bccbf06d24ed6b50b94[i].Length < 30) toPrint.alignment = TextAnchor.UpperCenter;
 				
 				Color black_with_alpha = Color.black;
 				
@@ -273,7 +273,7 @@ public partial class hud_overlay : MonoBehaviour {
 				Color inverted_black_with_alpha = Color.black;
 				
 				inverted_black_with_alpha.a = clamp;
-				scripter_for_libraries.b_GUI_Label_positioner(new Rect((inv_bogus_screen_vector.x)-75, Screen.height - inv_bogus_screen_vector.y + 35, 150, 200), DFEA26_5840bfd4f5c071eb7a7b7bccbf06d24ed6b50b94[i], black_with_alpha, inverted_black_with_alpha, 2.0f, toPrint);
+				DFEA26_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.DFEA26_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect((inv_bogus_screen_vector.x)-75, Screen.height - inv_bogus_screen_vector.y + 35, 150, 200), NicknameUI.DFEA26_5840bfd4f5c071eb7a7b7bccbf06d24ed6b50b94[i], black_with_alpha, inverted_black_with_alpha, 2.0f, toPrint);
 			}
 		
 		}

@@ -95,15 +95,15 @@ public partial class myDestination : MonoBehaviour
 				{
 					if (!MapLoader.isIndoors && !MapLoader.isSafeZone)
 					{
-						RushMeter.rushSize -= 30;
+						DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize -= 30;
 						myDestination.work03 = (int)penaltyMark;
 					}
-					if (RushMeter.rushSize < 0)
+					if (DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 0)
 					{
-						RushMeter.rushSize = 0;
+						DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
 						myDestination.work04 = -44.5f;
 					}
-					RushMeter.Refresh(true);
+					DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(true);
 					myDestination.work05 = -8.25f;
 				}
 				if (bhf.skipRushPenalty)
@@ -171,12 +171,12 @@ public partial class myDestination : MonoBehaviour
 				}
 				bgx = 0;
 				bgy = 0;
-				SaveCache.Refresh();
+				ProfileStorage.CheckHash();
 				myDestination.work20 = (int)resetMark;
-				if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(bhb, 0) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(bhc, 0) && SaveCache.GetInt(SaveKeys.SavedMapX(), false) == UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(SaveKeys.MapX())) && SaveCache.GetInt(SaveKeys.SavedMapY(), false) == UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(SaveKeys.MapY())) && !bgv)
+				if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(bhb, 0) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(bhc, 0) && ProfileStorage.LoadProfileInt(SaveKeys.SavedMapX(), false) == UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(SaveKeys.MapX())) && ProfileStorage.LoadProfileInt(SaveKeys.SavedMapY(), false) == UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(SaveKeys.MapY())) && !bgv)
 				{
-					bgx = SaveCache.GetFloat(SaveKeys.SavedPosX(), false);
-					bgy = SaveCache.GetFloat(SaveKeys.SavedPosZ(), false);
+					bgx = ProfileStorage.LoadProfileFloat(SaveKeys.SavedPosX(), false);
+					bgy = ProfileStorage.LoadProfileFloat(SaveKeys.SavedPosZ(), false);
 					myDestination.work21 = (int)savedMark;
 				}
 				else
@@ -199,18 +199,18 @@ public partial class myDestination : MonoBehaviour
 				myDestination.work03 = (int)arrivalMark;
 				if (CachedReferences.instance.cached_player0)
 				{
-					PlayerSpawner.Freeze(0);
+					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
 					CachedReferences.instance.cached_player0.transform.position = new UnityEngine.Vector3(bgx, 0.1f, bgy);
 					myDestination.work25 = 12 - myDestination.work26;
 					CachedReferences.instance.cached_player0Rigidbody.position = new UnityEngine.Vector3(bgx, 0.1f, bgy);
 					myDestination.work27 = 53.5f - myDestination.work28;
-					CachedReferences.instance.cached_player0Handler.GetBodySprite().SetFacing(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(bhd));
+					CachedReferences.instance.cached_player0Handler.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_c9f3e12ecebdcc7212943b292ebb9e2df7a7d421(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(bhd));
 					myDestination.work11 = myDestination.work22 - myDestination.work01;
-					CachedReferences.instance.cached_player0Handler.GetShadowSprite().SetFacing(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(bhd));
+					CachedReferences.instance.cached_player0Handler.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().Turn(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(bhd));
 					myDestination.work14 = 11f;
 					CachedReferences.instance.cached_player0Rigidbody.isKinematic = true;
 					myDestination.work29 = 5.5f - myDestination.work30;
-					PlayerSpawner.Unfreeze(0);
+					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
 					myDestination.work29 = myDestination.work14 + myDestination.work01;
 				}
 				else
@@ -235,7 +235,7 @@ public partial class myDestination : MonoBehaviour
 				GameState.eventLock = 1;
 				GameState.dialogLock = 1;
 				myDestination.work12 = myDestination.work32 - myDestination.work24;
-				GameFlags.SetValue(SaveKeys.EventProgress(), 0);
+				ProfileStorage.SetValue(SaveKeys.EventProgress(), 0);
 				myDestination.work33 = 20.75f + myDestination.work08;
 				return CheckHolds();
 			}

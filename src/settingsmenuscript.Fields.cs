@@ -5,6 +5,7 @@ using UnityEngine;
 
 public partial class settingsmenuscript
 {
-    public static Color Colour_status_brightorange;
-    public static Color Colour_white100;
+    // The HUD palette's colours (HUDManager sets the same values): bright orange and opaque white.
+    public static Color Colour_status_brightorange = new Color(1f, 0.6f, 0f);
+    public static Color Colour_white100 = new Color(1f, 1f, 1f, 1f);
 }

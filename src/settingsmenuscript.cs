@@ -156,18 +156,18 @@ public partial class settingsmenuscript : MonoBehaviour
             GUI.Label(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 - 160, settingsmenuscript.screenheighttabs_height - 90, 200, 40), XmlStrings.settingsmenustring_PERFORMANCE_FILMGRAIN());
 
             settingsmenuscript.boxpadding = 82.75f - settingsmenuscript.horizontaldistancebetweensettingsmenuitems;
-            bool_booltemp = frameworkscript.instance.filmGrainOn;
+            bool_booltemp = GameSettings.instance.filmGrainOn;
 
             settingsmenuscript.boxmargin = 34f;
 
-            frameworkscript.instance.filmGrainOn = GUI.Toggle(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 - 15, settingsmenuscript.screenheighttabs_height - 95, 20, 20), frameworkscript.instance.filmGrainOn, string.Empty);
+            GameSettings.instance.filmGrainOn = GUI.Toggle(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 - 15, settingsmenuscript.screenheighttabs_height - 95, 20, 20), GameSettings.instance.filmGrainOn, string.Empty);
 
             settingsmenuscript.sliderindent = (int)xposition;
             // Film grain is applied to the camera's noise effect at once, not only stored. The
             // live effect and the saved preference then agree from the same frame.
-            if (bool_booltemp != frameworkscript.instance.filmGrainOn)
+            if (bool_booltemp != GameSettings.instance.filmGrainOn)
             {
-                if (frameworkscript.instance.filmGrainOn == true)
+                if (GameSettings.instance.filmGrainOn == true)
                 {
                     CachedReferences.instance.cached_mainCameraNoiseEffect.enabled = true;
                     settingsmenuscript.labelspacing = (int)yposition;
@@ -180,7 +180,7 @@ public partial class settingsmenuscript : MonoBehaviour
 
                 // Stored through the int-bool helper, so the preference holds the flag as an
                 // integer.
-                frameworkscript.instance.PutPlayerPrefIntBool(XmlStrings.settingsmenustring_PERFORMANCE_FILMGRAIN_filmGrainOn(), frameworkscript.instance.filmGrainOn);
+                GameSettings.instance.SaveBool(XmlStrings.settingsmenustring_PERFORMANCE_FILMGRAIN_filmGrainOn(), GameSettings.instance.filmGrainOn);
 
                 settingsmenuscript.labelspacing = (int)xpositionvolume_cpu;
             }
@@ -239,13 +239,13 @@ public partial class settingsmenuscript : MonoBehaviour
             // Saved through playerprefsscript, not the framework helper. Both paths use the
             // int-bool form.
             settingsmenuscript.performancemodeon = GUI.Toggle(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 - 15, settingsmenuscript.screenheighttabs_height + 10, 20, 20), settingsmenuscript.performancemodeon, string.Empty);
-            if (bool_booltemp != settingsmenuscript.performancemodeon) playerprefsscript.PutPlayerPrefIntBool(XmlStrings.settingsmenustring_PERFORMANCE_MODE_performancemodeon(), settingsmenuscript.performancemodeon);
+            if (bool_booltemp != settingsmenuscript.performancemodeon) GameSettings.instance.SaveBool(XmlStrings.settingsmenustring_PERFORMANCE_MODE_performancemodeon(), settingsmenuscript.performancemodeon);
 
             // CPU core selection is hidden on the Windows and OSX web player platforms.
             if (Application.platform != RuntimePlatform.WindowsWebPlayer && Application.platform != RuntimePlatform.OSXWebPlayer)
             {
                 // The label shows the current core count next to the slider.
-                GUI.Label(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 - 160, settingsmenuscript.screenheighttabs_height + 35, 200, 40), XmlStrings.settingsmenustring_PERFORMANCE_CPU_label() + frameworkscript.instance.cpuAffinity.ToString());
+                GUI.Label(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 - 160, settingsmenuscript.screenheighttabs_height + 35, 200, 40), XmlStrings.settingsmenustring_PERFORMANCE_CPU_label() + GameSettings.instance.cpuAffinity.ToString());
 
                 settingsmenuscript.sliderpadding = -30;
                 // The warning note is drawn in orange, and white is restored right after.
@@ -259,19 +259,19 @@ public partial class settingsmenuscript : MonoBehaviour
                 settingsmenuscript.labelindent = 54f;
                 // Range 1..processorCount, truncated to an int. On an 8-core machine, dragging to
                 // 5.8 gives 5. On a single-core machine, min and max are both 1.
-                frameworkscript.instance.cpuAffinity = (int)GUI.HorizontalSlider(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 - 55, settingsmenuscript.screenheighttabs_height + 35, 100, 20), frameworkscript.instance.cpuAffinity, 1, UnityEngine.SystemInfo.processorCount);
+                GameSettings.instance.cpuAffinity = (int)GUI.HorizontalSlider(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 - 55, settingsmenuscript.screenheighttabs_height + 35, 100, 20), GameSettings.instance.cpuAffinity, 1, UnityEngine.SystemInfo.processorCount);
                 settingsmenuscript.buttonspacing = (int)xpositionhorizontalsliderleft;
 
                 // Compared against the cores actually applied, not a pre-control snapshot. A
                 // stored value that differs from the applied one is therefore re-applied and saved
                 // even without slider movement.
-                if (frameworkscript.instance.cpuAffinity != ProcessorAffinity.coresThatAreSet)
+                if (GameSettings.instance.cpuAffinity != ProcessorAffinity.coresThatAreSet)
                 {
-                    ProcessorAffinity.SetMaxCPUCores(frameworkscript.instance.cpuAffinity);
+                    ProcessorAffinity.SetMaxCPUCores(GameSettings.instance.cpuAffinity);
                     settingsmenuscript.buttonspacing = (int)(67.5f + settingsmenuscript.sliderindent);
                     // Saved with PlayerPrefs.SetInt directly, so the core count is stored as a
                     // plain integer.
-                    PlayerPrefs.SetInt(XmlStrings.settingsmenustring_PERFORMANCE_CPU(), frameworkscript.instance.cpuAffinity);
+                    PlayerPrefs.SetInt(XmlStrings.settingsmenustring_PERFORMANCE_CPU(), GameSettings.instance.cpuAffinity);
                     settingsmenuscript.sliderindent = (int)ypositiontoggle_screenhud;
                 }
             }
@@ -306,7 +306,7 @@ public partial class settingsmenuscript : MonoBehaviour
             settingsmenuscript.enablescreenhudvolume = GUI.Toggle(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 + 240, settingsmenuscript.screenheighttabs_height + 130, 20, 20), settingsmenuscript.enablescreenhudvolume, string.Empty);
 
             settingsmenuscript.verticaldistancebetweensettingsmenuitems = settingsmenuscript.sliderspacing + settingsmenuscript.columnspacing;
-            if (bool_booltemp != settingsmenuscript.enablescreenhudvolume) playerprefsscript.PutPlayerPrefIntBool(XmlStrings.settingsmenustring_AUDIO_SCREENHUDVOLUME_enablescreenhudvolume(), settingsmenuscript.enablescreenhudvolume);
+            if (bool_booltemp != settingsmenuscript.enablescreenhudvolume) GameSettings.instance.SaveBool(XmlStrings.settingsmenustring_AUDIO_SCREENHUDVOLUME_enablescreenhudvolume(), settingsmenuscript.enablescreenhudvolume);
 
             // The multiplayer block is drawn only when the single-player object flag is false.
             // Otherwise the left column ends after the performance rows.
@@ -345,9 +345,9 @@ public partial class settingsmenuscript : MonoBehaviour
                     // is synced in the same pass.
                     if (bool_booltemp != settingsmenuscript.singlePlayerOn)
                     {
-                        playerprefsscript.PutPlayerPrefIntBool(XmlStrings.settingsmenustring_MULTIPLAYER_SINGLEPLAYER_singlePlayerOn(), settingsmenuscript.singlePlayerOn);
+                        GameSettings.instance.SaveBool(XmlStrings.settingsmenustring_MULTIPLAYER_SINGLEPLAYER_singlePlayerOn(), settingsmenuscript.singlePlayerOn);
 
-                        singleplayerscriptframework.instance.singlePlayerIsOn = settingsmenuscript.singlePlayerOn;
+                        GameManager.instance.singlePlayerIsOn = settingsmenuscript.singlePlayerOn;
 
                         settingsmenuscript.buttonspacing = (int)(39.25f - settingsmenuscript.sliderspacing);
                     }
@@ -356,9 +356,9 @@ public partial class settingsmenuscript : MonoBehaviour
                     // not only on the pass where the toggle flipped.
                     if (!settingsmenuscript.singlePlayerOn)
                     {
-                        MPScript.singlePlayerOn = false;
+                        GameController.MPScript.singlePlayerOn = false;
 
-                        singleplayerscriptframework.instance.singlePlayerIsOn = settingsmenuscript.singlePlayerOn;
+                        GameManager.instance.singlePlayerIsOn = settingsmenuscript.singlePlayerOn;
 
                         settingsmenuscript.horizontaldistancebetweensettingsmenuitems = 78.25f + settingsmenuscript.verticaldistancebetweensettingsmenuitems;
                     }
@@ -384,15 +384,15 @@ public partial class settingsmenuscript : MonoBehaviour
                 GUI.Label(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 - 160, settingsmenuscript.screenheighttabs_height + 160, 200, 40), XmlStrings.settingsmenustring_MULTIPLAYER_WEAPONSCROLL());
 
                 settingsmenuscript.headerspacing = (int)(settingsmenuscript.verticaldistancebetweensettingsmenuitems + settingsmenuscript.buttonspacing);
-                bool_booltemp = frameworkscript.instance.weaponScrollOn;
+                bool_booltemp = GameSettings.instance.weaponScrollOn;
 
                 settingsmenuscript.headerpadding = 65 + settingsmenuscript.buttonspacing;
                 // The weapon-scroll flag lives on the framework instance and is saved through its
                 // helper on change.
-                frameworkscript.instance.weaponScrollOn = GUI.Toggle(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 - 15, settingsmenuscript.screenheighttabs_height + 155, 20, 20), frameworkscript.instance.weaponScrollOn, string.Empty);
+                GameSettings.instance.weaponScrollOn = GUI.Toggle(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 - 15, settingsmenuscript.screenheighttabs_height + 155, 20, 20), GameSettings.instance.weaponScrollOn, string.Empty);
 
                 settingsmenuscript.labelpadding = 67.5f - settingsmenuscript.headerpadding;
-                if (bool_booltemp != frameworkscript.instance.weaponScrollOn) frameworkscript.instance.PutPlayerPrefIntBool(XmlStrings.settingsmenustring_MULTIPLAYER_WEAPONSCROLL_weaponScrollOn(), frameworkscript.instance.weaponScrollOn);
+                if (bool_booltemp != GameSettings.instance.weaponScrollOn) GameSettings.instance.SaveBool(XmlStrings.settingsmenustring_MULTIPLAYER_WEAPONSCROLL_weaponScrollOn(), GameSettings.instance.weaponScrollOn);
 
                 GUI.enabled = true;
             }
@@ -423,73 +423,73 @@ public partial class settingsmenuscript : MonoBehaviour
             GUI.Label(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 + 95, settingsmenuscript.screenheighttabs_height - 115, 200, 40), XmlStrings.settingsmenustring_HUD_MINIMAP_TRANSPARENCY());
 
             settingsmenuscript.labelindent = 57.75f;
-            float transparencyBeforeGUI = IndividualHudPosition.instance.minimapTransparencyValue;
+            float transparencyBeforeGUI = MinimapControl.instance.minimapTransparencyValue;
             // The lower bound of 0.1 keeps the minimap from becoming fully transparent.
-            IndividualHudPosition.instance.minimapTransparencyValue = GUI.HorizontalSlider(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 + 240, settingsmenuscript.screenheighttabs_height - 120, 100, 20), IndividualHudPosition.instance.minimapTransparencyValue, 0.1f, 1f);
+            MinimapControl.instance.minimapTransparencyValue = GUI.HorizontalSlider(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 + 240, settingsmenuscript.screenheighttabs_height - 120, 100, 20), MinimapControl.instance.minimapTransparencyValue, 0.1f, 1f);
             // The new transparency is pushed to the minimap only when the slider moved, so the
             // minimap is not rebuilt on every pass.
-            if (transparencyBeforeGUI != IndividualHudPosition.instance.minimapTransparencyValue)
+            if (transparencyBeforeGUI != MinimapControl.instance.minimapTransparencyValue)
             {
-                IndividualHudPosition.instance.ApplyTransparencyChangeOnMinimap(IndividualHudPosition.instance.minimapTransparencyValue);
+                MinimapControl.instance.SetMinimapTransparency(MinimapControl.instance.minimapTransparencyValue);
                 settingsmenuscript.rowspacing = (int)ypositionhorizontalslider_cpu;
             }
 
             GUI.Label(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 + 95, settingsmenuscript.screenheighttabs_height - 90, 200, 40), XmlStrings.settingsmenustring_HUD_DAMAGENUMBERS());
 
             settingsmenuscript.columnspacing -= settingsmenuscript.columnspacing;
-            bool_booltemp = frameworkscript.instance.damageNumbersOn;
+            bool_booltemp = GameSettings.instance.damageNumbersOn;
 
             settingsmenuscript.columnspacing = 25 - settingsmenuscript.sliderindent;
             // The HUD toggles below all follow the same pattern: snapshot, toggle, then save
             // through the framework helper only on change.
-            frameworkscript.instance.damageNumbersOn = GUI.Toggle(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 + 240, settingsmenuscript.screenheighttabs_height - 95, 20, 20), frameworkscript.instance.damageNumbersOn, string.Empty);
+            GameSettings.instance.damageNumbersOn = GUI.Toggle(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 + 240, settingsmenuscript.screenheighttabs_height - 95, 20, 20), GameSettings.instance.damageNumbersOn, string.Empty);
 
             settingsmenuscript.labelindent = 5.25f + settingsmenuscript.horizontaldistancebetweensettingsmenuitems;
-            if (bool_booltemp != frameworkscript.instance.damageNumbersOn) frameworkscript.instance.PutPlayerPrefIntBool(XmlStrings.settingsmenustring_HUD_DAMAGENUMBERS_damageNumbersOn(), frameworkscript.instance.damageNumbersOn);
+            if (bool_booltemp != GameSettings.instance.damageNumbersOn) GameSettings.instance.SaveBool(XmlStrings.settingsmenustring_HUD_DAMAGENUMBERS_damageNumbersOn(), GameSettings.instance.damageNumbersOn);
 
             GUI.Label(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 + 95, settingsmenuscript.screenheighttabs_height - 65, 200, 40), XmlStrings.settingsmenustring_HUD_TRACERS());
 
             settingsmenuscript.labelindent = -43f;
-            bool_booltemp = frameworkscript.instance.tracersOn;
+            bool_booltemp = GameSettings.instance.tracersOn;
 
             settingsmenuscript.labelindent = 78;
-            frameworkscript.instance.tracersOn = GUI.Toggle(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 + 240, settingsmenuscript.screenheighttabs_height - 70, 20, 20), frameworkscript.instance.tracersOn, string.Empty);
+            GameSettings.instance.tracersOn = GUI.Toggle(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 + 240, settingsmenuscript.screenheighttabs_height - 70, 20, 20), GameSettings.instance.tracersOn, string.Empty);
 
             settingsmenuscript.rowoffset = settingsmenuscript.labelpadding + settingsmenuscript.togglepadding;
-            if (bool_booltemp != frameworkscript.instance.tracersOn) frameworkscript.instance.PutPlayerPrefIntBool(XmlStrings.settingsmenustring_HUD_TRACERS_tracersOn(), frameworkscript.instance.tracersOn);
+            if (bool_booltemp != GameSettings.instance.tracersOn) GameSettings.instance.SaveBool(XmlStrings.settingsmenustring_HUD_TRACERS_tracersOn(), GameSettings.instance.tracersOn);
 
             GUI.Label(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 + 95, settingsmenuscript.screenheighttabs_height - 40, 200, 40), XmlStrings.settingsmenustring_HUD_PROGRESSBARS());
 
             settingsmenuscript.boxpadding = settingsmenuscript.sliderpadding - settingsmenuscript.rowoffset;
-            bool_booltemp = frameworkscript.instance.progressBarsOn;
+            bool_booltemp = GameSettings.instance.progressBarsOn;
 
             settingsmenuscript.boxpadding = -96;
-            frameworkscript.instance.progressBarsOn = GUI.Toggle(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 + 240, settingsmenuscript.screenheighttabs_height - 45, 20, 20), frameworkscript.instance.progressBarsOn, string.Empty);
+            GameSettings.instance.progressBarsOn = GUI.Toggle(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 + 240, settingsmenuscript.screenheighttabs_height - 45, 20, 20), GameSettings.instance.progressBarsOn, string.Empty);
 
             settingsmenuscript.boxmargin = 3 + settingsmenuscript.itemspacing;
-            if (bool_booltemp != frameworkscript.instance.progressBarsOn) frameworkscript.instance.PutPlayerPrefIntBool(XmlStrings.settingsmenustring_HUD_PROGRESSBARS_progressBarsOn(), frameworkscript.instance.progressBarsOn);
+            if (bool_booltemp != GameSettings.instance.progressBarsOn) GameSettings.instance.SaveBool(XmlStrings.settingsmenustring_HUD_PROGRESSBARS_progressBarsOn(), GameSettings.instance.progressBarsOn);
 
             GUI.Label(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 + 95, settingsmenuscript.screenheighttabs_height - 15, 200, 40), XmlStrings.settingsmenustring_HUD_INVENTORYCOUNT());
 
             settingsmenuscript.itemspacing = (int)ypositiontoggle_hud;
-            bool_booltemp = frameworkscript.instance.inventoryCountHUDOn;
+            bool_booltemp = GameSettings.instance.inventoryCountHUDOn;
 
             settingsmenuscript.labelindent = 127.75f;
-            frameworkscript.instance.inventoryCountHUDOn = GUI.Toggle(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 + 240, settingsmenuscript.screenheighttabs_height - 20, 20, 20), frameworkscript.instance.inventoryCountHUDOn, string.Empty);
+            GameSettings.instance.inventoryCountHUDOn = GUI.Toggle(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 + 240, settingsmenuscript.screenheighttabs_height - 20, 20, 20), GameSettings.instance.inventoryCountHUDOn, string.Empty);
 
             settingsmenuscript.labelspacing = 63;
-            if (bool_booltemp != frameworkscript.instance.inventoryCountHUDOn) frameworkscript.instance.PutPlayerPrefIntBool(XmlStrings.settingsmenustring_HUD_INVENTORYCOUNT_inventoryCountHUDOn(), frameworkscript.instance.inventoryCountHUDOn);
+            if (bool_booltemp != GameSettings.instance.inventoryCountHUDOn) GameSettings.instance.SaveBool(XmlStrings.settingsmenustring_HUD_INVENTORYCOUNT_inventoryCountHUDOn(), GameSettings.instance.inventoryCountHUDOn);
 
             GUI.Label(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 + 95, settingsmenuscript.screenheighttabs_height + 10, 200, 40), XmlStrings.settingsmenustring_HUD_BOOSTS());
 
             settingsmenuscript.horizontaldistancebetweensettingsmenuitems = settingsmenuscript.labelindent - settingsmenuscript.boxpadding;
-            bool_booltemp = frameworkscript.instance.displayBoostsInHUD;
+            bool_booltemp = GameSettings.instance.displayBoostsInHUD;
 
             settingsmenuscript.labelpadding = 129;
-            frameworkscript.instance.displayBoostsInHUD = GUI.Toggle(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 + 240, settingsmenuscript.screenheighttabs_height - 5, 20, 20), frameworkscript.instance.displayBoostsInHUD, string.Empty);
+            GameSettings.instance.displayBoostsInHUD = GUI.Toggle(new Rect(settingsmenuscript.screenwidthforboxesmenu - 50 + 240, settingsmenuscript.screenheighttabs_height - 5, 20, 20), GameSettings.instance.displayBoostsInHUD, string.Empty);
 
             settingsmenuscript.labelindent = -64.25f;
-            if (bool_booltemp != frameworkscript.instance.displayBoostsInHUD) frameworkscript.instance.PutPlayerPrefIntBool(XmlStrings.settingsmenustring_HUD_BOOSTS_displayBoostsInHUD(), frameworkscript.instance.displayBoostsInHUD);
+            if (bool_booltemp != GameSettings.instance.displayBoostsInHUD) GameSettings.instance.SaveBool(XmlStrings.settingsmenustring_HUD_BOOSTS_displayBoostsInHUD(), GameSettings.instance.displayBoostsInHUD);
 
             GUI.color = Color.yellow;
             settingsmenuscript.sliderpadding = 88f + settingsmenuscript.rowoffset;
@@ -503,7 +503,7 @@ public partial class settingsmenuscript : MonoBehaviour
             {
                 settingsmenuscript.settingsmenuon = 0;
                 settingsmenuscript.togglespacing = (int)(settingsmenuscript.buttonspacing + settingsmenuscript.sliderpadding);
-                crosshairscript.instance.crosshairMenuOpen = true;
+                CrosshairManager.instance.crosshairMenuOpen = true;
                 settingsmenuscript.togglespacing = (int)(40.75f - settingsmenuscript.buttonspacing);
             }
 
@@ -511,9 +511,9 @@ public partial class settingsmenuscript : MonoBehaviour
             // cursor, then shows all tabs again.
             if (GUI.Button(new Rect(settingsmenuscript.screenwidthforboxesmenu - 30, settingsmenuscript.screenheighttabs_height + 210, 100, 40), XmlStrings.settingsmenustring_QUIT()) && settingsmenuscript.quitmenu == 0)
             {
-                crosshairscript.instance.crosshair_closemenu();
+                CrosshairManager.instance.crosshair_closemenu();
                 settingsmenuscript.rowoffset = 80.25f;
-                crosshairscript.instance.cursorundercrosshair_closemenu();
+                CrosshairManager.instance.cursorundercrosshair_closemenu();
                 settingsmenuscript.sliderindent = -31;
                 settingsmenuscript.showallTabsinGUI_quitHelpMenu();
                 settingsmenuscript.columnspacing = (int)xpositiontogglefarright_hud;
@@ -524,10 +524,10 @@ public partial class settingsmenuscript : MonoBehaviour
                 // marks MPScript as single player and drops any live connection.
                 if (settingsmenuscript.singlePlayerOn == bool_isthissinglecameraobject)
                 {
-                    MPScript.singlePlayerOn = true;
+                    GameController.MPScript.singlePlayerOn = true;
                     // Disconnects only when a connection object exists, so quitting while offline
                     // does not call disconnect.
-                    if (MPScript.smartFox != null) MPScript.DisconnectFromMP();
+                    if (GameController.MPScript.smartFox != null) GameController.MPScript.DisconnectFromMP();
                 }
             }
 
@@ -539,9 +539,9 @@ public partial class settingsmenuscript : MonoBehaviour
                 // does not close it at once.
                 if (escapekeyscript.allowEscapeKeyFromSettingsToSeeQuit == false && settingsmenuscript.escapeKey_timersettingsmenu == 0)
                 {
-                    crosshairscript.instance.crosshair_closemenu();
+                    CrosshairManager.instance.crosshair_closemenu();
                     settingsmenuscript.horizontaldistancebetweensettingsmenuitems = 13.25f + settingsmenuscript.itemspacing;
-                    crosshairscript.instance.cursorundercrosshair_closemenu();
+                    CrosshairManager.instance.cursorundercrosshair_closemenu();
                     settingsmenuscript.buttonspacing = (int)(10.25f - settingsmenuscript.togglespacing);
                     settingsmenuscript.showallTabsinGUI_quitHelpMenu();
                     settingsmenuscript.horizontaldistancebetweensettingsmenuitems = 113.5f;
@@ -549,8 +549,8 @@ public partial class settingsmenuscript : MonoBehaviour
                     settingsmenuscript.buttonspacing = (int)(86f - settingsmenuscript.labelindent);
                     if (settingsmenuscript.singlePlayerOn == bool_isthissinglecameraobject)
                     {
-                        MPScript.singlePlayerOn = true;
-                        if (MPScript.smartFox != null) MPScript.DisconnectFromMP();
+                        GameController.MPScript.singlePlayerOn = true;
+                        if (GameController.MPScript.smartFox != null) GameController.MPScript.DisconnectFromMP();
                     }
                 }
             }

@@ -25,14 +25,14 @@ DFEA26_80038e6a713b097eef8f15cd7a93b0d28651a09e();
 }
 // The collider is read only when pSB is set, so it stays unassigned otherwise.
 if((pSB))DFEA26_f339ce56f1a9c00cc89e2f8b8ef42bccb8c6a227 = pSB.GetComponent<Collider>();
-DFEA26_77d1f2fdb778ddc46d594d3341669bb59129af4f = gameObject.GetComponent<spaceMCmovement>();
-DFEA26_1f7612013b5526a99cd4ebc55c87513887f78570 = gameObject.GetComponent<LASER_MOTION>();
-DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b = gameObject.GetComponent<EnemyLocationManager>();
-DFEA26_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4 = gameObject.GetComponent<kinectPlayerMovementScript>();
-DFEA26_1daf979c275bea05048b5224c383ef8ca8088372 = gameObject.GetComponent<LaserShootScript>();
-DFEA26_4b55d32b257cefb5862477e7d6ee1f58f61dea79 = gameObject.GetComponent<PlayerAmmo>();
-DFEA26_14ce38b453b810b4a8ebbe864bf1c75a16a2e389 = gameObject.GetComponent<TargetInRadius>();
-DFEA26_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62 = gameObject.GetComponent<weaponSelection>();
+DFEA26_77d1f2fdb778ddc46d594d3341669bb59129af4f = gameObject.GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+DFEA26_1f7612013b5526a99cd4ebc55c87513887f78570 = gameObject.GetComponent<DFEA26_099715388181797a0b81aeed1117e738b54bace7>();
+DFEA26_ee67ccb8cc97bca96fba390aa9d85adbe166134b = gameObject.GetComponent<Bandit>();
+DFEA26_46b795251c1bc8db5a5cdbbd4779b9d6bd5209e4 = gameObject.GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+DFEA26_1daf979c275bea05048b5224c383ef8ca8088372 = gameObject.GetComponent<DFEA26_29567e8ea510730a544922db23192dc37cb4ec78>();
+DFEA26_4b55d32b257cefb5862477e7d6ee1f58f61dea79 = gameObject.GetComponent<DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443>();
+DFEA26_14ce38b453b810b4a8ebbe864bf1c75a16a2e389 = gameObject.GetComponent<animationControl>();
+DFEA26_f26eb63f4b2acd5a4fafb4553ad01d1dc18ebd62 = gameObject.GetComponent<DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697>();
 DFEA26_76b559afd898d2c0f1144da12653a63ca893b1c3 = gameObject.GetComponent<Rigidbody>();
 playerCollider = gameObject.GetComponent<Collider>();
 // Runs on every Awake, so the Rigidbody mass becomes five times its authored value, e.g. 2 becomes
@@ -45,14 +45,14 @@ yield return new WaitForSeconds(0.2f);
 // Polls every 0.2 s for as long as the object lives; a stored value below 1 (parseInt result)
 // means no start time is saved, so the shared slot 0 is reset and marked as not yet called.
 if((UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ed559654b3152973a83589dfa3dacb354ddd2758f())) < 1)){
-sfsStayDataHolder.cr_getMatchStartTime[0] = 0;
-sfsStayDataHolder.cr_frsHasBeenCalled[0] = false;
+DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = 0;
+DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
 }
 else{
 // Slot 0 of the shared holders belongs to the first player, the only one that starts this
 // coroutine.
-sfsStayDataHolder.cr_getMatchStartTime[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(sfsStayDataHolder.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(MatchPrefsReader.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8c37af2905c3ea533ada4564ce739e09e07a59b4f()))));
-sfsStayDataHolder.cr_frsHasBeenCalled[0] = true;
+DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[0] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8c37af2905c3ea533ada4564ce739e09e07a59b4f()))));
+DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[0] = true;
 }
 }
 }
@@ -66,14 +66,14 @@ StartCoroutine_Auto(pollMatchStartTime());
 }
 else{
 // playerNum indexes the shared array directly, so it must lie inside its bounds.
-if(sfsStayDataHolder.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length!=0){
-DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_986e1b6b8228f212d8c5417ec66cabf68e8e526df(), sfsStayDataHolder.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].ToString(), "_");
+if(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length!=0){
+DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_986e1b6b8228f212d8c5417ec66cabf68e8e526df(), DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].ToString(), "_");
 }
 else{
 DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221 = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_20f31c45db218862a6e2f57b5fdf7daaad114245(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_47784ff821e737a03f028c9f31369e0d74b32f74f(), playerNum.ToString(), DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_67994f4ef8a32afd1403e51cd4ec46a8bf4bafa3f());
 }}
 // The model is loaded only after the name has been chosen above.
-DFEA26_148883e9eba38aafe056e37976b8359c959683fd().DFEA26_14d6fb708bab12cbcea4608f2a9a1f9efcc2a767(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, 0);
+DFEA26_148883e9eba38aafe056e37976b8359c959683fd().ApplyFor(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, 0);
 }
 public virtual void setGender(object temp) {
 object genderValue = temp;

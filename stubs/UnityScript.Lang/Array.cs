@@ -146,7 +146,7 @@ namespace UnityScript.Lang
             get { return false; }
         }
 
-        void IList.Clear()
+        public void Clear()
         {
             _items.Clear();
         }
