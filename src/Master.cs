@@ -64,12 +64,12 @@ public partial class Master : MonoBehaviour {
 			scratchE = (int)seed;
 			// The very large mass keeps collisions from pushing the stopped player.
 			if(player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = 99999;
-			StopPlayer();
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_9af097afb677ea287a84a736724c34e2f97d16d6();
 			scratchG = 160.25f;
 			// The finish is counted only outside FirstMode. In SecondMode it also needs
 			// CanReportResult.
-			if(!GameSettings.FirstMode) if(!GameSettings.SecondMode || CanReportResult()) {
-				Stats.Add(Texts.FinishEventKey(),1);
+			if(!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330) if(!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_9531c0a7f192aa11ea3088b10729d4f02aefc8de || CanReportResult()) {
+				DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Texts.FinishEventKey(),1);
 				scratchO = 53.75f+scratchE;
 			}
 			finished = true;
@@ -99,10 +99,10 @@ public partial class Master : MonoBehaviour {
 			var player = CachedReferences.instance.cached_player0;
 			scratchM = 20.25f;
 			if(player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = 99999;
-			StopPlayer();
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_9af097afb677ea287a84a736724c34e2f97d16d6();
 			scratchA = 45-scratchB;
-			if(!GameSettings.FirstMode) if(!GameSettings.SecondMode || CanReportResult()) {
-				Stats.Add(Texts.FinishEventKey(),1);
+			if(!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330) if(!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_9531c0a7f192aa11ea3088b10729d4f02aefc8de || CanReportResult()) {
+				DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Texts.FinishEventKey(),1);
 				scratchC = (int) (92.25f+scratchO);
 			}
 			finished = true;
@@ -164,7 +164,7 @@ public partial class Master : MonoBehaviour {
 				scratchI = 48+scratchI;
 			}
 			// Buttons 5 and 6 are unavailable in FirstMode or SecondMode.
-			if(GameSettings.FirstMode || GameSettings.SecondMode) GUI.enabled = false;
+			if(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 || DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_9531c0a7f192aa11ea3088b10729d4f02aefc8de) GUI.enabled = false;
 			if(GUI.Button(new Rect(Screen.width/2-100+10, Screen.height/2-205+20+50+50+50+50+40, 180, 40), Texts.MenuButton5Label()) && menuLock==0) {
 				PlayClick();
 				MenuState.Open();
@@ -172,7 +172,7 @@ public partial class Master : MonoBehaviour {
 			}
 			GUI.enabled = true;
 			scratchT = 83-scratchC;
-			if(GameSettings.FirstMode || GameSettings.SecondMode) GUI.enabled = false;
+			if(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 || DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_9531c0a7f192aa11ea3088b10729d4f02aefc8de) GUI.enabled = false;
 			if(GUI.Button(new Rect(Screen.width/2-100+10, Screen.height/2-205+20+50+50+50+50+50+40, 180, 40), Texts.MenuButton6Label()) && menuLock==0) {
 				PlayClick();
 				option6Chosen = true;
@@ -195,7 +195,7 @@ public partial class Master : MonoBehaviour {
 				PlayClick();
 				MenuState.Page = 1;
 				scratchB = (int) (scratchH+scratchM);
-				Stats.Add(Texts.QuitEventKey(),1);
+				DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Texts.QuitEventKey(),1);
 				scratchT = scratchD-scratchG;
 				// The quit pref is reset to 0 along with the counted quit event.
 				ProfileStorage.SetValue(Texts.QuitPrefKey(),0);
@@ -209,7 +209,7 @@ public partial class Master : MonoBehaviour {
 				scratchG = scratchN-scratchA;
 			}
 			else if(!Input.GetKey(KeyCode.Escape) && !Input.GetKey(KeyCode.F1)) MenuState.KeyHeld = false;
-			if(!GameSettings.FirstMode && !GameSettings.SecondMode) DrawExtras();
+			if(!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 && !DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_9531c0a7f192aa11ea3088b10729d4f02aefc8de) DrawExtras();
 		}
 	}
 }

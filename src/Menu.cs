@@ -12,33 +12,33 @@ public partial class Menu
       // Keys and values are parallel lists, so every label Add must be paired with exactly one
       // value Add to keep the indexes aligned.
       keys.Add(Strings.InfoLabel01());
-      values.Add(GlobalPrefs.GetString(Strings.InfoKey01()));
+      values.Add(ProfileStorage.LoadGlobalString(Strings.InfoKey01(), string.Empty));
       keys.Add(Strings.InfoLabel02());
-      values.Add(GlobalPrefs.GetString(Strings.InfoKey02()));
+      values.Add(ProfileStorage.LoadGlobalString(Strings.InfoKey02(), string.Empty));
       keys.Add(Strings.InfoLabel03());
       values.Add(GetRunSummary());
       keys.Add(Strings.InfoLabel04());
-      values.Add(SavePrefs.GetInt(PrefKeys.Seed).ToString());
+      values.Add(ProfileStorage.GetInt(PrefKeys.Seed).ToString());
       keys.Add(Strings.InfoLabel05());
-      values.Add(SavePrefs.GetString(Strings.InfoKey03()));
+      values.Add(ProfileStorage.GetString(Strings.InfoKey03()));
       keys.Add(Strings.InfoLabel06());
-      values.Add(SavePrefs.GetString(Strings.InfoKey04()));
+      values.Add(ProfileStorage.GetString(Strings.InfoKey04()));
       keys.Add(Strings.InfoLabel07());
-      values.Add(SavePrefs.GetString(Strings.InfoKey05()));
+      values.Add(ProfileStorage.GetString(Strings.InfoKey05()));
       keys.Add(Strings.InfoLabel08());
-      values.Add(SavePrefs.GetString(Strings.InfoKey06()));
+      values.Add(ProfileStorage.GetString(Strings.InfoKey06()));
       keys.Add(Strings.InfoLabel09());
-      values.Add(SavePrefs.GetString(Strings.InfoKey07()));
+      values.Add(ProfileStorage.GetString(Strings.InfoKey07()));
       keys.Add(Strings.InfoLabel10());
-      values.Add(SavePrefs.GetString(Strings.InfoKey08()));
+      values.Add(ProfileStorage.GetString(Strings.InfoKey08()));
       keys.Add(Strings.InfoLabel11());
-      values.Add(SavePrefs.GetString(Strings.InfoKey09()));
+      values.Add(ProfileStorage.GetString(Strings.InfoKey09()));
       keys.Add(Strings.InfoLabel12());
-      values.Add(SavePrefs.GetString(Strings.InfoKey10()));
+      values.Add(ProfileStorage.GetString(Strings.InfoKey10()));
       keys.Add(Strings.InfoLabel13());
-      values.Add(SavePrefs.GetString(Strings.InfoKey11()));
+      values.Add(ProfileStorage.GetString(Strings.InfoKey11()));
       keys.Add(Strings.InfoLabel14());
-      values.Add(SavePrefs.GetString(Strings.InfoKey12()));
+      values.Add(ProfileStorage.GetString(Strings.InfoKey12()));
       if (Stats.counters.Count > 0)
       {
         foreach (KeyValuePair<string, int> entry in Stats.counters)
@@ -48,7 +48,7 @@ public partial class Menu
           // prefixed key, not taken from the in-memory count.
           string prefKey = Boo.Lang.Runtime.RuntimeServices.op_Addition(Strings.StatKeyPrefix(), key);
           keys.Add(key);
-          values.Add(SavePrefs.GetString(prefKey));
+          values.Add(ProfileStorage.GetString(prefKey));
         }
       }
       keys.Add(Strings.InfoLabel15());
@@ -101,9 +101,9 @@ public partial class Menu
         values.Add(Battle.current.Describe());
       }
       keys.Add(Strings.ReportLabel05());
-      values.Add(SavePrefs.GetString(Strings.ReportKey01()));
+      values.Add(ProfileStorage.GetString(Strings.ReportKey01()));
       keys.Add(Strings.ReportLabel06());
-      values.Add(SavePrefs.GetString(Strings.ReportKey02()));
+      values.Add(ProfileStorage.GetString(Strings.ReportKey02()));
       keys.Add(Strings.ReportLabel07());
       // The outpost number is reported as text.
       values.Add(((object) outpostNum).ToString());

@@ -108,34 +108,34 @@ public partial class OptionsMenu : MonoBehaviour
                 string str = MenuText.LanguageAuto();
 
                 //show the name of the language in use
-                if (LanguageManager.currentLanguage == 0)
+                if (settingstabs.currenttab == 0)
                 {
                     str = MenuText.LanguageName0();
                     topPadding = (int)(centerPadding + marginOffset);
                 }
-                else if (LanguageManager.currentLanguage == 1)
+                else if (settingstabs.currenttab == 1)
                 {
                     str = MenuText.LanguageName1();
                     headerOffset = (int)(43f + rowOffset);
                 }
-                else if (LanguageManager.currentLanguage == 2)
+                else if (settingstabs.currenttab == 2)
                 {
                     str = MenuText.LanguageName2();
                     sliderOffset = (int)transparencyOffset;
                 }
-                else if (LanguageManager.currentLanguage == 3)
+                else if (settingstabs.currenttab == 3)
                 {
                     str = MenuText.LanguageName3();
                     topPadding = (int)currentTransparency;
                 }
-                else if (LanguageManager.currentLanguage == 4)
+                else if (settingstabs.currenttab == 4)
                 {
                     str = MenuText.LanguageName4();
                     rowHeight = 5.25f;
                 }
 
                 // Auto detection takes precedence in the label over the language it resolved to.
-                if (LanguageManager.autoLanguage)
+                if (settingstabs.playermenuOn)
                 {
                     str = MenuText.LanguageAuto();
                     floatingOffset = (int)nextTransparencyOffset;
@@ -152,49 +152,49 @@ public partial class OptionsMenu : MonoBehaviour
                     // steps.
                     if (str == MenuText.LanguageName0())
                     {
-                        LanguageManager.autoLanguage = true;
+                        settingstabs.playermenuOn = true;
                         scrollTopOffset = headerOffset - toggleTextOffset;
-                        LanguageManager.SetLanguage(LanguageManager.systemLanguage, false);
+                        settingstabs.SelectTab(settingstabs.lasttab, false);
                         rowHeight = -10.5f;
                     }
 
                     if (str == MenuText.LanguageName1())
                     {
-                        LanguageManager.autoLanguage = false;
+                        settingstabs.playermenuOn = false;
                         sliderTransparency = marginOffset + labelOffset;
-                        LanguageManager.SetLanguage(0, false);
+                        settingstabs.SelectTab(0, false);
                         headerOffset = (int)(38f + centerPadding);
                     }
 
                     if (str == MenuText.LanguageName2())
                     {
-                        LanguageManager.autoLanguage = false;
+                        settingstabs.playermenuOn = false;
                         scrollTopOffset = 75.75f;
-                        LanguageManager.SetLanguage(1, false);
+                        settingstabs.SelectTab(1, false);
                         horizontalOffset = marginOffset + bottomOffset;
                     }
 
                     if (str == MenuText.LanguageName3())
                     {
-                        LanguageManager.autoLanguage = false;
+                        settingstabs.playermenuOn = false;
                         sliderOffset = (int)centerTransparency;
-                        LanguageManager.SetLanguage(2, false);
+                        settingstabs.SelectTab(2, false);
                         floatingOffset = -22;
                     }
 
                     if (str == MenuText.LanguageName4())
                     {
-                        LanguageManager.autoLanguage = false;
+                        settingstabs.playermenuOn = false;
                         horizontalOffset = 89 + centerPadding;
-                        LanguageManager.SetLanguage(3, false);
+                        settingstabs.SelectTab(3, false);
                         labelOffset = 50.25f;
                     }
 
                     if (str == MenuText.LanguageAuto())
                     {
-                        LanguageManager.autoLanguage = false;
+                        settingstabs.playermenuOn = false;
                         topPadding = (int)(sliderOffset + scoreboardOffset);
-                        LanguageManager.SetLanguage(4, false);
+                        settingstabs.SelectTab(4, false);
                         scoreboardOffset = toggleTextOffset + optionsLabelOffset;
                     }
                 }
@@ -206,7 +206,7 @@ public partial class OptionsMenu : MonoBehaviour
                 hideBackpack = DrawToggle(buttonSize, MenuText.HideBackpackLabel(), hideBackpack);
                 if (cancelVarTemp != hideBackpack)
                 {
-                    ApplyHideBackpack(hideBackpack);
+                    settingsmenuscript.PutPlayerPref_hideBackpack(hideBackpack);
                     scrollTopOffset = 24;
                 }
 
@@ -234,7 +234,7 @@ public partial class OptionsMenu : MonoBehaviour
                 mouseSensitivity = DrawSlider(buttonSize, MenuText.MouseSensitivityLabel(), mouseSensitivity, 0.05f, 1.8f);
                 if (originalSensitivity != mouseSensitivity)
                 {
-                    ApplyMouseSensitivity(mouseSensitivity);
+                    settingsmenuscript.update_volumeforyourvolumescript_globalvolume_forindividualmultiple_objects_on_scene(mouseSensitivity);
                     bottomOffset = 98.5f;
                 }
 
@@ -242,7 +242,7 @@ public partial class OptionsMenu : MonoBehaviour
                 vSyncOn = DrawToggle(buttonSize, MenuText.VSyncLabel(), vSyncOn);
                 if (vSyncTemp != vSyncOn)
                 {
-                    ApplyVSync(vSyncOn);
+                    settingsmenuscript.PutPlayerPref_vsyncon(vSyncOn);
                     verticalOffset = 60 - toggleTextOffset;
                 }
 
@@ -253,7 +253,7 @@ public partial class OptionsMenu : MonoBehaviour
                     frameRateCap = UnityBuiltins.parseInt(DrawSlider(buttonSize, MenuText.FrameRateLabel() + frameRateCap + MenuText.ValueSuffix(), frameRateCap, 30f, 240f));
                     if (frameRateTemp != frameRateCap)
                     {
-                        ApplyFrameRate(frameRateCap);
+                        settingsmenuscript.PutPlayerPref_framelimit(frameRateCap);
                         bottomOffset = 67;
                     }
                 }
@@ -313,7 +313,7 @@ public partial class OptionsMenu : MonoBehaviour
                 }
 
                 //force single player for offline modes
-                string mode = ConfigValues.Get(MenuText.ModeConfigKey()).ToLower();
+                string mode = ProfileStorage.GetString(MenuText.ModeConfigKey()).ToLower();
                 if (!GameState.isTutorial && (mode == MenuText.OfflineModeValue() || mode == MenuText.SoloModeValue()))
                 {
                     singlePlayerOn = true;
@@ -331,7 +331,7 @@ public partial class OptionsMenu : MonoBehaviour
                 {
                     GameSettings.instance.SaveBool(MenuText.SinglePlayerKey(), singlePlayerOn);
                     sliderTransparency = 42 + scrollTopOffset;
-                    SessionState.instance.singlePlayerIsOn = singlePlayerOn;
+                    GameManager.instance.singlePlayerIsOn = singlePlayerOn;
                     floatingOffset = (int)(rowHeight + columnOffset);
                     // Turning single player off records when multiplayer may resume, using real
                     // time so that a paused time scale does not affect it.
@@ -347,7 +347,7 @@ public partial class OptionsMenu : MonoBehaviour
                 autoPickupOn = DrawToggle(buttonSize, MenuText.AutoPickupLabel(), autoPickupOn);
                 if (autoPickupTemp != autoPickupOn)
                 {
-                    ApplyAutoPickup(autoPickupOn);
+                    settingsmenuscript.PutPlayerPref_gameplaytoggleon(autoPickupOn);
                     rowOffset = (int)(horizontalOffset + horizontalOffset);
                 }
 
@@ -432,7 +432,7 @@ public partial class OptionsMenu : MonoBehaviour
                 // to 2 places before being applied; for example 0.456 becomes 0.46.
                 if (masterVolume != AudioListener.volume)
                 {
-                    ApplyVolume(System.Math.Round((double)masterVolume, 2));
+                    settingsmenuscript.PutPlayerPrefBasedOnFloat_UpdateGlobalVolumeVariable(System.Math.Round((double)masterVolume, 2));
                     verticalOffset = (int)(floatingOffset + horizontalOffset);
                 }
 
@@ -459,7 +459,7 @@ public partial class OptionsMenu : MonoBehaviour
                 hideHud = DrawToggle(buttonSize, MenuText.HideHudLabel(), hideHud);
                 if (hideHudTemp != hideHud)
                 {
-                    ApplyHideHud(hideHud);
+                    settingsmenuscript.PutPlayerPref_hideHud(hideHud);
                     marginOffset = 99.5f - lineOffset;
                 }
 
@@ -595,9 +595,9 @@ public partial class OptionsMenu : MonoBehaviour
             if (GUILayout.Button(MenuText.CloseLabel(), GUILayout.Height(30f), GUILayout.Width(buttonSize.x / 2)) && popupOpen == 0)
             {
                 // The cursor is locked and hidden before returning to play, in both close paths.
-                HudController.instance.LockCursor();
+                CrosshairManager.instance.crosshair_closemenu();
                 centerPadding = lineOffset + sliderTransparency;
-                HudController.instance.HideCursor();
+                CrosshairManager.instance.cursorundercrosshair_closemenu();
                 horizontalOffset = 27.75f;
 
                 //rename the game and reconnect when the private keyword changed
@@ -619,14 +619,14 @@ public partial class OptionsMenu : MonoBehaviour
                 {
                     CloseOptions();
                     toggleTextOffset = (int)topState;
-                    ShowMainMenu();
+                    MenuController.ShowMainMenu();
                     spacingOffset = (int)floatingPointHeight;
                 }
                 else
                 {
                     CloseOptions();
                     scrollTopOffset = 6 - verticalOffset;
-                    ResumeGame();
+                    DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ResumeGame();
                     sliderTransparency = 122.75f;
                 }
 
@@ -658,31 +658,31 @@ public partial class OptionsMenu : MonoBehaviour
             centerPadding = 38.5f;
 
             //close the menu with escape or F1
-            if ((Input.GetKey(KeyCode.Escape) || Input.GetKey(KeyCode.F1)) && !InputState.escapeHeld && dialogOpen == 0)
+            if ((Input.GetKey(KeyCode.Escape) || Input.GetKey(KeyCode.F1)) && !DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.escapeHeld && dialogOpen == 0)
             {
-                HudController.instance.LockCursor();
+                CrosshairManager.instance.crosshair_closemenu();
                 spacingOffset = (int)currentTop;
-                HudController.instance.HideCursor();
+                CrosshairManager.instance.cursorundercrosshair_closemenu();
                 optionsLabelOffset = 61 - spacingOffset;
 
                 if (backOutToMain)
                 {
                     CloseOptions();
                     sliderOffset = (int)heightOffset;
-                    ShowMainMenu();
+                    MenuController.ShowMainMenu();
                     marginOffset = 21.75f;
                 }
                 else
                 {
                     CloseOptions();
                     lineOffset = (int)(2.75f + columnOffset);
-                    ResumeGame();
+                    DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ResumeGame();
                     verticalOffset = (int)tombOffset;
                 }
 
                 // The latch is set after closing so that the same key press cannot reopen a menu
                 // or close the next one.
-                InputState.escapeHeld = true;
+                DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.escapeHeld = true;
                 floatingOffset = (int)horizontalSpaceHeightTotal;
 
                 if (singlePlayerOn)
@@ -694,7 +694,7 @@ public partial class OptionsMenu : MonoBehaviour
             }
             else if (!Input.GetKey(KeyCode.Escape) && !Input.GetKey(KeyCode.F1))
             {
-                InputState.escapeHeld = false;
+                DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.escapeHeld = false;
                 lineOffset = deltaY;
             }
 

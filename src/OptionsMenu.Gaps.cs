@@ -19,11 +19,11 @@ public partial class OptionsMenu
 	[NonSerialized]
 	public static float hoverEnlargement;
 	[NonSerialized]
-	public static float itemCategory;
+	public static string itemCategory = string.Empty;
 	[NonSerialized]
 	public static bool itemHighlighted;
 	[NonSerialized]
-	public static float itemIcon;
+	public static Texture2D itemIcon;
 	[NonSerialized]
 	public static string itemTitle = string.Empty;
 	[NonSerialized]

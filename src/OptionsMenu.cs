@@ -227,11 +227,11 @@ public partial class OptionsMenu : MonoBehaviour
     {
         float widthValue = 84.75f;
         float offsetValue = 148.25f;
-        string itemKey = Localization.Translate(MenuStrings.ItemKey());
+        string itemKey = ProfileStorage.GetString(MenuStrings.ItemKey());
         string category = ItemInfo.GetCategory(itemKey);
         // The translated price string is parsed to an int before formatting, so "1500" comes out
         // with the NumberFormat grouping applied.
-        string price = UnityScript.Lang.UnityBuiltins.parseInt(Localization.Translate(MenuStrings.PriceKey())).ToString(MenuStrings.NumberFormat());
+        string price = UnityScript.Lang.UnityBuiltins.parseInt(ProfileStorage.GetString(MenuStrings.PriceKey())).ToString(MenuStrings.NumberFormat());
         string itemName = ItemInfo.GetName(itemKey);
         itemDescription = string.Empty;
         if (category == MenuStrings.CurrencyCategory())
@@ -241,7 +241,7 @@ public partial class OptionsMenu : MonoBehaviour
         if (category.IndexOf(MenuStrings.LevelMarker()) > -1)
         {
             level = ItemInfo.GetLevel(category);
-            levelText = Localization.Translate(StringHelper.Concat(MenuStrings.LevelPrefix(), level.ToString(), MenuStrings.LevelSuffix()));
+            levelText = ProfileStorage.GetString(StringHelper.Concat(MenuStrings.LevelPrefix(), level.ToString(), MenuStrings.LevelSuffix()));
             itemDescription = levelText + MenuStrings.PriceSeparator() + price + ")";
             offsetX = 13.75f;
         }

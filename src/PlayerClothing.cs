@@ -1,6 +1,5 @@
 using System;
 
-[System.Serializable]
 public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngine.MonoBehaviour {
     // Methods
     public void UpdateClothingPart(string part)
@@ -49,7 +48,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
         if (item.IndexOf(",", 0) > -1) {
             item = PickRandomOption(item);
         }
-        string itemName = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_04b6d130c42b5a0347fe2bb54c54b61f181dc687(item);
+        string itemName = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_d1aa6e03468b194403ab9d7a16c49bb0c17159e5(item);
         // When no name can be read, the text before the first underscore is used instead. For
         // example, "boots_red" gives "boots".
         if (itemName == ClothingStrings.NoneValue()) {
@@ -72,7 +71,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
                 for (int i = 0; i < materialsToCombineHats.Count; i++) {
                     DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineHats[i]);
                 }
-                UnityEngine.GameObject hatObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(StringHelper.Concat(gender, "_", itemName));
+                UnityEngine.GameObject hatObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject(StringHelper.Concat(gender, "_", itemName));
                 if (hatObject != null) {
                     hatObject.SetActive(true);
                 }
@@ -101,7 +100,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
                 for (int i = 0; i < materialsToCombineMasks.Count; i++) {
                     DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineMasks[i]);
                 }
-                UnityEngine.GameObject maskObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(StringHelper.Concat(gender, "_", itemName));
+                UnityEngine.GameObject maskObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject(StringHelper.Concat(gender, "_", itemName));
                 if (maskObject != null) {
                     maskObject.SetActive(true);
                 }
@@ -128,7 +127,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
                 for (int i = 0; i < materialsToCombineCoats.Count; i++) {
                     DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineCoats[i]);
                 }
-                UnityEngine.GameObject coatObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(StringHelper.Concat(gender, "_", itemName));
+                UnityEngine.GameObject coatObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject(StringHelper.Concat(gender, "_", itemName));
                 if (coatObject != null) {
                     coatObject.SetActive(true);
                 }
@@ -154,7 +153,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
                 for (int i = 0; i < materialsToCombineShirts.Count; i++) {
                     DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineShirts[i]);
                 }
-                UnityEngine.GameObject shirtObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(StringHelper.Concat(gender, "_", itemName));
+                UnityEngine.GameObject shirtObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject(StringHelper.Concat(gender, "_", itemName));
                 if (shirtObject != null) {
                     shirtObject.SetActive(true);
                 }
@@ -180,7 +179,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
                 for (int i = 0; i < materialsToCombinePants.Count; i++) {
                     DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombinePants[i]);
                 }
-                UnityEngine.GameObject pantsObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(StringHelper.Concat(gender, "_", itemName));
+                UnityEngine.GameObject pantsObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject(StringHelper.Concat(gender, "_", itemName));
                 if (pantsObject != null) {
                     pantsObject.SetActive(true);
                 }
@@ -210,7 +209,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
                 }
                 // The armour mesh is looked up by the raw item string, unlike the other slots,
                 // which use the cleaned lowercase name.
-                UnityEngine.GameObject armourObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(StringHelper.Concat(gender, "_", item));
+                UnityEngine.GameObject armourObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject(StringHelper.Concat(gender, "_", item));
                 if (armourObject != null) {
                     armourObject.SetActive(true);
                 }
@@ -240,7 +239,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
         // Items that do not accept custom colours have their colour swapped for the manifest's
         // fallback colour.
         if (!globalManifest.AllowsCustomColor(itemName)) {
-            itemColor = globalManifest.DFEA26_a6d24aaa89ec6b4aa6417360dca5dd1dc44b6b1f(itemColor);
+            itemColor = globalManifest.resolveColourName(itemColor);
             scratch12 = scratch05 - scratch01;
         }
         bool hasTint = false;
@@ -296,7 +295,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
             }
         }
         else {
-            UnityEngine.GameObject partObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.DFEA26_a5d684767eacb4297fc6379f6edcba0652336a45(StringHelper.Concat(gender, "_", itemName));
+            UnityEngine.GameObject partObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject(StringHelper.Concat(gender, "_", itemName));
             if (!partObject) {
                 return;
             }
@@ -316,7 +315,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
                 // renderer's own copy and not the loaded asset.
                 partRenderer.material.shader = GlobalPlayerManifest.getAssignedShader(partRenderer.material);
                 scratch28 = scratch04 - scratch21;
-                if (hasTint && GlobalPlayerManifest.DFEA26_5992b68a517a5f7f9054b0816b50284340888339(partRenderer.material.shader)) {
+                if (hasTint && GlobalPlayerManifest.isAdvancedShader(partRenderer.material.shader)) {
                     // The final strength is the chosen strength minus the material's base value,
                     // clamped to 0–1. For example, with base 0.3 and tint strength 0.8 the result
                     // is 0.5; with base 0.3 and tint strength 0.2 the result is -0.1, which is

@@ -24,9 +24,9 @@ public partial class PlayerUI : MonoBehaviour
 	private static void UpdateModeTimer()
 	{
 		int previousMode = ObscuredValue.Decode(modeValue);
-		if (Assembly_UnityScript.HUDManager.instance != null)
+		if (HudManager.instance != null)
 		{
-			Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.Refresh();
+			HudManager.instance.playerCharacterInfoUI.Refresh();
 		}
 		if (ObscuredValue.Decode(modeTimerValue) > 0)
 		{
@@ -60,9 +60,9 @@ public partial class PlayerUI : MonoBehaviour
 		// every frame.
 		if (mainPlayer && (previousMode != ObscuredValue.Decode(modeValue) || !modeApplied))
 		{
-			if (Assembly_UnityScript.HUDManager.instance != null)
+			if (HudManager.instance != null)
 			{
-				Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.Refresh();
+				HudManager.instance.playerCharacterInfoUI.Refresh();
 			}
 			mainPlayer.BroadcastMessage("DFEA26_340d335ba72944cce9cb7f985162cfec20b433ab", ObscuredValue.Decode(modeValue));
 			if (ObscuredValue.Decode(modeValue) == 3)

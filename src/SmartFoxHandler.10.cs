@@ -13,14 +13,14 @@ public partial class SmartFoxHandler: MonoBehaviour
         float fillerA = - 43.75f;
         float fillerB = 89.25f;
         float fillerC = 14.75f;
-        if ( (object) RoomConnection.roomObj != null )
+        if ( (object) sfsMultiplayer.roomObj != null )
         {
             // When the room holds fewer than two users, or the instance list has fewer than two
             // entries, only "|" is sent. No numbered, checksummed message goes out and the
             // sequence does not advance.
-            if ( ( RoomConnection.roomObj.GetUserCount() < 2 ) || RoomConnection.UsersInInstance.Count < 2 )
+            if ( ( sfsMultiplayer.roomObj.GetUserCount() < 2 ) || sfsMultiplayer.UsersInInstance.Count < 2 )
             {
-                RoomConnection.SendUserUpdate( "|" );
+                sfsMultiplayer.SendUserUpdate( "|" );
                 return;
             }
         }
@@ -112,13 +112,13 @@ public partial class SmartFoxHandler: MonoBehaviour
         // The checksum is then appended last under the "$" key.
         message = StringHelper.Concat( message, Protocol.SequenceKey(), updateSequence.ToString() );
         scratch10 = ( int ) fillerB;
-        string checksum = Crypto.Checksum( message );
+        string checksum = DFEA26_c0aa103304aa772ac428bdb77154b167f8a5d610.DFEA26_7f403a0faf496936819346e14d1d0318e0e59f26( message );
         message = StringHelper.Concat( message, "$", checksum );
         // The sequence is incremented after the message is built, so this message carries the
         // value from before the increment. Each sent update gets the next number.
         updateSequence++;
         scratch11 = scratch03 - scratch03;
-        RoomConnection.SendUserUpdate( message );
+        sfsMultiplayer.SendUserUpdate( message );
         scratch12 = ( int ) fillerC;
     }
     private static void Scramble1( object arg1, object arg2, object arg3, object arg4, object arg5 )
@@ -186,11 +186,11 @@ public partial class SmartFoxHandler: MonoBehaviour
                 // The stored value passes only if the masked decoded copy lies within 0.1 of it.
                 // For example, with a stored 5.0, a copy of 5.05 passes and 5.2 fails. The negated
                 // >= form also fails when either side is NaN.
-                if ( UnityBuiltins.parseFloat( self.MaskValue( (float) Crypto.Decode( encodedSlotsA[ slot ] ) ) ) > UnityBuiltins.parseFloat( slotValuesA[ slot ] ) + 0.1f || ! ( UnityBuiltins.parseFloat( self.MaskValue( (float) Crypto.Decode( encodedSlotsA[ slot ] ) ) ) >= UnityBuiltins.parseFloat( slotValuesA[ slot ] ) - 0.1f ) )
+                if ( UnityBuiltins.parseFloat( self.MaskValue( (float) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( encodedSlotsA[ slot ] ) ) ) > UnityBuiltins.parseFloat( slotValuesA[ slot ] ) + 0.1f || ! ( UnityBuiltins.parseFloat( self.MaskValue( (float) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( encodedSlotsA[ slot ] ) ) ) >= UnityBuiltins.parseFloat( slotValuesA[ slot ] ) - 0.1f ) )
                     failedCheck = 1;
-                if ( UnityBuiltins.parseFloat( self.MaskValue( (float) Crypto.Decode( encodedSlotsB[ slot ] ) ) ) > UnityBuiltins.parseFloat( slotValuesB[ slot ] ) + 0.1f || ! ( UnityBuiltins.parseFloat( self.MaskValue( (float) Crypto.Decode( encodedSlotsB[ slot ] ) ) ) >= UnityBuiltins.parseFloat( slotValuesB[ slot ] ) - 0.1f ) )
+                if ( UnityBuiltins.parseFloat( self.MaskValue( (float) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( encodedSlotsB[ slot ] ) ) ) > UnityBuiltins.parseFloat( slotValuesB[ slot ] ) + 0.1f || ! ( UnityBuiltins.parseFloat( self.MaskValue( (float) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( encodedSlotsB[ slot ] ) ) ) >= UnityBuiltins.parseFloat( slotValuesB[ slot ] ) - 0.1f ) )
                     failedCheck = 2;
-                if ( UnityBuiltins.parseFloat( self.MaskValue( Crypto.Decode( encodedSlotsC[ slot ] ) ) ) > UnityBuiltins.parseFloat( slotValuesC[ slot ] ) + 0.1f || ! ( UnityBuiltins.parseFloat( self.MaskValue( Crypto.Decode( encodedSlotsC[ slot ] ) ) ) >= UnityBuiltins.parseFloat( slotValuesC[ slot ] ) - 0.1f ) )
+                if ( UnityBuiltins.parseFloat( self.MaskValue( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( encodedSlotsC[ slot ] ) ) ) > UnityBuiltins.parseFloat( slotValuesC[ slot ] ) + 0.1f || ! ( UnityBuiltins.parseFloat( self.MaskValue( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( encodedSlotsC[ slot ] ) ) ) >= UnityBuiltins.parseFloat( slotValuesC[ slot ] ) - 0.1f ) )
                     failedCheck = 3;
             }
         // A later failing array overwrites an earlier one, so the reported number is the highest
@@ -282,6 +282,6 @@ public partial class SmartFoxHandler: MonoBehaviour
         SmartFoxHandler self = this;
         // When the flag is false, the masked value is the level setting times 3. When it is true,
         // the level is used unchanged.
-        return ! @bool ? self.Mask( ( int ) ( UnityBuiltins.parseInt( Settings.Get( Protocol.LevelKey() ) ) * 3 ) ) : self.Mask( UnityBuiltins.parseInt( Settings.Get( Protocol.LevelKey() ) ) );
+        return ! @bool ? self.Mask( ( int ) ( UnityBuiltins.parseInt( DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( Protocol.LevelKey() ) ) * 3 ) ) : self.Mask( UnityBuiltins.parseInt( DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( Protocol.LevelKey() ) ) );
     }
 }

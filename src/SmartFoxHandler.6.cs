@@ -18,7 +18,7 @@ public partial class SmartFoxHandler: MonoBehaviour {
 			if (data.ContainsKey(SFSKeys.TIME_UPDATE)) {
 				tempIntIndex = Convert.ToInt32(data[SFSKeys.TIME_UPDATE]);
 				if (tempIntIndex>0 && networkController.enableDebug) {
-					water.barricadeLog[string.Format ("{0}_{1}_{2}_{3}", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_CATEGORY), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_SOURCE), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_TARGET), data [SFSKeys.TIME_UPDATE].ToString ())] = DiceRoller.Rand (1, 9999);
+					DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog[string.Format ("{0}_{1}_{2}_{3}", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_CATEGORY), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_SOURCE), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_TARGET), data [SFSKeys.TIME_UPDATE].ToString ())] = DiceRoller.Rand (1, 9999);
 					water.UpdateLogDisplay ();
 					water.changeDayNight ();
 					data [SFSKeys.TIME_UPDATE] = 0;
@@ -27,7 +27,7 @@ public partial class SmartFoxHandler: MonoBehaviour {
 			if (data.ContainsKey(SFSKeys.TIME_NOW)) {
 				tempIntIndex = System.Convert.ToInt32 (data [SFSKeys.TIME_NOW]);
 				if (tempIntIndex>0 && networkController.enableDebug) {
-					water.barricadeLog[string.Format ("{0}_{1}_{2}_{3}", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_CATEGORY), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_SOURCE), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_TARGET), data [SFSKeys.TIME_NOW].ToString ())] = 0;
+					DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog[string.Format ("{0}_{1}_{2}_{3}", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_CATEGORY), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_SOURCE), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (SFSKeys.LOG_TARGET), data [SFSKeys.TIME_NOW].ToString ())] = 0;
 					water.UpdateLogDisplay ();
 					water.changeDayNight ();
 					data [SFSKeys.TIME_NOW] = 0;
@@ -51,8 +51,8 @@ public partial class SmartFoxHandler: MonoBehaviour {
 				data[SFSKeys.POSITION] = string.Empty;
 				int removeIndex = DiceRoller.IndexOf(spawnObjects, data[SFSKeys.PLAYER_NAME]);
 				if (removeIndex > -1) {
-					this.sfsApplyPlayerData (removeIndex,data);
-					PlayerInstances.RemoveFromInstanceList(playerID);
+					this.UpdatePlayer (removeIndex,data);
+					sfsMultiplayer.RemoveFromInstanceList(playerID);
 					this.sfsSetPlayerActive (removeIndex,false);
 					if (isDedicatedPlayer[removeIndex] == isTrue) isDedicatedPlayer[removeIndex] = false;
 					else {
@@ -68,7 +68,7 @@ public partial class SmartFoxHandler: MonoBehaviour {
 		if (index == -1) {
 			for (int i = 1; i <= 19; i++)
 				if (spawnObjects[i] == string.Empty || spawnObjects[i] == null)
-					if (!PlayerSpawner.playerObjects[i]) {
+					if (!ClientMP.playerObjects[i]) {
 						index = i;
 						break;
 					}
@@ -99,6 +99,6 @@ public partial class SmartFoxHandler: MonoBehaviour {
 				DedicatedIDList.updateDictionaryEntry(index, Convert.ToInt32(data[SFSKeys.IN_POINT]), data[SFSKeys.PLAYER_ID].ToString (), true);
 			}
 		}
-		this.sfsApplyPlayerData (index, data);
+		this.UpdatePlayer (index, data);
 	}
 }

@@ -57,7 +57,7 @@ public partial class SmartFoxHandler
     private static float scratch14;
     private static float scratch15;
     private static int scratch16;
-    private static int scratch17;
+    private static float scratch17;
     private static int scratch18;
     private static int scratch19;
     private static int scratch20;
@@ -70,7 +70,7 @@ public partial class SmartFoxHandler
     private static int scratch27;
     private static int scratch28;
     public static int scratch29;
-    private static int scratch30;
+    private static float scratch30;
     private static int scratch31;
     private static float scratch32;
     public static int scratch33;

@@ -67,20 +67,6 @@ public static class SlotMarkers
     }
 }
 
-// The player's money, the reward multiplier it earns with, and the last message a task left for it.
-public static partial class Player
-{
-    public static int money;
-    public static float rewardMultiplier = 1f;
-    public static string message = string.Empty;
-    public static string shownMessage = string.Empty;
-
-    public static void ShowMessage()
-    {
-        shownMessage = message;
-    }
-}
-
 // The reward rules: the reward a task pays for a raw amount (no scaling is in the sources, so the amount
 // itself) and the rule mode (1 hides the finished markers).
 public static class Rewards

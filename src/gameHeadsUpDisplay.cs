@@ -99,7 +99,7 @@ public partial class gameHeadsUpDisplay : MonoBehaviour
 			}
 			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_9af097afb677ea287a84a736724c34e2f97d16d6();
 			DFEA26_70f1de7d0be2d676d63d812e5c96e49a96c75e5c = (41 - DFEA26_1b66c4c63b4c2efc0be45d59ddda182602917bbd);
-			gameHelpHUD.HUDhelpMsg(Language.gameHeadsUpDisplay.LoadingWorldScreen(), 1);
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Language.gameHeadsUpDisplay.LoadingWorldScreen(), 1);
 			DFEA26_05f3bd6bc22ab1f02d3b5208de6015d709d667d4 = (35.5f + DFEA26_c3a8b986a81bc90e6e940626f8fadde3cea9a18e);
 			DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 = true;
 			DFEA26_6db7b7c11729c0551a4dd213d7a255f669ba26d3 = (55 - DFEA26_70f1de7d0be2d676d63d812e5c96e49a96c75e5c);
@@ -163,12 +163,12 @@ public partial class gameHeadsUpDisplay : MonoBehaviour
 			// The width is measured without the dots, so the caption stays put and the dots grow
 			// to the right. For example, on a 1280-wide screen with a 200-wide caption, the label
 			// starts at 1280/2 - 200/2 = 540.
-			UnityEngine.Vector2 textSize = UnityEngine.GUI.skin.label.CalcSize(new UnityEngine.GUIContent(Boo.Lang.Runtime.RuntimeServices.op_Addition(Language.gameHeadsUpDisplay.Hours(), LanguageScript.languageNumber(UnityScript.Lang.UnityBuiltins.parseInt(gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeHr())), UnityScript.Lang.UnityBuiltins.parseInt(gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeMin()))))));
+			UnityEngine.Vector2 textSize = UnityEngine.GUI.skin.label.CalcSize(new UnityEngine.GUIContent(Boo.Lang.Runtime.RuntimeServices.op_Addition(Language.gameHeadsUpDisplay.Hours(), LanguageScript.languageNumber(UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Language.gameHeadsUpDisplay.TimeHr())), UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Language.gameHeadsUpDisplay.TimeMin()))))));
 			// GUI.skin is shared by every later GUI.Label call, so this left alignment is set back
 			// to MiddleCenter right after the label is drawn.
 			UnityEngine.GUI.skin.label.alignment = UnityEngine.TextAnchor.MiddleLeft;
 			DFEA26_6835d67b50e662387f8e059f49578aa54db1609b = 100;
-			UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - textSize.x / 2, (float)(UnityEngine.Screen.height / 2 - 30), (float)UnityEngine.Screen.width, (float)50), Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Language.gameHeadsUpDisplay.Hours(), LanguageScript.languageNumber(UnityScript.Lang.UnityBuiltins.parseInt(gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeHr())), UnityScript.Lang.UnityBuiltins.parseInt(gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeMin())))), dots));
+			UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - textSize.x / 2, (float)(UnityEngine.Screen.height / 2 - 30), (float)UnityEngine.Screen.width, (float)50), Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Language.gameHeadsUpDisplay.Hours(), LanguageScript.languageNumber(UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Language.gameHeadsUpDisplay.TimeHr())), UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Language.gameHeadsUpDisplay.TimeMin())))), dots));
 			DFEA26_70f1de7d0be2d676d63d812e5c96e49a96c75e5c = (int)(8.75f - DFEA26_9665fa867b92a15e1eb8497f4d20770b66550cf3);
 			UnityEngine.GUI.skin.label.alignment = UnityEngine.TextAnchor.MiddleCenter;
 			DFEA26_c4623ef7c9eaed67214014d288a7ba496a32f1d9 = (int)valueH;
@@ -178,16 +178,16 @@ public partial class gameHeadsUpDisplay : MonoBehaviour
 			{
 				// The name is lowered, so the Host and GuestName1 checks only match if those
 				// strings are also lower case.
-				string userName = gameWorldPermission.GetString(Language.gameHeadsUpDisplay.CurUserName()).ToLower();
+				string userName = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Language.gameHeadsUpDisplay.CurUserName()).ToLower();
 				// The session name is instance name + hour + "_" + minute. For example, hour "7"
 				// and minute "30" give name + "7_30".
-				CachedReferences.instance.cached_sfsMultiplayer.MPGameName = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceName, gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeHr())), "_"), gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeMin()));
+				CachedReferences.instance.cached_sfsMultiplayer.MPGameName = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceName, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Language.gameHeadsUpDisplay.TimeHr())), "_"), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Language.gameHeadsUpDisplay.TimeMin()));
 				// When the day is above 0 and the selector is not active, "_" + day is appended,
 				// giving name + "7_30_2" for day 2. A day that parses to 0 leaves the shorter
 				// name.
-				if ((UnityScript.Lang.UnityBuiltins.parseInt(gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeDay())) > 0) && (!LanguageScript.MPSelectorActive))
+				if ((UnityScript.Lang.UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Language.gameHeadsUpDisplay.TimeDay())) > 0) && (!LanguageScript.MPSelectorActive))
 				{
-					CachedReferences.instance.cached_sfsMultiplayer.MPGameName = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceName, gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeHr())), "_"), gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeMin())), "_"), gameHelpHUD.GetString(Language.gameHeadsUpDisplay.TimeDay()));
+					CachedReferences.instance.cached_sfsMultiplayer.MPGameName = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceName, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Language.gameHeadsUpDisplay.TimeHr())), "_"), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Language.gameHeadsUpDisplay.TimeMin())), "_"), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Language.gameHeadsUpDisplay.TimeDay()));
 				}
 				if (!LanguageScript.MPSelectorActive) if ((userName != Language.gameHeadsUpDisplay.Host()) && (userName != Language.gameHeadsUpDisplay.GuestName1()) && (!string.IsNullOrEmpty(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceKeyword))) CachedReferences.instance.cached_sfsMultiplayer.MPGameName = StringHelper.Concat(CachedReferences.instance.cached_sfsMultiplayer.privateInstanceKeyword, CachedReferences.instance.cached_sfsMultiplayer.MPGameName);
 				if (gameStartScript.startNewGame()) CachedReferences.instance.cached_sfsMultiplayer.MPGameName = StringHelper.Concat(CachedReferences.instance.cached_sfsMultiplayer.MPGameName, "t");
@@ -198,18 +198,18 @@ public partial class gameHeadsUpDisplay : MonoBehaviour
 					singlePlayerOn = true;
 					DFEA26_d05c677b567a1ef8fda345d073f997a80519fa10 = (DFEA26_de7d8b96e1b400dbbb8f17f30addbd86da3fb893 - DFEA26_c3a8b986a81bc90e6e940626f8fadde3cea9a18e);
 					CachedReferences.instance.cached_sfsMultiplayer.singlePlayerOn = true;
-					gameInitValues.MPsinglePlayerOn(Language.gameHeadsUpDisplay.singleMPTime(), singlePlayerOn);
+					PreferenceStore.SaveSinglePlayer(Language.gameHeadsUpDisplay.singleMPTime(), singlePlayerOn);
 					DFEA26_fe9090eb1bd20b8f285db88dae324dca60aba49b = (int)(82 - DFEA26_05f3bd6bc22ab1f02d3b5208de6015d709d667d4);
 				}
 				// singlePlayerOn is never cleared in this method, so once it is set the
 				// multiplayer labels are not read again here.
 				if (singlePlayerOn != true)
 				{
-					CachedReferences.instance.cached_sfsMultiplayer.MPFullGameName = gameInitValues.MPworkLabelRead(Language.gameHeadsUpDisplay.MPFullGameName(), false);
+					CachedReferences.instance.cached_sfsMultiplayer.MPFullGameName = ProfileStorage.GetString(Language.gameHeadsUpDisplay.MPFullGameName(), false);
 					DFEA26_fe9090eb1bd20b8f285db88dae324dca60aba49b = 48;
-					CachedReferences.instance.cached_sfsMultiplayer.MPFullGameNameTime = gameInitValues.MPworkLabelRead(Language.gameHeadsUpDisplay.MPFullGameNameTime(), false);
+					CachedReferences.instance.cached_sfsMultiplayer.MPFullGameNameTime = ProfileStorage.GetString(Language.gameHeadsUpDisplay.MPFullGameNameTime(), false);
 					DFEA26_1b66c4c63b4c2efc0be45d59ddda182602917bbd = (71 - DFEA26_603078bdbb6c446694afaa0a9b806d9d536b2e7c);
-					CachedReferences.instance.cached_sfsMultiplayer.MPInstanceFollow = gameInitValues.MPworkLabelRead(Language.gameHeadsUpDisplay.MPInstanceFollow(), false);
+					CachedReferences.instance.cached_sfsMultiplayer.MPInstanceFollow = ProfileStorage.GetString(Language.gameHeadsUpDisplay.MPInstanceFollow(), false);
 					DFEA26_485fa7e574fa9b332caf3783941104d0f2f0b725 = (DFEA26_9665fa867b92a15e1eb8497f4d20770b66550cf3 - DFEA26_6db7b7c11729c0551a4dd213d7a255f669ba26d3);
 					gameStartScript.MPSelectorMainPurpose();
 					DFEA26_1b66c4c63b4c2efc0be45d59ddda182602917bbd = 62;

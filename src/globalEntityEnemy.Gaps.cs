@@ -6,15 +6,15 @@ public partial class globalEntityEnemy
 {
 	public UnityEngine.Material altMaterial;
 	[NonSerialized]
-	public float alternateTextureBlood;
+	public UnityEngine.Texture2D alternateTextureBlood;
 	[NonSerialized]
-	public float attackComp;
+	public DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attackComp;
 	[NonSerialized]
 	public UnityEngine.Color baseColor;
 	[NonSerialized]
-	public float behaviourComp;
+	public EnemyBehaviour behaviourComp;
 	[NonSerialized]
-	public float enemyComponents;
+	public DFEA26_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 enemyComponents;
 	[NonSerialized]
 	public float expGhost;
 	[NonSerialized]
@@ -22,66 +22,66 @@ public partial class globalEntityEnemy
 	[NonSerialized]
 	public float explodeDamageGhost;
 	[NonSerialized]
-	public float globalEnemyManifest;
+	public GlobalEnemyManifest globalEnemyManifest;
 	[NonSerialized]
-	public float headLimb;
+	public DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04 headLimb;
 	[NonSerialized]
-	public float headLimbData;
+	public DroppedPiece headLimbData;
 	[NonSerialized]
-	public float headScale;
+	public UnityEngine.Vector3 headScale;
 	[NonSerialized]
-	public float lArmLimb;
+	public DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04 lArmLimb;
 	[NonSerialized]
-	public float lArmLimbData;
+	public DroppedPiece lArmLimbData;
 	[NonSerialized]
-	public float lArmScale;
+	public UnityEngine.Vector3 lArmScale;
 	[NonSerialized]
-	public float lLegLimb;
+	public DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04 lLegLimb;
 	[NonSerialized]
-	public float lLegLimbData;
+	public DroppedPiece lLegLimbData;
 	[NonSerialized]
-	public float lLegScale;
+	public UnityEngine.Vector3 lLegScale;
 	[NonSerialized]
-	public float lShoulderLimb;
+	public DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04 lShoulderLimb;
 	[NonSerialized]
-	public float lShoulderLimbData;
+	public DroppedPiece lShoulderLimbData;
 	[NonSerialized]
-	public float lShoulderScale;
+	public UnityEngine.Vector3 lShoulderScale;
 	[NonSerialized]
-	public float lThighLimb;
+	public DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04 lThighLimb;
 	[NonSerialized]
-	public float lThighLimbData;
+	public DroppedPiece lThighLimbData;
 	[NonSerialized]
-	public float lThighScale;
+	public UnityEngine.Vector3 lThighScale;
 	[NonSerialized]
-	public float movementComp;
+	public DFEA26_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
 	[NonSerialized]
 	public UnityEngine.Color originalColor;
 	public UnityEngine.Texture2D originalTexture;
 	[NonSerialized]
-	public float rArmLimb;
+	public DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04 rArmLimb;
 	[NonSerialized]
-	public float rArmLimbData;
+	public DroppedPiece rArmLimbData;
 	[NonSerialized]
-	public float rArmScale;
+	public UnityEngine.Vector3 rArmScale;
 	[NonSerialized]
-	public float rLegLimb;
+	public DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04 rLegLimb;
 	[NonSerialized]
-	public float rLegLimbData;
+	public DroppedPiece rLegLimbData;
 	[NonSerialized]
-	public float rLegScale;
+	public UnityEngine.Vector3 rLegScale;
 	[NonSerialized]
-	public float rShoulderLimb;
+	public DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04 rShoulderLimb;
 	[NonSerialized]
-	public float rShoulderLimbData;
+	public DroppedPiece rShoulderLimbData;
 	[NonSerialized]
-	public float rShoulderScale;
+	public UnityEngine.Vector3 rShoulderScale;
 	[NonSerialized]
-	public float rThighLimb;
+	public DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04 rThighLimb;
 	[NonSerialized]
-	public float rThighLimbData;
+	public DroppedPiece rThighLimbData;
 	[NonSerialized]
-	public float rThighScale;
+	public UnityEngine.Vector3 rThighScale;
 	public UnityEngine.Rigidbody rigidbodyComponent;
 	[NonSerialized]
 	public float scaledBonus;
@@ -92,11 +92,11 @@ public partial class globalEntityEnemy
 	[NonSerialized]
 	public float scaledHealthGhost;
 	[NonSerialized]
-	public float torsoLimb;
+	public DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04 torsoLimb;
 	[NonSerialized]
-	public float torsoLimbData;
+	public DroppedPiece torsoLimbData;
 	[NonSerialized]
-	public float torsoScale;
+	public UnityEngine.Vector3 torsoScale;
 	[NonSerialized]
 	public float totalEnemyExp;
 }

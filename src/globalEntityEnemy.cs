@@ -33,27 +33,27 @@ public partial class globalEntityEnemy : MonoBehaviour
       headScale = HeadBone.localScale;
       // AddComponent attaches a new LimbComponent on every call, so this method must run only once
       // per enemy.
-      torsoLimb = (LimbComponent)torsoBone.gameObject.AddComponent(typeof(LimbComponent));
-      lThighLimb = (LimbComponent)LThighBone.gameObject.AddComponent(typeof(LimbComponent));
-      rThighLimb = (LimbComponent)RThighBone.gameObject.AddComponent(typeof(LimbComponent));
-      lLegLimb = (LimbComponent)LLegBone.gameObject.AddComponent(typeof(LimbComponent));
-      rLegLimb = (LimbComponent)RLegBone.gameObject.AddComponent(typeof(LimbComponent));
-      lShoulderLimb = (LimbComponent)LShoulderBone.gameObject.AddComponent(typeof(LimbComponent));
-      rShoulderLimb = (LimbComponent)RShoulderBone.gameObject.AddComponent(typeof(LimbComponent));
-      lArmLimb = (LimbComponent)LArmBone.gameObject.AddComponent(typeof(LimbComponent));
-      rArmLimb = (LimbComponent)RArmBone.gameObject.AddComponent(typeof(LimbComponent));
-      headLimb = (LimbComponent)HeadBone.gameObject.AddComponent(typeof(LimbComponent));
+      torsoLimb = (DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04)torsoBone.gameObject.AddComponent(typeof(DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04));
+      lThighLimb = (DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04)LThighBone.gameObject.AddComponent(typeof(DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04));
+      rThighLimb = (DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04)RThighBone.gameObject.AddComponent(typeof(DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04));
+      lLegLimb = (DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04)LLegBone.gameObject.AddComponent(typeof(DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04));
+      rLegLimb = (DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04)RLegBone.gameObject.AddComponent(typeof(DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04));
+      lShoulderLimb = (DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04)LShoulderBone.gameObject.AddComponent(typeof(DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04));
+      rShoulderLimb = (DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04)RShoulderBone.gameObject.AddComponent(typeof(DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04));
+      lArmLimb = (DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04)LArmBone.gameObject.AddComponent(typeof(DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04));
+      rArmLimb = (DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04)RArmBone.gameObject.AddComponent(typeof(DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04));
+      headLimb = (DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04)HeadBone.gameObject.AddComponent(typeof(DFEA26_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04));
       // LimbData must already be on each bone; GetComponent gives null on a bone without it.
-      torsoLimbData = torsoBone.gameObject.GetComponent<LimbData>();
-      lThighLimbData = LThighBone.gameObject.GetComponent<LimbData>();
-      rThighLimbData = RThighBone.gameObject.GetComponent<LimbData>();
-      lLegLimbData = LLegBone.gameObject.GetComponent<LimbData>();
-      rLegLimbData = RLegBone.gameObject.GetComponent<LimbData>();
-      lShoulderLimbData = LShoulderBone.gameObject.GetComponent<LimbData>();
-      rShoulderLimbData = RShoulderBone.gameObject.GetComponent<LimbData>();
-      lArmLimbData = LArmBone.gameObject.GetComponent<LimbData>();
-      rArmLimbData = RArmBone.gameObject.GetComponent<LimbData>();
-      headLimbData = HeadBone.gameObject.GetComponent<LimbData>();
+      torsoLimbData = torsoBone.gameObject.GetComponent<DroppedPiece>();
+      lThighLimbData = LThighBone.gameObject.GetComponent<DroppedPiece>();
+      rThighLimbData = RThighBone.gameObject.GetComponent<DroppedPiece>();
+      lLegLimbData = LLegBone.gameObject.GetComponent<DroppedPiece>();
+      rLegLimbData = RLegBone.gameObject.GetComponent<DroppedPiece>();
+      lShoulderLimbData = LShoulderBone.gameObject.GetComponent<DroppedPiece>();
+      rShoulderLimbData = RShoulderBone.gameObject.GetComponent<DroppedPiece>();
+      lArmLimbData = LArmBone.gameObject.GetComponent<DroppedPiece>();
+      rArmLimbData = RArmBone.gameObject.GetComponent<DroppedPiece>();
+      headLimbData = HeadBone.gameObject.GetComponent<DroppedPiece>();
       if (alternateTextures.Length > 0)
       {
       // Rand gets the last valid index as its upper bound, so the result stays inside the array.
@@ -85,11 +85,11 @@ public partial class globalEntityEnemy : MonoBehaviour
       originalTexture = (Texture2D)((renderBody.GetComponent<Renderer>() as Renderer).material.mainTexture);
       baseColor = (renderBody.GetComponent<Renderer>() as Renderer).material.color;
       originalColor = (renderBody.GetComponent<Renderer>() as Renderer).material.color;
-      CachedReferences.instance.cached_addDetail.RegisterMaterial((renderBody.GetComponent<Renderer>() as Renderer).sharedMaterial);
-      movementComp = (EnemyMovement)(GetComponent(typeof(EnemyMovement)));
+      CachedReferences.instance.cached_addDetail.DFEA26_5ba83e7b3b5f701a9022b3055046ee8e494088f9((renderBody.GetComponent<Renderer>() as Renderer).sharedMaterial);
+      movementComp = (DFEA26_010e10534a83a53423bfc440a185aa5731373c0f)(GetComponent(typeof(DFEA26_010e10534a83a53423bfc440a185aa5731373c0f)));
       behaviourComp = (EnemyBehaviour)(GetComponent(typeof(EnemyBehaviour)));
-      attackComp = (EnemyAttack)(GetComponent(typeof(EnemyAttack)));
-      enemyComponents = GetComponent<EnemyComponents>();
+      attackComp = (DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65)(GetComponent(typeof(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65)));
+      enemyComponents = GetComponent<DFEA26_e9ade8212c90e295d11d2dfb0bd0a08d894a9088>();
       globalEnemyManifest = CachedReferences.instance.cached_globalEnemyManifest;
       // The casts to TrackedReference make these null checks work on clips a model may lack. The
       // indexer returns null for a missing clip, and writing .layer on that would throw.
