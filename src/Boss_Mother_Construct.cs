@@ -14,17 +14,17 @@ public partial class Boss_Mother_Construct : MonoBehaviour
 			//and check if it is the supported shader
 			if (! rend.material.shader.isSupported) {
 				//if not set it to our supported shader
-				rend.material.shader = Shader.Find (ShaderList.Instance.Standard);
-				// The fallback shader has just been assigned, so ShaderFallback.pending is reset
+				rend.material.shader = Shader.Find (DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_dd913992e5ab3098102c5e856d97f5688dbc9226f());
+				// The fallback shader has just been assigned, so the pending count is reset
 				// to zero here.
-				ShaderFallback.pending = 0;
+				DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_f4632f14159e9c451135ef3c551e254b3948613e = 0;
 			}
 		}
 
 		//if it's the final boss with two bodies *this also must be checked due to the 
 		// deathgoo and shader scripts being applied to the outsideObjects*
 		if (isHalloweenMother && scriptFetched == null)
-			scriptFetched = this.GetComponent<enemyDeath_Halloween> ();
+			scriptFetched = this.GetComponent<DFEA26_2f981ec9a2ec11f2c89bbf637c43d5db4057f470> ();
 
 		//store the protected values
 		securedHealth = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d (1000f);
@@ -40,13 +40,13 @@ public partial class Boss_Mother_Construct : MonoBehaviour
 		if (emitterParticle)
 			emitterParticle.emit = false;
 		//get the fade component
-		fadeComp = this.GetComponent<enemyFade> ();
+		fadeComp = this.GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958> ();
 		//get the movement components
-		movementComp = this.GetComponent<enemySimpleMovement_new> ();
+		movementComp = this.GetComponent<DFEA26_010e10534a83a53423bfc440a185aa5731373c0f> ();
 		//get the spawner
-		spawnerComp = this.GetComponent<EnemyAnimationSpawner> ();
+		spawnerComp = this.GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903> ();
 		//get the health component
-		healthComp = this.GetComponent<enemyHealth> ();
+		healthComp = this.GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903> ();
 
 		//then get the rigidbody
 		rigid = this.GetComponent<Rigidbody> ();

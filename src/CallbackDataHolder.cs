@@ -3,7 +3,7 @@
 using System.Collections;
 using SmartFoxClientAPI.Data;
 
-public class CallbackDataHolder
+public partial class CallbackDataHolder
 {
     public string callbackType;
     public bool callbackSuccess;

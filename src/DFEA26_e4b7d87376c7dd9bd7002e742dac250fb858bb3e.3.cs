@@ -627,7 +627,7 @@ if ((bool)(((UnityEngine.Object)holderExplosion)))
 #line 479 "./Assets/Resources/AI/ProtoAIHead.js"
 {
 #line 480 "./Assets/Resources/AI/ProtoAIHead.js"
- holderExplosion.DFEA26_ba531fa061cc688ce407dd8d57f00130b66ad2f0();
+ holderExplosion.Detonate();
 #line 481 "./Assets/Resources/AI/ProtoAIHead.js"
 DFEA26_c1707752dc045db9e07bc492f69309e9b55c90f6 = DFEA26_2166ae25e2a942741163414b28632d5fda04c643 + DFEA26_c1707752dc045db9e07bc492f69309e9b55c90f6;
 #line 483 "./Assets/Resources/AI/ProtoAIHead.js"

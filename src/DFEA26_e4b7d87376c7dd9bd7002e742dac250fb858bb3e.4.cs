@@ -74,7 +74,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
 	public virtual void OnTargetEnter(Collider other)
 	{
 		DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e self = this;
-		self.DFEA26_90a03e6c3e64fdcf4296e3cd87a8130a66ffaa1a();
+		self.SyncTargetState();
 		DFEA26_e97830648dd1a28de5e9287f85b112e055f8e51e = 145;
 		// Uses Unity's object truth test, so a destroyed target counts as missing and the method
 		// stops here.

@@ -10,7 +10,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     /// Coroutine that places the player after a scene load. A matching exit or entrance comes
     /// first, then a random spawn point, then a fixed start spot, then the earlier position.
     /// </summary>
-    System.Collections.IEnumerator PlacePlayer(object forceSpawnPoint)
+    internal System.Collections.IEnumerator PlacePlayer(object forceSpawnPoint)
     {
         DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
 

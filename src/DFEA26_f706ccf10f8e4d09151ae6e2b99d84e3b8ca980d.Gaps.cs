@@ -6,7 +6,7 @@
 // DFEA26_6ec3eb84… waits for the view move DFEA26_5d6eb6a8… to the marker, places the cached player
 // beside it and then releases the player (DFEA26_34099eb0…, .5.cs); DFEA26_a47f4f5d… starts the
 // map-cell load CellCoroutine (.6.cs) as DFEA26_a5a8f60a… starts the city load.
-// No copy holds a body for the view move DFEA26_5d6eb6a8…, the fade DFEA26_ef56871b… or the
+// No copy holds a body for the view move DFEA26_5d6eb6a8… or the
 // event-box step lg.lh.MoveNext (its copies ik.il and ah.ai lack it too): those end at once here.
 // pendingItems (item boxes still to be searched, counted off by SearchBoxCollider) and loadTime (when
 // the level was loaded, read by Bandit) are set by none of the sources.
@@ -96,10 +96,16 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d
         yield break;
     }
 
-    // The fade (and turn) that DFEA26_ae25152d… starts: its body is in none of the sources.
+    // The arrival (fade, reset, place the player, load the map cell) that DFEA26_ae25152d… starts: its
+    // body stands in the readable copy myDestination (ia.ib, same five arguments; RushHandler_0_0's
+    // teleportPlayer is another copy), run here with the arrival state it keeps (last arrival time,
+    // one-off rush exemption) on this object's myDestination, added once when the object has none.
     public virtual IEnumerator DFEA26_ef56871b9a7b1835a1c434ee1c38ac1403fa4403(object fade, object x, object z, object angle, object extra)
     {
-        yield break;
+        myDestination arrival = GetComponent<myDestination>();
+        if (!arrival)
+            arrival = gameObject.AddComponent<myDestination>();
+        return new myDestination.ia(fade, x, z, angle, extra, arrival).GetEnumerator();
     }
 
     internal sealed partial class lg

@@ -14,8 +14,8 @@ public partial class GameController : MonoBehaviour {
 			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(prompt, 1.35f);
 			if (Input.GetButton(Strings.UseButton()) && DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0 && !usePressed) {
 				usePressed = true;
-				ChangeLocation(doorLevelName, doorPosX, doorPosY, doorId);
-				CachedReferences.instance.cached_mainCameraComponent.StartFade();
+				DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(doorLevelName, doorPosX, doorPosY, doorId);
+				CachedReferences.instance.cached_mainCameraComponent.ResetCollision();
 			}
 		}
 		if (GameState.activeExit > 0 && busyState == 0 && !isPaused && controlsEnabled == 1 && !isDead && openWindows.Count == 0) {
@@ -46,8 +46,8 @@ public partial class GameController : MonoBehaviour {
 			if (Input.GetButton(Strings.UseButton()) && DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0 && !usePressed && barricadeTimer < 0.01f) {
 				if (canExit) {
 					usePressed = true;
-					ChangeLocation(string.Empty, 0, 0, GameState.activeExit);
-					CachedReferences.instance.cached_mainCameraComponent.StartFade();
+					DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(string.Empty, 0, 0, GameState.activeExit);
+					CachedReferences.instance.cached_mainCameraComponent.ResetCollision();
 				}
 			}
 			// barricadeDone stays true until the player leaves the exit area. This stops a held
@@ -131,7 +131,7 @@ public partial class GameController : MonoBehaviour {
 			if (Input.GetButton(Strings.UseButton()) && DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0 && !usePressed) {
 				usePressed = true;
 				UseObject(nearbyObject);
-				nearbyObject = 0;
+				nearbyItem = 0;
 			}
 		}
 		// This must stay last, after every block that reads usePressed. Clearing it earlier would

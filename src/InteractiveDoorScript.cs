@@ -12,41 +12,41 @@ public partial class InteractiveDoorScript : MonoBehaviour
     /// </summary>
     private static void PlayerInTrigger()
     { //Player within interactive range
-        if (playerInTrigger == 0 || UIScript.freezeMovement == true) return;
+        if (playerInTrigger == 0 || GameController.isPaused == true) return;
         string interactText = string.Empty;
         // Entering is offered only when no loot list is open, the door is in state 0, and the game
         // is started.
-        if (doorSceneName.Length > 0 && objectLootList.Count == 0 && gameLocation == 0 && doorState == 0 && UIScript.freezeMovement == false && startTimer == 1 && gameStarted == 1)
+        if (GameController.doorLevelName.Length > 0 && GameController.openWindows.Count == 0 && gameLocation == 0 && doorState == 0 && GameController.isPaused == false && startTimer == 1 && gameStarted == 1)
         { //Outside a door: show hint, check for entering
             interactText = languageScript.EnterText();
-            UIScript.SetGUIText(interactText, 1.35f);
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(interactText, 1.35f);
             alertTimer = 8 + handsTimer;
             // buttonHeld lets one press trigger one action. It is cleared only at the end, once
             // the use button is released.
-            if (Input.GetButton(languageScript.UseButton()) && UIScript.halfTime == 0 && !buttonHeld)
+            if (Input.GetButton(languageScript.UseButton()) && DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0 && !buttonHeld)
             {
                 buttonHeld = true;
-                EnterLocation(doorSceneName, spawnX, spawnY, spawnExit);
+                GameController.ChangeLocation(GameController.doorLevelName, spawnX, spawnY, spawnExit);
                 lootCol = -26;
-                CachedReferences.instance.cached_mainCameraComponent.StartTransition();
+                CachedReferences.instance.cached_mainCameraComponent.StartFade();
                 softRange = alertRange + tookClosestHit;
             }
         }
-        if (buildingExit > 0 && gameLocation == 0 && doorState == 0 && UIScript.freezeMovement == false && startTimer == 1 && gameStarted == 1 && objectLootList.Count == 0)
+        if (buildingExit > 0 && gameLocation == 0 && doorState == 0 && GameController.isPaused == false && startTimer == 1 && gameStarted == 1 && GameController.openWindows.Count == 0)
         { //Inside a building at an exit
             bool canTakeBoards = false;
             bool canRemoveBarricade = false;
             bool canExit = false;
             interactText = string.Empty;
-            if (doorObject)
+            if (GameState.currentExit)
             {
-                if (ProfileStorage.GetInt(doorObject.isBarricaded) != 1)
+                if (ProfileStorage.ToInt(GameState.currentExit.isBarricaded) != 1)
                 { //Exit is open
                     interactText = StringHelper.Concat(interactText, "Press E to Exit Building\n");
                     canExit = true;
                     alertTimer = 9.5f;
                 }
-                if (doorObject.barricadeObject && ProfileStorage.GetInt(doorObject.isBarricaded) != 1)
+                if (GameState.currentExit.barricadeObject && ProfileStorage.ToInt(GameState.currentExit.isBarricaded) != 1)
                 {
                     // Board counts are saved as strings, so both are parsed. With max 5 and 5
                     // held, taking boards is not offered.
@@ -57,32 +57,32 @@ public partial class InteractiveDoorScript : MonoBehaviour
                         safeStaffTimer = (int)(86f + softStaffTimer);
                     }
                 }
-                else if (doorObject.barricadeObject && ProfileStorage.GetInt(doorObject.isBarricaded) == 1)
+                else if (GameState.currentExit.barricadeObject && ProfileStorage.ToInt(GameState.currentExit.isBarricaded) == 1)
                 { //Exit is barricaded
                     interactText = StringHelper.Concat(interactText, languageScript.RemoveBarricadeText());
                     canRemoveBarricade = true;
                     timer = 8f;
                 }
             }
-            UIScript.SetGUIText(interactText, 1.35f);
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(interactText, 1.35f);
             timer = 165;
             // Leaving is refused while board progress is running, so a half-finished take cannot
             // be abandoned by exiting.
-            if (Input.GetButton(languageScript.UseButton()) && UIScript.halfTime == 0 && !buttonHeld && boardProgress < 0.01f)
+            if (Input.GetButton(languageScript.UseButton()) && DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0 && !buttonHeld && boardProgress < 0.01f)
             {
                 if (canExit)
                 { //Leave building
                     buttonHeld = true;
                     currentlyStaredAtObject = 48;
-                    EnterLocation(string.Empty, 0, 0, buildingExit);
+                    GameController.ChangeLocation(string.Empty, 0, 0, buildingExit);
                     backupBoardExitAreaTimer = 72 + safeZone;
-                    CachedReferences.instance.cached_mainCameraComponent.StartTransition();
+                    CachedReferences.instance.cached_mainCameraComponent.StartFade();
                     noBarricadeTimer = deadlyTimer + lateChange;
                 }
             }
             // barricadeDone stops a finished action from starting again until the player leaves
             // the exit area, where it is reset.
-            if (Input.GetButton(languageScript.DisplaceButton()) && UIScript.halfTime == 0 && !buttonHeld && (canTakeBoards || canRemoveBarricade) && !actionBlocked && !barricadeDone)
+            if (Input.GetButton(languageScript.DisplaceButton()) && DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0 && !buttonHeld && (canTakeBoards || canRemoveBarricade) && !actionBlocked && !barricadeDone)
             { //Holding key to work on the barricade
                 isWorking = true;
                 noBarricadeTimer = 147;
@@ -92,13 +92,13 @@ public partial class InteractiveDoorScript : MonoBehaviour
                     playerObject = CachedReferences.instance.cached_player0;
                 if (playerObject)
                 { //Freeze Player's mouselook
-                    if (!mouseLookScript)
-                        mouseLookScript = (MouseLookScript)playerObject.GetComponent(typeof(MouseLookScript));
-                    if (mouseLookScript)
+                    if (!GameController.playerRotation)
+                        GameController.playerRotation = (DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)playerObject.GetComponent(typeof(DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7));
+                    if (GameController.playerRotation)
                     {
                         // Turns the view 180 degrees from the door's yaw and holds it there while
                         // the key is held.
-                        mouseLookScript.SetFreeze(doorObject.gameObject.transform.eulerAngles.y - 180, 0, 0);
+                        GameController.playerRotation.DFEA26_c9f3e12ecebdcc7212943b292ebb9e2df7a7d421((int)(GameState.currentExit.gameObject.transform.eulerAngles.y - 180));
                         softStaffTimer = safeZone - alertCount;
                     }
                 }
@@ -106,12 +106,12 @@ public partial class InteractiveDoorScript : MonoBehaviour
                 { //Removing barricade from the exit
                     // Progress counts seconds held, and removal takes 5 seconds. At 2.5 s the text
                     // shows 2.5 / 5 * 100 = 50%.
-                    UIScript.SetGUIText(StringHelper.Concat(languageScript.RemovingBarricadeText(), (barricadeProgress / 5 * 100).ToString(languageScript.PercentFormat()), "%"), 1.35f);
+                    DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringHelper.Concat(languageScript.RemovingBarricadeText(), (barricadeProgress / 5 * 100).ToString(languageScript.PercentFormat()), "%"), 1.35f);
                     lootTimer = 53 + lateDelay;
                     // Progress is exactly 0 only on the first frame of an attempt, so the sound
                     // plays once per attempt.
-                    if (barricadeProgress == 0 && doorObject.barricadeSoundComp)
-                        doorObject.barricadeSoundComp.PlayBarricadeSound();
+                    if (barricadeProgress == 0 && GameState.currentExit.barricadeSoundComp)
+                        GameState.currentExit.barricadeSoundComp.PlayBuildSound();
                     barricadeProgress += Time.deltaTime;
                     lastBarricadeTime = 141;
                     // Only one action's progress is kept. Working on one resets the other.
@@ -125,31 +125,31 @@ public partial class InteractiveDoorScript : MonoBehaviour
                         alertLevel = 86;
                         barricadeDone = true;
                         alertTimer = 61.5f;
-                        doorObject.ChangeBarricadeStrength(false, 0);
+                        GameState.currentExit.ResetBarricade(false, 0);
                         dangerRange = 67.25f - alertRange;
-                        doorObject.SetBarricadeStrength(0, 0);
+                        GameState.currentExit.SetBarricadeHealth(0, 0);
                         deadlyTimer = (int)(safeZone + dangerOffset);
-                        if (doorObject.barricadeSoundComp)
-                            doorObject.barricadeSoundComp.PlayBarricadeDamagedSound();
-                        UIScript.SetGUIText(languageScript.BarricadeRemovedText(), 1.35f);
+                        if (GameState.currentExit.barricadeSoundComp)
+                            GameState.currentExit.barricadeSoundComp.PlayFinishSound();
+                        DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(languageScript.BarricadeRemovedText(), 1.35f);
                         barricadeSubtract += lastBarricadeTime;
                         // The log key is location_building_floor_exitNum. Removal records 0 under
                         // it.
-                        barricadeLog[StringHelper.Concat(ProfileStorage.GetString(languageScript.LocationKey()), "_", ProfileStorage.GetString(languageScript.BuildingKey()), "_", ProfileStorage.GetString(languageScript.FloorKey()), "_", doorObject.exitNum.ToString())] = 0;
+                        DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog[StringHelper.Concat(ProfileStorage.GetString(languageScript.LocationKey()), "_", ProfileStorage.GetString(languageScript.BuildingKey()), "_", ProfileStorage.GetString(languageScript.FloorKey()), "_", GameState.currentExit.exitNum.ToString())] = 0;
                         currentlyStaredAtObject = (int)(lastBarricadeTime + softRange);
-                        SetBarricadeStrength(false, 0, doorObject.exitNum, false);
+                        DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb.DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(false, 0, GameState.currentExit.exitNum, false);
                         noBarricadeTimer = safeStaffTimer + tookClosestHit;
-                        UnlockDoor();
+                        DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_fda373b14aefcadef5519a686caa673d08ffa1fa();
                         lateChange = 89 - lateChange;
                     }
                 }
                 else
                 { //Taking boards from the exit
                     // Taking boards needs 10 seconds held. At 4 s the text shows 40%.
-                    UIScript.SetGUIText(StringHelper.Concat(languageScript.TakingBoardsText(), (boardProgress / 10 * 100).ToString(languageScript.PercentFormat()), "%"), 1.35f);
+                    DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(StringHelper.Concat(languageScript.TakingBoardsText(), (boardProgress / 10 * 100).ToString(languageScript.PercentFormat()), "%"), 1.35f);
                     handsTimer = 68;
-                    if (boardProgress == 0 && doorObject.barricadeSoundComp)
-                        doorObject.barricadeSoundComp.PlayBarricadeSound();
+                    if (boardProgress == 0 && GameState.currentExit.barricadeSoundComp)
+                        GameState.currentExit.barricadeSoundComp.PlayBuildSound();
                     boardProgress += Time.deltaTime;
                     alertLevel = -10;
                     barricadeProgress = 0;
@@ -161,27 +161,27 @@ public partial class InteractiveDoorScript : MonoBehaviour
                         spawnCount = 83;
                         barricadeDone = true;
                         spawnTimer = safeStaffTimer - alertSituation;
-                        doorObject.ChangeBarricadeStrength(true, 0);
+                        GameState.currentExit.ResetBarricade(true, 0);
                         lastBarricadeTime = spawnRange + tookClosestHit;
-                        doorObject.SetBarricadeStrength(1000, 0);
+                        GameState.currentExit.SetBarricadeHealth(1000, 0);
                         spawnOffset = 97 - deadlyTimer;
-                        if (doorObject.barricadeSoundComp)
-                            doorObject.barricadeSoundComp.PlayBarricadeDamagedSound();
+                        if (GameState.currentExit.barricadeSoundComp)
+                            GameState.currentExit.barricadeSoundComp.PlayFinishSound();
                         // Adds one to the saved board count, which is read back as a string and
                         // parsed.
                         ProfileStorage.SetValue(languageScript.BoardsKey(), UnityBuiltins.parseInt(ProfileStorage.GetString(languageScript.BoardsKey())) + 1);
                         softTimer = 128;
-                        InventoryScript.UpdateBoards(false);
+                        ItemBar.Refresh(false);
                         deadlyTimer = softOffset + lateDelay;
-                        UIScript.SetGUIText(languageScript.BoardsTakenText(), 1.35f);
+                        DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(languageScript.BoardsTakenText(), 1.35f);
                         alertCount = -65;
                         // Taking boards records a random value from DiceRoller.Rand(1, 9999) under
                         // the same key format as removal.
-                        barricadeLog[StringHelper.Concat(ProfileStorage.GetString(languageScript.LocationKey()), "_", ProfileStorage.GetString(languageScript.BuildingKey()), "_", ProfileStorage.GetString(languageScript.FloorKey()), "_", doorObject.exitNum.ToString())] = DiceRoller.Rand(1, 9999);
+                        DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.barricadeLog[StringHelper.Concat(ProfileStorage.GetString(languageScript.LocationKey()), "_", ProfileStorage.GetString(languageScript.BuildingKey()), "_", ProfileStorage.GetString(languageScript.FloorKey()), "_", GameState.currentExit.exitNum.ToString())] = DiceRoller.Rand(1, 9999);
                         lateDelay = 67;
-                        SetBarricadeStrength(false, doorObject.exitNum, 0, false);
+                        DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb.DFEA26_9b87c0d3054ffb692a485319434e5c7e78f42d30(false, GameState.currentExit.exitNum, 0, false);
                         alertRange = 40 - softStaffTimer;
-                        UnlockDoor();
+                        DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_fda373b14aefcadef5519a686caa673d08ffa1fa();
                         hitTimer = hitOffset + currentlyStaredAtObject;
                     }
                 }
@@ -192,8 +192,8 @@ public partial class InteractiveDoorScript : MonoBehaviour
                 hitOffset = 41;
                 barricadeProgress = 0;
                 softTimer = 59;
-                if (doorObject.barricadeSoundComp)
-                    doorObject.barricadeSoundComp.PlayMetalStopSound();
+                if (GameState.currentExit.barricadeSoundComp)
+                    GameState.currentExit.barricadeSoundComp.StopBuildSound();
                 isWorking = false;
                 backupBoardExitAreaTimer = 102;
             }
@@ -209,25 +209,25 @@ public partial class InteractiveDoorScript : MonoBehaviour
         }
         // This check and the door check below run even after the exit block. Whichever sets the
         // GUI text last in the frame is the text shown.
-        if (pendingBarricade > 0 && gameLocation == 0 && UIScript.freezeMovement == false && startTimer == 1 && gameStarted == 1)
+        if (pendingBarricade > 0 && gameLocation == 0 && GameController.isPaused == false && startTimer == 1 && gameStarted == 1)
         { //Barricade can be opened
-            UIScript.SetGUIText(languageScript.OpenBarricadeText(), 1.35f);
-            if (Input.GetButton(languageScript.UseButton()) && UIScript.halfTime == 0 && !buttonHeld)
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(languageScript.OpenBarricadeText(), 1.35f);
+            if (Input.GetButton(languageScript.UseButton()) && DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0 && !buttonHeld)
             {
                 buttonHeld = true;
-                OpenBarricade(pendingBarricade);
+                GameController.PickUpItem(pendingBarricade);
                 alertRange = spawnRange - spawnRange;
                 pendingBarricade = 0;
                 handsTimer = (int)(11 - alertTimer);
             }
         }
-        if (pendingDoor > 0 && gameLocation == 0 && UIScript.freezeMovement == false && startTimer == 1 && gameStarted == 1)
+        if (pendingDoor > 0 && gameLocation == 0 && GameController.isPaused == false && startTimer == 1 && gameStarted == 1)
         { //Door can be opened
-            UIScript.SetGUIText(languageScript.OpenDoorText(), 1.35f);
-            if (Input.GetButton(languageScript.UseButton()) && UIScript.halfTime == 0 && !buttonHeld)
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(languageScript.OpenDoorText(), 1.35f);
+            if (Input.GetButton(languageScript.UseButton()) && DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0 && !buttonHeld)
             {
                 buttonHeld = true;
-                OpenDoor(pendingDoor);
+                GameController.UseObject(pendingDoor);
                 lastBarricadeTime = 27;
                 // Opening a door also clears any pending barricade.
                 pendingBarricade = 0;

@@ -125,42 +125,42 @@ public partial class LoadingManager : MonoBehaviour
                             // fail to unbox, so callers pass a float or the integer 0.
                             this.levelRoot.transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, RuntimeServices.UnboxSingle(this.rotation));
                         }
-                        if (!NetworkSession.isOnline)
+                        if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
                         {
-                            OfflineSetup.Run();
+                            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
                         }
                         this.self.madeMinimapTexture = false;
-                        LevelState.Reset();
-                        return Yield(4, this.self.StartCoroutine_Auto(this.self.PrepareScene(true)));
+                        DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
+                        return Yield(4, this.self.StartCoroutine_Auto(CachedReferences.instance.cached_loadingObject.PlacePlayer(true)));
                     case 4:
-                        if (NetworkSession.isOnline)
+                        if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
                         {
-                            return Yield(5, this.self.StartCoroutine_Auto(this.self.BuildLevel(RuntimeServices.UnboxInt32(this.x), RuntimeServices.UnboxInt32(this.y), false, true, true, false, 0)));
+                            return Yield(5, this.self.StartCoroutine_Auto(CachedReferences.instance.cached_loadingObject.DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(RuntimeServices.UnboxInt32(this.x), RuntimeServices.UnboxInt32(this.y), false, true, true, false, 0)));
                         }
                         // Offline builds take their seed from stored prefs; online builds pass 0
                         // and do not read it.
                         this.seed = UnityBuiltins.parseInt(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.SeedKey()));
-                        return Yield(6, this.self.StartCoroutine_Auto(this.self.BuildLevel(RuntimeServices.UnboxInt32(this.x), RuntimeServices.UnboxInt32(this.y), false, false, true, true, this.seed)));
+                        return Yield(6, this.self.StartCoroutine_Auto(CachedReferences.instance.cached_loadingObject.DFEA26_20385baca92cabce0773689d29b42169b18f4d3a(RuntimeServices.UnboxInt32(this.x), RuntimeServices.UnboxInt32(this.y), false, false, true, true, this.seed)));
                     case 5:
                     case 6:
-                        if (NetworkSession.isOnline)
+                        if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330)
                         {
                             // Online play caps a frame's delta at 0.33 s and offline play at 0.1
                             // s, so a slow frame advances time by at most that much.
                             Time.maximumDeltaTime = 0.33f;
-                            LevelState.onlineMode = true;
+                            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_15c0e1e6865580a8b06d057fcba1f311d69f0ed9 = true;
                             // Timing values are stored encoded, each with a hash of its plain
                             // value, so encoded value and hash must always be set together.
-                            ProtectedTiming.timeScale = RuntimeServices.UnboxInt32(ProtectedTiming.Encode(1));
-                            ProtectedTiming.timeScaleHash = SecurePrefs.Hash(1);
-                            ProtectedTiming.stepInterval = RuntimeServices.UnboxSingle(ProtectedTiming.Encode(0.1f));
-                            ProtectedTiming.stepIntervalHash = SecurePrefs.Hash(0.1f);
-                            this.self.FinishLevel(this.x, this.y, false, false, true);
+                            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_32547243dbf02209994b46bb036c468bf2c2f0e8 = RuntimeServices.UnboxInt32(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(1));
+                            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_58dffc23d9ca88ac10a74fabfa2cf02301f7f26a = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+                            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_90085bd30957ec22e542d3b3f9b5b6816c34b912 = RuntimeServices.UnboxSingle(DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(0.1f));
+                            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_4ba291625be8700beda9b47aa08905314f0f529b = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
+                            CachedReferences.instance.cached_loadingObject.DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(this.x, this.y, false, false, true);
                         }
                         else
                         {
                             Time.maximumDeltaTime = 0.1f;
-                            this.self.FinishLevel(this.x, this.y, true, true, true);
+                            CachedReferences.instance.cached_loadingObject.DFEA26_4b8c33811259571b294b437b59b0b4a7c830a921(this.x, this.y, true, true, true);
                         }
                         // Sets the finished state so that any later MoveNext returns false at
                         // once.
@@ -173,7 +173,7 @@ public partial class LoadingManager : MonoBehaviour
                         Application.LoadLevelAdditive(this.levelName);
                         // Only the hub level in online play brings in the four sub-areas, and only
                         // that path goes through the step that moves their roots.
-                        if (NetworkSession.isOnline && this.levelName == StringTable.HubLevelName())
+                        if (DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 && this.levelName == StringTable.HubLevelName())
                         {
                             Application.LoadLevelAdditive(StringTable.SubLevelOneName());
                             Application.LoadLevelAdditive(StringTable.SubLevelTwoName());
@@ -226,7 +226,7 @@ public partial class LoadingManager : MonoBehaviour
 
             internal int index;
 
-            internal ItemBox box;
+            internal SearchBoxCollider box;
 
             internal int leftoverIndex;
 
@@ -246,25 +246,25 @@ public partial class LoadingManager : MonoBehaviour
                     case 2:
                         // Nothing spawns without a prefab name, when the name is the "none" value,
                         // or on a client, because the host spawns networked objects.
-                        if (string.IsNullOrEmpty(this.eventPrefabName) || this.eventPrefabName == StringTable.NoneValue() || !NetworkSession.isHost)
+                        if (string.IsNullOrEmpty(this.eventPrefabName) || this.eventPrefabName == StringTable.NoneValue() || !DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_402ac5918fd56a167b9a448f72771b972b877777)
                         {
                             return false;
                         }
                         // The count comes from session settings, and a value of 0 or below
                         // activates no boxes.
-                        this.eventCount = UnityBuiltins.parseInt(SessionSettings.GetString(StringTable.EventCountKey()));
+                        this.eventCount = UnityBuiltins.parseInt(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.EventCountKey()));
                         this.spawned = new List<GameObject>();
                         this.prefab = null;
-                        if (!CachedReferences.instance.cached_globalExteriorManifest.prefabs.ContainsKey(this.eventPrefabName))
+                        if (!CachedReferences.instance.cached_globalExteriorManifest.event_seasonalBoxMap.ContainsKey(this.eventPrefabName))
                         {
                             return false;
                         }
-                        this.prefab = CachedReferences.instance.cached_globalExteriorManifest.prefabs[this.eventPrefabName];
+                        this.prefab = CachedReferences.instance.cached_globalExteriorManifest.event_seasonalBoxMap[this.eventPrefabName];
                         // Always spawns 700, so a count above 700 is limited by the loop below to
                         // the boxes that spawned.
                         for (this.spawnIndex = 1; this.spawnIndex <= 700; this.spawnIndex++)
                         {
-                            this.spawned.Add(NetworkSession.Spawn(this.prefab, 0, false));
+                            this.spawned.Add(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(this.prefab, 0, false));
                         }
                         // Waits one frame after spawning, then skips entries that have been
                         // destroyed or came back null.
@@ -297,12 +297,12 @@ public partial class LoadingManager : MonoBehaviour
                             this.index = (int)DiceRoller.Rand(0, this.available.Count - 1);
                             this.available[this.index].transform.Rotate(0f, DiceRoller.Rand(0, 360), 0f);
                             this.available[this.index].SetActive(true);
-                            this.box = this.available[this.index].GetComponentInChildren<ItemBox>();
+                            this.box = this.available[this.index].GetComponentInChildren<SearchBoxCollider>();
                             // The child ItemBox is assumed to exist; a prefab without one would
                             // throw here.
                             this.box.eventBox = true;
                             this.box.exemptFromChecks = true;
-                            this.box.Refresh();
+                            this.box.Init();
                             this.self.activeEventBoxes.Add(this.available[this.index]);
                             // Active boxes leave the pool so that the clean-up below and the next
                             // run do not destroy boxes that are in use.
@@ -327,13 +327,13 @@ public partial class LoadingManager : MonoBehaviour
                     case 4:
                         // Set only after activation has finished, so anything reading this flag
                         // sees the final set of boxes.
-                        NetworkSession.eventBoxesSpawned = true;
+                        DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = true;
                         YieldDefault(1);
                         return false;
                     default:
                         // Runs first: resets the count and destroys the boxes left over from the
                         // last run before spawning new ones.
-                        this.eventPrefabName = SessionSettings.GetString(StringTable.EventPrefabKey());
+                        this.eventPrefabName = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringTable.EventPrefabKey());
                         this.self.eventBoxCount = 0;
                         if (this.self.eventBoxPool.Count > 0)
                         {

@@ -19,9 +19,9 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
                         return false;
                     case 2:
                         if (UnityBuiltins.parseInt(ProfileStorage.GetString(PrefKeys.UnlockKey())) < 1 &&
-                            PlayerAttributes.isGameLoaded == 1 &&
-                            PlayerAttributes.isPlaying == 1 &&
-                            PlayerAttributes.isPaused == 0)
+                            Player.loggedIn == 1 &&
+                            Player.spawned == 1 &&
+                            Player.dead == 0)
                         {
                             // The counter drops by one per two-minute tick, so a saved value of 3
                             // runs out after about eight minutes of unpaused play.
@@ -31,18 +31,18 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
                             // the value is clamped, so it is saved as 0 and never stored negative.
                             if (aeq < 0)
                             {
-                                PlayerAttributes.SetPlayerState(1, true, 0, 0, string.Empty);
+                                DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(1, true, 0, 0, string.Empty);
                                 aeq = 0;
                             }
 
-                            // Saved before SaveGameData so the lowered value is part of that save.
+                            // Saved before the save call below so the lowered value is part of that save.
                             ProfileStorage.SetValue(PrefKeys.CounterKey(), (object) aeq);
 
-                            playerstats.SaveGameData();
+                            PlayerSync.SaveHunger();
 
                             if (Assembly_UnityScript.HUDManager.instance != null)
                             {
-                                Assembly_UnityScript.HUDManager.instance.playerStatusBarsUI.CheckHealthNormalUI();
+                                Assembly_UnityScript.HUDManager.instance.playerStatusBarsUI.Refresh();
                             }
                         }
                         break;
@@ -73,18 +73,18 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
                         // Same gate as the counter timer: these checks run only in the locked mode
                         // during unpaused play.
                         if (UnityBuiltins.parseInt(ProfileStorage.GetString(PrefKeys.UnlockKey())) < 1 &&
-                            PlayerAttributes.isGameLoaded == 1 &&
-                            PlayerAttributes.isPlaying == 1 &&
-                            PlayerAttributes.isPaused == 0)
+                            Player.loggedIn == 1 &&
+                            Player.spawned == 1 &&
+                            Player.dead == 0)
                         {
                             if (Assembly_UnityScript.HUDManager.instance != null)
                             {
-                                Assembly_UnityScript.HUDManager.instance.playerBoostsUI.CheckBoostsLockUI();
+                                Assembly_UnityScript.HUDManager.instance.playerBoostsUI.Refresh();
 
-                                Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.CheckCharacterEnergyManaUI();
+                                Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.RefreshStats();
                             }
 
-                            playerstats.PlayerInventoryLockCheck();
+                            PlayerSync.SaveBoosts();
                         }
                         break;
                 }
@@ -112,22 +112,22 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngi
                     case 2:
                         // Unlike the other timers this one ignores pause and the unlock value, so
                         // saving goes on in every mode.
-                        if (PlayerAttributes.isGameLoaded == 1 &&
-                            PlayerAttributes.isPlaying == 1)
+                        if (Player.loggedIn == 1 &&
+                            Player.spawned == 1)
                         {
-                            playerstats.AutoSaveGameData();
+                            PlayerSync.SaveState();
 
                             if (Assembly_UnityScript.HUDManager.instance != null)
                             {
-                                Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.CheckCharacterInfoUI();
+                                Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.RefreshHealth();
 
-                                Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.ShowMessageSaving();
+                                Assembly_UnityScript.HUDManager.instance.playerCharacterInfoUI.RefreshMana();
                             }
                         }
                         break;
                 }
 
-                // This repeats every 0.3 seconds, so AutoSaveGameData and the saving message run
+                // This repeats every 0.3 seconds, so the save and the panel refreshes run
                 // several times a second while playing.
                 return Yield(2, new UnityEngine.WaitForSeconds(0.3f));
             }

@@ -65,7 +65,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 								int userIndex = DiceRoller.IndexOf(nodesToProtectById, userName);
 								if(userIndex > -1)
 								{
-									Level.RemoveFromInstanceList(user.GetId());
+									sfsMultiplayer.RemoveFromInstanceList(user.GetId());
 									DestroyNodeByIndex(userIndex, false);
 									packageSendCount = packageReceiveCount - connectionTick;
 								}
@@ -167,7 +167,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 						if((UnityEngine.Object)currentEnemies.getObject(enemyIndex,StringKeys.getEnemyObject1String()) == null
 						   || currentEnemies.indexOf(enemyIndex,StringKeys.getIsSelfString()) == 0
 						   || ((UnityEngine.Object)currentEnemies.getObject(enemyIndex,StringKeys.getEnemyObject1String()) != null
-						    && currentEnemies.getNumber(enemyIndex,StringKeys.getEnemyCallerIdString()) > UnityBuiltins.parseInt(Level.mainUserObj.GetId())))
+						    && currentEnemies.getNumber(enemyIndex,StringKeys.getEnemyCallerIdString()) > UnityBuiltins.parseInt(sfsMultiplayer.mainUserObj.GetId())))
 						{
 							currentEnemies.killThisEnemyAndSendMsg(enemyIndex);
 							debugInt1 = (int)(11 + backwardsFactor);

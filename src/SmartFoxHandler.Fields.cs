@@ -20,11 +20,11 @@ public partial class SmartFoxHandler
     public long[] encodedSlotsB;
     public string[] encodedSlotsC;
     public float fadeBase;
-    private int fadeCounter;
+    private float fadeCounter;
     private float ge_hpText;
     public float gravity_jump;
     public bool[] isDedicatedPlayer;
-    private int lightState;
+    private float lightState;
     private float loginClock;
     public Array loginDisabledUsers;
     private int loginRequestSendHash;

@@ -1,6 +1,6 @@
 // Members that StepBehaviour's own code uses and no file declares. Step evaluates the step source
 // curve and the local evaluator at the same amount; the state GetStepState hands out is set on the
-// object as the scene sets it.
+// object as the scene sets it. The curve starts empty, as Unity deserializes an unset curve field.
 using UnityEngine;
 
 public enum StepState
@@ -11,7 +11,7 @@ public enum StepState
 
 public partial class StepBehaviour
 {
-    public AnimationCurve stepSource;
+    public AnimationCurve stepSource = new AnimationCurve();
     public StepState stepState;
     public float stepValue;
     public float localValue;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class gameHeadsUpDisplay : MonoBehaviour 
+public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour 
 {
 	private static void handleLabelSkin (object arg0, object arg1, object arg2, object arg3, object arg4)
 	{
@@ -107,7 +107,7 @@ public partial class gameHeadsUpDisplay : MonoBehaviour
 			DFEA26_7616ad62a477fe57f08c66548d3f402a9fbf238b = 1;
 			DFEA26_1b66c4c63b4c2efc0be45d59ddda182602917bbd = (int)valueB;
 			// fadeAlpha restarts at 0 so the fade begins from its start on the next screen.
-			fadeAlpha = 0;
+			GameController.fadeAlpha = 0;
 			DFEA26_603078bdbb6c446694afaa0a9b806d9d536b2e7c = (int)valueC;
 		}
 	}

@@ -5,7 +5,8 @@ using UnityEngine;
 
 public partial class map_generator
 {
-    public GameObject[] breakables;
+    public List<GameObject> breakables = new List<GameObject>();
+    public List<GameObject> breakablesBroken = new List<GameObject>();
     private string chosenLevel;
     private bool madeMinimapTexture;
     private int numBreakables;

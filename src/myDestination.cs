@@ -258,7 +258,7 @@ public partial class myDestination : MonoBehaviour
 			
 			private bool StartMapLoad()
 			{
-				bhf.StartCoroutine(MapLoader.LoadMap(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(bhb), bgz));
+				bhf.StartCoroutine(new DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.q(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(bhb), bgz).GetEnumerator());
 				myDestination.work06 = 49.25f;
 				YieldDefault(1);
 				return false;

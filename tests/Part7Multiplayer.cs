@@ -10,6 +10,8 @@ using Xunit;
 
 namespace Tests
 {
+    // the host program's Player, not the game\'s static Player class
+    using Player = UnityPlayer.Player;
     public class Part7MultiplayerTests
     {
         // The multiplayer component and its handler as the game's scene holds them, after one frame;
