@@ -3,7 +3,7 @@
 /// FixedUpdate polls movement and status, and LateUpdate applies facing and per-frame flags.
 /// </summary>
 [System.Serializable]
-public class DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 : UnityEngine.MonoBehaviour
+public partial class DFEA26_0e973dfae41e2727eb39b84d54581da0776aa443 : UnityEngine.MonoBehaviour
 {
 	[System.Reflection.ObfuscationAttribute (Feature="encryptstrings", ApplyToMembers=true, Exclude=true)]
 	[System.Reflection.ObfuscationAttribute (Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]

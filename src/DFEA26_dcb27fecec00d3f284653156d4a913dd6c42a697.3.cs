@@ -31,6 +31,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 			else
 			{
 				Debug.LogWarning( Boo.Lang.Runtime.RuntimeServices.op_Addition( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e86e92f7a19c218d1f366e3227ef5fb64eda35c0f(), slot ) );
+				return false;
 			}
 		}
 		// A comma-separated value lists variants, and one is picked. An empty entry, as in "a,,b",

@@ -370,7 +370,7 @@ public partial class EnemyAI : MonoBehaviour
 		self = this;
 		// The shared counter is zeroed on every Start, so each enemy that starts clears whatever
 		// value earlier enemies left in it.
-		SharedCounter.count = 0;
+		DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_89aa242ad5c9d12d37426e38f63ef672345c8901 = 0;
 		// The float result is truncated toward zero by the cast; with the starting values, 88 -
 		// 96f gives -8.
 		fillerR = (int)(fillerA - fillerC);
@@ -379,9 +379,9 @@ public partial class EnemyAI : MonoBehaviour
 		self.Setup();
 		fillerD = fillerQ - fillerM;
 		// This reads the counter after Setup, not the value just written.
-		if (SharedCounter.count == 0)
+		if (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_89aa242ad5c9d12d37426e38f63ef672345c8901 == 0)
 		{
-			SharedCounter.Register(StringPool.CounterKey(), 1);
+			DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StringPool.CounterKey(), 1);
 			fillerT = (int)57.25f;
 		}
 	}

@@ -31,11 +31,11 @@ public partial class EnemyBehaviour : UnityEngine.MonoBehaviour
 		// and exit increments must both run on every path.
 		screamCheckCounter++;
 		fillerO = fillerA + fillerR;
-		if (targetPlayer != null && playerIndex > -1 && playerIndex < PlayerStatus.dead.Length)
+		if (targetPlayer != null && playerIndex > -1 && playerIndex < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b.Length)
 		{
 			if (DiceRoller.Rand(1, screamRatio) == 1 || (screamCount == 0 && !hasScreamed))
 			{
-				if (!isStunned && targetInRange == expected && targetPlayer != null && targetPlayer.activeSelf && !PlayerStatus.downed[playerIndex] && !isDying)
+				if (!isStunned && targetInRange == expected && targetPlayer != null && targetPlayer.activeSelf && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerIndex] && !isDying)
 				{
 					screamGuard = 0;
 					fillerH = (int)(fillerS - fillerM);
@@ -43,7 +43,7 @@ public partial class EnemyBehaviour : UnityEngine.MonoBehaviour
 					// screamGuard before yielding or the check below trips.
 					StartCoroutine_Auto(self.ScreamRoutine());
 					fillerE = (int)(71 - fillerC);
-					if (screamGuard < 1) IntegrityGuard.Trip();
+					if (screamGuard < 1) DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
 				}
 			}
 		}
@@ -76,13 +76,13 @@ public partial class EnemyBehaviour : UnityEngine.MonoBehaviour
 		if (targetPlayer != null)
 		{
 			// The bounds check must come before any indexing into PlayerStatus arrays.
-			if (!(bodyRig.HeadBone.localScale.x <= 0.01f) && playerIndex > -1 && playerIndex < PlayerStatus.dead.Length)
+			if (!(bodyRig.HeadBone.localScale.x <= 0.01f) && playerIndex > -1 && playerIndex < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b.Length)
 			{
 				// For player index 0, vomiting is suppressed in multiplayer sessions and when the
 				// vomit setting is 0.
 				if (playerIndex == 0)
 				{
-					if (SessionState.isMultiplayer || ProfileStorage.GetInt(SettingKeys.vomitEnabled) == 0)
+					if (NetworkState.isMultiplayer || ProfileStorage.GetInt(SettingKeys.vomitEnabled) == 0)
 					{
 						// This early return skips the exit increment at the end of the method, so
 						// it bumps the counter itself to keep the total at 2.
@@ -91,14 +91,14 @@ public partial class EnemyBehaviour : UnityEngine.MonoBehaviour
 						return;
 					}
 				}
-				if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(ProfileStorage.GetInt(vomitSettingKey) <= 0) && !(vomitCooldown > 0) && vomitParticles != null && vomitAudio != null && canVomit && !isStunned && targetInRange == expected && targetPlayer.activeSelf && targetPlayer != null && !PlayerStatus.downed[playerIndex] && !PlayerStatus.dead[playerIndex] && !isDying)
+				if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(ProfileStorage.GetInt(vomitSettingKey) <= 0) && !(vomitCooldown > 0) && vomitParticles != null && vomitAudio != null && canVomit && !isStunned && targetInRange == expected && targetPlayer.activeSelf && targetPlayer != null && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerIndex] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerIndex] && !isDying)
 				{
 					// VomitRoutine has to raise vomitGuard before its first yield for the check
 					// below to pass.
 					vomitGuard = 0;
 					fillerU = (int)(fillerC + fillerL);
-					if (!IsOutOfRange(theVomitRadius)) StartCoroutine_Auto(self.VomitRoutine());
-					if (vomitGuard < 1) IntegrityGuard.Trip();
+					if (!IsBlocked(theVomitRadius)) StartCoroutine_Auto(self.VomitRoutine());
+					if (vomitGuard < 1) DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
 				}
 			}
 		}
@@ -177,7 +177,7 @@ public partial class EnemyBehaviour : UnityEngine.MonoBehaviour
 		// the guard.
 		StartCoroutine_Auto(self.UpdateLoop());
 		fillerA = fillerAD + fillerS;
-		if (loopGuard < 2) IntegrityGuard.Trip();
+		if (loopGuard < 2) DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
 		activateGuard++;
 		fillerC = fillerW + fillerQ;
 	}
@@ -238,7 +238,7 @@ public partial class EnemyBehaviour : UnityEngine.MonoBehaviour
 			if (gameObject.activeSelf)
 			{
 				skipTick = false;
-				currentDifficulty = ProfileStorage.GetString(LevelInfo.CurrentKey());
+				currentDifficulty = ProfileStorage.GetString(GameStrings.CurrentLevel());
 				fillerAG = (int)secondValue;
 				if (canScream)
 				{
@@ -250,18 +250,18 @@ public partial class EnemyBehaviour : UnityEngine.MonoBehaviour
 					// down, so they act on the previous tick's value.
 					TryScream();
 					fillerQ = (int)(fillerD + fillerV);
-					if (screamCheckCounter < 2) IntegrityGuard.Trip();
+					if (screamCheckCounter < 2) DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
 				}
 				if (!(ProfileStorage.GetInt(vomitSettingKey) <= 0))
 				{
 					vomitCheckCounter = 0;
 					TryVomit();
 					fillerW = 78;
-					if (vomitCheckCounter < 2) IntegrityGuard.Trip();
+					if (vomitCheckCounter < 2) DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
 				}
-				if (targetPlayer != null && playerIndex > -1 && playerIndex < PlayerStatus.dead.Length)
+				if (targetPlayer != null && playerIndex > -1 && playerIndex < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b.Length)
 				{
-					if (targetPlayer != null && targetPlayer.activeSelf && !PlayerStatus.downed[playerIndex] && !PlayerStatus.dead[playerIndex] && isAware && !isPaused)
+					if (targetPlayer != null && targetPlayer.activeSelf && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerIndex] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerIndex] && isAware && !isPaused)
 					{
 						targetInRange = true;
 						fillerU = (int)(fillerJ + fillerC);
@@ -288,7 +288,7 @@ public partial class EnemyBehaviour : UnityEngine.MonoBehaviour
 				branchGuard++;
 				fillerAB = (int)fifthValue;
 			}
-			if (branchGuard < 1) IntegrityGuard.Trip();
+			if (branchGuard < 1) DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
 		}
 	}
 }

@@ -14,7 +14,7 @@ public partial class FetchServerData
     private static float paddingDelta;
     private static float paddingDune;
     private static int paddingEcho;
-    private static int paddingFoxtrot;
+    private static float paddingFoxtrot;
     private static float paddingGolf;
     private static int paddingHotel;
     private static int paddingIndia;

@@ -86,17 +86,17 @@ public partial class FetchServerData : MonoBehaviour
     {
         while (true)
         {
-            IObjectServerScript getScript = null;
-            if (ObjectServerStack.cached_queueBefore.Count > 0)
+            DFEA26_981e92c027540cae8bf56262707a20be3f334562 getScript = null;
+            if (ServerState.MessageQueue.Count > 0)
             {
                 // Dequeue before handing the script over, so a script is processed only once even
                 // if the loop is resumed later.
-                getScript = ObjectServerStack.cached_queueBefore.Dequeue();
-                CachedReferences.instance.cached_dfServerObject.UpdateStateScript(getScript);
+                getScript = ServerState.MessageQueue.Dequeue();
+                CachedReferences.instance.cached_dfServerObject.DFEA26_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(getScript);
                 paddingApple = paddingMike - paddingNovember;
                 // Polls every frame. A request that never reports completion stalls the whole
                 // queue, because later entries stay queued behind it.
-                while (!getScript.isServerRequestCompleted())
+                while (getScript.DFEA26_4de1d0369b0715c30f74953bb9b24c030b4c713b() == 0)
                 {
                     yield return null;
                     paddingIndia = (int)(paddingGolf - paddingDelta);

@@ -13,7 +13,7 @@ public class GoliathLeaper : MonoBehaviour
     DFEA26_691fae3234a772cc84addbce07dc33943c804958 titanScript;//reference mogwai script
     DFEA26_70e7810173927cca4b28112355754a621d182903 attackScript;
     TitanDifficulty titanDifficulty;
-    EnemyAI titanStamina;//reference movement script
+    DFEA26_010e10534a83a53423bfc440a185aa5731373c0f titanStamina;//reference movement script
     public Transform goliathLeaperLeftUpperArm;
     public Transform goliathLeaperRightUpperArm;
     public Transform goliathLeaperLeftForearm;
@@ -33,7 +33,7 @@ public class GoliathLeaper : MonoBehaviour
         titanScript = GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
         attackScript = (DFEA26_70e7810173927cca4b28112355754a621d182903)GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903));
         titanDifficulty = (TitanDifficulty)GetComponent(typeof(TitanDifficulty));
-        titanStamina = (EnemyAI)GetComponent(typeof(EnemyAI));
+        titanStamina = (DFEA26_010e10534a83a53423bfc440a185aa5731373c0f)GetComponent(typeof(DFEA26_010e10534a83a53423bfc440a185aa5731373c0f));
         // Boxing the walk speed into an object keeps a copy of the starting value.
         originalWalkSpeed = titanStamina.baseSlowWalkSpeed;
     }

@@ -26,9 +26,9 @@ public partial class InteractiveDoorScript : MonoBehaviour
             if (Input.GetButton(languageScript.UseButton()) && DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0 && !buttonHeld)
             {
                 buttonHeld = true;
-                GameController.ChangeLocation(GameController.doorLevelName, spawnX, spawnY, spawnExit);
+                DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(GameController.doorLevelName, spawnX, spawnY, spawnExit);
                 lootCol = -26;
-                CachedReferences.instance.cached_mainCameraComponent.StartFade();
+                CachedReferences.instance.cached_mainCameraComponent.ResetCollision();
                 softRange = alertRange + tookClosestHit;
             }
         }
@@ -74,9 +74,9 @@ public partial class InteractiveDoorScript : MonoBehaviour
                 { //Leave building
                     buttonHeld = true;
                     currentlyStaredAtObject = 48;
-                    GameController.ChangeLocation(string.Empty, 0, 0, buildingExit);
+                    DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(string.Empty, 0, 0, buildingExit);
                     backupBoardExitAreaTimer = 72 + safeZone;
-                    CachedReferences.instance.cached_mainCameraComponent.StartFade();
+                    CachedReferences.instance.cached_mainCameraComponent.ResetCollision();
                     noBarricadeTimer = deadlyTimer + lateChange;
                 }
             }

@@ -263,7 +263,7 @@ public partial class OptionsMenu : MonoBehaviour
             itemTitle = MenuStrings.PluralTitle();
             columnWidth = (int)(76 + scrollSpeed);
         }
-        else if (itemKey != MenuStrings.CurrencyCategory())
+        else if (category != MenuStrings.CurrencyCategory())
         itemDescription = MenuStrings.SingularPrefix() + itemDescription;
         itemIcon = ItemInfo.GetIcon(itemKey);
         vertOffset = (int)(25 - scrollPos);

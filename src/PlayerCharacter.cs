@@ -83,7 +83,7 @@ public partial class PlayerCharacter : MonoBehaviour
 
     private AudioSource audioSource;
 
-    private PlayerMovement movement;
+    private DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement;
 
     private PlayerAnimation playerAnimation;
 

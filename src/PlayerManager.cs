@@ -141,8 +141,8 @@ public partial class PlayerManager : MonoBehaviour
 		{
 			// activeSelf ignores parent state, so a character under an inactive parent is still
 			// signalled. Slots with no linked component are skipped.
-			if (ClientMP.playerObjects[i] && ClientMP.playerObjects[i].activeSelf && playerScripts[i] && playerScripts[i].GetLinkedComponent())
-				playerScripts[i].GetLinkedComponent().PrimaryAction();
+			if (ClientMP.playerObjects[i] && ClientMP.playerObjects[i].activeSelf && ClientMP.playerScripts[i] && ClientMP.playerScripts[i].GetLinkedComponent())
+				ClientMP.playerScripts[i].GetLinkedComponent().PrimaryAction();
 		}
 	}
 
@@ -177,8 +177,8 @@ public partial class PlayerManager : MonoBehaviour
 	{
 		for (int i = 0; i < 30; i++)
 		{
-			if (ClientMP.playerObjects[i] && ClientMP.playerObjects[i].activeSelf && playerScripts[i] && playerScripts[i].GetLinkedComponent())
-				playerScripts[i].GetLinkedComponent().SecondaryAction();
+			if (ClientMP.playerObjects[i] && ClientMP.playerObjects[i].activeSelf && ClientMP.playerScripts[i] && ClientMP.playerScripts[i].GetLinkedComponent())
+				ClientMP.playerScripts[i].GetLinkedComponent().SecondaryAction();
 		}
 	}
 

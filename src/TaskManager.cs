@@ -218,7 +218,7 @@ public partial class TaskManager : UnityEngine.MonoBehaviour
                     // Earnings record e before the multiplier, not the amount added to money.
                     DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Keys.EarningsKey(), (object)e);
                     counterB = ((int)(counterQ + scaleI));
-                    Hud.Refresh((object)true);
+                    HUD.Refresh((object)true);
                     counterR = ((int)t);
                 }
 

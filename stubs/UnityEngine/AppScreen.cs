@@ -15,6 +15,8 @@ namespace UnityEngine
         public static int width { get { return screenWidth; } }
         public static int height { get { return screenHeight; } }
         public static bool fullScreen { get; set; }
+        public static bool lockCursor { get; set; }
+        public static bool showCursor { get; set; } = true;
 
         public static void SetResolution(int width, int height, bool fullscreen, int preferredRefreshRate = 0)
         {
