@@ -37,7 +37,8 @@ public partial class DFEA26_010e10534a83a53423bfc440a185aa5731373c0f
 	private float stuckThreshold;
 	private Quaternion lastRotation = Quaternion.identity;
 	// The last planned position (zero = none yet), the temporary target of a push away from a player,
-	// and the slot this enemy's collider takes while the move probes for obstacles.
+	// and this enemy's slot among the spawner's 100 enemy slots (the spawner snapshots the body in that
+	// slot around each probe-and-move; the spawn that sets it is in none of the sources).
 	private Vector3 DFEA26_ec46b3dfd64d5283669c91798f23d31d8c2b653f;
 	[System.NonSerialized]
 	public GameObject DFEA26_4f784ba3003752700ef51ecbb75e3d0b8fa6bf8f;

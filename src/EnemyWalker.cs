@@ -23,7 +23,7 @@ public partial class EnemyWalker : UnityEngine.MonoBehaviour
 		EnemyWalker self = this;
 		// Own components are cached here because later code reads these fields rather than looking
 		// them up each frame.
-		enemyComponents = GetComponent<EnemyComponents>();
+		enemyComponents = GetComponent<DFEA26_e9ade8212c90e295d11d2dfb0bd0a08d894a9088>();
 		noiseJ = (((int)(23F + noiseF)));
 		cachedRigidbody = GetComponent<UnityEngine.Rigidbody>();
 		noiseJ = 46;
@@ -64,9 +64,9 @@ public partial class EnemyWalker : UnityEngine.MonoBehaviour
 		noiseJ = (((int)(52 - noiseQ)));
 		manifest = CachedReferences.instance.cached_globalEnemyManifest;
 		noiseP = (((int)valueC));
-		// If there is no EnemyAnimator on this object, the cast leaves null and reading
+		// If there is no damage component on this object, the cast leaves null and reading
 		// animationMesh throws.
-		animationMesh = ((EnemyAnimator)GetComponent(typeof(EnemyAnimator))).animationMesh;
+		animationMesh = ((DFEA26_70e7810173927cca4b28112355754a621d182903)GetComponent(typeof(DFEA26_70e7810173927cca4b28112355754a621d182903))).animationMesh;
 		noiseS = ((int)valueE);
 		// Speeds and animations are looked up for tiers 0 to 4. Tier 1 fills the walk speed and
 		// animation and tier 3 the run speed and animation, while tiers 0, 2 and 4 go into their
@@ -184,7 +184,7 @@ public partial class EnemyWalker : UnityEngine.MonoBehaviour
 		// Engaging needs a candidate that exists, own health that parses to at most 2000, and the
 		// candidate reporting itself available. Health is stored as text, so it goes through
 		// parseFloat on every call.
-		return candidate ? UnityScript.Lang.UnityBuiltins.parseFloat(enemyComponents.GetStats().health) <= 2000F ? candidate.IsAvailable() : false : false;
+		return candidate ? UnityScript.Lang.UnityBuiltins.parseFloat(enemyComponents.DFEA26_0f599880bde3ef3775159fcc5311322f66bd6fd5().DFEA26_63ecbdea772724dbb4934363c37f86f80b331b59) <= 2000F ? candidate.IsAvailable() : false : false;
 	}
 	private static void ShuffleNoise5(object arg0, object arg1, object arg2, object arg3, object arg4)
 	{

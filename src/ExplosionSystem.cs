@@ -6,7 +6,7 @@ using UnityEngine;
 
 public static partial class ExplosionSystem
 {
-	public static void CreateExplosion(Vector3 position, float delay, float damage, float range, bool damagesInfected, EnemyController owner)
+	public static void CreateExplosion(Vector3 position, float delay, float damage, float range, bool damagesInfected, DFEA26_691fae3234a772cc84addbce07dc33943c804958 owner)
 	{
 		GameObject blast = new GameObject();
 		blast.transform.position = position;
@@ -17,7 +17,7 @@ public static partial class ExplosionSystem
 		explosion.explosionDamage = damage;
 		explosion.explosionRange = range;
 		explosion.explosionDamagesInfected = damagesInfected;
-		if (owner) explosion.explosionEnemyHandlerComponent = owner.GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
+		if (owner) explosion.explosionEnemyHandlerComponent = owner;
 		explosion.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
 	}
 }

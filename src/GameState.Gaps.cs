@@ -6,11 +6,12 @@
 public partial class GameState
 {
 	// The outpost the player stands in (0 for none), the same number masked, and whether the level
-	// is complete (1 once an outpost has been left).
+	// is complete (1 once an outpost has been left). The masked number starts as a masked 0, as the
+	// exit zone's reset leaves it (the zone takes an entry only while it reveals 0).
 	[System.NonSerialized]
 	public static int currentOutpost;
 	[System.NonSerialized]
-	public static int secureOutpost;
+	public static int secureOutpost = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
 	[System.NonSerialized]
 	public static int isLevelComplete;
 

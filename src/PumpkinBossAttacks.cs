@@ -20,11 +20,11 @@ public class PumpkinBossAttacks : MonoBehaviour
     private List<GameObject> pumpkinBombPool = new List<GameObject>();
     private float bombTimer = 0f;
     private Vector3 bombScale;
-    private EnemyController owner;
+    private DFEA26_691fae3234a772cc84addbce07dc33943c804958 owner;
 
     void Awake()
     {
-        owner=GetComponent<EnemyController>();
+        owner=GetComponent<DFEA26_691fae3234a772cc84addbce07dc33943c804958>();
     }
 
     public virtual void Start()

@@ -374,5 +374,249 @@ namespace Tests
             Assert.Equal(string.Empty, chat.chatBoxInputField.text);
             Assert.DoesNotContain(chat.messageObjectPool, t => t.gameObject.activeSelf);
         }
+
+        // DFEA26_70e7810173927cca4b28112355754a621d182903 (enemy damage component): its frame step, joined
+        // from ClusteredTurretMob.cs
+
+        const string EnemyMove = "DFEA26_010e10534a83a53423bfc440a185aa5731373c0f";
+        const string EnemyDamage = "DFEA26_70e7810173927cca4b28112355754a621d182903";
+
+        static string[] Enemy(int frames, string[] moveSets, params string[] damageSets)
+        {
+            var args = new System.Collections.Generic.List<string> { "--frames", frames.ToString(), "--step", "0.1",
+                "--object", "Hero", "--object", "Other", "--object", "Aim", "--object", "Body", "--component", "MeshRenderer",
+                "--object", "Zed", "--component", "Rigidbody", "--component", "Animation", "--component", "DFEA26_e9ade8212c90e295d11d2dfb0bd0a08d894a9088",
+                "--component", EnemyMove, "--set", "animationMesh=@Zed/Animation", "--set", "target=@Other",
+                "--set", "DFEA26_b4d0b2efa1b4e5e23d065a8fc15019c367cc2097=@Other/Transform", "--set", "mathObject=@Aim" };
+            foreach (string s in moveSets) { args.Add("--set"); args.Add(s); }
+            args.AddRange(new[] { "--component", "DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65",
+                "--component", "DFEA26_691fae3234a772cc84addbce07dc33943c804958",
+                "--component", EnemyDamage, "--set", "animationMesh=@Zed/Animation", "--set", "renderBody=@Body" });
+            foreach (string s in damageSets) { args.Add("--set"); args.Add(s); }
+            return args.ToArray();
+        }
+
+        static DFEA26_70e7810173927cca4b28112355754a621d182903 Damage(Player player) =>
+            player.Created("Zed").GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+
+        static float EnemyHealth(Player player) =>
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Damage(player).DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf);
+
+        [Theory]
+        [InlineData(4, true)]
+        [InlineData(5, false)]
+        public void StunnedEnemyRecoversOnlyAfterItsStunTimerPassesAThirdOfASecond(int frames, bool stunned)
+        {
+            string[] scene = Enemy(frames, new string[0],
+                "DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d=true", "DFEA26_eaa79bf6928b6355266c7e705101dccb78f02834=-0.08",
+                "targetBeforeStun=@Hero", "lastKnownMovementState=chase", "DFEA26_0bdb1f9d42419b6e26f69017c13c28bc0e7e0152=@Icon");
+            Player player = Run.Scene(Scene(scene, new[] { "--object", "Icon", "--parent", "Zed" }));
+            var move = player.Created("Zed").GetComponent<DFEA26_010e10534a83a53423bfc440a185aa5731373c0f>();
+            Assert.Equal(stunned, Damage(player).DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d);
+            Assert.Equal(stunned, player.Created("Icon").activeSelf);
+            Assert.Equal(stunned, player.Created("Icon").transform.parent != null);
+            Assert.Equal(stunned ? "Other" : "Hero", move.target.name);
+            Assert.Equal(!stunned, move.state == "chase");
+            Assert.Equal(!stunned, player.Created("Zed").GetComponent<Animation>().IsPlaying(topMesh.IdleAnimation()));
+        }
+
+        [Fact]
+        public void StunCooldownCountsDownToZeroAndStops()
+        {
+            Player player = Run.Scene(Enemy(3, new string[0], "stunResetBuffer=0.25"));
+            Assert.Equal(-0.05f, Damage(player).stunResetBuffer, 3);
+        }
+
+        [Fact]
+        public void RemoteEnemyTakesOverALowerGroupHealthAndDiesWhenItsGroupHoldsNone()
+        {
+            string key = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_90adc88b5200573c8e4c143ac7d28bba9dfb895cf();
+            string[] remote = { "DFEA26_3a862fb53792a74813115b8ccb0ceb553376236f=true", "DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2=7" };
+            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Clear();
+            try
+            {
+                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(7, key, 40f);
+                Player player = Run.Scene(Enemy(2, remote));
+                Assert.Equal(40f, EnemyHealth(player), 3);
+                Assert.True(player.Created("Zed").activeSelf);
+
+                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(7, key, 200f);
+                player = Run.Scene(Enemy(2, remote));
+                Assert.Equal(150f, EnemyHealth(player), 3);
+
+                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_760ce3692373b21e6f581c7a63565e9f7f2a0506(7, key, 0.5f);
+                player = Run.Scene(Enemy(2, remote));
+                Assert.False(player.Created("Zed").activeSelf);
+                Assert.False(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f0bccd313ce068d15d6d63b46df705c1e549a5b9.ContainsKey(7));
+            }
+            finally { DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Clear(); }
+        }
+
+        [Theory]
+        [InlineData(97f, 100f)]
+        [InlineData(50f, 55f)]
+        [InlineData(100f, 100f)]
+        public void RegeneratingEnemyGainsUpToItsMaximumAndSharesItWithItsGroup(float health, float after)
+        {
+            string key = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_90adc88b5200573c8e4c143ac7d28bba9dfb895cf();
+            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_11074751fd4b6f7bafc67f2814caaf7863215a8a.Clear();
+            try
+            {
+                Player player = Run.Scene(Enemy(2, new[] { "DFEA26_774034b246b19f5527f4d94e7cf9423db36410c2=3" },
+                    "DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf=" + health, "DFEA26_63ecbdea772724dbb4934363c37f86f80b331b59=100",
+                    "DFEA26_dafd89b7a4c0c127993da5e980e59125cb4e2798=true", "DFEA26_976309c97da6c77cb42f823acdd52dd978f6be16=5",
+                    "DFEA26_69e1a25cfc23e3c2309dbd595139ec22a323e051=1"));
+                Assert.Equal(after, EnemyHealth(player), 3);
+                Assert.Equal(health == after ? -1 : (int)after,
+                    DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_ad53970694a86529f751e12de2cde27bd9373076(3, key));
+            }
+            finally { DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_11074751fd4b6f7bafc67f2814caaf7863215a8a.Clear(); }
+        }
+
+        [Fact]
+        public void BadlyHurtEnemyTakesTheBloodTextureOnce()
+        {
+            Player player = Run.Scene(Enemy(1, new string[0], "DFEA26_e7b53dcb72f6bbf36e6cc10422262fd4ddd3a70c=blank",
+                "DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf=30"));
+            Assert.Same(Damage(player).DFEA26_e7b53dcb72f6bbf36e6cc10422262fd4ddd3a70c, player.Created("Body").GetComponent<Renderer>().material.mainTexture);
+            player = Run.Scene(Enemy(1, new string[0], "DFEA26_e7b53dcb72f6bbf36e6cc10422262fd4ddd3a70c=blank",
+                "DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf=31"));
+            Assert.Null(player.Created("Body").GetComponent<Renderer>().material.mainTexture);
+        }
+
+        [Fact]
+        public void ElementalSlowWearsOffWhenItsTimeRunsOut()
+        {
+            Player player = Run.Scene(Enemy(3, new[] { "cryoSpeedMulti=0.5" }, "elementalEffectActive=true", "elementalDurationTimer=0.25",
+                "elementalRegularSlowMulti=0.4", "elementalBossSlowMulti=0.75"));
+            var damage = Damage(player);
+            Assert.False(damage.elementalEffectActive);
+            Assert.Equal(1f, damage.elementalRegularSlowMulti);
+            Assert.Equal(1f, damage.elementalBossSlowMulti);
+            Assert.Equal(1f, player.Created("Zed").GetComponent<DFEA26_010e10534a83a53423bfc440a185aa5731373c0f>().cryoSpeedMulti);
+            player = Run.Scene(Enemy(2, new[] { "cryoSpeedMulti=0.5" }, "elementalEffectActive=true", "elementalDurationTimer=0.25"));
+            Assert.True(Damage(player).elementalEffectActive);
+            Assert.Equal(0.5f, player.Created("Zed").GetComponent<DFEA26_010e10534a83a53423bfc440a185aa5731373c0f>().cryoSpeedMulti);
+        }
+
+        // Cloaker
+
+        [Theory]
+        [InlineData("1,0,1", 0.9f)]
+        [InlineData("5,0,0", 0.2f)]
+        public void CloakerFadesToNinetyPercentNearItsTargetAndTwentyAway(string target, float alpha)
+        {
+            Player player = Run.Scene("--frames", "100", "--step", "0.02",
+                "--object", "Hero", "--position", target,
+                "--object", "Ghost", "--component", "MeshRenderer",
+                "--component", "DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65", "--set", "targetPlayer=@Hero",
+                "--component", "Cloaker", "--set", "cloakerRenderer=@Ghost/MeshRenderer");
+            Assert.Equal(alpha, player.Created("Ghost").GetComponent<MeshRenderer>().material.color.a, 1);
+        }
+
+        // BallonOut
+
+        [Fact]
+        public void BalloonFlagsTheCameraWhileATaggedBodyIsInsideIt()
+        {
+            string[] scene = { "--frames", "3",
+                "--object", "=DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_cda82901413e79161c953a315732b7e4b862ea7ef", "--component", "MainCamera",
+                "--object", "Balloon", "--component", "BallonOut",
+                "--object", "Ball", "--tag", "=DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_76cc56ce98b8a704aa83c91699621e980983b9f8f",
+                "--object", "Stone", "--trigger", "1:Balloon:Stone:Enter" };
+            string camera = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_cda82901413e79161c953a315732b7e4b862ea7ef();
+            Player player = Run.Scene(Scene(scene, new[] { "--trigger", "2:Balloon:Ball:Enter" }));
+            Assert.Equal(1, player.Created(camera).GetComponent<MainCamera>().angleMoverIsColliding);
+            player = Run.Scene(Scene(scene, new[] { "--trigger", "2:Balloon:Ball:Exit" }));
+            Assert.Equal(0, player.Created(camera).GetComponent<MainCamera>().angleMoverIsColliding);
+            player = Run.Scene(scene);
+            Assert.Equal(0, player.Created(camera).GetComponent<MainCamera>().angleMoverIsColliding);
+        }
+
+        // BarrelSpin
+
+        [Theory]
+        [InlineData("true", 90f)]
+        [InlineData("false", 0f)]
+        public void BarrelSpinsUpWhileItsWeaponFires(string firing, float angle)
+        {
+            Player player = Run.Scene("--frames", "3", "--step", "0.1",
+                "--object", "Gun", "--component", "DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18", "--set", "isFiring=" + firing,
+                "--object", "Barrel", "--parent", "Gun", "--component", "BarrelSpin");
+            Assert.Equal(angle, player.Created("Barrel").transform.localEulerAngles.z, 2);
+        }
+
+        // DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 (building exit and its barricade)
+
+        const string Exit = "DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83";
+
+        static string[] ExitScene(params string[] events)
+        {
+            return Scene(new[] { "--frames", "3",
+                "--object", "Door", "--component", Exit, "--set", "exitNum=4", "--set", "barricadeObject=@Boards",
+                "--object", "Boards", "--object", "Plank", "--parent", "Boards",
+                "--object", "=TagNames.PlayerName", "--tag", "=TagNames.PlayerTag",
+                "--object", "Stranger", "--tag", "=TagNames.PlayerTag" }, events);
+        }
+
+        [Fact]
+        public void ExitIsClaimedByThePlayerOnlyAndFreedWhenHeLeaves()
+        {
+            string hero = TagNames.PlayerName();
+            GameState.activeExit = 0;
+            GameState.currentExit = null;
+            try
+            {
+                Player player = Run.Scene(ExitScene("--trigger", "1:Door:Stranger:Enter", "--trigger", "2:Door:" + hero + ":Stay"));
+                Assert.Equal(4, GameState.activeExit);
+                Assert.Same(player.Created("Door").GetComponent<DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>(), GameState.currentExit);
+                Assert.Equal(TagNames.ExitTag(), player.Created("Door").tag);
+
+                Run.Scene(ExitScene("--trigger", "1:Door:" + hero + ":Enter", "--trigger", "2:Door:Stranger:Exit"));
+                Assert.Equal(4, GameState.activeExit);
+                GameState.activeExit = 0;
+                Run.Scene(ExitScene("--trigger", "1:Door:" + hero + ":Enter", "--trigger", "2:Door:" + hero + ":Exit"));
+                Assert.Equal(0, GameState.activeExit);
+                Assert.Null(GameState.currentExit);
+            }
+            finally { GameState.activeExit = 0; GameState.currentExit = null; }
+        }
+
+        [Fact]
+        public void ExitShowsItsBoardsOnlyWhileBarricadedAndLosesThemAtZeroHealth()
+        {
+            Player player = Run.Scene(ExitScene("--send", "1:Door:RefreshBarricade"));
+            var door = player.Created("Door").GetComponent<DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+            Assert.False(player.Created("Plank").activeSelf);
+            door.ResetBarricade(true, 0);
+            Assert.True(player.Created("Plank").activeSelf);
+            door.SetBarricadeHealth(5f, 0);
+            Assert.True(player.Created("Plank").activeSelf);
+            door.SetBarricadeHealth(0f, 0);
+            Assert.False(player.Created("Plank").activeSelf);
+            Assert.True(player.Created("Boards").activeSelf);
+        }
+
+        // CryoStasis
+
+        [Theory]
+        [InlineData(3, true)]
+        [InlineData(6, false)]
+        public void IceFieldSlowsAnEnemyThatEntersItUntilBothWearOff(int frames, bool active)
+        {
+            GameSettings.instance = null;
+            Player player = Run.Scene(Scene(Enemy(frames, new string[0]), new[] {
+                "--object", "Settings", "--component", "GameSettings",
+                "--object", "Ice", "--component", "CryoStasis", "--set", "effectLifetimeSecondsMechanic=0.35",
+                "--set", "slowDurationSecondsMechanic=0.25", "--set", "slowAmountMechanic=0.4",
+                "--trigger", "2:Ice:Zed:Enter" }));
+            var damage = Damage(player);
+            Assert.Equal(active, player.Created("Ice").activeSelf);
+            Assert.Equal(active, damage.elementalEffectActive);
+            Assert.Equal(active ? 0.4f : 1f, damage.movementComp.cryoSpeedMulti, 3);
+            Assert.Equal(active ? 0.6f : 1f, damage.elementalRegularSlowMulti, 3);
+            Assert.Equal(active ? 0.75f : 1f, damage.elementalBossSlowMulti, 3);
+            GameSettings.instance = null;
+        }
     }
 }

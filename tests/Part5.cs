@@ -315,6 +315,287 @@ namespace Tests
             Assert.True(GameController.singleton.today_is_retro_day);
         }
 
+        // DFEA26_f664a855 (magazine display)
+
+        [Fact]
+        public void MagazineDisplayHandsItsItemsToTheWeaponAtTheRoot()
+        {
+            Player player = Run.Scene("--frames", "1",
+                "--object", "Gun", "--component", "DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18",
+                "--object", "Mag", "--parent", "Gun", "--component", "DFEA26_f664a8551b8e2a2f7b144bbf2adf29efbf81f2e5",
+                "--set", "magazineDisplayItems=[@Round1;@Round2]",
+                "--object", "Round1", "--object", "Round2");
+            GameObject[] shown = player.Created("Gun").GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>().magDisplayGOs;
+            Assert.Equal(new[] { player.Created("Round1"), player.Created("Round2") }, shown);
+        }
+
+        // DisableInOtherSeason
+
+        [Fact]
+        public void SeasonalObjectsHideOutsideTheirSeason()
+        {
+            Player player = Run.Scene("--frames", "1",
+                "--object", "Snowman", "--component", "DisableInOtherSeason", "--set", "seasonToToggleOnFor=winter",
+                "--object", "Decor", "--component", "DisableInOtherSeason", "--set", "seasonToToggleOnFor==GameCalendar.GetCurrentSeason");
+            Assert.False(player.Created("Snowman").activeSelf);
+            Assert.True(player.Created("Decor").activeSelf);
+        }
+
+        // DistanceCulling
+
+        [Fact]
+        public void DistanceCullingHidesObjectsOutsideTheFifteenUnitSquareAndShowsThemAgain()
+        {
+            Player player = Run.Scene("--frames", "1",
+                "--object", "Hero", "--object", "Near", "--position", "15,0,-15", "--object", "Far", "--position", "16,0,0");
+            DistanceCulling.culledObjects = new UnityScript.Lang.Array();
+            DistanceCulling.player = player.Created("Hero");
+            DistanceCulling.Register(player.Created("Near"));
+            DistanceCulling.Register(player.Created("Far"));
+            DistanceCulling.UpdateCulling();
+            Assert.True(player.Created("Near").activeSelf);
+            Assert.False(player.Created("Far").activeSelf);
+            player.Created("Hero").transform.position = new Vector3(10, 0, 0.5f);
+            DistanceCulling.UpdateCulling();
+            Assert.True(player.Created("Far").activeSelf);
+            Assert.False(player.Created("Near").activeSelf);
+            DistanceCulling.player = null;
+        }
+
+        // exhibition
+
+        [Theory]
+        [InlineData(true, 15f, -15f, false)]
+        [InlineData(true, 15.5f, 0f, true)]
+        [InlineData(true, 0f, -15.5f, true)]
+        [InlineData(false, 50f, 50f, false)]
+        public void ExhibitIsDisplacedOnlyWhenActiveAndMoreThanFifteenFromHome(bool active, float dx, float dz, bool displaced)
+        {
+            Player player = Run.Scene("--frames", "1",
+                "--object", "Vase", "--position", (4 + dx) + ",0," + (2 + dz), "--component", "Rigidbody");
+            exhibition.exhibits = new[] { player.Created("Vase") };
+            exhibition.homeX = new[] { DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(4f) };
+            exhibition.homeZ = new[] { DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(2f) };
+            exhibition.exhibitActive = new[] { active };
+            Assert.Equal(displaced, exhibition.IsDisplaced(0));
+        }
+
+        // ExplodingPiece
+
+        [Fact]
+        public void ExplodingPiecePlaysItsBlastAtAPitchFromPointEightToOnePointTwo()
+        {
+            Player player = Run.Scene("--frames", "2",
+                "--object", "Barrel", "--component", "Detonator", "--component", "AudioSource", "--set", "clip=blank",
+                "--component", "ExplodingPiece", "--set", "gameManager=@Game/GameManager",
+                "--object", "Game", "--component", "GameManager",
+                "--send", "1:Barrel:Detonate");
+            AudioSource blast = player.Created("Barrel").GetComponent<AudioSource>();
+            Assert.True(blast.isPlaying);
+            Assert.InRange(blast.pitch, 0.79f, 1.21f);
+        }
+
+        // FlamethrowerHelpers
+
+        [Fact]
+        public void HeatHazeFadesInWhileTheFlamethrowerFiresAndClearsWhenItStops()
+        {
+            string[] scene = { "--step", "0.1",
+                "--object", "Flamer", "--component", "DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18", "--set", "isFiring=true",
+                "--object", "Haze", "--parent", "Flamer", "--component", "MeshRenderer",
+                "--component", "FlamethrowerHelpers", "--set", "targetRendererHeatEffect=@Haze/MeshRenderer" };
+            Player player = Run.Scene(Concat(new[] { "--frames", "2" }, scene));
+            Material heat = player.Created("Haze").GetComponent<Renderer>().materials[0];
+            Assert.Equal(0.5f, heat.color.a, 3);
+            player.Created("Flamer").GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>().isFiring = false;
+            PlayerLoop.RunFrame(0.1f);
+            Assert.Equal(0.4f, heat.color.a, 3);
+            player.Created("Haze").SetActive(false);
+            Assert.Equal(0f, heat.color.a);
+        }
+
+        // DynamicLight
+
+        [Fact]
+        public void MuzzleLightShowsForTwoFramesAfterFiringAndStaysDarkAtLowestQuality()
+        {
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 = 3;
+            Player player = Run.Scene("--frames", "1",
+                "--object", "Flash", "--component", "Light", "--component", "DynamicLight", "--set", "tlight=@Flash/Light");
+            GameObject flash = player.Created("Flash");
+            Assert.False(flash.activeSelf);
+            flash.SetActive(true);
+            flash.GetComponent<DynamicLight>().Fire(false);
+            PlayerLoop.RunFrame(0.05f);
+            Assert.True(flash.activeSelf);
+            Assert.True(flash.GetComponent<Light>().enabled);
+            PlayerLoop.RunFrame(0.05f);
+            Assert.False(flash.activeSelf);
+            int quality = DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8;
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 = 0;
+            flash.SetActive(true);
+            flash.GetComponent<DynamicLight>().Fire(false);
+            PlayerLoop.RunFrame(0.05f);
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 = quality;
+            Assert.False(flash.GetComponent<Light>().enabled);
+        }
+
+        // DistChecker (with the scene objects CachedReferences finds by name)
+
+        static readonly string[] Managers = {
+            "--object", "MainCamera", "--tag", "MainCamera", "--component", "Camera", "--component", "NoiseEffect",
+            "--object", "=ObjectNames.DistanceCheckerName", "--component", "DistChecker",
+            "--object", "=ObjectNames.AddDetailName", "--component", "l", "--object", "=ObjectNames.GlobalPlayerManifestName",
+            "--object", "=ObjectNames.GlobalEnemyManifestName", "--object", "=ObjectNames.GlobalEffectManifestName",
+            "--object", "=ObjectNames.GlobalExteriorManifestName",
+            "--object", "=ObjectNames.SmartFoxName", "--component", "SFSMultiplayer",
+            "--object", "=ObjectNames.SmartFoxHandlerName", "--object", "=ObjectNames.ServerObjectName",
+            "--object", "=ObjectNames.SecurityCheckerName", "--object", "=ObjectNames.LoadingObjectName",
+            "--object", "=ObjectNames.HudName", "--object", "=ObjectNames.MusicAIName", "--component", "MusicAI",
+            "--object", "=ObjectNames.SunName", "--component", "Light", "--object", "=ObjectNames.TestNPCPlayerHandlerName",
+            "--object", "=ObjectNames.MainLoopName",
+            "--object", "References", "--component", "CachedReferences" };
+
+        [Fact]
+        public void DistanceCheckerSwitchesRegisteredBuildingsByTheBigBoxOnceTheLevelHasLoaded()
+        {
+            int loaded = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba;
+            // what the level load sets when it ends (nothing in the build sets it yet)
+            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            Player player = Run.Scene(Concat(Managers, new[] { "--frames", "25", "--step", "0.1",
+                "--object", "=ObjectNames.PlayerName",
+                "--object", "Store", "--position", "98,0,-86", "--component", "BuildingScript",
+                "--object", "Mall", "--position", "99,0,0", "--component", "BuildingScript",
+                "--object", "Block", "--position", "500,0,0", "--component", "SceneBlock", "--component", "BuildingScript" }));
+            Assert.True(player.Created("Store").activeSelf);
+            Assert.False(player.Created("Mall").activeSelf);
+            Assert.True(player.Created("Block").activeSelf);
+            player.Created(ObjectNames.PlayerName()).transform.position = new Vector3(50, 0, 0);
+            PlayerLoop.RunFrame(1f);
+            Assert.True(player.Created("Mall").activeSelf);
+            CachedReferences.instance.cached_distanceChecker.ClearObjects();
+            PlayerLoop.RunFrame(0.1f);
+            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = loaded;
+            Assert.True(player.Created("Mall") == null);
+            Assert.True(player.Created("Block") == null);
+        }
+
+        // DynamicCombatText
+
+        [Theory]
+        [InlineData(0, 10, true)]
+        [InlineData(0, 11, false)]
+        [InlineData(2, 13, true)]
+        [InlineData(2, 15, false)]
+        public void DamageNumberWaitsThenFadesAndHidesAfterItsStylesTimes(int style, int frames, bool shown)
+        {
+            Player player = Run.Scene("--frames", frames.ToString(), "--step", "0.1",
+                "--object", "Hit", "--component", "DynamicCombatText", "--set", "damageValue=12",
+                "--send", "1:Hit:wereInNeedOfMoreSkins:" + style);
+            Assert.Equal(shown, player.Created("Hit").activeSelf);
+        }
+
+        [Fact]
+        public void DamageNumberDriftsButStaysInsideItsScreenMargins()
+        {
+            Player player = Run.Scene("--frames", "3", "--step", "0.1",
+                "--object", "Hit", "--component", "DynamicCombatText", "--set", "damageValue=12",
+                "--set", "damageDirection=-50,0,-50", "--send", "1:Hit:wereInNeedOfMoreSkins:0");
+            Vector3 at = player.Created("Hit").GetComponent<DynamicCombatText>().screenPosition;
+            Assert.Equal(35f, at.x, 3);
+            Assert.Equal(7f, at.y, 3);
+        }
+
+        // FootstepControl
+
+        [Fact]
+        public void FootstepPlaysAtAPitchFromPointEightAndRunEnergyRecoversToItsCap()
+        {
+            Player player = Run.Scene("--frames", "1", "--step", "0.5",
+                "--object", "Feet", "--component", "AudioSource", "--component", "PlayerStats",
+                "--component", "FootstepControl", "--set", "footstep=@Feet/AudioSource",
+                "--set", "globalManifest=@Manifest/GlobalPlayerManifest", "--set", "playerStats=@Feet/PlayerStats",
+                "--set", "runEnergy=33",
+                "--object", "Manifest", "--component", "GlobalPlayerManifest");
+            // the manifest's two footstep clips, under the keys the footstep asks for
+            var manifest = player.Created("Manifest").GetComponent<GlobalPlayerManifest>();
+            string prefix = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf() + ProtectedStrings.FootstepClipPrefix();
+            manifest.objectVars[prefix + "1"] = new AudioClip();
+            manifest.objectVars[prefix + "2"] = new AudioClip();
+            player.Created("Feet").SendMessage("PlayFootstep", 0.5f);
+            AudioSource step = player.Created("Feet").GetComponent<AudioSource>();
+            Assert.True(step.isPlaying);
+            Assert.Equal(0.5f, step.volume, 3);
+            Assert.InRange(step.pitch, 0.79f, 1.21f);
+            var feet = player.Created("Feet").GetComponent<FootstepControl>();
+            Assert.Equal(33.75f, feet.runEnergy, 3);
+            PlayerLoop.RunFrame(0.5f);
+            PlayerLoop.RunFrame(0.5f);
+            Assert.Equal(34.8f, feet.runEnergy, 3);
+            Assert.Equal(34.8f, player.Created("Feet").GetComponent<PlayerStats>().expectedRunEnergy, 3);
+        }
+
+        // FpsDisplay and the quality manager DFEA26_fe7478 it feeds
+
+        [Theory]
+        [InlineData(false, 1, 10f)]
+        [InlineData(true, 0, 0f)]
+        public void FpsDisplayFeedsHalfSecondAveragesToTheQualityManagerUntilToggledOff(bool toggled, int samples, float sum)
+        {
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_1639984be055fa60d2caa0006db22ddd5e55baff = 0;
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_3165d2ecd700d51fe2d61cb86db8eb70ff14d2ea = 0;
+            var scene = new System.Collections.Generic.List<string>(Managers) { "--frames", "6", "--step", "0.1",
+                "--object", "Net", "--component", "NetworkManager", "--object", "Fps", "--component", "FpsDisplay" };
+            if (toggled) scene.AddRange(new[] { "--button", "1:=StringTable.ToggleFpsButton" });
+            Player player = Run.Scene(scene.ToArray());
+            Assert.Equal(!toggled, player.Created("Fps").GetComponent<FpsDisplay>().showFPS);
+            Assert.Equal(samples, DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_1639984be055fa60d2caa0006db22ddd5e55baff, 3);
+            Assert.Equal(sum, DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_3165d2ecd700d51fe2d61cb86db8eb70ff14d2ea, 3);
+        }
+
+        [Theory]
+        [InlineData(0.1f, 2, 1)]
+        [InlineData(0.1f, 1, 1)]
+        [InlineData(0.055f, 3, 2)]
+        [InlineData(0.055f, 2, 2)]
+        [InlineData(0.033f, 3, 3)]
+        [InlineData(0.02f, 3, 4)]
+        public void AutoQualityMovesTheLevelByTheFrameRateOfTheFirstTenSeconds(float step, int level, int after)
+        {
+            int gameOn = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e;
+            int startLevel = DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8;
+            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 = level;
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_6d9473e5db4e3ca2b0077be410f1e84caa30d2c1 = true;
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_73482cc53bf0b2c9cb19ad90aa3a834be6c97930 = 10f;
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_1639984be055fa60d2caa0006db22ddd5e55baff = 0;
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_3165d2ecd700d51fe2d61cb86db8eb70ff14d2ea = 0;
+            Player player = Run.Scene(Concat(Managers, new[] { "--frames", ((int)(13f / step)).ToString(), "--step", step.ToString(System.Globalization.CultureInfo.InvariantCulture),
+                "--object", "Settings", "--component", "GameSettings",
+                "--object", "Net", "--component", "NetworkManager", "--object", "Fps", "--component", "FpsDisplay" }));
+            int result = DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8;
+            float window = DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_73482cc53bf0b2c9cb19ad90aa3a834be6c97930;
+            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = gameOn;
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 = startLevel;
+            Assert.Equal(after, result);
+            Assert.True(window > 10f);
+        }
+
+        [Fact]
+        public void QualityLevelIsClampedAppliedToUnitysSettingsAndSavedAndLoadedBack()
+        {
+            int startLevel = DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8;
+            Run.Scene(Concat(Managers, new[] { "--frames", "1", "--object", "Settings", "--component", "GameSettings" }));
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(9, false);
+            Assert.Equal(5, QualitySettings.GetQualityLevel());
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 = 2;
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_a4e2529e32d40a46e1bccf81055acba5e0c4fb6a();
+            Assert.Equal(4, DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8);
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(1, false);
+            Assert.Equal(1, QualitySettings.GetQualityLevel());
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(startLevel, false);
+        }
+
         static string[] Concat(string[] a, string[] b)
         {
             var all = new string[a.Length + b.Length];

@@ -200,5 +200,257 @@ namespace Tests
             }
             finally { AccountInfo.isAdmin = false; }
         }
+
+        // The objects CachedReferences finds by name (ObjectNames) when it wakes, as the game scene
+        // holds them; what a test needs in them (a manifest, a player) comes before these.
+        static string[] WithSceneObjects(params string[] scene)
+        {
+            var args = new System.Collections.Generic.List<string>(scene);
+            args.AddRange(new[] {
+                "--object", "MainCamera", "--tag", "MainCamera", "--component", "Camera",
+                "--object", "=ObjectNames.DistanceCheckerName", "--component", "DistChecker",
+                "--object", "=ObjectNames.AddDetailName",
+                "--object", "=ObjectNames.GlobalPlayerManifestName", "--component", "GlobalPlayerManifest",
+                "--object", "=ObjectNames.GlobalEnemyManifestName", "--object", "=ObjectNames.GlobalEffectManifestName",
+                "--object", "=ObjectNames.SmartFoxName", "--component", "SFSMultiplayer",
+                "--object", "=ObjectNames.SmartFoxHandlerName", "--object", "=ObjectNames.ServerObjectName",
+                "--object", "=ObjectNames.SecurityCheckerName", "--object", "=ObjectNames.LoadingObjectName",
+                "--object", "=ObjectNames.HudName", "--object", "=ObjectNames.MusicAIName", "--component", "MusicAI",
+                "--object", "=ObjectNames.SunName", "--object", "=ObjectNames.TestNPCPlayerHandlerName",
+                "--object", "=ObjectNames.MainLoopName", "--object", "Refs", "--component", "CachedReferences" });
+            if (!args.Contains("=ObjectNames.GlobalExteriorManifestName"))
+                args.InsertRange(0, new[] { "--object", "=ObjectNames.GlobalExteriorManifestName" });
+            return args.ToArray();
+        }
+
+        // PlayerControllerMarker
+
+        [Theory]
+        [InlineData("Moving", true)]
+        [InlineData("Moving2", true)]
+        [InlineData("idle", false)]
+        public void MoveMarkerShowsItsEffectOnlyWhileThePlayerMoves(string state, bool shown)
+        {
+            string value = state == "idle" ? state : "=MultiplayerState." + state;
+            Player player = Run.Scene("--frames", "2", "--object", "Effect",
+                "--object", "Mover", "--component", "PlayerController", "--set", "state=" + value,
+                "--component", "PlayerControllerMarker", "--set", "visualEffectGO=@Effect");
+            Assert.Equal(shown, player.Created("Effect").activeSelf);
+        }
+
+        // SinkingSlowZone
+
+        const string Body = "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163";
+        const string Motor = "DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7";
+
+        static string[] Bog(int frames, params string[] events)
+        {
+            var args = new System.Collections.Generic.List<string>(WithSceneObjects(
+                "--object", "=GameStrings.GetPlayerObjectName", "--tag", "=GameStrings.GetPlayerTag",
+                "--position", "0,-2.5,0", "--component", "BoxCollider", "--component", Body, "--component", Motor));
+            args.AddRange(new[] { "--set", "cached_player0Handler=@=GameStrings.GetPlayerObjectName/" + Body,
+                "--frames", frames.ToString(), "--step", "0.1", "--object", "Bog", "--component", "BoxCollider", "--component", "SinkingSlowZone" });
+            args.AddRange(events);
+            return args.ToArray();
+        }
+
+        [Fact]
+        public void SinkingZoneSlowsAPlayerDeepInItStepByStepAndLetsGoOnExit()
+        {
+            string player0 = GameStrings.GetPlayerObjectName();
+            Player player = Run.Scene(Bog(6, "--trigger", "1:Bog:=GameStrings.GetPlayerObjectName:Enter"));
+            DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 motor = player.Created(player0).GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+            Assert.Equal(0.76f, motor.moveSpeedMultiplier, 3);
+            Assert.Equal(0.75f, motor.jumpMultiplier, 3);
+            player = Run.Scene(Bog(30, "--trigger", "1:Bog:=GameStrings.GetPlayerObjectName:Enter"));
+            Assert.Equal(0.4f, player.Created(player0).GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().moveSpeedMultiplier, 3);
+            player = Run.Scene(Bog(8, "--trigger", "1:Bog:=GameStrings.GetPlayerObjectName:Enter",
+                "--trigger", "6:Bog:=GameStrings.GetPlayerObjectName:Exit"));
+            motor = player.Created(player0).GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+            Assert.Equal(1f, motor.moveSpeedMultiplier, 3);
+            Assert.Equal(1f, motor.jumpMultiplier, 3);
+        }
+
+        // OutpostExitZone
+
+        static Player Gate(params string[] events)
+        {
+            GameState.isLevelComplete = 0;
+            LevelLoader.outpost = 0;
+            var args = new System.Collections.Generic.List<string>(WithSceneObjects(
+                "--object", "=GameStrings.PlayerObjectName", "--tag", "=GameStrings.PlayerTag", "--component", "BoxCollider"));
+            args.AddRange(new[] { "--frames", "3", "--object", "Gate", "--component", "BoxCollider",
+                "--component", "OutpostExitZone", "--set", "outpostNum=3" });
+            args.AddRange(events);
+            return Run.Scene(args.ToArray());
+        }
+
+        [Fact]
+        public void ExitZoneTakesASinglePlayerToTheNextSceneFromItsOutpost()
+        {
+            Gate("--trigger", "1:Gate:=GameStrings.PlayerObjectName:Enter");
+            Assert.Equal(1, GameState.isLevelComplete);
+            Assert.Equal(3, LevelLoader.outpost);
+            Assert.Equal(0, GameState.currentOutpost);
+            GameState.isLevelComplete = 0;
+        }
+
+        [Fact]
+        public void ExitZoneIgnoresAnotherObjectAndAPlayerWhoLeftItAgain()
+        {
+            Gate("--object", "Crate", "--tag", "=GameStrings.PlayerTag", "--component", "BoxCollider",
+                "--trigger", "1:Gate:Crate:Enter");
+            Assert.Equal(0, GameState.isLevelComplete);
+            Player player = Gate("--trigger", "1:Gate:=GameStrings.PlayerObjectName:Enter",
+                "--trigger", "1:Gate:=GameStrings.PlayerObjectName:Exit");
+            Assert.Equal(0, GameState.isLevelComplete);
+            Assert.True(player.Created("Gate").activeSelf);
+        }
+
+        // QuadTileGrid
+
+        [Fact]
+        public void TileGridSwapsEachPieceForAManifestTileFiledUnderTheNearestCell()
+        {
+            QuadTileGrid.grid = new GameObject[21, 21];
+            Player player = Run.Scene(WithSceneObjects("--frames", "3",
+                "--object", "Tile", "--component", "MeshRenderer",
+                "--object", "=ObjectNames.GlobalExteriorManifestName", "--component", "GlobalExteriorManifest", "--set", "quadTile=@Tile",
+                "--object", "Block", "--component", "QuadTileGrid",
+                "--object", "Piece", "--parent", "Block", "--position", "49,0,27", "--component", "MeshRenderer"));
+            Assert.True(player.Created("Piece") == null);
+            Transform tile = QuadTileGrid.grid[2, 1].transform.GetChild(0);
+            Assert.True(Near(tile.position, new Vector3(48f, 0f, 26f)));
+            Assert.Equal(TileNames.GridRootName() + "2_1", tile.parent.name);
+        }
+
+        // The player registry's slot snapshot (DFEA26_6fdf1066…, bodies in PlayerManager), taken around
+        // PlayerCharacter's clamp to the arena
+
+        [Theory]
+        [InlineData(false, 192f, 10f)]
+        [InlineData(true, 200f, 5f)]
+        public void ArenaClampPutsThePlayerBackInsideAndRecordsItsSlot(bool debugCopy, float x, float z)
+        {
+            PlayerManager.playerDirty[0] = false;
+            PlayerManager.playerPosX[0] = PlayerManager.playerPosZ[0] = -1f;
+            Player player = Run.Scene("--frames", "1", "--object", "Hero", "--position", "200,0.5,5.4",
+                "--component", "Rigidbody", "--component", "PlayerCharacter", "--set", "playerNum=0",
+                "--set", "wDbg=" + debugCopy.ToString().ToLowerInvariant());
+            GameObject hero = player.Created("Hero");
+            ClientMP.playerObjects[0] = hero;
+            try
+            {
+                hero.SendMessage("KeepInsideArena");
+                Assert.Equal(x, hero.transform.position.x);
+                Assert.Equal(!debugCopy, PlayerManager.playerDirty[0]);
+                if (!debugCopy)
+                {
+                    Assert.Equal(192f, PlayerManager.playerPosX[0]);
+                    Assert.Equal(10f, PlayerManager.playerPosZ[0]);
+                    Assert.True(Near(PlayerManager.localPlayerPosition, new Vector3(192f, 0.5f, 10f)));
+                }
+            }
+            finally { ClientMP.playerObjects[0] = null; }
+        }
+
+        // PuffEffect
+
+        [Theory]
+        [InlineData(19, true)]
+        [InlineData(22, false)]
+        public void PuffSwitchesItselfOffTwoSecondsAfterItsBurst(int frames, bool shown)
+        {
+            Player player = Run.Scene("--frames", frames.ToString(), "--step", "0.1", "--object", "Puff",
+                "--component", "MeshRenderer", "--component", "ParticleEmitter", "--component", "PuffEffect");
+            Assert.Equal(shown, player.Created("Puff").activeSelf);
+            Assert.Equal(shown, player.Created("Puff").GetComponent<ParticleEmitter>().enabled);
+        }
+
+        // S_EnemySound
+
+        static GameObject Zombie(string gender)
+        {
+            Player player = Run.Scene(WithSceneObjects("--frames", "1",
+                "--object", "Voice", "--component", "AudioSource", "--object", "Steps", "--component", "AudioSource",
+                "--object", "Zombie", "--component", "Animation",
+                "--component", "DFEA26_691fae3234a772cc84addbce07dc33943c804958", "--set", "gender==WB_ENEMY_GENDER." + gender,
+                "--component", "DFEA26_e9ade8212c90e295d11d2dfb0bd0a08d894a9088",
+                "--component", "S_EnemySound", "--set", "footstepSoundGO=@Steps", "--set", "voiceSoundGO=@Voice"));
+            return player.Created("Zombie");
+        }
+
+        static AudioClip Clip(string sound)
+        {
+            AudioClip clip = new AudioClip();
+            CachedReferences.instance.cached_globalPlayerManifest.objectVars[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf() + sound] = clip;
+            return clip;
+        }
+
+        [Theory]
+        [InlineData("NATIVE")]
+        [InlineData("NORMAN")]
+        public void EnemyVoicePlaysTheDeathCryOfItsGenderAndStopsOnCue(string gender)
+        {
+            GameObject zombie = Zombie(gender);
+            AudioClip native = Clip(ENEMY_SOUND_TYPE.NATIVE_DEATH), norman = Clip(ENEMY_SOUND_TYPE.NORMAN_DEATH);
+            AudioSource voice = GameObject.Find("Voice").GetComponent<AudioSource>();
+            zombie.SendMessage("A_PlaySpeakDeath");
+            Assert.Same(gender == "NATIVE" ? native : norman, voice.clip);
+            Assert.True(voice.isPlaying);
+            zombie.SendMessage("A_StopSpeakOn");
+            Assert.False(voice.isPlaying);
+        }
+
+        // PlayerNetwork and PlayerStatus (the player's set-up, two copies of one script)
+
+        static Player SetUpPlayer(string component, string soundChild)
+        {
+            return Run.Scene(WithSceneObjects("--frames", "1",
+                "--object", "SL", "--object", "MFL", "--object", "FFL",
+                "--object", "Hero", "--component", "Rigidbody", "--set", "mass=2",
+                "--component", component, "--set", "sL=@SL", "--set", "mFL=@MFL", "--set", "fFL=@FFL",
+                "--object", soundChild, "--parent", "Hero", "--component", "AudioSource"));
+        }
+
+        [Theory]
+        [InlineData("PlayerNetwork", "=StringTable.SoundChildName", false)]
+        [InlineData("PlayerNetwork", "=StringTable.SoundChildName", true)]
+        [InlineData("PlayerStatus", "=GameStrings.VoiceObjectName", false)]
+        [InlineData("PlayerStatus", "=GameStrings.VoiceObjectName", true)]
+        public void PlayerSetUpWeighsTheBodyFiveFoldAndLightsTheBigLampsOnlyWithLighting(string component, string soundChild, bool lighting)
+        {
+            GameSettings.lightingEnabled = lighting;
+            GameSettings.qualityLevel = 2;
+            try
+            {
+                Player player = SetUpPlayer(component, soundChild);
+                Assert.Equal(10f, player.Created("Hero").GetComponent<Rigidbody>().mass);
+                Assert.Equal(lighting, player.Created("SL").activeSelf);
+                Assert.Equal(lighting, player.Created("MFL").activeSelf);
+                Assert.True(player.Created("FFL").activeSelf);
+            }
+            finally { GameSettings.lightingEnabled = false; GameSettings.qualityLevel = 0; }
+        }
+
+        [Theory]
+        [InlineData(0)]
+        [InlineData(4)]
+        [InlineData(5)]
+        public void PlayerStatusKeysTheLocalANamedAndAGuestPlayerApart(int playerNum)
+        {
+            string[] names = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5;
+            names[4] = "zed";
+            try
+            {
+                GameObject hero = SetUpPlayer("PlayerStatus", "=GameStrings.VoiceObjectName").Created("Hero");
+                hero.GetComponent<PlayerStatus>().InitPlayer(playerNum, null);
+                string expected = playerNum == 0 ? GameStrings.LocalPlayerKey()
+                    : playerNum == 4 ? GameStrings.NamedPlayerPrefix() + "zed_"
+                    : GameStrings.NumberedPlayerPrefix() + "5" + GameStrings.NumberedPlayerSuffix();
+                Assert.Equal(expected, hero.GetComponent<PlayerCustomizer>().playerKey);
+            }
+            finally { names[4] = string.Empty; }
+        }
     }
 }

@@ -1,8 +1,4 @@
 // The multiplayer component (SmartFoxHandler with SFSMultiplayer) through the stand-in SmartFox client.
-// SmartFoxHandler.cs/.2/.3/.4/.5/.8/.11 compile on their own but stay out of the build until the
-// classes they use compile (CachedReferences, DFEA26_5afe3d5d…, DFEA26_4183a5d8…, DFEA26_2fa4c685…);
-// then define PART7_MULTIPLAYER (or drop the #if) to build these tests.
-#if PART7_MULTIPLAYER
 using System.Collections;
 using UnityEngine;
 using UnityPlayer;
@@ -102,6 +98,48 @@ namespace Tests
             Assert.Contains("alice: hello", PlayerLoop.log);
             Assert.DoesNotContain("mallory: hi", PlayerLoop.log);
         }
+
+        static void Deliver(SFSMultiplayer mp, string type, SmartFoxClientAPI.Data.User sender, string message = "")
+        {
+            CallbackDataHolder callback = new CallbackDataHolder(type);
+            callback.callbackSender = sender;
+            callback.callbackMessage = message;
+            if (sender != null) { callback.callbackUserId = sender.GetId(); callback.callbackName = sender.GetName(); }
+            mp.callbackQueue.Enqueue(callback);
+            Frames(1);
+        }
+
+        [Fact]
+        public void AUserWhoJoinsSendsAndLeavesGetsACharacterAndIsAnnouncedBothWays()
+        {
+            SmartFoxHandler handler = Connect(10);
+            SFSMultiplayer mp = handler.sfsMultiplayer;
+            SmartFoxClientAPI.Data.User bob = new SmartFoxClientAPI.Data.User(7, "bob");
+            Deliver(mp, Callbacks.UserEnterRoom, bob);
+            Assert.Contains(7, mp.UsersInInstance);
+            Assert.Contains("bob has joined the chat.", PlayerLoop.log);
+            Deliver(mp, Callbacks.ObjectReceived, bob, "move");
+            int slot = DiceRoller.IndexOf(handler.users, "bob");
+            Assert.True(slot > -1);
+            Assert.Equal("bob", handler.characterDisplay.characterInfos[slot].displayName);
+            Deliver(mp, Callbacks.UserLeaveRoom, bob);
+            Assert.DoesNotContain(7, mp.UsersInInstance);
+            Assert.Null(handler.characterDisplay.characterObjects[slot]);
+            Assert.Equal(-1, DiceRoller.IndexOf(handler.users, "bob"));
+            Assert.Contains("bob has left the chat.", PlayerLoop.log);
+        }
+
+        [Fact]
+        public void AnAdminNoticeAndAModeratorNoticeReachTheChatInYellow()
+        {
+            SmartFoxHandler handler = Connect(10);
+            Deliver(handler.sfsMultiplayer, Callbacks.AdminMessage, null, "restart soon");
+            Deliver(handler.sfsMultiplayer, Callbacks.ModMessage, new SmartFoxClientAPI.Data.User(3, "mod"), "be nice");
+            ChatHandler.Line admin = handler.chatHandler.lines.Find(line => line.text == "restart soon");
+            ChatHandler.Line moderator = handler.chatHandler.lines.Find(line => line.text == "be nice");
+            Assert.Equal(Defs.MessageAdmin, admin.sender);
+            Assert.Equal(Defs.MessageModerator + "mod", moderator.sender);
+            Assert.Equal(Color.yellow, moderator.color);
+        }
     }
 }
-#endif

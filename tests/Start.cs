@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    // the host program's Player, not the game\'s static Player class
+    // the host program's Player, not the game's static Player class
     using Player = UnityPlayer.Player;
     /// <summary>The player's default start: the scene that stubs/UnityPlayer/first-scene.args describes.</summary>
     public class StartTests
@@ -35,6 +35,24 @@ namespace Tests
         {
             StartAsTheDefaultStartDoes();
             Assert.DoesNotContain(PlayerLoop.log, line => line.Contains("Cache Authorized"));
+        }
+
+        [Fact]
+        public void TheDefaultStartRunsTheBootstrapUntilItWaitsForTheServersReadyFlags()
+        {
+            float before = Game.elapsedTime;
+            StartAsTheDefaultStartDoes();
+            // The page's values reached the bootstrap, which found the managers by their names...
+            Assert.Equal(1001, WebData.userID);
+            Assert.NotNull(CachedReferences.instance.cached_hud);
+            Assert.NotNull(CachedReferences.instance.cached_sfsHandler);
+            // ...built the effect pools...
+            Assert.Equal(30, DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_8353bc9e6e6229f3a76a5395b0037e0915f97db2.Length);
+            Assert.All(DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_8353bc9e6e6229f3a76a5395b0037e0915f97db2, go => Assert.NotNull(go));
+            // ...and the main loop's per-frame updates run (300 frames of 0.02 s).
+            Assert.True(Game.elapsedTime - before > 5f);
+            // No server answers here, so the routine still waits for the hub's ready flag.
+            Assert.Equal(0, DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_534a6a54462dc8c18be779af2fcd2443afdbbb10);
         }
     }
 }

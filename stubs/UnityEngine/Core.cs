@@ -170,6 +170,9 @@ namespace UnityEngine
             SetActive(state);
         }
 
+        // A scene load: the object is active before any of the scene's Awake runs (PlayerLoop.LoadScene).
+        internal void MarkActive() { selfActive = true; }
+
         internal void PropagateActivation(bool now)
         {
             foreach (Component c in components.ToArray())

@@ -19,6 +19,20 @@ namespace UnityEngine
         static readonly List<KeyValuePair<Object, float>> destroys = new List<KeyValuePair<Object, float>>();
 
         /// <summary>Clears the scene, timers, log and clock (a fresh start, as a new player run).</summary>
+        /// <summary>Loads a scene as Unity does: every object is active first, then each root object's
+        /// components (and its children's) get Awake and OnEnable, object by object, in the scene's order.</summary>
+        public static void LoadScene(IEnumerable<GameObject> objects)
+        {
+            var all = new List<GameObject>(objects);
+            foreach (GameObject go in all) go.MarkActive();
+            foreach (GameObject go in all)
+                if (!(bool)go.transform.parent && go.activeInHierarchy)
+                {
+                    try { go.PropagateActivation(true); }
+                    catch (Exception e) { Debug.LogException(e); }
+                }
+        }
+
         public static void Reset()
         {
             foreach (GameObject go in GameObject.scene.ToArray()) Object.DestroyNow(go);

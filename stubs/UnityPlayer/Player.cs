@@ -42,6 +42,8 @@ namespace UnityPlayer
 
         public const string Usage =
 @"UnityPlayer [--frames N] [--step SECONDS] [--no-state] [--args FILE] SCENE... EVENTS...
+ install: --folder NAME    (a folder the install has under Application.dataPath)
+          --assets         (components' unset asset references are blank placeholders, as missing art)
  scene:  --object NAME [--tag T] [--layer N] [--parent NAME] [--position x,y,z] [--inactive]
          --component TYPE [--set FIELD=VALUE]...     (on the last --object)
  values: 12, 1.5, true, text, x,y,z (Vector3), blank (an asset placeholder), @Object, @Object/Type (a component), [a;b;c] (array or list),
@@ -78,10 +80,7 @@ namespace UnityPlayer
             PlayerLoop.Reset();
             Parse(args);
             foreach (Action a in sceneSetup) Guard(a);
-            foreach (GameObject go in created.ToArray())
-                if (!(bool)go.transform.parent && inactive.Contains(go) == false) Guard(() => go.SetActive(true));
-            foreach (GameObject go in created.ToArray())
-                if ((bool)go.transform.parent && inactive.Contains(go) == false) Guard(() => go.SetActive(true));
+            PlayerLoop.LoadScene(created.Where(go => !inactive.Contains(go)).ToArray());
             for (int frame = 1; frame <= frames; frame++)
             {
                 if (scheduled.TryGetValue(frame, out List<Action> actions))
@@ -116,6 +115,8 @@ namespace UnityPlayer
                     case "--args":
                         var rest = ParseArgsFile(File.ReadAllText(Next())).Concat(args.Skip(i + 1)).ToArray();
                         args = rest; i = -1; break;
+                    case "--assets": assets = true; break;
+                    case "--folder": { string v = Next(); sceneSetup.Insert(0, () => Directory.CreateDirectory(Path.Combine(Application.dataPath, Text(v)))); break; }
                     case "--object": NewObject(Next()); break;
                     case "--tag": { var go = currentObject; string v = Next(); sceneSetup.Add(() => go.tag = Text(v)); break; }
                     case "--layer": { var go = currentObject; int v = int.Parse(Next()); sceneSetup.Add(() => go.layer = v); break; }
@@ -171,6 +172,7 @@ namespace UnityPlayer
             Type type = FindType(typeName) ?? throw new ArgumentException("no component type " + typeName);
             currentComponent = currentObject.AddComponent(type);
             InitSerializedFields(currentComponent);
+            if (assets) BlankAssets(currentComponent);
         }
 
         /// <summary>As Unity's scene loader does: a serialized array, list or string that the scene holds
@@ -189,6 +191,23 @@ namespace UnityPlayer
                     else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>)) f.SetValue(component, Activator.CreateInstance(ft));
                 }
             }
+        }
+
+        bool assets;
+
+        /// <summary>With --assets: the component's asset references (prefabs, textures, clips, materials...)
+        /// that nothing sets are blank placeholders, as a scene's saved references to missing art would be.
+        /// References to scene components stay unset.</summary>
+        static void BlankAssets(Component component)
+        {
+            for (Type t = component.GetType(); t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    bool serialized = (f.IsPublic || f.IsDefined(typeof(SerializeField), false)) && !f.IsNotSerialized && !f.IsInitOnly;
+                    Type ft = f.FieldType;
+                    if (serialized && typeof(Object).IsAssignableFrom(ft) && !typeof(Component).IsAssignableFrom(ft) && !ft.IsAbstract && f.GetValue(component) == null)
+                        f.SetValue(component, Blank(ft));
+                }
         }
 
         void SetField(string assignment)
@@ -313,6 +332,7 @@ namespace UnityPlayer
         {
             if (type == typeof(GameObject))
                 return (Object)typeof(GameObject).GetMethod("NewAsset", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { "blank" });
+            if (type == typeof(Texture)) type = typeof(Texture2D);  // an imported texture asset is a Texture2D
             return (Object)Activator.CreateInstance(type, true);
         }
 
