@@ -452,5 +452,36 @@ namespace Tests
             }
             finally { names[4] = string.Empty; }
         }
+
+        // RangedWeaponProjectile
+
+        static RangedWeaponProjectile Shot(float speed, float life)
+        {
+            Player player = Run.Scene("--frames", "1", "--object", "Gun", "--component", "DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18",
+                "--object", "Shot", "--inactive", "--component", "BoxCollider", "--component", "RangedWeaponProjectile");
+            // The weapon takes the pooled projectile, switches it on, then sets it up.
+            RangedWeaponProjectile shot = player.Created("Shot").GetComponent<RangedWeaponProjectile>();
+            shot.gameObject.SetActive(true);
+            var tunables = new System.Collections.Generic.Dictionary<string, string> {
+                { GameStrings.MoveSpeedKey(), speed.ToString(System.Globalization.CultureInfo.InvariantCulture) },
+                { GameStrings.SelfDestructTimeKey(), life.ToString(System.Globalization.CultureInfo.InvariantCulture) } };
+            shot.SetupProjectile(0, new Vector3(1f, 0f, 0f), 1f, Vector3.zero, 0, 0, 10f, new Vector3(0f, 0f, 2f), tunables,
+                string.Empty, player.Created("Gun").GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>(), 0, null, 0f, 0f, 0f);
+            return shot;
+        }
+
+        [Fact]
+        public void ProjectileFliesAtItsSetSpeedAndIsPutAwayWhenItsTimeRunsOut()
+        {
+            RangedWeaponProjectile shot = Shot(10f, 1f);
+            for (int i = 0; i < 25; i++) PlayerLoop.RunFrame(0.02f);
+            Assert.True(shot.gameObject.activeSelf);
+            Assert.True(Near(shot.transform.position, new Vector3(5f, 0f, 2f)));
+            Assert.Equal(5f, shot.totalDistanceTraveled, 3);
+            for (int i = 0; i < 24; i++) PlayerLoop.RunFrame(0.02f);
+            Assert.True(shot.gameObject.activeSelf);
+            for (int i = 0; i < 2; i++) PlayerLoop.RunFrame(0.02f);
+            Assert.False(shot.gameObject.activeSelf);
+        }
     }
 }
