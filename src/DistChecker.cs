@@ -44,6 +44,9 @@ public class DistChecker : UnityEngine.MonoBehaviour
     private Transform playerTransform;
 
     public virtual void Awake() {
+        // The world state's reference to the distance checker (read by the prop ragdoll starter
+        // DFEA26_da9272a1…), which nothing else sets: this checker is that one.
+        DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2d3ae583537997e289375274cc5d2908d134b0fe = this;
         // Fixed capacities; AddObject writes into these without growing them.
         sceneBlockObjects = new GameObject[10000];
         smallObjects = new GameObject[10000];

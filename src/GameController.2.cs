@@ -131,7 +131,7 @@ public partial class GameController : MonoBehaviour {
 			if (Input.GetButton(Strings.UseButton()) && DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 == 0 && !usePressed) {
 				usePressed = true;
 				UseObject(nearbyObject);
-				nearbyItem = 0;
+				nearbyObject = 0;
 			}
 		}
 		// This must stay last, after every block that reads usePressed. Clearing it earlier would

@@ -1178,10 +1178,12 @@ public partial class GameStrings : UnityEngine.MonoBehaviour
 		return cached_CurrentMap;
 	}
 
+	// TownHandler compares this name with an object's name lowered (ToLower), so the token is in
+	// lower case, as the hidden name must be for the comparison to ever hold.
 	public static string DaggerFistName()
 	{
 		if (cached_DaggerFistName != string.Empty) return cached_DaggerFistName;
-		cached_DaggerFistName = string.Join(string.Empty, new string[] { "\u00ab" + "DaggerFistName" + "\u00bb" });
+		cached_DaggerFistName = string.Join(string.Empty, new string[] { "\u00ab" + "daggerfistname" + "\u00bb" });
 		return cached_DaggerFistName;
 	}
 
@@ -2179,10 +2181,12 @@ public partial class GameStrings : UnityEngine.MonoBehaviour
 		return cached_SceneRootName;
 	}
 
+	// TownHandler compares this name with an object's name lowered (ToLower), so the token is in
+	// lower case, as the hidden name must be for the comparison to ever hold.
 	public static string ScytheSwordName()
 	{
 		if (cached_ScytheSwordName != string.Empty) return cached_ScytheSwordName;
-		cached_ScytheSwordName = string.Join(string.Empty, new string[] { "\u00ab" + "ScytheSwordName" + "\u00bb" });
+		cached_ScytheSwordName = string.Join(string.Empty, new string[] { "\u00ab" + "scytheswordname" + "\u00bb" });
 		return cached_ScytheSwordName;
 	}
 

@@ -5,13 +5,11 @@ using UnityEngine;
 public partial class Horde_Mode_Script
 {
 	[NonSerialized]
-	public static System.Collections.Hashtable barricadeLog;
+	public static System.Collections.Hashtable barricadeLog = new System.Collections.Hashtable();
 	[NonSerialized]
 	public static bool barricadesHidden;
 	[NonSerialized]
 	public static bool barriersShown;
-	[NonSerialized]
-	public static float excludedBarrier;
 	[NonSerialized]
 	public static int gameMode;
 	[NonSerialized]

@@ -167,7 +167,7 @@ public partial class Horde_Mode_Script : MonoBehaviour {
         float doneValue = 120.25f;
         // Outside an active, unpaused horde level with a living, standing player, both flags are
         // cleared, so the hide and show steps run again on the next valid check.
-        if( menuState != 0 || GameHud.isPaused || gameMode != 1 || levelType != 1 || PlayerStatus.isAlive != flagOn || PlayerStatus.isDowned ) {
+        if( menuState != 0 || GameState.isPaused || gameMode != 1 || levelType != 1 || GameState.isDead == flagOn || GameState.isRespawning ) {
             barriersShown = false;
             barricadesHidden = false;
             padAI += padP;
@@ -181,7 +181,7 @@ public partial class Horde_Mode_Script : MonoBehaviour {
                 builtCount++;
                 // One unbuilt point aborts the check and clears the flags. Barricades hidden
                 // earlier are not shown again here.
-                if( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( barricadePoints[ index ].GetComponent<BarricadePoint>().isBarricaded ) != 1 ) {
+                if( DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1( barricadePoints[ index ].GetComponent<DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>().isBarricaded ) != 1 ) {
                     rewardPending = false;
                     padAO = 73.75f;
                     barricadesHidden = false;
@@ -201,18 +201,18 @@ public partial class Horde_Mode_Script : MonoBehaviour {
             }
             else {
                 // The rush is zeroed on every passing check, not only when the reward is given.
-                HordeSpawner.rushSize = 0;
+                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
                 padZ = ( int )doneValue;
-                HordeSpawner.rushCount = 0;
+                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.barricadeQueue = 0;
                 padAB = padAI - padN;
-                // Runs once until a failing check clears barricadesHidden. Only unlocked,
-                // undamaged and currently shown barricades are hidden, so locked or damaged ones
-                // stay visible.
+                // Runs once until a failing check clears barricadesHidden. Only active enemy slots
+                // of the spawner that are neither priority nor in a group are switched off, so
+                // priority and grouped enemies stay.
                 if( !barricadesHidden ) {
-                    for( int index = 0; index < HordeSpawner.barricadeObjects.Length ; index++ ) if( !HordeSpawner.barricadeLocked[ index ] && HordeSpawner.barricadeDamage[ index ] == 0 && HordeSpawner.barricadeShown[ index ] == flagOn ) {
-                        HordeSpawner.barricadeObjects[ index ].SetActive( false );
+                    for( int index = 0; index < DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c.Length ; index++ ) if( !DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b[ index ] && DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3[ index ] == 0 && DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205[ index ] == flagOn ) {
+                        DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c[ index ].SetActive( false );
                         padX = ( int )( 92 + padH );
-                        HordeSpawner.barricadeShown[ index ] = false;
+                        DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205[ index ] = false;
                         padAK = ( int )( padAF + padAP );
                     }
                     barricadesHidden = true;
@@ -222,31 +222,31 @@ public partial class Horde_Mode_Script : MonoBehaviour {
                     // With low detail on, no barriers are shown, but barriersShown is still set,
                     // so the loop is not retried until the flags are reset.
                     if( !GameSettings.lowDetail ) {
-                        System.Collections.Generic.List<UnityEngine.GameObject> barrierList = GameHud.barrierObjects;
+                        System.Collections.Generic.List<UnityEngine.GameObject> barrierList = DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2;
                         UnityEngine.GameObject barrier;
-                        BarrierHighlight highlight;
+                        SearchBoxCollider highlight;
                         System.Collections.IEnumerator barrierEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator( barrierList );
                         while( barrierEnumerator.MoveNext() ) {
                             object item = barrierEnumerator.Current;
                             if( !( item is UnityEngine.GameObject ) ) item = Boo.Lang.Runtime.RuntimeServices.Coerce( item, typeof( UnityEngine.GameObject ) );
                             barrier = ( UnityEngine.GameObject )item;
-                            highlight = null as BarrierHighlight;
+                            highlight = null as SearchBoxCollider;
                             if( barrier ) {
                                 barrier.SetActive( true );
                                 UnityScript.Lang.UnityRuntimeServices.Update( barrierEnumerator, barrier );
-                                highlight = barrier.GetComponent<BarrierHighlight>() as BarrierHighlight;
+                                highlight = barrier.GetComponent<SearchBoxCollider>() as SearchBoxCollider;
                                 UnityScript.Lang.UnityRuntimeServices.Update( barrierEnumerator, barrier );
                                 padAQ = ( int )( padAN + padS );
                             }
-                            // excludedBarrier keeps its current look. The parent is needed because
+                            // The box being searched keeps its current look. The parent is needed because
                             // both activation and the tint apply to it.
-                            if( highlight && highlight != excludedBarrier && highlight.gameObject && highlight.gameObject.transform.parent ) {
+                            if( highlight && highlight != DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_90e49e4442b6eb3afe1c281c7348476997105893 && highlight.gameObject && highlight.gameObject.transform.parent ) {
                                 highlight.gameObject.transform.parent.gameObject.SetActiveRecursively( true );
                                 // Sets a neutral grey of about 150/255 on each channel, with glow
                                 // off.
-                                highlight.SetTint( highlight.gameObject.transform.parent, new UnityEngine.Color( 0.588f, 0.588f, 0.588f ) );
+                                highlight.SetColor( highlight.gameObject.transform.parent, new UnityEngine.Color( 0.588f, 0.588f, 0.588f ) );
                                 padB = ( int )( padK - padA );
-                                highlight.SetGlow( false, false );
+                                highlight.CompleteSearch( false, false );
                                 padAB = 0.75f + padAG;
                             }
                         }
@@ -256,19 +256,19 @@ public partial class Horde_Mode_Script : MonoBehaviour {
                 }
                 // All four counters must be empty. Any enemy still counted or queued skips the
                 // message and the reward.
-                if( HordeSpawner.enemiesRemaining <= 0 && zombiesToSpawn == 0 && zombiesAlive == 0 && zombiesQueued == 0 ) {
+                if( DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.enemiesRemaining <= 0 && zombiesToSpawn == 0 && zombiesAlive == 0 && zombiesQueued == 0 ) {
                     // Shown on every check that reaches this point, not just once.
-                    GameHud.ShowMessage( GameStrings.BarricadeMessage(), 1.35f );
+                    DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875( GameStrings.BarricadeMessage(), 1.35f );
                     padH = 72.25f;
                     // rewardPending must already be true when this check runs. Every path that
                     // does not pay out clears it, so an early check consumes it.
                     if( rewardPending ) {
                         GrantBarricadeReward();
-                        GameHud.PlayRewardEffect();
+                        PlayRewardEffect();
                         padAE = 64 - padAG;
-                        HordeSpawner.rushSize = 0;
+                        DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
                         padM = 94f - padAJ;
-                        HordeSpawner.EndRush( flagOn );
+                        DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e( flagOn );
                         padW = 85.75f + padM;
                         StartNextWave();
                         padT = 73f;

@@ -8,12 +8,24 @@ public partial class ProfileStorage
 {
     public static string GetString(string key)
     {
-        return LoadProfileString(key, false);
+        return GetString(key, false);
     }
 
     public static string GetString(string key, bool hash)
     {
-        return LoadProfileString(key, hash);
+        string text = LoadProfileString(key, hash);
+        // SetValue keeps an int or a float as a number, which has no text entry; callers that write
+        // a count with SetValue read it back here as text and parse it (the barricade count), so a
+        // number is read as its text.
+        if (text != null && text.Length == 0)
+        {
+            string valueKey = CachedKey(currentPrefix, key);
+            int number = UnityEngine.PlayerPrefs.GetInt(valueKey, int.MinValue);
+            if (number != int.MinValue) return number.ToString();
+            float fraction = UnityEngine.PlayerPrefs.GetFloat(valueKey, float.NaN);
+            if (!float.IsNaN(fraction)) return fraction.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        }
+        return text;
     }
 
     public static int GetInt(string key)
@@ -38,8 +50,11 @@ public partial class ProfileStorage
         else SaveProfileValue(key, Convert.ToString(value), hash);
     }
 
+    // Every caller hands it a protected int (an exit's isBarricaded, a weapon's wMeleeWeapon, both
+    // stored through DFEA26_5afe3d5d….DFEA26_06109c1a…): it reads the value back, as the classes that own
+    // those fields do with DFEA26_5afe3d5d….DFEA26_59ea6407….
     public static int ToInt(object value)
     {
-        return Convert.ToInt32(value);
+        return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(Convert.ToInt32(value));
     }
 }

@@ -5,7 +5,7 @@ using UnityEngine;
 public partial class Weapon
 {
     public GameObject targetPlayer;
-    private string targetPlayerId;
+    public string targetPlayerId;
 
     /// <summary>
     /// Called first on every trigger entry, as in the obfuscated copies (their DFEA26_90a03e6c…, which

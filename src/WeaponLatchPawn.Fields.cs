@@ -5,7 +5,8 @@ using UnityEngine;
 
 public partial class WeaponLatchPawn
 {
-    private float cryoSpeedMulti;
+    // Full speed until a cryo hit slows the pawn (GetCryoSpeedMulti recovers it to 1 and clamps it there).
+    private float cryoSpeedMulti = 1f;
     private bool isElite;
     private bool isMoving;
     public Vector3 lastPosition;

@@ -386,12 +386,12 @@ namespace Tests
             var args = new System.Collections.Generic.List<string> { "--frames", frames.ToString(), "--step", "0.1",
                 "--object", "Hero", "--object", "Other", "--object", "Aim", "--object", "Body", "--component", "MeshRenderer",
                 "--object", "Zed", "--component", "Rigidbody", "--component", "Animation", "--component", "DFEA26_e9ade8212c90e295d11d2dfb0bd0a08d894a9088",
-                "--component", EnemyMove, "--set", "animationMesh=@Zed/Animation", "--set", "target=@Other",
-                "--set", "DFEA26_b4d0b2efa1b4e5e23d065a8fc15019c367cc2097=@Other/Transform", "--set", "mathObject=@Aim" };
+                "--component", EnemyMove, "--set", "animationMesh=@Zed", "--set", "target=@Other",
+                "--set", "DFEA26_b4d0b2efa1b4e5e23d065a8fc15019c367cc2097=@Other", "--set", "mathObject=@Aim" };
             foreach (string s in moveSets) { args.Add("--set"); args.Add(s); }
             args.AddRange(new[] { "--component", "DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65",
                 "--component", "DFEA26_691fae3234a772cc84addbce07dc33943c804958",
-                "--component", EnemyDamage, "--set", "animationMesh=@Zed/Animation", "--set", "renderBody=@Body" });
+                "--component", EnemyDamage, "--set", "animationMesh=@Zed", "--set", "renderBody=@Body" });
             foreach (string s in damageSets) { args.Add("--set"); args.Add(s); }
             return args.ToArray();
         }
@@ -510,7 +510,7 @@ namespace Tests
                 "--object", "Hero", "--position", target,
                 "--object", "Ghost", "--component", "MeshRenderer",
                 "--component", "DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65", "--set", "targetPlayer=@Hero",
-                "--component", "Cloaker", "--set", "cloakerRenderer=@Ghost/MeshRenderer");
+                "--component", "Cloaker", "--set", "cloakerRenderer=@Ghost");
             Assert.Equal(alpha, player.Created("Ghost").GetComponent<MeshRenderer>().material.color.a, 1);
         }
 
@@ -617,6 +617,124 @@ namespace Tests
             Assert.Equal(active ? 0.6f : 1f, damage.elementalRegularSlowMulti, 3);
             Assert.Equal(active ? 0.75f : 1f, damage.elementalBossSlowMulti, 3);
             GameSettings.instance = null;
+        }
+
+        // CachedReferences
+
+        [Fact]
+        public void SceneCacheHoldsTheFirstScenesObjectsAndFindsThePlayerOnceHeAppears()
+        {
+            CachedReferences.instance = null;
+            string args = System.IO.File.ReadAllText(System.IO.Path.Combine(System.AppContext.BaseDirectory, "first-scene.args"));
+            var scene = new System.Collections.Generic.List<string>(Player.ParseArgsFile(args));
+            scene.AddRange(new[] { "--frames", "3", "--object", "=ObjectNames.PlayerName", "--inactive",
+                "--component", "Rigidbody", "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163" });
+            Player player = Run.Scene(scene.ToArray());
+            CachedReferences cache = CachedReferences.instance;
+            Assert.Same(Camera.main, cache.cached_mainCamera);
+            Assert.Same(GameObject.Find(ObjectNames.GlobalEnemyManifestName()).GetComponent<GlobalEnemyManifest>(), cache.cached_globalEnemyManifest);
+            Assert.Same(GameObject.Find(ObjectNames.SunName()).GetComponent<Light>(), cache.cached_sunLight);
+            Assert.Null(cache.cached_player0);
+
+            GameObject hero = player.Created(ObjectNames.PlayerName());
+            hero.SetActive(true);
+            PlayerLoop.RunFrame(0.02f);
+            Assert.Same(hero, cache.cached_player0);
+            Assert.Same(hero.GetComponent<Rigidbody>(), cache.cached_player0Rigidbody);
+            Assert.Same(hero.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>(), cache.cached_player0Handler);
+        }
+
+        // DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 (riot-shield armour)
+
+        static Player Shield(float health, float instaBreak, params float[] hits)
+        {
+            var culture = System.Globalization.CultureInfo.InvariantCulture;
+            var args = new System.Collections.Generic.List<string> { "--frames", (hits.Length + 1).ToString(),
+                "--object", "Shield", "--object", "Visor",
+                "--object", "Riot", "--component", "AudioSource",
+                "--component", "DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64",
+                "--set", "maxArmourHealth=" + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(health).ToString(culture),
+                "--set", "armourInstaBreak=" + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(instaBreak).ToString(culture),
+                "--set", "riotShieldGO=@Shield", "--set", "extraShieldGOs=[@Visor]", "--set", "armourAudioSource=@Riot",
+                "--set", "armourBreakSoundClip=blank" };
+            for (int i = 0; i < hits.Length; i++)
+            {
+                args.Add("--send");
+                args.Add((i + 1) + ":Riot:DFEA26_ff9f66fe03078edd02aa3b368c6fc2db4b9bd724:" + hits[i].ToString(culture));
+            }
+            return Run.Scene(args.ToArray());
+        }
+
+        [Theory]
+        [InlineData(new float[] { 101f }, true)]
+        [InlineData(new float[] { 100f, 50f }, false)]
+        [InlineData(new float[] { 100f, 51f }, true)]
+        public void RiotShieldBreaksAtOnceOnAHeavyHitOrOnceWornBelowZero(float[] hits, bool broken)
+        {
+            Player player = Shield(150f, 100f, hits);
+            Assert.Equal(broken, player.Created("Riot").GetComponent<DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>().armourBroken);
+            Assert.Equal(!broken, player.Created("Shield").activeSelf);
+            Assert.Equal(!broken, player.Created("Visor").activeSelf);
+        }
+
+        [Fact]
+        public void RestoredRiotShieldHasItsFullHealthAgain()
+        {
+            Player player = Shield(150f, 100f, 101f);
+            var armour = player.Created("Riot").GetComponent<DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
+            armour.DFEA26_8c9eb958bcdc890b18e474e1a653253a86b006ff();
+            Assert.False(armour.armourBroken);
+            Assert.True(player.Created("Shield").activeSelf);
+            Assert.True(player.Created("Visor").activeSelf);
+            armour.DFEA26_ff9f66fe03078edd02aa3b368c6fc2db4b9bd724(100f);
+            armour.DFEA26_ff9f66fe03078edd02aa3b368c6fc2db4b9bd724(50f);
+            Assert.False(armour.armourBroken);
+        }
+
+        // animationControl
+
+        static string[] Rig(int frames, params string[] events)
+        {
+            return Scene(new[] { "--frames", frames.ToString(), "--step", "0.1",
+                "--object", "Manifest", "--component", "GlobalPlayerManifest",
+                "--object", "Male", "--component", "Animation", "--object", "Female", "--component", "Animation",
+                "--object", "Body", "--object", "Torso",
+                "--object", "Hero", "--component", "AudioSource", "--set", "pitch=0", "--component", "PlayerStats",
+                "--component", "FootstepControl", "--set", "footstep=@Hero",
+                "--set", "globalManifest=@Manifest", "--set", "playerStats=@Hero",
+                "--component", "PlayerController", "--component", "PlayerMesh",
+                "--component", "animationControl", "--set", "mainMale=@Male", "--set", "animationMeshMale=@Male",
+                "--set", "mainFemale=@Female", "--set", "animationMeshFemale=@Female",
+                "--set", "animationBody=@Body", "--set", "animationTorsoFemale=@Torso",
+                "--set", "animationTorsoFemale2=@Torso", "--set", "animationCloakFemale=@Torso" }, events);
+        }
+
+        [Fact]
+        public void ChoosingTheFemaleRigDropsTheMaleOneAndLayersItsClips()
+        {
+            Player player = Run.Scene(Rig(2, "--send", "1:Hero:SetGender:other"));
+            Animation female = player.Created("Female").GetComponent<Animation>();
+            Assert.True(player.Created("Male") == null);
+            Assert.Same(female, player.Created("Hero").GetComponent<PlayerMesh>().animationMesh);
+            Assert.Same(female, player.Created("Hero").GetComponent<animationControl>().animationMesh);
+            Assert.Equal(1, female[AnimNames.Walk()].layer);
+            Assert.Equal(5, female[AnimNames.Death()].layer);
+            Assert.Equal(0.01f, female[AnimNames.AimHigh()].speed);
+        }
+
+        [Theory]
+        [InlineData(90, 270f)]
+        [InlineData(-90, 90f)]
+        [InlineData(180, 0f)]
+        public void TurningWalksTheBodyRoundToTheOppositeHeadingAndStepsAfterASecond(int angle, float heading)
+        {
+            Player player = Run.Scene(Rig(13, "--send", "2:Hero:Turn:" + angle));
+            Assert.InRange((player.Created("Body").transform.eulerAngles.y - heading + 540f) % 360f - 180f, -0.5f, 0.5f);
+            Assert.True(player.Created("Male").GetComponent<Animation>().IsPlaying(AnimNames.Walk()));
+            // A footstep sets the step sound's pitch (0.8 to 1.2); the scene starts it at 0.
+            Assert.InRange(player.Created("Hero").GetComponent<AudioSource>().pitch, 0.8f, 1.2f);
+            player = Run.Scene(Rig(9, "--send", "2:Hero:Turn:" + angle));
+            Assert.Equal(0f, player.Created("Hero").GetComponent<AudioSource>().pitch);
         }
     }
 }

@@ -164,5 +164,753 @@ namespace Tests
             GlobalPlayerManifest.DFEA26_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c = null;
             GlobalPlayerManifest.DFEA26_46f53cc26c6098514a29239cf7c77cc51fbe8963 = null;
         }
+    
+        // Shared scene pieces: the managers CachedReferences finds by name (as first-scene.args has them;
+        // the HUD is switched off, its drawing is not what these tests look at).
+
+        const string Hidden = "=DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.";
+
+        static readonly string[] Managers = {
+            "--object", "MainCamera", "--tag", "MainCamera", "--component", "Camera", "--component", "AudioSource", "--component", "NoiseEffect", "--component", "MainCamera",
+            "--object", "=ObjectNames.DistanceCheckerName", "--component", "DistChecker",
+            "--object", "=ObjectNames.AddDetailName", "--component", "l",
+            "--object", "=ObjectNames.GlobalPlayerManifestName", "--component", "GlobalPlayerManifest",
+            "--object", "=ObjectNames.GlobalEnemyManifestName", "--component", "GlobalEnemyManifest",
+            "--object", "=ObjectNames.GlobalEffectManifestName", "--component", "GlobalEffectManifest",
+            "--object", "=ObjectNames.GlobalExteriorManifestName", "--component", "GlobalExteriorManifest",
+            "--object", "=ObjectNames.SmartFoxName", "--component", "SFSMultiplayer",
+            "--object", "=ObjectNames.SmartFoxHandlerName", "--component", "SmartFoxHandler",
+            "--object", "=ObjectNames.ServerObjectName", "--component", "DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78",
+            "--object", "=ObjectNames.SecurityCheckerName", "--component", "IntegrityMonitor",
+            "--object", "=ObjectNames.LoadingObjectName", "--component", "DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d",
+            "--object", "=ObjectNames.HudName", "--component", "HUD", "--set", "enabled=false",
+            "--object", "=ObjectNames.MusicAIName", "--component", "MusicAI", "--component", "AudioListener",
+            "--object", "=ObjectNames.SunName", "--component", "Light",
+            "--object", "=ObjectNames.TestNPCPlayerHandlerName",
+            "--object", "=ObjectNames.MainLoopName", "--component", "MainController",
+            "--object", "References", "--component", "CachedReferences" };
+
+        // The managers, the bootstrap (which stores the protected store's setup flag and commits) and the
+        // object the store's setup check looks for by its hidden name, then the scene's own pieces.
+        static Player StoreScene(params string[] scene)
+        {
+            var args = new System.Collections.Generic.List<string> { "--frames", "1" };
+            args.AddRange(Managers);
+            args.AddRange(new[] { "--object", Hidden + "DFEA26_52b62d5b34aa183138545a26f509e8aeb6a61bfcf",
+                "--object", "Bootstrap", "--component", "DFEA26_f951bcc72f892cfac011f7d994370c732bd904b3" });
+            args.AddRange(scene);
+            return Run.Scene(args.ToArray());
+        }
+
+        // DFEA26_ba639b08… (protected value store)
+
+        [Fact]
+        public void StoreKeepsStagedValuesUntilCommitThenReadsThemBack()
+        {
+            StoreScene();
+            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.alertRaised = false;
+            DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("j4.int", 41, 0);
+            DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("j4.float", 2.5f, 0);
+            DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("j4.text", "crowbar", 0);
+            string unset = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_efdca6709645d9cbcd6893e8b8d8abf6c0074f34f();
+            Assert.Equal(unset, DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("j4.int"));
+            DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+            Assert.Equal("41", DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("j4.int"));
+            Assert.Equal("2.5", DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("j4.float"));
+            Assert.Equal("crowbar", DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("j4.text"));
+            // A set-and-commit of one key leaves the others as they were.
+            DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4("j4.int", 7);
+            Assert.Equal("7", DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("j4.int"));
+            Assert.Equal("crowbar", DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("j4.text"));
+            Assert.False(DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.alertRaised);
+        }
+
+        [Fact]
+        public void StoreRaisesTheTamperAlertOnCommitWhenTheCheckedObjectIsGone()
+        {
+            StoreScene();
+            DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4("j4.first", 1);
+            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.alertRaised = false;
+            Object.DestroyImmediate(GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_52b62d5b34aa183138545a26f509e8aeb6a61bfcf()));
+            DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4("j4.second", 2);
+            Assert.True(DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.alertRaised);
+            Assert.Contains(DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.entries, e => e.StartsWith(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_314416f7c62ac793c6b38a68b08bd26799406357f()));
+            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.alertRaised = false;
+        }
+
+        // DFEA26_cfaafc17… (search-box registry)
+
+        // A search box sits under the item it searches (it tints its parent).
+        static string[] Box(string name, string position)
+        {
+            return new[] { "--object", name + "Item", "--position", position,
+                "--object", name, "--parent", name + "Item", "--position", position, "--component", "Rigidbody", "--component", "BoxCollider", "--component", "SearchBoxCollider" };
+        }
+
+        [Fact]
+        public void SearchBoxesRegisterOnWakeAndLeaveAHoleWhenDestroyed()
+        {
+            DFEA26_cfaafc1782645920be3ac346cebc39f681a572b3.DFEA26_af4b2ef54387913ae7a40ebb464f49635ba39796();
+            var args = new System.Collections.Generic.List<string> { "--frames", "1" };
+            args.AddRange(Box("Crate1", "10,0,10"));
+            args.AddRange(Box("Crate2", "20,0,10"));
+            Player player = Run.Scene(args.ToArray());
+            var listed = DFEA26_cfaafc1782645920be3ac346cebc39f681a572b3.DFEA26_c11b1fb5f2cb6ec6a053e87a71fcbf6b7498042b();
+            SearchBoxCollider first = player.Created("Crate1").GetComponent<SearchBoxCollider>();
+            SearchBoxCollider second = player.Created("Crate2").GetComponent<SearchBoxCollider>();
+            Assert.Equal(new[] { first, second }, listed);
+            Object.Destroy(first.gameObject);
+            PlayerLoop.RunFrame(0.02f);
+            Assert.Equal(2, listed.Count);
+            Assert.Null(listed[0]);
+            Assert.Same(second, listed[1]);
+        }
+
+        [Theory]
+        [InlineData(34.9f, 0f, true)]
+        [InlineData(-34.9f, 27.9f, true)]
+        [InlineData(35f, 0f, false)]
+        [InlineData(0f, -28f, false)]
+        public void SearchBoxIsInReachOnlyInsideItsRectangle(float dx, float dz, bool inReach)
+        {
+            var args = new System.Collections.Generic.List<string> { "--frames", "0",
+                "--object", "Hero", "--position", dx + ",5," + dz, "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "--set", "wDbg=true" };
+            args.AddRange(Box("Crate", "0,0,0"));
+            Player player = Run.Scene(args.ToArray());
+            Assert.Equal(inReach, DFEA26_cfaafc1782645920be3ac346cebc39f681a572b3.DFEA26_c36d2d90be20a23a1e25889267b1d433e43efd67(
+                player.Created("Hero").GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>(), player.Created("Crate").GetComponent<SearchBoxCollider>()));
+        }
+
+        [Fact]
+        public void SwitchingOffActiveBoxesStopsAtTheNumberAsked()
+        {
+            DFEA26_cfaafc1782645920be3ac346cebc39f681a572b3.DFEA26_af4b2ef54387913ae7a40ebb464f49635ba39796();
+            var args = new System.Collections.Generic.List<string> { "--frames", "1" };
+            args.AddRange(Box("Crate1", "10,0,10"));
+            args.AddRange(Box("Crate2", "20,0,10"));
+            args.AddRange(Box("Crate3", "30,0,10"));
+            Player player = Run.Scene(args.ToArray());
+            foreach (string name in new[] { "Crate1", "Crate2", "Crate3" })
+                DFEA26_cfaafc1782645920be3ac346cebc39f681a572b3.DFEA26_863fa55c937f57fa7f8627bccb88287830a4007b(player.Created(name).GetComponent<SearchBoxCollider>());
+            DFEA26_cfaafc1782645920be3ac346cebc39f681a572b3.DFEA26_fb700e6eaa4b54c5c3c9a6af95a878854488966a(2);
+            PlayerLoop.RunFrame(0.02f);
+            Assert.False(player.Created("Crate1"));
+            Assert.False(player.Created("Crate2"));
+            Assert.True(player.Created("Crate3"));
+        }
+
+        // DFEA26_eaa86e2e… (world map state)
+
+        [Theory]
+        [InlineData(3000, 3000, "DFEA26_a10a60c0218b93d3da0f77a546a94c3afcb8f124f")]
+        [InlineData(2500, 5, "DFEA26_83485890a4dd9a9d3c5f752f392953eef1868168f")]
+        [InlineData(5, 1020, "DFEA26_82190d107e40dfbea8c338b3a9cc1cdaf93ba8c0f")]
+        [InlineData(1026, 984, "DFEA26_9168305cdbefbfa76fd5dafed8f3dc5c1dcdd075f")]
+        [InlineData(1038, 986, "DFEA26_13ff50999690720ebe00f007c7f5fc07ab092709f")]
+        [InlineData(1030, 990, "DFEA26_060551dd00c381097b7057a40767c063c19a34d4f")]
+        [InlineData(5, 5, "DFEA26_01087ee792bbe435c27411cf3e7d2c1f6a88d702f")]
+        public void CellTypeTakesTheFixedCellsAndBandsFirst(int x, int y, string accessor)
+        {
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_efe26ed2ba09b228125d3e29ea4e2562147078de.Clear();
+            string expected = (string)typeof(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578).GetMethod(accessor).Invoke(null, null);
+            Assert.Equal(expected, DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(x, y));
+        }
+
+        [Fact]
+        public void TownGridLaysOutNamedBlocksUnderItsOwnSeedAndPutsTheSeedBack()
+        {
+            var map = typeof(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416);
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_cdec1332873064ffb218254849251182f31d7b5b.Clear();
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_cdec1332873064ffb218254849251182f31d7b5b[new Vector2(1009, 990)] = "Depot";
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b.Clear();
+            for (int i = 0; i < 60; i++) DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b.Add("Block" + i);
+            DiceRoller.SetSeed(7);
+            int seed = DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2644bb27c62693662e610d3b72d8b30d5bb141ef();
+            Assert.Equal(seed, DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1);
+            var centres = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_12ac730d0cc484051cd71cae76bcb5ebbb651221;
+            Assert.Equal(54, centres.Count);
+            Assert.Equal("Depot", centres[new Vector2(1010, 991).ToString()]);
+            string centre = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_379ff7b523dfa2c2ed6fd84ad8e48826b6ff3458f();
+            string corner = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_65a978a2d3ef5f709e42ff55d8133eb2445a1a90f();
+            Assert.Equal(centre + " Depot", DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(1010, 991));
+            Assert.Equal("Depot " + corner, DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(1007, 988));
+            string firstName = centres[new Vector2(1003, 984).ToString()];
+            Assert.StartsWith("Block", firstName);
+            // Laid out again from the same pool, the random blocks get the same names: the seed is fixed.
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b.Clear();
+            for (int i = 0; i < 60; i++) DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b.Add("Block" + i);
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2644bb27c62693662e610d3b72d8b30d5bb141ef();
+            Assert.Equal(firstName, centres[new Vector2(1003, 984).ToString()]);
+        }
+
+        [Fact]
+        public void BlockNamesAreDrawnWithoutRepeatsUntilThePoolRunsOut()
+        {
+            var pool = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b;
+            pool.Clear();
+            pool.AddRange(new[] { "North", "South", "Mill" });
+            DiceRoller.SetSeed(3);
+            var drawn = new System.Collections.Generic.HashSet<string>();
+            for (int i = 0; i < 3; i++) drawn.Add(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_f417d516bb6335eef0986ac496351c9aee0ffc86());
+            Assert.Equal(3, drawn.Count);
+            Assert.Equal(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_18abe633c74bf79ced8981bda1bcfeb5459805acf(), DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_f417d516bb6335eef0986ac496351c9aee0ffc86());
+        }
+
+        [Fact]
+        public void ExteriorObjectsAreRegisteredByNameWithTheLastListWinning()
+        {
+            var args = new System.Collections.Generic.List<string> { "--frames", "1",
+                "--object", "Van", "--object", "Car", "--object", "Car2", "--object", "Bench" };
+            args.AddRange(Managers);
+            Player player = Run.Scene(args.ToArray());
+            player.Created("Car2").name = "Car";
+            GlobalExteriorManifest manifest = CachedReferences.instance.cached_globalExteriorManifest;
+            manifest.randomVehiclesUrban = new[] { player.Created("Van"), player.Created("Car") };
+            manifest.otherObjects = new[] { player.Created("Car2"), player.Created("Bench") };
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_7700dc89a9614443283016c809a4d664a822d4c7.Clear();
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0deafd8101dac022492bc827e07a3ba3fc65b1f2();
+            var registry = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_7700dc89a9614443283016c809a4d664a822d4c7;
+            Assert.Equal(3, registry.Count);
+            Assert.Same(player.Created("Van"), registry["Van"]);
+            Assert.Same(player.Created("Car2"), registry["Car"]);
+        }
+
+        [Fact]
+        public void PlacedCopiesLandInsideTheBoundsAndOutsideTheCorners()
+        {
+            Player player = Run.Scene("--frames", "0", "--object", "Wreck", "--inactive");
+            GameObject prefab = player.Created("Wreck");
+            DiceRoller.SetSeed(11);
+            int placed = 0;
+            for (int i = 0; i < 40; i++)
+            {
+                GameObject copy = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(prefab, 0, false);
+                if (copy == null) continue;
+                placed++;
+                Vector3 p = copy.transform.position;
+                Assert.Equal("Wreck", copy.name);
+                Assert.InRange(p.x, 20f, 180f);
+                Assert.InRange(p.z, 20f, 180f);
+                Assert.False((p.x < 34 || p.x > 165) && (p.z < 34 || p.z > 165));
+            }
+            Assert.True(placed > 20);
+            // Clustered: around the centre, within the spread.
+            GameObject near = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e3810f15d62c35cc37260051043bfe34fdbaebc9(prefab, 0, false, 100f, 60f, 10f);
+            Assert.InRange(near.transform.position.x, 94f, 106f);
+            Assert.InRange(near.transform.position.z, 54f, 66f);
+        }
+
+        // DFEA26_ce575b9f… (debug map overlay)
+
+        [Fact]
+        public void DebugMapOverlayDrawsFlaggedCellsUpToTheGridEdge()
+        {
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa[37, 37] = 1;
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa[37, 37, 1, 1] = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_cd2bf58c47911f1559724a46c0517b8b9024137df();
+            Run.Scene("--frames", "2", "--object", "Overlay", "--component", "DFEA26_ce575b9f392145ff9946806ae3066201117bab23");
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa[37, 37] = 0;
+            Assert.DoesNotContain(PlayerLoop.log, line => line.Contains("Exception"));
+        }
+
+        // DFEA26_da9272a1… (prop ragdoll starter)
+
+        [Fact]
+        public void PropRagdollJoinsTheDistanceCheckerOnceTheLevelIsReady()
+        {
+            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            Player player = Run.Scene("--frames", "3",
+                "--object", "Checker", "--component", "DistChecker",
+                "--object", "Barrel", "--component", "DFEA26_da9272a1058b33ae8bd054a0ea707b7a52ea94e4");
+            Assert.DoesNotContain(PlayerLoop.log, line => line.Contains("Exception"));
+            player.Created("Checker").GetComponent<DistChecker>().ClearObjects();
+            Assert.False(player.Created("Barrel"));
+        }
+
+        // DFEA26_bc593618… (corpse ragdoll)
+
+        static string[] Corpse(params string[] more)
+        {
+            var args = new System.Collections.Generic.List<string> {
+                "--object", "Body", "--component", "MeshRenderer",
+                "--object", "Bone0", "--component", "Rigidbody", "--set", "mass=2", "--component", "BoxCollider",
+                "--object", "Bone1", "--component", "Rigidbody", "--component", "BoxCollider",
+                "--object", "Bone2", "--component", "Rigidbody", "--component", "BoxCollider",
+                "--object", "Corpse", "--component", "DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251",
+                "--set", "bones=[@Bone0/Rigidbody;@Bone1/Rigidbody;@Bone2/Rigidbody]", "--set", "body=@Body" };
+            args.AddRange(more);
+            return args.ToArray();
+        }
+
+        [Fact]
+        public void CorpseFreezesItsBonesThenFadesOutAndIsDestroyed()
+        {
+            var args = new System.Collections.Generic.List<string> { "--frames", "40", "--step", "0.1" };
+            args.AddRange(Corpse());
+            Player player = Run.Scene(args.ToArray());
+            Rigidbody bone = player.Created("Bone0").GetComponent<Rigidbody>();
+            Assert.Equal(10f, bone.mass);
+            Assert.Equal(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1ef043dc397024f8b7f3cba1c3a47c8d70b687daf(), bone.gameObject.tag);
+            Assert.True(bone.isKinematic);
+            Assert.True(bone.GetComponent<Collider>().isTrigger);
+            Assert.True(player.Created("Corpse"));
+            for (int i = 0; i < 70; i++) PlayerLoop.RunFrame(0.1f);
+            Assert.False(player.Created("Corpse"));
+        }
+
+        [Fact]
+        public void LootableCorpseGetsASearchBoxAndStaysTintedGold()
+        {
+            var args = new System.Collections.Generic.List<string> { "--frames", "0",
+                "--object", "BoxPrefab", "--inactive", "--component", "Rigidbody", "--component", "BoxCollider", "--component", "SearchBoxCollider",
+                "--object", "Manifest", "--component", "GlobalEnemyManifest", "--set", "enemySearchBox=@BoxPrefab" };
+            args.AddRange(Corpse());
+            Player player = Run.Scene(args.ToArray());
+            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = player.Created("Manifest").GetComponent<GlobalEnemyManifest>();
+            player.Created("Corpse").GetComponent<DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251>().DFEA26_c136f9b9930dc7da2b8c64de1660349d8e26d369("j4loot");
+            for (int i = 0; i < 150; i++) PlayerLoop.RunFrame(0.1f);
+            GameObject corpse = player.Created("Corpse");
+            Assert.True(corpse);
+            SearchBoxCollider box = corpse.GetComponentsInChildren<SearchBoxCollider>(true)[0];
+            Assert.Equal("j4loot", box.searchType);
+            Assert.True(box.exemptFromChecks);
+            Assert.Same(player.Created("Bone0").transform, box.followTarget);
+            Assert.Equal(new Color(1f, 0.84f, 0f, 1f), player.Created("Body").GetComponent<Renderer>().material.color);
+            Assert.NotNull(corpse.GetComponent<Landface>());
+            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = null;
+        }
+
+        [Fact]
+        public void LootedCorpseTakesOneFromItsDropCountOnlyOnce()
+        {
+            var args = new System.Collections.Generic.List<string> { "--frames", "0" };
+            args.AddRange(Corpse());
+            Player player = Run.Scene(args.ToArray());
+            var corpse = player.Created("Corpse").GetComponent<DFEA26_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
+            corpse.DFEA26_c136f9b9930dc7da2b8c64de1660349d8e26d369("j4drop");
+            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4["j4drop"] = 2;
+            corpse.DFEA26_96b1d69f403d98b0d1eaef6fb23dc45a580ede57();
+            corpse.DFEA26_96b1d69f403d98b0d1eaef6fb23dc45a580ede57();
+            Assert.Equal(1, System.Convert.ToInt32(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4["j4drop"]));
+        }
+
+        // DFEA26_bd750149… (kill and turret counts report)
+
+        [Fact]
+        public void KillReportListsTheCountsAndTheDeductionKeepsLaterKills()
+        {
+            DFEA26_bd75014993bea09936159d69097b0e8bebbc2993.instance = null;
+            Player player = StoreScene("--object", "Tally", "--component", "DFEA26_bd75014993bea09936159d69097b0e8bebbc2993");
+            CachedReferences.instance.cached_globalEnemyManifest.DFEA26_9d9399d1c9717260730a13ed552dc378cb91267f = new[] { "walker", "runner" };
+            // The stored shift the report is encoded with.
+            DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_973ad6e99cfda2568c1e5077b818816371495b3af(), 3);
+            var tally = DFEA26_bd75014993bea09936159d69097b0e8bebbc2993.instance;
+            Assert.Same(player.Created("Tally").GetComponent<DFEA26_bd75014993bea09936159d69097b0e8bebbc2993>(), tally);
+            tally.DFEA26_edd900e62d3936241892144edd6c3ab250f1ca25(1);
+            tally.DFEA26_edd900e62d3936241892144edd6c3ab250f1ca25(1);
+            tally.DFEA26_032437fcccf32e412ab6663617dcb891fc9de319("gate");
+            string prefix = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f48c23706ff7e4e8ec38ea1fadebf2c056a3fd35f();
+            string turret = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f();
+            Assert.Equal(prefix + "runner:2^" + turret + "gate:1", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_77b4c0dc1c8e3b21e507f006df7042f0b365a298(tally.DFEA26_77260420bebabbc542ef8f795daa79123177ff6f(), 3));
+            tally.DFEA26_edd900e62d3936241892144edd6c3ab250f1ca25(1);
+            tally.DFEA26_c4a2c900faafcf5567644319f8d46f6b8d0adaa6();
+            Assert.Equal(prefix + "runner:1", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_77b4c0dc1c8e3b21e507f006df7042f0b365a298(tally.DFEA26_77260420bebabbc542ef8f795daa79123177ff6f(), 3));
+        }
+
+        // DFEA26_c0e964bb… (world hub: scaled-value check, area edges)
+
+        static void ReadyForAMove(string mapX, string mapY)
+        {
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.isTransferring = false;
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_7edce9275fc75d4a2412f37c6f377f58c8c667e5 = -100f;
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 = false;
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_1487deaf99dd68c38cfe742834a7782229296aec = false;
+            ProfileStorage.SelectProfile("part4");
+            // Stored as text, as the area move reads them.
+            ProfileStorage.SetValue(SaveKeys.MapXKey(), mapX);
+            ProfileStorage.SetValue(SaveKeys.MapYKey(), mapY);
+            ProfileStorage.SetValue(SaveKeys.AreaLevelKey(), "0");
+            for (int x = 1; x < 60; x++)
+                for (int y = 1; y < 57; y++)
+                    DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa[x, y] = 1;
+        }
+
+        [Theory]
+        [InlineData(195f, 150f, 1006, 1005, 20f, 172f)]
+        [InlineData(5f, 50f, 1004, 1005, 182f, 28f)]
+        [InlineData(150f, 195f, 1005, 1004, 172f, 20f)]
+        [InlineData(50f, 5f, 1005, 1006, 28f, 182f)]
+        public void CrossingAnAreaEdgeMovesToTheNeighbouringCell(float x, float z, int mapX, int mapY, float entryX, float entryZ)
+        {
+            var args = new System.Collections.Generic.List<string> { "--frames", "1" };
+            args.AddRange(Managers);
+            Run.Scene(args.ToArray());
+            ReadyForAMove("1005", "1005");
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(x, z);
+            Assert.True(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.isTransferring);
+            Assert.Equal(mapX, ProfileStorage.GetInt(SaveKeys.MapXKey()));
+            Assert.Equal(mapY, ProfileStorage.GetInt(SaveKeys.MapYKey()));
+            // The coordinate along the edge is snapped to its lane, with up to 3 of jitter.
+            Assert.InRange(ProfileStorage.LoadProfileFloat(SaveKeys.PosXKey(), false), entryX - 3f, entryX + 3f);
+            Assert.InRange(ProfileStorage.LoadProfileFloat(SaveKeys.PosZKey(), false), entryZ - 3f, entryZ + 3f);
+        }
+
+        [Theory]
+        [InlineData(100f, 100f, false)]
+        [InlineData(195f, 100f, true)]
+        public void NoAreaMoveInsideTheEdgesOrWithinFiveSecondsOfTheLast(float x, float z, bool recent)
+        {
+            var args = new System.Collections.Generic.List<string> { "--frames", "1" };
+            args.AddRange(Managers);
+            Run.Scene(args.ToArray());
+            ReadyForAMove("1005", "1005");
+            if (recent) DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_7edce9275fc75d4a2412f37c6f377f58c8c667e5 = Time.realtimeSinceStartup;
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(x, z);
+            Assert.False(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.isTransferring);
+            Assert.Equal("1005", ProfileStorage.GetString(SaveKeys.MapXKey()));
+        }
+
+        [Theory]
+        [InlineData(10, 100, 60)]
+        [InlineData(30, 100, 90)]
+        [InlineData(60, 100, 120)]
+        [InlineData(80, 100, 150)]
+        public void ScaledValueCheckReportsOnlyAValueThatDiffersFromTheLevelScale(int level, int amount, int scaled)
+        {
+            StoreScene();
+            DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e6fffd6038a6330976c49b6437fd13894158649df(), level);
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_4a3c619a53189b3523cbf0c459359742946912ab = true;
+            string reportKey = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8d4764a2af5d4c4d0e1b44de938859e60c0eb18bf();
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(reportKey, "none");
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 = scaled;
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_649e4ef41faaa269b193da35f5e835886225a826(amount);
+            Assert.Equal("none", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(reportKey));
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 = scaled + 1;
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_649e4ef41faaa269b193da35f5e835886225a826(amount);
+            Assert.Equal(scaled + "_" + (scaled + 1), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(reportKey));
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_4a3c619a53189b3523cbf0c459359742946912ab = true;
+        }
+
+        // DFEA26_cd61df24… (enemy attack trigger zone)
+
+        static DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 Zone(params string[] events)
+        {
+            var args = new System.Collections.Generic.List<string> { "--frames", "6",
+                "--object", "Hero", "--tag", Solid, "--component", "BoxCollider",
+                "--object", "Bystander", "--tag", Solid, "--component", "BoxCollider",
+                "--object", "Enemy", "--component", "DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65",
+                "--component", "DFEA26_010e10534a83a53423bfc440a185aa5731373c0f", "--set", "targetPlayer=@Hero", "--set", "enabled=false",
+                "--object", "Zone", "--parent", "Enemy", "--component", "SphereCollider", "--set", "isTrigger=true",
+                "--component", "DFEA26_cd61df24bf799f6eaf3b0488b580ff38ac1db8d2" };
+            args.AddRange(events);
+            return Run.Scene(args.ToArray()).Created("Enemy").GetComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        }
+
+        [Fact]
+        public void AttackZoneSwitchesTheAttackOnWhileItsTargetStandsInIt()
+        {
+            Assert.True(Zone("--trigger", "3:Zone:Hero:Stay").attackOn2);
+            Assert.False(Zone("--trigger", "3:Zone:Hero:Stay", "--trigger", "5:Zone:Hero:Exit").attackOn2);
+        }
+
+        [Fact]
+        public void AttackZoneIgnoresAnyoneButItsTarget()
+        {
+            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.alertRaised = false;
+            Assert.False(Zone("--trigger", "3:Zone:Bystander:Stay").attackOn2);
+            Assert.False(DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.alertRaised);
+        }
+
+        // DFEA26_d485a3ba… (explosion damage area)
+
+        static Player Blast(float delay)
+        {
+            Player player = Run.Scene("--frames", "0",
+                "--object", "Hero", "--tag", Solid, "--component", "BoxCollider",
+                "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "--set", "wDbg=true", "--set", "playerNum=0",
+                "--object", "Blast", "--component", "SphereCollider", "--set", "isTrigger=true", "--component", "AudioSource", "--set", "clip=blank",
+                "--component", "DFEA26_d485a3ba65f28c82f297da01de3b84fd6af3a032",
+                "--set", "explosionRange=6", "--set", "explosionDamage=25", "--set", "explosionDelayTime=" + delay);
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(40f);
+            return player;
+        }
+
+        static float Tally()
+        {
+            return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
+        }
+
+        [Fact]
+        public void ExplosionAreaAddsItsDamageToTheLocalPlayerOnceAfterTheFuseThenGoes()
+        {
+            Player player = Blast(0.2f);
+            var blast = player.Created("Blast").GetComponent<DFEA26_d485a3ba65f28c82f297da01de3b84fd6af3a032>();
+            Collider hero = player.Created("Hero").GetComponent<Collider>();
+            blast.StartCoroutine(blast.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null));
+            // Before the fuse burns down nothing is gathered.
+            blast.OnTriggerStay(hero);
+            for (int i = 0; i < 12; i++) { PlayerLoop.RunFrame(0.1f); blast.OnTriggerStay(hero); }
+            Assert.Equal(6f, player.Created("Blast").GetComponent<SphereCollider>().radius);
+            Assert.True(player.Created("Blast").GetComponent<AudioSource>().isPlaying);
+            Assert.Equal(65f, Tally());
+            for (int i = 0; i < 35; i++) PlayerLoop.RunFrame(0.1f);
+            Assert.False(player.Created("Blast"));
+        }
+
+        [Fact]
+        public void ARelitFuseCancelsTheEarlierOne()
+        {
+            Player player = Blast(0.5f);
+            var blast = player.Created("Blast").GetComponent<DFEA26_d485a3ba65f28c82f297da01de3b84fd6af3a032>();
+            blast.StartCoroutine(blast.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null));
+            PlayerLoop.RunFrame(0.3f);
+            blast.StartCoroutine(blast.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null));
+            PlayerLoop.RunFrame(0.3f);
+            // The first fuse is due now but stands down: the window stays shut until the second's time.
+            Assert.Equal(0, blast.doHitTimes);
+            PlayerLoop.RunFrame(0.3f);
+            Assert.Equal(3, blast.doHitTimes);
+        }
+
+        // DFEA26_d7e1592b… (the player: death)
+
+        static Player Hero(int playerNum)
+        {
+            var args = new System.Collections.Generic.List<string> { "--frames", "0" };
+            args.AddRange(Managers);
+            args.AddRange(new[] { "--object", "CorpsePrefab", "--inactive",
+                "--object", "Hero", "--component", "Rigidbody", "--component", "BoxCollider",
+                "--component", "animationControl", "--set", "mainFemale=@Female", "--set", "mainMale=@Male", "--set", "enabled=false",
+                "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163",
+                "--object", Hidden + "DFEA26_fe2a33ff0c6ea8478fb679e87ebaeac3d06c51f7f", "--parent", "Hero", "--component", "AudioSource",
+                "--object", "Female", "--parent", "Hero", "--object", "Male", "--parent", "Hero" });
+            Player player = Run.Scene(args.ToArray());
+            var hero = player.Created("Hero").GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            hero.playerNum = playerNum;
+            // The manifest holds the corpse prefab by name, and the store the player's score.
+            CachedReferences.instance.cached_globalPlayerManifest.objectVars[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(hero.gender,
+                DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_452f75c3df99ad01d89ea894ad4fdd03cb0a0913f())] = player.Created("CorpsePrefab").transform;
+            DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3f187bf46319246e9da7e3c8d45784bee9533c85f(), 1, 0);
+            DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8c37af2905c3ea533ada4564ce739e09e07a59b4f(), 120, 0);
+            DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+            DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerNum] = false;
+            return player;
+        }
+
+        [Fact]
+        public void LocalPlayerDeathLeavesACorpseHidesTheBodyAndRecordsIt()
+        {
+            Player player = Hero(0);
+            var hero = player.Created("Hero").GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 5;
+            hero.DFEA26_346f4674752574a2c3f7dbdad295045cb9e0999a(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_336152f90b932eb5cc11f74d3fb8f5c697df0239f());
+            PlayerLoop.RunFrame(0.1f);
+            Assert.False(player.Created("Male").activeSelf);
+            Assert.False(player.Created("Hero").GetComponent<Rigidbody>());
+            Assert.False(player.Created("Hero").GetComponent<Collider>());
+            Assert.True(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[0]);
+            Assert.Equal(5, DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018);
+            // 4.5 s later the local respawn steps have run.
+            for (int i = 0; i < 46; i++) PlayerLoop.RunFrame(0.1f);
+            Assert.Equal(0, DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018);
+        }
+
+        [Fact]
+        public void DeathWithoutThePassDoesNothing()
+        {
+            Player player = Hero(0);
+            var hero = player.Created("Hero").GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            hero.DFEA26_346f4674752574a2c3f7dbdad295045cb9e0999a("wrong");
+            PlayerLoop.RunFrame(0.1f);
+            Assert.True(player.Created("Male").activeSelf);
+            Assert.True(player.Created("Hero").GetComponent<Rigidbody>());
+            Assert.False(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[0]);
+        }
+
+        // DFEA26_dcb27fec… (avatar fades)
+
+        static DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 Avatar(out Player player)
+        {
+            player = Run.Scene("--frames", "0",
+                "--object", "Coat", "--component", "MeshRenderer",
+                "--object", "Avatar", "--component", "DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697", "--set", "visibleRenderers=[@Coat/MeshRenderer]");
+            return player.Created("Avatar").GetComponent<DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+        }
+
+        [Fact]
+        public void AvatarFadeOutTakesTwoSecondsAndThenRemovesIt()
+        {
+            var avatar = Avatar(out Player player);
+            avatar.fadeAlpha = 1f;
+            avatar.DFEA26_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b(0, 0);
+            for (int i = 0; i < 10; i++) PlayerLoop.RunFrame(0.1f);
+            Assert.Equal(0.5f, player.Created("Coat").GetComponent<Renderer>().material.color.a, 3);
+            // Nothing brings it back once it is fading out.
+            avatar.DFEA26_afbb9b107e41bb2fb16a6907ac28815bac07779b(0, 0);
+            for (int i = 0; i < 11; i++) PlayerLoop.RunFrame(0.1f);
+            Assert.False(player.Created("Avatar"));
+        }
+
+        [Fact]
+        public void AvatarFadeInStopsAtTheHalfSeenLevel()
+        {
+            // The manifest's shader set, which the snap to full view checks.
+            GlobalPlayerManifest.DFEA26_46f53cc26c6098514a29239cf7c77cc51fbe8963 = new Shader();
+            GlobalPlayerManifest.DFEA26_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64 = new Shader();
+            GlobalPlayerManifest.DFEA26_b5261c9ef027d48d787d705511c384e93462e870 = new Shader();
+            GlobalPlayerManifest.DFEA26_1e6dba4475695201ba815d42d85313b7faad900a = new Shader();
+            var avatar = Avatar(out Player player);
+            avatar.Hide(0, 0);
+            avatar.DFEA26_9ba381d67bd881268b8bbf1c174b6ed1682b897e(0, 0);
+            avatar.DFEA26_afbb9b107e41bb2fb16a6907ac28815bac07779b(0, 0);
+            for (int i = 0; i < 30; i++) PlayerLoop.RunFrame(0.1f);
+            Assert.Equal(0, avatar.fadeDirection);
+            Assert.Equal(0.6f, player.Created("Coat").GetComponent<Renderer>().material.color.a, 3);
+            avatar.DFEA26_17e4464d017984236ef21c81fed5d5e4a41e9fff(0, 0);
+            Assert.Equal(1f, player.Created("Coat").GetComponent<Renderer>().material.color.a, 3);
+            GlobalPlayerManifest.DFEA26_46f53cc26c6098514a29239cf7c77cc51fbe8963 = null;
+            GlobalPlayerManifest.DFEA26_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64 = null;
+            GlobalPlayerManifest.DFEA26_b5261c9ef027d48d787d705511c384e93462e870 = null;
+            GlobalPlayerManifest.DFEA26_1e6dba4475695201ba815d42d85313b7faad900a = null;
+        }
+    
+        // DFEA26_e406d44e… and DFEA26_e86b9d29… (explosive fuse and hit processing)
+
+        // A blast set off by player 2 next to the local player (invincible, so the hit does not go
+        // on into the damage steps); the local player's running total starts at 40.
+        static Player OtherPlayersBlast(string blastType)
+        {
+            Player player = Run.Scene("--frames", "0",
+                "--object", "Hero", "--tag", Solid, "--component", "BoxCollider",
+                "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "--set", "wDbg=true", "--set", "playerNum=0",
+                "--set", "DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e=true",
+                "--object", "Blast", "--component", "SphereCollider", "--set", "isTrigger=true", "--component", "AudioSource", "--set", "clip=blank",
+                "--component", "Detonator", "--component", blastType,
+                "--set", "explosionRange=6", "--set", "explosionDamage=10", "--set", "explosionDelayTime=0.2", "--set", "playerNum=2", "--set", "isABandit=true");
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(40f);
+            return player;
+        }
+
+        static void Burn(Player player, MonoBehaviour blast, int frames)
+        {
+            Collider hero = player.Created("Hero").GetComponent<Collider>();
+            for (int i = 0; i < frames; i++)
+            {
+                PlayerLoop.RunFrame(0.1f);
+                if (blast) blast.SendMessage("OnTriggerStay", hero);
+            }
+        }
+
+        [Fact]
+        public void FuseBlastHitsTheLocalPlayerAndCountsItsShareThenGoes()
+        {
+            Player player = OtherPlayersBlast("DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c");
+            var blast = player.Created("Blast").GetComponent<DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c>();
+            blast.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(0, 0);
+            Burn(player, blast, 10);
+            Assert.Equal(6f, player.Created("Blast").GetComponent<SphereCollider>().radius);
+            Assert.True(player.Created("Blast").GetComponent<AudioSource>().isPlaying);
+            // One target takes the 0.7 share: the total grows by 10 / 0.7 / 2.
+            Assert.Equal(40f + 10f / 0.7f / 2f, Tally(), 3);
+            Assert.Equal(4, player.Created("Hero").GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>().DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
+            Burn(player, blast, 35);
+            Assert.False(player.Created("Blast"));
+        }
+
+        [Fact]
+        public void PhysicsForceBlastHitsTheLocalPlayerAndCountsItsShare()
+        {
+            Player player = OtherPlayersBlast("DFEA26_e86b9d296e72490138d384303d4a1b2fba728411");
+            var blast = player.Created("Blast").GetComponent<DFEA26_e86b9d296e72490138d384303d4a1b2fba728411>();
+            blast.StartExplosion(0, 0);
+            Burn(player, blast, 10);
+            Assert.Equal(40f + 10f / 0.7f / 2f, Tally(), 3);
+            Burn(player, blast, 35);
+            Assert.False(player.Created("Blast"));
+        }
+
+        [Fact]
+        public void BlastSparesThePlayerWhoSetItOff()
+        {
+            Player player = OtherPlayersBlast("DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c");
+            var blast = player.Created("Blast").GetComponent<DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c>();
+            blast.playerNum = 0;
+            blast.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(0, 0);
+            Burn(player, blast, 10);
+            Assert.Equal(40f, Tally(), 3);
+            Assert.Equal(0, player.Created("Hero").GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>().DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7);
+        }
+
+        // DFEA26_dfe7663d… (pull grenade)
+
+        static DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b Grenade(out Player player, params string[] attributes)
+        {
+            player = Run.Scene("--frames", "0",
+                "--object", "Grenade", "--component", "SphereCollider", "--set", "isTrigger=true", "--component", "AudioSource", "--set", "clip=blank",
+                "--component", "Detonator", "--component", "DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b",
+                "--set", "explosionRange=5", "--set", "explosionDelayTime=0.2");
+            var grenade = player.Created("Grenade").GetComponent<DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b>();
+            grenade.wUniqueAttributes = new System.Collections.Generic.Dictionary<string, string>();
+            for (int i = 0; i < attributes.Length; i += 2)
+                grenade.wUniqueAttributes[(string)typeof(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578).GetMethod(attributes[i]).Invoke(null, null)] = attributes[i + 1];
+            return grenade;
+        }
+
+        [Fact]
+        public void GrenadeGoesOffAfterItsFuseThenClearsAway()
+        {
+            var grenade = Grenade(out Player player);
+            grenade.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(0, 0);
+            PlayerLoop.RunFrame(0.1f);
+            Assert.Equal(5f, player.Created("Grenade").GetComponent<SphereCollider>().radius);
+            Assert.False(player.Created("Grenade").GetComponent<AudioSource>().isPlaying);
+            PlayerLoop.RunFrame(0.15f);
+            Assert.True(player.Created("Grenade").GetComponent<AudioSource>().isPlaying);
+            for (int i = 0; i < 10; i++) PlayerLoop.RunFrame(0.1f);
+            Assert.False(player.Created("Grenade"));
+        }
+
+        [Fact]
+        public void PullGrenadeNeedsAllThreePullValuesAndKeepsItsRadiiInsideTheBlast()
+        {
+            string pull = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d3022a23401e932b2ba3e552ddaed08c098ae38ef();
+            var grenade = Grenade(out Player player, "DFEA26_a1deca2281b2825368d81a839c82da4a3be02f75f", pull);
+            grenade.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(0, 0);
+            Assert.Contains(PlayerLoop.log, line => line.Contains(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_112aa6e071b820560755bde8dacca61795bbe9eaf()));
+            grenade = Grenade(out player, "DFEA26_a1deca2281b2825368d81a839c82da4a3be02f75f", pull,
+                "DFEA26_f37eefef754daffaf1463902cc5d2d3b144bef6ff", "2", "DFEA26_773468d098f0894f7486077127402f8a0f263fdcf", "7", "DFEA26_cb7548838aa22812be0b611cb8fb8a5047039ee2f", "3");
+            grenade.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(0, 0);
+            // Inner radius 7 is cut to just inside the blast of 5, and the outer value of 3 raised to it.
+            Assert.Contains(PlayerLoop.log, line => line.StartsWith("PullInnerRadius exceeded"));
+            Assert.Contains(PlayerLoop.log, line => line.Contains(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_af361c66b7f68cbf41c293cd2c51ed3ef3b49febf()));
+            Assert.DoesNotContain(PlayerLoop.log, line => line.Contains(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_112aa6e071b820560755bde8dacca61795bbe9eaf()));
+        }
+    
+        // DFEA26_c0e964bb… (world hub: searched boxes)
+
+        [Fact]
+        public void SearchedBoxesComeBackFromTheProfileAndAResetClearsThem()
+        {
+            Run.Scene("--frames", "0");
+            ProfileStorage.SelectProfile("part4");
+            string listKey = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6ddf1aaf0072515b3a126a1359b1a286c0989d8ef();
+            string countKey = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c8544b2b5d3b51518de643a86a721111e3495ab8f();
+            ProfileStorage.SaveProfileValue(listKey, "box3,,box9,box3", true);
+            ProfileStorage.SaveProfileValue(countKey, 5, true);
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.searchedObjects.Clear();
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_0652978065f6478a24315ca9faeeeac1fb628e5e();
+            Assert.Equal(2, DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.searchedObjects.Count);
+            Assert.Equal(true, DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.searchedObjects["box9"]);
+            Assert.Equal(5, DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_6edf6027c5019e2cb626478517ea7cbc63fe5396);
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_4f9c869ad66fcf2c7868ee0298702fff0deb1fc3();
+            Assert.Empty(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.searchedObjects);
+            Assert.Equal(string.Empty, ProfileStorage.LoadProfileString(listKey, true));
+            Assert.Equal(0, ProfileStorage.LoadProfileInt(countKey, true));
+        }
     }
 }

@@ -446,7 +446,8 @@ namespace Tests
             "--object", "MainCamera", "--tag", "MainCamera", "--component", "Camera", "--component", "NoiseEffect",
             "--object", "=ObjectNames.DistanceCheckerName", "--component", "DistChecker",
             "--object", "=ObjectNames.AddDetailName", "--component", "l", "--object", "=ObjectNames.GlobalPlayerManifestName",
-            "--object", "=ObjectNames.GlobalEnemyManifestName", "--object", "=ObjectNames.GlobalEffectManifestName",
+            "--object", "=ObjectNames.GlobalEnemyManifestName",
+            "--object", "=ObjectNames.GlobalEffectManifestName", "--component", "GlobalEffectManifest",
             "--object", "=ObjectNames.GlobalExteriorManifestName",
             "--object", "=ObjectNames.SmartFoxName", "--component", "SFSMultiplayer",
             "--object", "=ObjectNames.SmartFoxHandlerName", "--object", "=ObjectNames.ServerObjectName",
@@ -594,6 +595,202 @@ namespace Tests
             DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(1, false);
             Assert.Equal(1, QualitySettings.GetQualityLevel());
             DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(startLevel, false);
+        }
+
+        // GameController.HandleInteractions (run by the component each frame)
+
+        static Player Interactions(params string[] events)
+        {
+            GameController.gameStarted = 1;
+            GameController.controlsEnabled = 1;
+            GameState.activeExit = 0;
+            GameState.currentExit = null;
+            GameController.barricadeDone = false;
+            var scene = new System.Collections.Generic.List<string>(Managers) { "--step", "0.1",
+                "--object", "Game", "--component", "GameController",
+                "--object", "Exit", "--component", "BoxCollider", "--component", "DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83",
+                "--set", "exitNum=2", "--set", "barricadeObject=@Planks",
+                "--object", "Planks", "--inactive",
+                "--object", "=TagNames.PlayerName", "--tag", "=TagNames.PlayerTag", "--component", "BoxCollider",
+                "--trigger", "1:Exit:=TagNames.PlayerName:Enter" };
+            scene.AddRange(events);
+            Player player = Run.Scene(scene.ToArray());
+            GameController.gameStarted = 0;
+            return player;
+        }
+
+        [Fact]
+        public void HoldingBarricadeForTenSecondsAtAnExitBarricadesItAndCountsIt()
+        {
+            ProfileStorage.SelectProfile("part5");
+            ProfileStorage.SetValue(Strings.BarricadeLimitKey(), 3);
+            ProfileStorage.SetValue(Strings.BarricadeCountKey(), 1);
+            Player player = Interactions("--frames", "104", "--button", "2:=Strings.BarricadeButton:102");
+            var exit = player.Created("Exit").GetComponent<DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+            Assert.Equal(1, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(exit.isBarricaded));
+            Assert.True(player.Created("Planks").activeSelf);
+            Assert.Equal("2", ProfileStorage.GetString(Strings.BarricadeCountKey()));
+        }
+
+        [Theory]
+        [InlineData(45, true)]
+        [InlineData(52, false)]
+        public void HoldingBarricadeForFiveSecondsAtABarricadedExitTakesItDown(int frames, bool stillBarricaded)
+        {
+            ProfileStorage.SelectProfile("part5");
+            Player player = Interactions("--frames", "1");
+            var exit = player.Created("Exit").GetComponent<DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+            exit.ResetBarricade(true, 0);
+            GameController.gameStarted = 1;
+            Input.SetButton(Strings.BarricadeButton(), true);
+            for (int i = 0; i < frames; i++) { Input.NextFrame(); PlayerLoop.RunFrame(0.1f); }
+            Input.SetButton(Strings.BarricadeButton(), false);
+            Input.NextFrame();
+            GameController.gameStarted = 0;
+            Assert.Equal(stillBarricaded, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(exit.isBarricaded) == 1);
+        }
+
+        [Theory]
+        [InlineData(1, 0)]
+        [InlineData(0, 7)]
+        public void UsePicksUpTheNearbyItemOrUsesTheNearbyObjectOnceTheGameHasStarted(int started, int left)
+        {
+            GameController.nearbyItem = 7;
+            GameController.gameStarted = started;
+            GameController.controlsEnabled = 1;
+            Run.Scene("--frames", "2", "--object", "Game", "--component", "GameController", "--button", "1:=Strings.UseButton");
+            GameController.gameStarted = 0;
+            Assert.Equal(left, GameController.nearbyItem);
+            GameController.nearbyItem = 0;
+            GameController.nearbyObject = 4;
+            GameController.gameStarted = started;
+            Run.Scene("--frames", "2", "--object", "Game", "--component", "GameController", "--button", "1:=Strings.UseButton");
+            GameController.gameStarted = 0;
+            Assert.Equal(left == 0 ? 0 : 4, GameController.nearbyObject);
+            GameController.nearbyObject = 0;
+        }
+
+        // DFEA26_fe5e867 (effects spawner): its pools as the bootstrap makes them, from the effect
+        // manifest's prefabs
+
+        static GlobalEffectManifest Effects(params string[] more)
+        {
+            Player player = Run.Scene(Concat(Managers, Concat(new[] { "--frames", "1",
+                "--object", "=ObjectNames.PlayerName", "--position", "40,0,60",
+                "--object", "Emitter", "--inactive", "--component", "ParticleEmitter",
+                "--component", "DFEA26_7e79534e51d6fdfe573b4d31a15dc863485ae697",
+                "--object", "Decal", "--inactive", "--component", "SphereHit_FadeOut_v01", "--set", "quad=@Quad",
+                "--object", "Quad", "--parent", "Decal",
+                "--object", "Drop", "--inactive", "--component", "dn", "--set", "plane1=@P1/MeshRenderer", "--set", "plane2=@P2/MeshRenderer",
+                "--object", "P1", "--parent", "Drop", "--component", "MeshRenderer",
+                "--object", "P2", "--parent", "Drop", "--component", "MeshRenderer",
+                "--object", "Flash", "--component", "Light", "--component", "DynamicLight", "--set", "tlight=@Flash/Light" }, more)));
+            var manifest = player.Created(ObjectNames.GlobalEffectManifestName()).GetComponent<GlobalEffectManifest>();
+            manifest.bloodEffectEmitter = player.Created("Emitter");
+            manifest.bloodDecal = new[] { player.Created("Decal"), player.Created("Decal"), player.Created("Decal") };
+            manifest.rainDrop = manifest.toxicRainDrop = player.Created("Drop");
+            manifest.shotFlash = player.Created("Flash");
+            DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_2fc362c2373e06bb9fd71176aad0e10e668f9b3e();
+            DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_a42659178dbfd21c5a0e31174936104ef2e3b5c2();
+            return manifest;
+        }
+
+        static System.Collections.Generic.List<GameObject> Live<T>() where T : Component
+        {
+            var live = new System.Collections.Generic.List<GameObject>();
+            foreach (T c in Object.FindObjectsOfType<T>()) if (c.transform.position.y > -1000f) live.Add(c.gameObject);
+            return live;
+        }
+
+        [Theory]
+        [InlineData(true, 0, 1, 1)]
+        [InlineData(true, 1, 3, 4)]
+        [InlineData(false, 1, 0, 0)]
+        public void BloodBurstsTakeEmittersFromThePoolAndLeaveOneDecalOnTheGround(bool blood, int crit, int least, int most)
+        {
+            bool setting = DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_31bf91f02169f0e78d01d34e294bbfca65a346a1;
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_31bf91f02169f0e78d01d34e294bbfca65a346a1 = blood;
+            Effects();
+            DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_1061de7450556bf112704459bad89f5b07bb17a9(new Vector3(10, 1, 10), Quaternion.identity, crit, false);
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_31bf91f02169f0e78d01d34e294bbfca65a346a1 = setting;
+            var bursts = Live<DFEA26_7e79534e51d6fdfe573b4d31a15dc863485ae697>();
+            Assert.InRange(bursts.Count, least, most);
+            foreach (GameObject burst in bursts)
+            {
+                Assert.InRange(burst.transform.position.x, 9.55f, 10.55f);
+                Assert.True(burst.GetComponent<ParticleEmitter>().emit);
+            }
+            var decals = Live<SphereHit_FadeOut_v01>();
+            Assert.Equal(least == 0 ? 0 : 1, decals.Count);
+            if (least > 0) Assert.Equal(0f, decals[0].transform.position.y);
+        }
+
+        [Fact]
+        public void RainDropsFallFromTwelveUnitsNearThePlayer()
+        {
+            Effects();
+            PlayerLoop.RunFrame(0.02f);
+            DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_454839ca70ca49ccc010c195846f66b4b7a10d20();
+            var drops = Live<dn>();
+            Assert.Single(drops);
+            Vector3 at = drops[0].transform.position;
+            Assert.Equal(12f, at.y);
+            Assert.InRange(at.x, 31f, 49f);
+            Assert.InRange(at.z, 51f, 69f);
+            PlayerLoop.RunFrame(0.2f);
+            Assert.Equal(9f, drops[0].transform.position.y, 3);
+        }
+
+        [Fact]
+        public void MuzzleFlashIsSizedAndFollowsTheWeapon()
+        {
+            Effects("--object", "Barrel", "--position", "1,2,3");
+            GameObject barrel = GameObject.Find("Barrel");
+            DynamicLight flash = DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_5f507540494eefcc1de95c315d34e28ff2f5402a(barrel, 2f, 5f);
+            Assert.Same(barrel.transform, flash.transform.parent);
+            Assert.Equal(new Vector3(1, 2, 3), flash.transform.position);
+            Assert.Equal(new Vector3(2, 2, 5), flash.transform.localScale);
+        }
+
+        // DFEA26_f951bcc7 (bootstrap and web host check; the check stays in force)
+
+        [Theory]
+        [InlineData("WindowsWebPlayer", true)]
+        [InlineData("LinuxPlayer", false)]
+        public void BootstrapReportsAForeignHostOnlyInTheWebPlayer(string platform, bool reported)
+        {
+            string before = System.Environment.GetEnvironmentVariable("UNITY_PLATFORM");
+            System.Environment.SetEnvironmentVariable("UNITY_PLATFORM", platform);
+            try
+            {
+                Run.Scene("--frames", "1", "--object", "Boot", "--component", "DFEA26_f951bcc72f892cfac011f7d994370c732bd904b3");
+            }
+            finally { System.Environment.SetEnvironmentVariable("UNITY_PLATFORM", before); }
+            string header = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_32dc4769b7eacafbeb305afc0c3671456db96520f();
+            Assert.Equal(reported, PlayerLoop.log.Exists(line => line.Contains(header)));
+        }
+
+        // ExplosionPhysicsForce.cs (the explosion DFEA26_e86b9d29)
+
+        [Fact]
+        public void ExplosionSetsItsRangeWaitsItsDelayThenBlastsAndRemovesItselfThreeSecondsLater()
+        {
+            Player player = Run.Scene("--frames", "1", "--step", "0.02",
+                "--object", "Boom", "--component", "AudioSource", "--set", "clip=blank",
+                "--component", "SphereCollider", "--component", "Detonator",
+                "--component", "DFEA26_e86b9d296e72490138d384303d4a1b2fba728411",
+                "--set", "explosionDelayTime=0.5", "--set", "explosionRange=6");
+            GameObject boom = player.Created("Boom");
+            boom.GetComponent<DFEA26_e86b9d296e72490138d384303d4a1b2fba728411>().StartExplosion(0, 0);
+            Assert.Equal(6f, boom.GetComponent<SphereCollider>().radius);
+            for (int i = 0; i < 20; i++) PlayerLoop.RunFrame(0.02f);
+            Assert.False(boom.GetComponent<AudioSource>().isPlaying);
+            for (int i = 0; i < 10; i++) PlayerLoop.RunFrame(0.02f);
+            Assert.True(boom.GetComponent<AudioSource>().isPlaying);
+            for (int i = 0; i < 140; i++) PlayerLoop.RunFrame(0.02f);
+            Assert.False(boom == null);
+            for (int i = 0; i < 20; i++) PlayerLoop.RunFrame(0.02f);
+            Assert.True(boom == null);
         }
 
         static string[] Concat(string[] a, string[] b)

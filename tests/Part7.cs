@@ -483,5 +483,31 @@ namespace Tests
             for (int i = 0; i < 2; i++) PlayerLoop.RunFrame(0.02f);
             Assert.False(shot.gameObject.activeSelf);
         }
+
+        // ProjectileFlame
+
+        [Theory]
+        [InlineData("green", 0.35f, 1f, 0.15f)]
+        [InlineData("earth", 0.2f, 0.6f, 1f)]
+        [InlineData("none", 1f, 0.5f, 0.1f)]
+        public void FlameProjectileStartsOffAndTakesTheLookOfItsElement(string element, float r, float g, float b)
+        {
+            Player player = Run.Scene("--frames", "1",
+                "--object", "Flamer", "--component", "WeaponBase", "--set", "elementOptions=[plain;" + (element == "sand" ? "=WeaponSlot.getElementIDSand" : "plain") + "]",
+                "--set", "elementIncrement=1",
+                "--object", "Flame", "--parent", "Flamer", "--component", "Light", "--component", "ProjectileFlame",
+                "--set", "flameMaterial=blank", "--set", "frostMaterial=blank", "--set", "sandMaterial=blank");
+            GameObject flame = player.Created("Flame");
+            Assert.False(flame.activeSelf);
+            var options = new System.Collections.Generic.Dictionary<string, string>();
+            if (element == "green") options[WeaponSlot.getElementIDGreenFlame()] = "1";
+            if (element == "earth") options[WeaponSlot.getElementIDEarth()] = "1";
+            ProjectileFlame look = flame.GetComponent<ProjectileFlame>();
+            look.flameColor = new Color(1f, 0.5f, 0.1f);
+            look.frostColor = new Color(0.2f, 0.6f, 1f);
+            look.Setup(options, player.Created("Flamer").GetComponent<WeaponBase>());
+            Color light = flame.GetComponent<Light>().color;
+            Assert.Equal(new Color(r, g, b), new Color(light.r, light.g, light.b));
+        }
     }
 }

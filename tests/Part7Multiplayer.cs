@@ -141,5 +141,22 @@ namespace Tests
             Assert.Equal(Defs.MessageModerator + "mod", moderator.sender);
             Assert.Equal(Color.yellow, moderator.color);
         }
+
+        [Theory]
+        [InlineData("carol")]
+        [InlineData("")]
+        public void FollowingAPlayerAnnouncesItAndKeepsTheNameInTheProfile(string name)
+        {
+            PlayerPrefs.DeleteAll();
+            ProfileStorage.SelectProfile("tester");
+            SmartFoxHandler handler = Connect(1);
+            handler.gameObject.SendMessage("SaveFollowName", name);
+            string expected = name.Length > 0
+                ? DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_59b1ed4e7876277190e103688474f323027cc9ecf() + name
+                : DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_cf5468542d208ff2a33ea143d4223e001fa38bd9f();
+            Assert.Equal(expected, handler.chatHandler.lines[handler.chatHandler.lines.Count - 1].text);
+            Assert.Equal(name, ProfileStorage.LoadProfileString(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b47108e244d5333e4ef123902c7e78ec27915d3ff(), true));
+            PlayerPrefs.DeleteAll();
+        }
     }
 }
