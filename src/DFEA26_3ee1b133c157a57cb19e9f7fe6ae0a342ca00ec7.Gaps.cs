@@ -111,12 +111,15 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7
 	public float DFEA26_caf0a8569e6c1de3e162cd5ded45e22b3fdf5bf9;
 	[NonSerialized]
 	public float DFEA26_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05;
+	// The two slow penalties are kept masked (DFEA26_5afe3d5d…), as their setters store them and the
+	// momentum getters read them: they start as a masked zero, not a raw 0 (which reveals as -1 and
+	// would raise the momentum instead of leaving it whole).
 	[NonSerialized]
-	public float DFEA26_db4b357fdba51589b6a254986a57e83e5889387e;
+	public float DFEA26_db4b357fdba51589b6a254986a57e83e5889387e = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 	[NonSerialized]
 	public float DFEA26_e2db62dfe2980f0bbd57a908fd75a737b897eacb;
 	[NonSerialized]
-	public float DFEA26_f0b68689ca81d764f3a9caf11e031adb807f6081;
+	public float DFEA26_f0b68689ca81d764f3a9caf11e031adb807f6081 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
 	[NonSerialized]
 	public float DFEA26_f497ebcf0d8eebc1a5c0dc34b1605d07e584adae;
 }

@@ -7,11 +7,18 @@ public partial class DFEA26_80e9f7ca47019d004821e234abb014b2fc236750
 {
 	/// <summary>
 	/// Public entry point for building a signed request form (the page bridge calls it, directly and
-	/// by name).
+	/// by name). The builder reads its pairs as JavaScript arrays (their late-bound "length"); the
+	/// page bridge hands in its request's string lists, which are taken over as such arrays here.
 	/// </summary>
 	public static WWWForm DFEA26_a19dcc9af76d1eaa9668ddfefdc386f4092f447e(string url, object names, object values)
 	{
-		return DFEA26_2543369c79373bb33bdd9dd89e3e277c64b8f7e8(url, names, values);
+		return DFEA26_2543369c79373bb33bdd9dd89e3e277c64b8f7e8(url, AsScriptArray(names), AsScriptArray(values));
+	}
+
+	static object AsScriptArray(object pairs)
+	{
+		if (pairs is List<string> list) return new UnityScript.Lang.Array(list);
+		return pairs;
 	}
 
 	/// <summary>

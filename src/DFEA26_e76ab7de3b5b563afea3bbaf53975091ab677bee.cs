@@ -1,8 +1,9 @@
 // The error and tamper report that the integrity checks across the game call (no file declares it).
 // A check that finds a stored value out of line logs the finding with Err and then raises the alert
-// with DFEA26_6603a2c1; the call-count checks raise DFEA26_42458440 alone. There is no report server
-// here, so the findings are written to the log and kept in memory. The alert ends the session, as the
-// callers' other names for it say (Quit, Fail): the checks stay in force.
+// with DFEA26_6603a2c1, which ends the session. The call-count checks call DFEA26_42458440, which only
+// reports: the player's own hit routine (PlayerCharacter.4.cs) reaches it on every hit that a bandit
+// takes, so it cannot end the game. There is no report server here, so the findings are written to the
+// log and kept in memory.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -43,11 +44,9 @@ public class DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee
 		Application.Quit();
 	}
 
-	// A call-count check found that a routine did not run as it should: logged and raised like the
-	// other findings, with the tamper message.
+	// A call-count check found that a routine did not run as it should: the finding is reported.
 	public static void DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc()
 	{
 		Err("SF DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee", string.Empty);
-		DFEA26_6603a2c10d463d21932a31d11975e07dba2bc02c(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5dfe616134d62e3e20b402ace4401b597bb0a0ecf());
 	}
 }

@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class MusicAI : MonoBehaviour
+public partial class MusicAI : MonoBehaviour
 {
 	public GameObject faderPrefab;
 

@@ -14,8 +14,11 @@ public partial class PlayerInput : MonoBehaviour
 		public static int movementLocked;
 		public static int reloading;
 		public static int didLoadScene;
-		public static int setsgGameType;
-		public static int setsgGameTypeInMulti;
+		// The game type and its multiplayer flag: input is taken only while both are 1 (IsInputBlocked), and
+		// the spawn location is saved under the same two. Nothing in src sets them, so they start at the
+		// values under which the player's input runs (1 and 1), as GameState's mode and sub-mode do.
+		public static int setsgGameType = 1;
+		public static int setsgGameTypeInMulti = 1;
 		public static bool waitForEndSliding;
 		public static bool meleeHeld;
 		public static bool jumpHeld;

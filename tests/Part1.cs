@@ -736,5 +736,170 @@ namespace Tests
             player = Run.Scene(Rig(9, "--send", "2:Hero:Turn:" + angle));
             Assert.Equal(0f, player.Created("Hero").GetComponent<AudioSource>().pitch);
         }
+
+        // ClientMP (the multiplayer registry's PvP rule)
+
+        [Theory]
+        [InlineData("isABandit=true", 0, false, true)]
+        [InlineData("openToAttack=true", 0, false, true)]
+        [InlineData("pvpStatus=2", 2, false, true)]
+        [InlineData("pvpStatus=2", 2, true, false)]
+        [InlineData("pvpStatus=1", 2, false, false)]
+        [InlineData("pvpStatus=2", 1, false, false)]
+        public void PlayersMayHitEachOtherOnlyWithPvpOnBothSidesUnlessTheTargetIsOpenOrABandit(string targetSet, int attackerPvp, bool targetProtected, bool allowed)
+        {
+            Player player = Run.Scene("--frames", "1", "--object", "Target", "--inactive",
+                "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "--set", "playerNum=3", "--set", targetSet);
+            ClientMP.pvpProtected[3] = targetProtected;
+            try
+            {
+                var target = player.Created("Target").GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+                Assert.Equal(allowed, ClientMP.CanAttack(target, attackerPvp, 5));
+            }
+            finally { ClientMP.pvpProtected[3] = false; }
+        }
+
+        // DFEA26_036f197cb49fda77b57a07a705b6b5c739f8d422 (enemy projectile)
+
+        const string Spit = "DFEA26_036f197cb49fda77b57a07a705b6b5c739f8d422";
+
+        static DFEA26_036f197cb49fda77b57a07a705b6b5c739f8d422 Launch(Player player, float lifetime)
+        {
+            var spit = player.Created("Spit").GetComponent<DFEA26_036f197cb49fda77b57a07a705b6b5c739f8d422>();
+            spit.DFEA26_41acd124b042fca4d6e56ad07a3d70134c554ea6(new Vector3(2, 0, 0), 10f, 15f, lifetime, 0.5f, player.Created("Zed"), null);
+            return spit;
+        }
+
+        [Theory]
+        [InlineData(3, true, 4.5f)]
+        [InlineData(4, false, 4.5f)]
+        public void EnemyProjectileFliesStraightUntilItsLifetimeRunsOut(int frames, bool flying, float x)
+        {
+            Player player = Run.Scene("--frames", "0", "--object", "Zed", "--object", "Spit", "--component", Spit);
+            Launch(player, 0.35f);
+            for (int i = 0; i < frames; i++) PlayerLoop.RunFrame(0.1f);
+            Assert.Equal(flying, player.Created("Spit").activeSelf);
+            Assert.Equal(x, player.Created("Spit").transform.position.x, 3);
+            Assert.Equal(0.5f, player.Created("Spit").transform.localScale.y);
+        }
+
+        [Theory]
+        [InlineData("Hero", false, true)]
+        [InlineData("Zed", true, false)]
+        [InlineData("Crate", true, false)]
+        public void EnemyProjectileHitsAPlayerButPassesItsOwnerAndUntaggedObjects(string other, bool flying, bool hit)
+        {
+            Player player = Run.Scene("--frames", "0", "--object", "Zed", "--object", "Crate",
+                "--object", "Hero", "--tag", "=DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8af36dad8ef21d1cbac5e7f976073a224a9135e8f",
+                "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "--set", "playerNum=1", "--set", "wDbg=true",
+                "--set", "DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7=-5",
+                "--object", "Spit", "--component", Spit);
+            Launch(player, 5f);
+            PlayerLoop.Deliver(player.Created("Spit"), "OnTriggerEnter", player.Created(other).AddComponent<BoxCollider>());
+            Assert.Equal(flying, player.Created("Spit").activeSelf);
+            Assert.Equal(hit, player.Created("Hero").GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>().DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 >= 0);
+        }
+
+        // Bandit
+
+        static Player BanditScene()
+        {
+            CachedReferences.instance = null;
+            string args = System.IO.File.ReadAllText(System.IO.Path.Combine(System.AppContext.BaseDirectory, "first-scene.args"));
+            var scene = new System.Collections.Generic.List<string>(Player.ParseArgsFile(args));
+            scene.AddRange(new[] { "--frames", "2", "--object", "Nozzle", "--object", "Spawner", "--component", "BanditSpawner",
+                "--object", "Raider", "--component", "PlayerController",
+                "--component", "DFEA26_099715388181797a0b81aeed1117e738b54bace7", "--set", "disabled=true",
+                "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "--set", "playerNum=4", "--set", "wDbg=true",
+                "--component", "DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18", "--set", "gNozz=@Nozzle",
+                "--component", "CharacterType", "--component", "animationControl", "--set", "animationBody=@Raider",
+                "--component", "Bandit" });
+            return Run.Scene(scene.ToArray());
+        }
+
+        [Fact]
+        public void BanditHitByThePlayerPaysItsShareOfExperienceAndDiesAtZero()
+        {
+            Player player = BanditScene();
+            GameObject raider = player.Created("Raider");
+            Bandit bandit = raider.GetComponent<Bandit>();
+            var body = raider.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            Assert.True(body.isABandit);
+            bandit.InitializeBandit(1000f, 200f, 1f, 1f, 1f, 1f, 1f);
+            int exp = PartyManager.exp;
+
+            body.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(100f, 0, false, 0, 0);
+            Assert.Equal(exp + 20, PartyManager.exp);
+            // The damage total starts unmasked at 0, which reads back as -1: the first share is 99 of 1000.
+            Assert.Equal(9.9f, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bandit.killParticipationPercentage), 3);
+            body.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(100f, 0, false, 0, 3);
+            Assert.Equal(exp + 20, PartyManager.exp);
+            PlayerLoop.RunFrame(0.02f);
+            Assert.True(raider != null);
+
+            body.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(5000f, 0, false, 0, 0);
+            Assert.Equal(exp + 220, PartyManager.exp);
+            PlayerLoop.RunFrame(0.02f);
+            Assert.True(raider == null);
+            body.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(100f, 0, false, 0, 0);
+            Assert.Equal(exp + 220, PartyManager.exp);
+        }
+
+        // BuildingScript
+
+        static Player House(params string[] sets)
+        {
+            var args = new System.Collections.Generic.List<string> { "--frames", "1",
+                "--object", "Plank", "--object", "Board", "--object", "Door", "--component", "BuildingTrigger",
+                "--object", "House", "--component", "BuildingScript", "--set", "entranceBarricades=[@Plank]",
+                "--set", "miscBarricades=[@Board]", "--set", "entranceBoxes=[@Door]" };
+            foreach (string s in sets) { args.Add("--set"); args.Add(s); }
+            return Run.Scene(args.ToArray());
+        }
+
+        [Fact]
+        public void OpenedBuildingDropsItsBarricadesAndNamesItsEntrances()
+        {
+            Player player = House("noDist=true");
+            player.Created("House").GetComponent<BuildingScript>().ActivateEntrances("Shop", 7, 90f);
+            PlayerLoop.RunFrame(0.02f);
+            Assert.True(player.Created("Plank") == null);
+            Assert.True(player.Created("Board") == null);
+            BuildingTrigger door = player.Created("Door").GetComponent<BuildingTrigger>();
+            Assert.Equal("Shop", door.buildingType);
+            Assert.Equal(7, door.buildingID);
+            Assert.Equal(90, door.buildingAngle);
+        }
+
+        [Fact]
+        public void DeactivatedBuildingLosesItsEntrancesAndStaysBarricaded()
+        {
+            Player player = House("noDist=true");
+            BuildingScript house = player.Created("House").GetComponent<BuildingScript>();
+            house.Deactivate();
+            house.ActivateEntrances("Shop", 7, 90f);
+            PlayerLoop.RunFrame(0.02f);
+            Assert.True(player.Created("Door") == null);
+            Assert.True(player.Created("Plank") != null);
+            Assert.True(player.Created("Board") != null);
+        }
+
+        // CameraFacingBillboard
+
+        [Fact]
+        public void BillboardTurnsToFaceTheMainCamera()
+        {
+            CachedReferences.instance = null;
+            var args = new System.Collections.Generic.List<string>(Player.ParseArgsFile(System.IO.File.ReadAllText(
+                System.IO.Path.Combine(System.AppContext.BaseDirectory, "first-scene.args"))));
+            args.AddRange(new[] { "--frames", "1", "--object", "Sign", "--position", "3,1,4", "--component", "CameraFacingBillboard" });
+            Player player = Run.Scene(args.ToArray());
+            Transform cam = CachedReferences.instance.cached_mainCamera.transform;
+            cam.rotation = Quaternion.Euler(30f, 60f, 0f);
+            PlayerLoop.RunFrame(0.02f);
+            Transform sign = player.Created("Sign").transform;
+            Assert.True(Vector3.Distance(-cam.forward, sign.forward) < 0.001f);
+            Assert.True(Vector3.Distance(cam.up, sign.up) < 0.001f);
+        }
     }
 }

@@ -182,12 +182,15 @@ namespace Tests
             return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
         }
 
-        static void Touch(Player player, float step = 0.5f)
+        // One physics step with the body inside: the zone's step, then its trigger contact. (The steps are
+        // called here, not run as frames: a hit on player 0 in a scene without the start-up's battle state
+        // raises the game's tamper alert, which closes the player.)
+        static void Touch(Player player)
         {
             // Player 0's last-hit time lies in the past (the player's own damage entry may move it on).
             DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+            player.Created("Zone").GetComponent<DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044>().FixedUpdate();
             PlayerLoop.Deliver(player.Created("Zone"), "OnTriggerStay", player.Created("Hero").GetComponent<Collider>());
-            PlayerLoop.RunFrame(step);
         }
 
         [Fact]
@@ -206,7 +209,7 @@ namespace Tests
             PlayerLoop.Deliver(player.Created("Zone"), "OnTriggerStay", player.Created("Hero").GetComponent<Collider>());
             Assert.True(owner.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a);
             Assert.Equal(total + 12f, DamageTotal(), 3);
-            PlayerLoop.RunFrame(0.5f);
+            zone.FixedUpdate();
             Assert.False(owner.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a);
             Touch(player);
             Assert.Equal(total + 12f, DamageTotal(), 3);  // remembered for this attack
@@ -269,6 +272,7 @@ namespace Tests
         static Player Volcano(int serverTime, string frames, int levelReady = 1)
         {
             Setting(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_90a4bf2faba2b86b753c46014fe8dc15d88dd505f(), serverTime);
+            int ready = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba;
             DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = levelReady;
             try
             {
@@ -278,7 +282,7 @@ namespace Tests
                     "--object", "Volcano", "--parent", "Island", "--component", "DFEA26_809ba0fcf336bdb2d5841b7a37548e04840217b8",
                     "--set", "targetObjectVolcano=@VolcanoPrefab", "--set", "extractionBoatGO=@Boat");
             }
-            finally { DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0; }
+            finally { DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = ready; }
         }
 
         static GameObject Spawned(string name)
@@ -321,6 +325,323 @@ namespace Tests
             Vector3 local = volcano.transform.localPosition;
             Assert.InRange(local.x, -54f + 4f, -54f + 8f);
             Assert.True(local.x < 30f);
+        }
+
+        // DFEA26_80e9f7ca: the request helper (reply parsing, reply storing, signed forms)
+
+        [Theory]
+        [InlineData("a=1&b=x=y&c&", "a|b", "1|x=y")]
+        [InlineData("a=&=2", "a|", "|2")]
+        [InlineData("", "", "")]
+        public void ReplyTextSplitsIntoNamesAndValuesAtTheFirstEquals(string reply, string names, string values)
+        {
+            var parsed = DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_800be5845821fb4b6c65d7ec5f30e4ed9273e9ae(reply);
+            Assert.Equal(names, string.Join("|", parsed.Key));
+            Assert.Equal(values, string.Join("|", parsed.Value));
+        }
+
+        [Fact]
+        public void StoreReplyCommandKeepsEachValueUnderThePrefixedName()
+        {
+            typeof(DFEA26_ba639b0807de097a4568dce655e7909740a74084).GetField("savedChecksum",
+                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, string.Empty);
+            var reply = DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_800be5845821fb4b6c65d7ec5f30e4ed9273e9ae("j23gold=250&j23name=x=y");
+            DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_7bf4ed7073817f7ef20b6332b642c861becf2155(
+                DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f3c1372ef2c8f849878e742592187a34f270a2c4f(), reply, null);
+            string prefix = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_0a7047327b4bce473f2f646c775114ed52748f2ef();
+            Assert.Equal("250", DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(prefix + "j23gold"));
+            Assert.Equal("x=y", DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(prefix + "j23name"));
+            // Another command leaves the store alone.
+            DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_7bf4ed7073817f7ef20b6332b642c861becf2155(
+                "j23.unknown", DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_800be5845821fb4b6c65d7ec5f30e4ed9273e9ae("j23gold=1"), null);
+            Assert.Equal("250", DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(prefix + "j23gold"));
+            typeof(DFEA26_ba639b0807de097a4568dce655e7909740a74084).GetField("savedChecksum",
+                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, string.Empty);
+        }
+
+        static string[] FormFields(string value)
+        {
+            WWWForm form = DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_a19dcc9af76d1eaa9668ddfefdc386f4092f447e("http://localhost/",
+                new UnityScript.Lang.Array(new object[] { "item" }), new UnityScript.Lang.Array(new object[] { value }));
+            return System.Text.Encoding.UTF8.GetString(form.data).Split('&');
+        }
+
+        [Fact]
+        public void RequestFormCarriesTheCallersPairsThenASignatureOverThem()
+        {
+            PlayerLoop.Reset();
+            string[] fields = FormFields("7");
+            string signatureName = System.Net.WebUtility.UrlEncode(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2075579804baec2eee71e690461b0d7a3f13107df());
+            Assert.Equal("item=7", fields[fields.Length - 2]);
+            Assert.StartsWith(signatureName + "=", fields[fields.Length - 1]);
+            Assert.Equal(40 + signatureName.Length + 1, fields[fields.Length - 1].Length);   // a SHA-1 in hex
+            Assert.Equal(fields, FormFields("7"));
+            Assert.NotEqual(fields[fields.Length - 1], FormFields("8")[fields.Length - 1]);
+        }
+
+        // DFEA26_805b70e8: the task tracker (counts events per task, saves the tasks with progress)
+
+        static DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.TrackedTask Task(int id, int type)
+        {
+            var task = new DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.TrackedTask { type = type };
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_20a56204f901a6d323a40a506f3637f823e3ddb0.Add(id);
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_f347bfacb221d9add30efefafe4041e19bc0552a[id] = task;
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_46761a969fa3ea40da9dd866a7f98953095f2a46.Add(task);
+            return task;
+        }
+
+        [Fact]
+        public void TasksCountTheirEventsTakeTagsOnceAndSaveOnlyTasksWithProgress()
+        {
+            NoStoredShield();
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_20a56204f901a6d323a40a506f3637f823e3ddb0.Clear();
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_f347bfacb221d9add30efefafe4041e19bc0552a.Clear();
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_46761a969fa3ea40da9dd866a7f98953095f2a46.Clear();
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_c93d920c82e06c86802066214fec8e826de55ab7 = false;
+            var idle = Task(3, 7);
+            var kills = Task(1, 3);
+            var any = Task(2, -1);
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_d4787802d3442789df34a19b74c20a319e3fcc30(3, false);
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_d4787802d3442789df34a19b74c20a319e3fcc30(5, false);
+            Assert.Equal(new[] { 1, 2, 0 }, new[] { kills.count, any.count, idle.count });
+            // Paused: only forced events count.
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_c93d920c82e06c86802066214fec8e826de55ab7 = true;
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_d4787802d3442789df34a19b74c20a319e3fcc30(3, false);
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_d4787802d3442789df34a19b74c20a319e3fcc30(3, true);
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_c93d920c82e06c86802066214fec8e826de55ab7 = false;
+            Assert.Equal(new[] { 2, 3, 0 }, new[] { kills.count, any.count, idle.count });
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_2dc9389b3edeb672fd0fd361906ba49208fa5579(3, "red");
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_2dc9389b3edeb672fd0fd361906ba49208fa5579(3, "blue");
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_2dc9389b3edeb672fd0fd361906ba49208fa5579(3, "red");
+            Assert.Equal("_red_,_blue_", idle.tags);
+            var lazy = Task(4, 9);
+            ProfileStorage.SelectProfile("tester");
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_19a6abb50d1f78b96a6b40fe916077c3f1462eff(false);
+            string saved = ProfileStorage.GetString(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_db5a6bb4bb81f2dc0efba918b6244cc96d4d95c2f());
+            LitJson.JsonData tasks = LitJson.JsonMapper.ToObject(saved);
+            Assert.Equal(3, tasks.Count);
+            Assert.Equal("_red_,_blue_", (string)tasks[0]["tags"]);
+            Assert.Equal(2, (int)tasks[1]["count"]);
+            Assert.Equal(3, (int)tasks[2]["count"]);
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_20a56204f901a6d323a40a506f3637f823e3ddb0.Clear();
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_f347bfacb221d9add30efefafe4041e19bc0552a.Clear();
+            DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_46761a969fa3ea40da9dd866a7f98953095f2a46.Clear();
+        }
+
+        // DFEA26_993021ff: the page bridge's unqueued web request (no network here: every attempt fails)
+
+        static DFEA26_981e92c027540cae8bf56262707a20be3f334562 Request(int retries, int failMode, float seconds)
+        {
+            Player player = Run.Scene("--frames", "1", "--object", "Bridge", "--component", "DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78");
+            var request = new DFEA26_981e92c027540cae8bf56262707a20be3f334562(1, "http://localhost/", "j23.type", retries, failMode,
+                new System.Collections.Generic.List<string> { "item" }, new System.Collections.Generic.List<string> { "7" }, null);
+            player.Created("Bridge").GetComponent<DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78>().DFEA26_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(request);
+            for (float t = 0; t < seconds; t += 0.25f) PlayerLoop.RunFrame(0.25f);
+            return request;
+        }
+
+        [Fact]
+        public void FailedRequestIsRetriedThenMarkedFailed()
+        {
+            var request = Request(2, 1, 1.5f);
+            Assert.Equal(-2, request.DFEA26_4de1d0369b0715c30f74953bb9b24c030b4c713b());
+            Assert.DoesNotContain(PlayerLoop.log, line => line.Contains("Exception"));
+            int attempts = PlayerLoop.log.Count;
+            // Two more attempts, one a second.
+            for (int frame = 0; frame < 12; frame++) PlayerLoop.RunFrame(0.25f);
+            Assert.True(PlayerLoop.log.Count >= attempts + 2);
+            Assert.NotEqual(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a1c72077a2891498d0e7332fddb9d48889075bfdf(), SceneManager.GetActiveScene().name);
+        }
+
+        [Fact]
+        public void RequestThatMustNotFailSendsTheGameToTheErrorLevel()
+        {
+            try
+            {
+                var request = Request(0, 0, 2f);
+                Assert.Equal(-2, request.DFEA26_4de1d0369b0715c30f74953bb9b24c030b4c713b());
+                Assert.Equal(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a1c72077a2891498d0e7332fddb9d48889075bfdf(), SceneManager.GetActiveScene().name);
+            }
+            finally
+            {
+                SceneManager.LoadScene(string.Empty);
+                PlayerLoop.RunFrame(0.02f);
+            }
+        }
+
+        // DFEA26_89806c85: weather and time of day (the time's light, fog and ambience on the game scene)
+
+        static Player WeatherScene()
+        {
+            return Run.Scene("--frames", "1",
+                "--object", "MainCamera", "--tag", "MainCamera", "--component", "Camera", "--component", "AudioSource",
+                "--object", "=ObjectNames.DistanceCheckerName", "--object", "=ObjectNames.AddDetailName",
+                "--object", "=ObjectNames.GlobalPlayerManifestName", "--object", "=ObjectNames.GlobalEnemyManifestName",
+                "--object", "=ObjectNames.GlobalEffectManifestName", "--object", "=ObjectNames.GlobalExteriorManifestName",
+                "--object", "=ObjectNames.SmartFoxName", "--object", "=ObjectNames.SmartFoxHandlerName",
+                "--object", "=ObjectNames.ServerObjectName", "--object", "=ObjectNames.SecurityCheckerName",
+                "--object", "=ObjectNames.LoadingObjectName", "--component", "DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d",
+                "--set", "morningAmbient=blank", "--set", "afternoonAmbient=blank", "--set", "eveningAmbient=blank", "--set", "nightAmbient=blank",
+                "--object", "=ObjectNames.HudName",
+                "--object", "=ObjectNames.MusicAIName", "--component", "MusicAI",
+                "--object", "=ObjectNames.SunName", "--component", "Light",
+                "--object", "=ObjectNames.TestNPCPlayerHandlerName", "--object", "=ObjectNames.MainLoopName",
+                "--object", "Refs", "--component", "CachedReferences");
+        }
+
+        // The weather manager keeps the time, weather, blackout and map it last applied and the scene objects it
+        // took: each weather test puts them back as they were, for the tests that follow.
+        static readonly string[] WeatherFields = { "DFEA26_0f2d827a921fa34af7e790d096dece1a8acf6221", "DFEA26_36478ad6ab2a86d8c8294cc1fd806efc090f923c",
+            "DFEA26_e8e8f37770b70ad5585f9025c0da2282aba243d6", "DFEA26_2aef976919eb72b5040fc372122ca882875a0f56", "sun",
+            "DFEA26_bb2af2878e0882e9b60b944f419bc38cb607123d", "DFEA26_61e78b38a35369d8b6982f0f9a0f42d3ad2ebd0c",
+            "DFEA26_a2ce9c5e7c6b29c3005ceae17c90b9b63e7ec97f", "DFEA26_703f1e07458baecf0d6ade16da8b96291ebea7a9" };
+
+        static object[] WeatherState()
+        {
+            return Array.ConvertAll(WeatherFields, name => typeof(DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6).GetField(name,
+                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null));
+        }
+
+        static void RestoreWeather(object[] state)
+        {
+            for (int i = 0; i < WeatherFields.Length; i++)
+                typeof(DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6).GetField(WeatherFields[i],
+                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, state[i]);
+        }
+
+        static string TimeOfDay(string name)
+        {
+            switch (name)
+            {
+                case "morning": return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_7d46fec36ccf5bb5877d1ad576c0600b3408c163f();
+                case "afternoon": return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_55d5785c9595b4d1656576e5a1a641d8163af94cf();
+                case "evening": return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_47e84bcda1c6655c0673ee30782fe04471f615c2f();
+                default: return DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_c4b7a1c20bf89f6a629cbd77a6b075533f376068f();
+            }
+        }
+
+        [Theory]
+        [InlineData("morning", FogMode.Exponential, true)]
+        [InlineData("afternoon", FogMode.Exponential, true)]
+        [InlineData("evening", FogMode.Exponential, true)]
+        [InlineData("night", FogMode.ExponentialSquared, false)]
+        public void TimeOfDayPlaysItsAmbienceAndSetsItsFog(string time, FogMode fog, bool daytime)
+        {
+            object[] before = WeatherState();
+            Player player = WeatherScene();
+            RenderSettings.fogMode = FogMode.Linear;
+            bool isDaytime;
+            try
+            {
+                DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_5a26beb9771ee288af1f6813ebcda95999d6ee61(TimeOfDay(time), "j23.clear", false);
+                isDaytime = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04();
+            }
+            finally { RestoreWeather(before); }
+            var loading = player.Created("=ObjectNames.LoadingObjectName").GetComponent<DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+            AudioClip expected = time == "morning" ? loading.morningAmbient : time == "afternoon" ? loading.afternoonAmbient
+                : time == "evening" ? loading.eveningAmbient : loading.nightAmbient;
+            AudioSource ambience = player.Created("MainCamera").GetComponent<AudioSource>();
+            Assert.Same(expected, ambience.clip);
+            Assert.True(ambience.isPlaying);
+            Assert.Equal(fog, RenderSettings.fogMode);
+            Assert.Equal(daytime, isDaytime);
+            Assert.InRange(player.Created("=ObjectNames.SunName").GetComponent<Light>().intensity, 0f, 1f);
+        }
+
+        [Fact]
+        public void TheSameTimeAndWeatherAreNotAppliedTwice()
+        {
+            object[] before = WeatherState();
+            WeatherScene();
+            try
+            {
+                DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_5a26beb9771ee288af1f6813ebcda95999d6ee61(TimeOfDay("night"), "j23.clear", false);
+                RenderSettings.fogMode = FogMode.Linear;
+                DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_5a26beb9771ee288af1f6813ebcda95999d6ee61(TimeOfDay("night"), "j23.clear", false);
+                Assert.Equal(FogMode.Linear, RenderSettings.fogMode);
+                DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_5a26beb9771ee288af1f6813ebcda95999d6ee61(TimeOfDay("night"), "j23.clear", true);
+                Assert.Equal(FogMode.ExponentialSquared, RenderSettings.fogMode);
+            }
+            finally { RestoreWeather(before); }
+        }
+
+        // DFEA26_7946d1b7: the blood explosion (after its delay, three physics steps of gathering tagged bodies, then one hit each)
+
+        static Player BloodExplosion()
+        {
+            return Run.Scene("--frames", "1",
+                // The enemy whose attack this is (switched off: only its attack's status values are read).
+                "--object", "Enemy", "--inactive", "--component", "DFEA26_691fae3234a772cc84addbce07dc33943c804958",
+                "--component", "DFEA26_e9ade8212c90e295d11d2dfb0bd0a08d894a9088", "--component", "DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65",
+                "--object", "Blast", "--component", "SphereCollider", "--set", "isTrigger=true", "--component", "Detonator",
+                "--component", "AudioSource", "--set", "clip=blank",
+                "--component", "DFEA26_7946d1b7125148382675317434463519aff2ef1c", "--set", "explosionDelayTime=0.5",
+                "--set", "explosionDamage=20", "--set", "explosionRange=6",
+                "--set", "explosionEnemyHandlerComponent=@Enemy/DFEA26_691fae3234a772cc84addbce07dc33943c804958",
+                // wDbg: the target shows no hit effect (this scene builds no effect pools).
+                "--object", "Hero", "--tag", PlayerTag, "--position", "2,0,0", "--component", "BoxCollider",
+                "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "--set", "playerNum=0", "--set", "wDbg=true");
+        }
+
+        [Fact]
+        public void BloodExplosionHitsEachTaggedBodyInsideOnceAfterItsDelay()
+        {
+            Player player = BloodExplosion();
+            NoStoredShield();
+            GameObject blast = player.Created("Blast");
+            Collider hero = player.Created("Hero").GetComponent<Collider>();
+            float total = DamageTotal();
+            blast.GetComponent<DFEA26_7946d1b7125148382675317434463519aff2ef1c>().DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+            Assert.Equal(6f, blast.GetComponent<SphereCollider>().radius);
+            // Before the delay is over nothing is gathered.
+            PlayerLoop.Deliver(blast, "OnTriggerStay", hero);
+            for (int frame = 0; frame < 3; frame++) PlayerLoop.RunFrame(0.25f);
+            Assert.True(blast.GetComponent<AudioSource>().isPlaying);
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+            PlayerLoop.Deliver(blast, "OnTriggerStay", hero);
+            PlayerLoop.Deliver(blast, "OnTriggerStay", hero);
+            for (int frame = 0; frame < 3; frame++) PlayerLoop.RunFrame(0.02f);
+            Assert.Equal(total + 20f, DamageTotal(), 3);
+            Assert.DoesNotContain(PlayerLoop.log, line => line.Contains("Exception"));
+        }
+
+        [Fact]
+        public void BloodExplosionRemovesItselfThreeSecondsAfterItsHits()
+        {
+            GameObject blast = BloodExplosion().Created("Blast");
+            blast.GetComponent<DFEA26_7946d1b7125148382675317434463519aff2ef1c>().DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+            for (int frame = 0; frame < 14; frame++) PlayerLoop.RunFrame(0.25f);
+            Assert.True(blast != null);
+            for (int frame = 0; frame < 3; frame++) PlayerLoop.RunFrame(0.25f);
+            Assert.True(blast == null);
+        }
+
+        // DFEA26_95e0ad9a (the HUD): the message feed keeps the last sixteen lines, each with its name, colour and layout
+
+        [Fact]
+        public void MessageFeedKeepsTheLastSixteenLinesInParallel()
+        {
+            Run.Scene("--frames", "1");
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_c922bdd621fc97b374f89dec9d5c103c659813bf.Clear();
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_051e0404faed098f8b142fa9af9a7c6af8aef8c1.Clear();
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd.Clear();
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_000fa81547bebafca18b31ea5bf9b9191fedc7eb.Clear();
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_9e1cc62193b266647d4548d5c564f2c4418e232d.Clear();
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_7b05f88922980e4fbfc5f6ec417069426eaddd9f.Clear();
+            for (int i = 1; i <= 17; i++)
+                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875("line " + i, 3f);
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_245dfc00683ead68303a0b0f0b4352228dc40f5f("Someone", "hello", Color.red, true);
+            var lines = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_c922bdd621fc97b374f89dec9d5c103c659813bf;
+            Assert.Equal(16, lines.Count);
+            Assert.Equal("line 3\n", lines[0]);
+            Assert.Equal("hello\n", lines[15]);
+            Assert.Equal("Someone", DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_051e0404faed098f8b142fa9af9a7c6af8aef8c1[15]);
+            Assert.Equal(string.Empty, DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_051e0404faed098f8b142fa9af9a7c6af8aef8c1[0]);
+            Assert.Equal(Color.red, DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd[15]);
+            Assert.Equal(Color.white, DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd[0]);
+            Assert.True(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_9e1cc62193b266647d4548d5c564f2c4418e232d[15]);
+            Assert.Equal(16, DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_000fa81547bebafca18b31ea5bf9b9191fedc7eb.Count);
+            Assert.Equal(16, DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_7b05f88922980e4fbfc5f6ec417069426eaddd9f.Count);
         }
     }
 }

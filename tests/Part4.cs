@@ -6,8 +6,75 @@ namespace Tests
 {
     // the host program's Player, not the game\'s static Player class
     using Player = UnityPlayer.Player;
-    public class Part4Tests
+    public class Part4Tests : System.IDisposable
     {
+        // The game keeps its state in statics; what these tests change is put back after each one, so
+        // the tests of other parts start from the same state whatever runs before them.
+        readonly int seed = DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1;
+        readonly float hitStamp = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728;
+        readonly float tally = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad;
+        readonly float scaledStored = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28;
+        readonly int levelReady = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba;
+        readonly int respawnFlag = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018;
+        readonly int inControl = DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e;
+        readonly int moveEnabled = DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6;
+        readonly bool transferring = DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.isTransferring;
+        readonly int searchedCount = DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_6edf6027c5019e2cb626478517ea7cbc63fe5396;
+        readonly System.Collections.Hashtable searched = new System.Collections.Hashtable(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.searchedObjects);
+        readonly float lastMove = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_7edce9275fc75d4a2412f37c6f377f58c8c667e5;
+        readonly int[,] cells = (int[,])DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa.Clone();
+        readonly string[,,,] subCells = (string[,,,])DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa.Clone();
+        readonly System.Collections.Generic.Dictionary<string, string> cellTypes = new System.Collections.Generic.Dictionary<string, string>(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_efe26ed2ba09b228125d3e29ea4e2562147078de);
+        readonly System.Collections.Generic.Dictionary<string, string> blockCentres = new System.Collections.Generic.Dictionary<string, string>(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_12ac730d0cc484051cd71cae76bcb5ebbb651221);
+        readonly System.Collections.Generic.Dictionary<Vector2, string> fixedBlocks = new System.Collections.Generic.Dictionary<Vector2, string>(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_cdec1332873064ffb218254849251182f31d7b5b);
+        readonly System.Collections.Generic.List<string> blockNames = new System.Collections.Generic.List<string>(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b);
+        readonly System.Collections.Hashtable exteriors = new System.Collections.Hashtable(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_7700dc89a9614443283016c809a4d664a822d4c7);
+        readonly bool[] dead = (bool[])DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be.Clone();
+        readonly long[] deathRecords = (long[])DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485.Clone();
+        readonly GlobalEnemyManifest enemyManifest = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_e41a5a10ca932acb069e86740f534880efce30e7;
+        readonly bool detailFlag = DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634;
+        readonly bool alert = DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.alertRaised;
+
+        public void Dispose()
+        {
+            DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = hitStamp;
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = tally;
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 = scaledStored;
+            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = levelReady;
+            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = respawnFlag;
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = inControl;
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = moveEnabled;
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.isTransferring = transferring;
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_6edf6027c5019e2cb626478517ea7cbc63fe5396 = searchedCount;
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.searchedObjects.Clear();
+            foreach (System.Collections.DictionaryEntry e in searched) DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.searchedObjects[e.Key] = e.Value;
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_7edce9275fc75d4a2412f37c6f377f58c8c667e5 = lastMove;
+            System.Array.Copy(cells, DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_e8336f0522f4aa1429c65ebbcd943906d379e1aa, cells.Length);
+            System.Array.Copy(subCells, DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5edf09031130b93e69d3c7ad0091ee96196169aa, subCells.Length);
+            Refill(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_efe26ed2ba09b228125d3e29ea4e2562147078de, cellTypes);
+            Refill(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_12ac730d0cc484051cd71cae76bcb5ebbb651221, blockCentres);
+            Refill(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_cdec1332873064ffb218254849251182f31d7b5b, fixedBlocks);
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b.Clear();
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2ab23361f607886ef73ae3528b739f27e62a924b.AddRange(blockNames);
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_7700dc89a9614443283016c809a4d664a822d4c7.Clear();
+            foreach (System.Collections.DictionaryEntry e in exteriors) DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_7700dc89a9614443283016c809a4d664a822d4c7[e.Key] = e.Value;
+            System.Array.Copy(dead, DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be, dead.Length);
+            System.Array.Copy(deathRecords, DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_12a08840d110c0bfda17e0e2390171fdd9744485, deathRecords.Length);
+            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = enemyManifest;
+            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_3f072f0b456d2824e9841fb49f925f9a231482f4.Remove("j4drop");
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = detailFlag;
+            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.alertRaised = alert;
+            DFEA26_cfaafc1782645920be3ac346cebc39f681a572b3.DFEA26_af4b2ef54387913ae7a40ebb464f49635ba39796();
+            DFEA26_bd75014993bea09936159d69097b0e8bebbc2993.instance = null;
+        }
+
+        static void Refill<K>(System.Collections.Generic.Dictionary<K, string> target, System.Collections.Generic.Dictionary<K, string> saved)
+        {
+            target.Clear();
+            foreach (var e in saved) target[e.Key] = e.Value;
+        }
+
         const string Solid = "=DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8af36dad8ef21d1cbac5e7f976073a224a9135e8f";
 
         // DFEA26_c7c0d68f… (self-disabler)
@@ -235,7 +302,6 @@ namespace Tests
             DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4("j4.second", 2);
             Assert.True(DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.alertRaised);
             Assert.Contains(DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.entries, e => e.StartsWith(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_314416f7c62ac793c6b38a68b08bd26799406357f()));
-            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.alertRaised = false;
         }
 
         // DFEA26_cfaafc17… (search-box registry)
@@ -314,6 +380,16 @@ namespace Tests
             DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_efe26ed2ba09b228125d3e29ea4e2562147078de.Clear();
             string expected = (string)typeof(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578).GetMethod(accessor).Invoke(null, null);
             Assert.Equal(expected, DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(x, y));
+        }
+
+        [Theory]
+        [InlineData(1058, 1015, true)]
+        [InlineData(1054, 1019, true)]
+        [InlineData(1054, 1018, false)]
+        [InlineData(1059, 1015, false)]
+        public void FixedTownCellsAreExactlyTheListedOnes(int x, int y, bool isFixed)
+        {
+            Assert.Equal(isFixed, DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_bd02b93e50a45358f87fb64508ea41d96dd315af(x, y));
         }
 
         [Fact]
@@ -401,6 +477,31 @@ namespace Tests
             Assert.InRange(near.transform.position.z, 54f, 66f);
         }
 
+        [Fact]
+        public void EventCharacterIsSpawnedFromTheManifestMarkerWithItsEventData()
+        {
+            var args = new System.Collections.Generic.List<string> { "--frames", "1",
+                "--object", "Marker", "--inactive", "--component", "Rigidbody", "--set", "isKinematic=true",
+                "--component", "DFEA26_5ee6c276630476accaee9a9b5e09029f745fb063" };
+            args.AddRange(Managers);
+            Player player = Run.Scene(args.ToArray());
+            GlobalExteriorManifest manifest = CachedReferences.instance.cached_globalExteriorManifest;
+            Assert.Null(DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_066ee0af66dfd66020d98de9ec14038986e54bd2(7, "trader", "hi;bye", 3, "Bob", "data"));
+            manifest.npcMarker = player.Created("Marker");
+            GameObject spawned = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_066ee0af66dfd66020d98de9ec14038986e54bd2(7, "trader", "hi;bye", 3, "Bob", "data", 100f, 60f, 10f);
+            Assert.InRange(spawned.transform.position.x, 94f, 106f);
+            Assert.InRange(spawned.transform.position.z, 54f, 66f);
+            var npc = spawned.GetComponent<DFEA26_5ee6c276630476accaee9a9b5e09029f745fb063>();
+            Assert.Equal(7, npc.NPCID);
+            Assert.Equal("trader", npc.NPCType);
+            Assert.Equal(new[] { "hi", "bye" }, npc.NPCChatScript);
+            Assert.Equal(3, npc.NPCEventID);
+            Assert.Equal("Bob", npc.NPCNewName);
+            Assert.True(npc.isEventNPC);
+            // Initialized as an event character: its body is let go.
+            Assert.False(spawned.GetComponent<Rigidbody>().isKinematic);
+        }
+
         // DFEA26_ce575b9f… (debug map overlay)
 
         [Fact]
@@ -477,7 +578,6 @@ namespace Tests
             Assert.Same(player.Created("Bone0").transform, box.followTarget);
             Assert.Equal(new Color(1f, 0.84f, 0f, 1f), player.Created("Body").GetComponent<Renderer>().material.color);
             Assert.NotNull(corpse.GetComponent<Landface>());
-            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = null;
         }
 
         [Fact]
@@ -682,7 +782,8 @@ namespace Tests
         {
             var args = new System.Collections.Generic.List<string> { "--frames", "0" };
             args.AddRange(Managers);
-            args.AddRange(new[] { "--object", "CorpsePrefab", "--inactive",
+            args.AddRange(new[] { "--object", Hidden + "DFEA26_52b62d5b34aa183138545a26f509e8aeb6a61bfcf",
+                "--object", "CorpsePrefab", "--inactive",
                 "--object", "Hero", "--component", "Rigidbody", "--component", "BoxCollider",
                 "--component", "animationControl", "--set", "mainFemale=@Female", "--set", "mainMale=@Male", "--set", "enabled=false",
                 "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163",
@@ -731,6 +832,23 @@ namespace Tests
             Assert.False(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[0]);
         }
 
+        [Fact]
+        public void RemotePlayerDeathClearsItsSlotAtOnce()
+        {
+            Player player = Hero(3);
+            var hero = player.Created("Hero").GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            SmartFoxHandler handler = CachedReferences.instance.cached_sfsHandler;
+            handler.sfsPlayerNames[3] = "remote";
+            handler.sfsPlayerID[3] = "u3";
+            int resets = MultiplayerState.slotResetCount[3];
+            hero.DFEA26_346f4674752574a2c3f7dbdad295045cb9e0999a(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_336152f90b932eb5cc11f74d3fb8f5c697df0239f());
+            PlayerLoop.RunFrame(0.1f);
+            Assert.True(DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[3]);
+            Assert.Equal(string.Empty, handler.sfsPlayerNames[3]);
+            Assert.Equal(string.Empty, handler.sfsPlayerID[3]);
+            Assert.Equal(resets + 1, MultiplayerState.slotResetCount[3]);
+        }
+
         // DFEA26_dcb27fec… (avatar fades)
 
         static DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 Avatar(out Player player)
@@ -763,6 +881,8 @@ namespace Tests
             GlobalPlayerManifest.DFEA26_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64 = new Shader();
             GlobalPlayerManifest.DFEA26_b5261c9ef027d48d787d705511c384e93462e870 = new Shader();
             GlobalPlayerManifest.DFEA26_1e6dba4475695201ba815d42d85313b7faad900a = new Shader();
+            // Detail quality off: the snap's detail pass needs the scene's detail object.
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_a9101b7a562c40160bfcfb6ca96bb26ab466b634 = false;
             var avatar = Avatar(out Player player);
             avatar.Hide(0, 0);
             avatar.DFEA26_9ba381d67bd881268b8bbf1c174b6ed1682b897e(0, 0);

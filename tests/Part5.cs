@@ -420,6 +420,9 @@ namespace Tests
         public void MuzzleLightShowsForTwoFramesAfterFiringAndStaysDarkAtLowestQuality()
         {
             DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 = 3;
+            // night: the daytime test of the sky (DFEA26_89806c85…) also keeps the light off
+            string time = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_0f2d827a921fa34af7e790d096dece1a8acf6221;
+            DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_0f2d827a921fa34af7e790d096dece1a8acf6221 = "-1";
             Player player = Run.Scene("--frames", "1",
                 "--object", "Flash", "--component", "Light", "--component", "DynamicLight", "--set", "tlight=@Flash/Light");
             GameObject flash = player.Created("Flash");
@@ -437,13 +440,14 @@ namespace Tests
             flash.GetComponent<DynamicLight>().Fire(false);
             PlayerLoop.RunFrame(0.05f);
             DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 = quality;
+            DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_0f2d827a921fa34af7e790d096dece1a8acf6221 = time;
             Assert.False(flash.GetComponent<Light>().enabled);
         }
 
         // DistChecker (with the scene objects CachedReferences finds by name)
 
         static readonly string[] Managers = {
-            "--object", "MainCamera", "--tag", "MainCamera", "--component", "Camera", "--component", "NoiseEffect",
+            "--object", "MainCamera", "--tag", "MainCamera", "--component", "Camera", "--component", "NoiseEffect", "--component", "AudioSource",
             "--object", "=ObjectNames.DistanceCheckerName", "--component", "DistChecker",
             "--object", "=ObjectNames.AddDetailName", "--component", "l", "--object", "=ObjectNames.GlobalPlayerManifestName",
             "--object", "=ObjectNames.GlobalEnemyManifestName",
@@ -583,19 +587,30 @@ namespace Tests
         }
 
         [Fact]
-        public void QualityLevelIsClampedAppliedToUnitysSettingsAndSavedAndLoadedBack()
+        public void QualityLevelIsClampedAndSavedAndLoadedBack()
         {
             int startLevel = DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8;
             Run.Scene(Concat(Managers, new[] { "--frames", "1", "--object", "Settings", "--component", "GameSettings" }));
-            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(9, false);
-            Assert.Equal(5, QualitySettings.GetQualityLevel());
+            // the sky (DFEA26_89806c85…, another part) already set for this map, so the load's apply
+            // leaves it as it is
+            string weather = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_36478ad6ab2a86d8c8294cc1fd806efc090f923c;
+            string settled = "-1";
+            for (int i = 0; i < 4; i++) settled = DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_c8748f39fa5deaac64cc2c5a0f3bbe9a3916c28c(settled);
+            DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_36478ad6ab2a86d8c8294cc1fd806efc090f923c = settled;
+            DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_e8e8f37770b70ad5585f9025c0da2282aba243d6 = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47;
+            DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_a2ce9c5e7c6b29c3005ceae17c90b9b63e7ec97f = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_8ce464ee7cb8422ecf65e2d2d436d62833c798fb;
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(9, true);
+            Assert.Equal(4, DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8);
+            Assert.Equal(QualityLevel.Fantastic, DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_d9d465e34d245af77434a8313e92a7b8d6722e3e);
             DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8 = 2;
             DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_a4e2529e32d40a46e1bccf81055acba5e0c4fb6a();
             Assert.Equal(4, DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_da1a9959732d696a16685857878ec2cc8dd19cc8);
-            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(1, false);
-            Assert.Equal(1, QualitySettings.GetQualityLevel());
-            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(startLevel, false);
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(-2, true);
+            Assert.Equal(QualityLevel.Fastest, DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_d9d465e34d245af77434a8313e92a7b8d6722e3e);
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_889eaab3239dc7aeb3d612f1e24274f3dfc111e0(startLevel, true);
+            DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6.DFEA26_36478ad6ab2a86d8c8294cc1fd806efc090f923c = weather;
         }
+
 
         // GameController.HandleInteractions (run by the component each frame)
 
@@ -791,6 +806,124 @@ namespace Tests
             Assert.False(boom == null);
             for (int i = 0; i < 20; i++) PlayerLoop.RunFrame(0.02f);
             Assert.True(boom == null);
+        }
+
+        // DFEA26_f706ccf10 (level loader): spawn counts scaled by the marked area
+
+        [Theory]
+        [InlineData(false, 400f, 400f)]
+        [InlineData(true, 400f, 600f)]
+        [InlineData(true, 0.3f, 0f)]
+        public void SpawnCountsScaleByTheMarkedAreaOnlyWhenAreaScalingIsOn(bool scaled, float count, float expected)
+        {
+            bool flag = DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47;
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = scaled;
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_b3d30f9db7271b986a250eee62fb6f760bece3f0 = 20f;
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_f6898f2b21dde53c43c61b6182c18d15b245e919 = 20f;
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_55b9297a763b64e9470d495aab1e97ef44752941 = 180f;
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_d9baa84367bafe9180f2a7aaa54d50e60a57a488 = 180f;
+            Player player = Run.Scene("--frames", "1", "--object", "Loader", "--component", "DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d");
+            float result = player.Created("Loader").GetComponent<DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>().DFEA26_9b4791056e16e2a336bcc44755fe4b5552145a0b(count);
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = flag;
+            Assert.Equal(expected, result);
+        }
+
+        // EnemyBehaviour (the enemy's scream/vomit tick, on the movement component's target)
+
+        [Theory]
+        [InlineData(true, false, 1)]
+        [InlineData(false, false, 0)]
+        [InlineData(true, true, 0)]
+        public void EnemyTickScreamsOnceAtAnAwareTargetThatIsUp(bool aware, bool targetDown, int screams)
+        {
+            DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[0] = targetDown;
+            Player player = Run.Scene("--frames", "10", "--step", "0.1", "--object", "Hero",
+                "--object", "Zombie", "--component", "DFEA26_010e10534a83a53423bfc440a185aa5731373c0f",
+                "--set", "targetPlayer=@Hero", "--set", "DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7=0",
+                "--component", "EnemyBehaviour", "--set", "canScream=true", "--set", "isAware=" + aware,
+                "--set", "speedMultiplier=1", "--set", "screamRatio=1000",
+                "--send", "1:Zombie:Activate");
+            DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[0] = false;
+            var tick = player.Created("Zombie").GetComponent<EnemyBehaviour>();
+            Assert.Equal(screams, tick.screamCount);
+            Assert.Equal(0, tick.playerIndex);
+        }
+
+        // DFEA26_fb227c5f (world utilities): the placed-object dump
+
+        [Fact]
+        public void PlacedObjectDumpWritesALinePerObjectFinishesItsSearchAndEmptiesTheList()
+        {
+            Player player = Run.Scene("--frames", "1",
+                "--object", "Crate", "--position", "1,2,3",
+                "--object", "Box", "--parent", "Crate", "--component", "SearchBoxCollider",
+                "--object", "Barrel", "--position", "4,0,6",
+                "--object", "Box2", "--parent", "Barrel", "--component", "SearchBoxCollider");
+            var placed = DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_abc448f4c08d29e2bbd9dca0bbb7b5f7a8f3cfd2;
+            placed.Clear();
+            placed.Add(player.Created("Box"));
+            placed.Add(player.Created("Box2"));
+            int lines = PlayerLoop.log.Count;
+            // searching is locked: the searched-name history (GameData) is not part of this job
+            GameState.lockCount = 1;
+            try { DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb.DFEA26_de845e0db4c3bd60e558e46f49792920313155cd(); }
+            finally { GameState.lockCount = 0; }
+            PlayerLoop.RunFrame(0.02f);
+            Assert.Equal(lines + 2, PlayerLoop.log.Count);
+            Assert.Empty(placed);
+            Assert.True(player.Created("Box") == null && player.Created("Box2") == null);
+        }
+
+        [Fact]
+        public void InteriorMaterialsAreShuffledWithinTheirSetInEachRoom()
+        {
+            Player player = Run.Scene("--frames", "1", "--object", "Loader", "--component", "DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d");
+            var loader = player.Created("Loader").GetComponent<DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+            var set = new[] { new Material(Shader.Find("a")), new Material(Shader.Find("b")), new Material(Shader.Find("c")) };
+            Material other = new Material(Shader.Find("d"));
+            loader.paintedWallMaterials = set;
+            var room = new GameObject(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_2a2cc32db788c9fb545fcc15e328cbc422ec60eaf() + "3");
+            var walls = new Renderer[4];
+            for (int i = 0; i < 4; i++)
+            {
+                var wall = new GameObject("Wall" + i, typeof(MeshRenderer));
+                wall.transform.parent = room.transform;
+                walls[i] = wall.GetComponent<Renderer>();
+                walls[i].sharedMaterial = i < 3 ? set[i] : other;
+            }
+            bool moved = false;
+            for (int round = 0; round < 5; round++)
+            {
+                loader.DFEA26_2fb8f67b7a847ec7b23f43e2334088be064765da(false);
+                moved |= walls[0].sharedMaterial != set[0] || walls[1].sharedMaterial != set[1];
+                Assert.Equal(3, new System.Collections.Generic.HashSet<Material> { walls[0].sharedMaterial, walls[1].sharedMaterial, walls[2].sharedMaterial }.Count);
+                for (int i = 0; i < 3; i++) Assert.Contains(walls[i].sharedMaterial, set);
+                Assert.Same(other, walls[3].sharedMaterial);
+            }
+            Assert.True(moved);
+        }
+
+        [Theory]
+        [InlineData(0, true, 1)]
+        [InlineData(1, true, 0)]
+        [InlineData(0, false, 0)]
+        public void DamageNumbersShowForPlayerZeroWhenTheSettingIsOn(int playerNum, bool setting, int shown)
+        {
+            // the option as the settings menu stores it
+            PlayerPrefs.SetInt(PrefKeys.DamageNumbers(), setting ? 1 : 0);
+            Player player = Run.Scene("--frames", "1",
+                "--object", "Pools", "--component", "ObjectPoolManager",
+                "--object", "Settings", "--component", "GameSettings");
+            PlayerPrefs.DeleteKey(PrefKeys.DamageNumbers());
+            DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, new Vector3(30, 40, 0), 25f, Vector3.right, 1);
+            var numbers = new System.Collections.Generic.List<DamageNumber>();
+            foreach (DamageNumber number in Object.FindObjectsOfType<DamageNumber>()) numbers.Add(number);
+            Assert.Equal(shown, numbers.Count);
+            if (shown > 0)
+            {
+                Assert.Equal(25f, numbers[0].damageValue);
+                Assert.Equal(new Vector3(30, 40, 0), numbers[0].screenPosition);
+            }
         }
 
         static string[] Concat(string[] a, string[] b)

@@ -580,7 +580,13 @@ namespace Tests
 
         // The game's start-up object that marks the session store as set up, the object the store's
         // commit looks for, and the security checker it expects: a commit checks all three.
-        static readonly string[] SecureStore = { "--object", "Refs", "--component", "CachedReferences",
+        // CachedReferences' Awake finds the camera and these objects by name before the security checker.
+        static readonly string[] SecureStore = { "--object", "MainCamera", "--tag", "MainCamera", "--component", "Camera",
+            "--object", "=ObjectNames.DistanceCheckerName", "--object", "=ObjectNames.AddDetailName",
+            "--object", "=ObjectNames.GlobalPlayerManifestName", "--object", "=ObjectNames.GlobalEnemyManifestName",
+            "--object", "=ObjectNames.GlobalEffectManifestName", "--object", "=ObjectNames.GlobalExteriorManifestName",
+            "--object", "=ObjectNames.SmartFoxName", "--object", "=ObjectNames.SmartFoxHandlerName", "--object", "=ObjectNames.ServerObjectName",
+            "--object", "Refs", "--component", "CachedReferences",
             "--object", "Startup", "--component", "DFEA26_f951bcc72f892cfac011f7d994370c732bd904b3",
             "--object", "=DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_52b62d5b34aa183138545a26f509e8aeb6a61bfcf",
             "--object", "=ObjectNames.SecurityCheckerName" };
@@ -641,6 +647,7 @@ namespace Tests
         [InlineData(false, 0)]
         public void LoadingManagerSpawnsTheEventsBoxesAndActivatesTheSessionsCountOnTheHostOnly(bool host, int active)
         {
+            UnityEngine.Random.InitState(1);  // the boxes are placed at random
             DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_402ac5918fd56a167b9a448f72771b972b877777 = host;
             DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e = false;
             try
@@ -711,6 +718,760 @@ namespace Tests
                 if (loadingManager) Assert.Equal("Town", ((LoadingManager)loader).currentLevelName);
             }
             finally { DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerPrefab = marker; }
+        }
+
+        // MinimapCamera
+
+        [Theory]
+        [InlineData(false, 10020f, 9930f)]
+        [InlineData(true, 10000f, 10000f)]
+        public void MinimapCameraFollowsThePlayerInsideTheArenaOrCentresOnTheEnlargedMap(bool enlarged, float x, float z)
+        {
+            MinimapControl.instance = null;
+            Player player = Run.Scene("--frames", "2", "--object", "Hero", "--position", "10020,0,9900",
+                "--object", "MiniCam", "--component", "Camera", "--component", "MinimapCamera", "--set", "target=@Hero",
+                "--object", "Minimap", "--component", "MinimapControl", "--set", "enlargedMinimap=" + (enlarged ? "true" : "false"),
+                "--set", "minimapMaterial=blank");
+            Vector3 camera = player.Created("MiniCam").transform.position;
+            Assert.Equal(x, camera.x);
+            Assert.Equal(z, camera.z);
+            MinimapControl.instance = null;
+        }
+
+        // MinimapControl
+
+        [Fact]
+        public void MinimapControlShowsTheSavedSectorAndEnlargesOnTheMapKey()
+        {
+            MinimapControl.instance = null;
+            Player player = SecureScene();
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(GameStrings.SectorXKey(), 1003f);
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(GameStrings.SectorYKey(), 1004f);
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+            player = Run.Scene("--frames", "3", "--object", "Minimap", "--component", "MinimapControl", "--set", "minimapMaterial=blank",
+                "--button", "2:=GameStrings.MapButton");
+            var minimap = player.Created("Minimap").GetComponent<MinimapControl>();
+            Assert.Equal("1003" + GameStrings.CoordinateSeparator() + "1004", minimap.areaCoordinateText);
+            Assert.True(minimap.enlargedMinimap);
+            Assert.Equal(95f, minimap.minimapOrthagraphicSize);
+            Assert.Equal(0.3f, MinimapControl.minimapMaterial.GetFloat(GameStrings.MinimapOpacityProperty()), 3);
+            MinimapControl.instance = null;
+        }
+
+        // IntervalSound
+
+        [Fact]
+        public void IntervalSoundPlaysAtOnceWithItsInspectorSourceAtAPitchNearOneAndTheListenersVolume()
+        {
+            GameObject listener = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0];
+            try
+            {
+                Player player = Run.Scene("--frames", "0", "--object", "Hero", "--position", "0,0,0",
+                    "--object", "Bell", "--position", "20,5,0", "--component", "AudioSource", "--set", "pitch=2", "--set", "volume=0",
+                    "--component", "IntervalSound", "--set", "intervalAudioSource=@Bell/AudioSource", "--set", "intervalSoundVolMulti=0.5");
+                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = player.Created("Hero");
+                PlayerLoop.RunFrame(0.02f);
+                AudioSource source = player.Created("Bell").GetComponent<AudioSource>();
+                Assert.InRange(source.pitch, 0.95f, 1.05f);
+                // 20 units away of the 40 the volume fades over, halved by the multiplier
+                Assert.Equal(0.25f, source.volume, 3);
+            }
+            finally { DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = listener; }
+        }
+
+        // Keyboard_Watch_UI
+
+        [Theory]
+        [InlineData(true, true)]
+        [InlineData(false, false)]
+        public void KeyboardWatchRestoresTheFullScreenItStartedInOnAClick(bool startedFullScreen, bool after)
+        {
+            Screen.SetResolution(1280, 720, startedFullScreen);
+            try
+            {
+                Player player = Run.Scene("--frames", "1", "--object", "Watch", "--component", "Keyboard_Watch_UI");
+                Screen.SetResolution(640, 480, false);
+                GUI.Press(string.Empty);
+                PlayerLoop.RunFrame(0.02f);
+                Assert.Equal(after, Screen.fullScreen);
+                Assert.Equal(after ? 1280 : 640, Screen.width);
+            }
+            finally { Screen.SetResolution(1280, 720, false); }
+        }
+
+        // MainController
+
+        [Fact]
+        public void MainControllerSetsTheFrameRateRoutesTheLogAndCountsOnlyUnpausedTime()
+        {
+            try
+            {
+                Game.elapsedTime = 0f;
+                GameState.isPaused = false;
+                Player player = Run.Scene("--frames", "4", "--step", "0.25", "--object", "Main", "--component", "MainController");
+                Assert.Equal(60, Application.targetFrameRate);
+                Assert.True(Application.runInBackground);
+                Assert.Equal(1f, Game.elapsedTime, 3);
+                GameState.isPaused = true;
+                PlayerLoop.RunFrame(0.25f);
+                Assert.Equal(1f, Game.elapsedTime, 3);
+                Debug.LogWarning("main controller warning");
+                Assert.Contains("main controller warning", LogFileWriter.reportedMessages);
+            }
+            finally { GameState.isPaused = false; Application.RegisterLogCallbackThreaded(null); }
+        }
+
+        // LogFileWriter
+
+        [Fact]
+        public void LogFileWriterArchivesTheLastLogOnWindowsAndWritesEachWarningOnce()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "j6log" + System.Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            System.Environment.SetEnvironmentVariable("UNITY_PLATFORM", "WindowsPlayer");
+            System.Environment.SetEnvironmentVariable("UNITY_PERSISTENTDATAPATH", folder);
+            try
+            {
+                Run.Scene("--frames", "1", "--object", "Writer", "--component", "LogFileWriter");
+                Assert.StartsWith(folder, LogFileWriter.logPath);
+                Assert.Equal(5, System.IO.File.ReadAllLines(LogFileWriter.logPath).Length);
+                System.IO.File.AppendAllText(LogFileWriter.logPath, "last run\n");
+                Application.RegisterLogCallbackThreaded(null);
+                Run.Scene("--frames", "1", "--object", "Writer", "--component", "LogFileWriter");
+                string archive = folder + "\\old_" + LogFileWriter.logPath.Substring(folder.Length + 1);
+                Assert.Equal("last run", System.IO.File.ReadAllLines(archive)[5]);
+                Assert.Equal(5, System.IO.File.ReadAllLines(LogFileWriter.logPath).Length);
+                Debug.LogWarning("first warning");
+                Debug.LogWarning("first warning");
+                string[] lines = System.IO.File.ReadAllLines(LogFileWriter.logPath);
+                Assert.Equal(6, lines.Length);
+                Assert.EndsWith("first warning", lines[5]);
+            }
+            finally
+            {
+                Application.RegisterLogCallbackThreaded(null);
+                System.Environment.SetEnvironmentVariable("UNITY_PLATFORM", null);
+                System.Environment.SetEnvironmentVariable("UNITY_PERSISTENTDATAPATH", null);
+                foreach (string file in System.IO.Directory.GetFiles(System.IO.Path.GetDirectoryName(folder), System.IO.Path.GetFileName(folder) + "*")) System.IO.File.Delete(file);
+                System.IO.Directory.Delete(folder, true);
+            }
+        }
+
+        // OfferLink
+
+        [Fact]
+        public void OfferLinkShowsTheOfferOncePerSessionUntilItIsReset()
+        {
+            SecureScene();
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(Strings.OfferShownKey(), 0f);
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+            OfferLink.ResetOffer();
+            MenuController.offerShown = false;
+            GameState.SetCounter(Strings.OfferCounterKey(), 7);
+            OfferLink.ShowOfferOnce();
+            Assert.True(MenuController.offerShown);
+            Assert.Equal(0, GameState.counters[Strings.OfferCounterKey()]);
+            MenuController.offerShown = false;
+            OfferLink.ShowOfferOnce();
+            Assert.False(MenuController.offerShown);
+            OfferLink.ResetOffer();
+            OfferLink.ShowOfferOnce();
+            Assert.True(MenuController.offerShown);
+            OfferLink.ResetOffer();
+        }
+
+        [Fact]
+        public void OfferLinkOpensThePageOutOfFullScreenBackToTheMenuAndNeverAfterItIsClosed()
+        {
+            System.Environment.SetEnvironmentVariable("UNITY_PLATFORM", "WindowsPlayer");
+            DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance = null;
+            try
+            {
+                OfferLink.pageEnabled = true;
+                MenuController.currentMenu = 0;
+                Screen.fullScreen = true;
+                OfferLink.OpenOfferPage();
+                Assert.False(Screen.fullScreen);
+                Assert.Equal(1, MenuController.currentMenu);
+                Assert.Equal(1, OfferLink.offerShown);
+                OfferLink.CloseOfferPage();
+                Assert.Equal(1, GameState.menuState);
+                Assert.True(OfferLink.pageClosed);
+                MenuController.currentMenu = 0;
+                Screen.fullScreen = true;
+                OfferLink.OpenOfferPage();
+                Assert.True(Screen.fullScreen);
+                Assert.Equal(0, MenuController.currentMenu);
+            }
+            finally
+            {
+                System.Environment.SetEnvironmentVariable("UNITY_PLATFORM", null);
+                OfferLink.pageEnabled = true;
+                OfferLink.ResetOffer();
+                Screen.fullScreen = false;
+            }
+        }
+
+        // MinimapBoatMover
+
+        [Theory]
+        [InlineData(605, false, "red")]
+        [InlineData(630, true, "green")]
+        [InlineData(645, true, "yellow")]
+        public void MinimapBoatSailsTheFirstTwentySecondsOfEachServerMinuteAndDocksTheRest(int serverTime, bool docked, string colour)
+        {
+            int world = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba;
+            try
+            {
+                Player player = SecureScene();
+                SessionSetting(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_90a4bf2faba2b86b753c46014fe8dc15d88dd505f(), serverTime.ToString());
+                DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+                player = Run.Scene("--frames", "2",
+                    "--object", "P0", "--position", "0,0,100", "--object", "P1", "--position", "100,0,0", "--object", "P2", "--position", "0,0,-100",
+                    "--object", "Island", "--object", "Exit", "--object", "Marker", "--component", "MeshRenderer", "--set", "material=blank",
+                    "--object", "Boat", "--component", "MinimapBoatMover", "--set", "boatExtraction=@Boat", "--set", "extractionExitGOExtraction=@Exit",
+                    "--set", "islandCenterExtraction=@Island", "--set", "minimapBoatPrefabExtraction=@Marker", "--set", "positionsBoatExtraction=[@P0;@P1;@P2]");
+                Assert.Equal(docked, player.Created("Exit").activeSelf);
+                // minute 10 of 3 waypoints: waypoint 1, reached from waypoint 0
+                Vector3 boat = player.Created("Boat").transform.position;
+                if (docked) Assert.Equal(new Vector3(100, 0, 0), boat);
+                else Assert.NotEqual(new Vector3(100, 0, 0), boat);
+                Color expected = colour == "red" ? Color.red : colour == "green" ? Color.green : Color.yellow;
+                GameObject marker = GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a3e237c55a64a8fcdb1efe58df20ca4161492d91f());
+                Assert.Equal(expected, marker.GetComponentInChildren<Renderer>().material.color);
+                Assert.Equal(boat.x - 100f + 10000f, marker.transform.position.x, 3);
+            }
+            finally { DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = world; }
+        }
+
+        // Master
+
+        [Fact]
+        public void MasterShowsTheStatAndWhatIsLeftOfIt()
+        {
+            Master.UpdateStats(30, 100, 1);
+            Assert.Equal(30.ToString(Texts.NumberFormat()), Master.statValueText);
+            Assert.Equal(70.ToString(Texts.NumberFormat()), Master.statRemainingText);
+            Assert.Equal(100, Master.statMaximum);
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void MasterFinishesTheRoundOnceHoldingThePlayerStill(bool fromMenu)
+        {
+            Master.finished = false;
+            Master.menuState = 0;
+            Master.endState = 0;
+            try
+            {
+                Player player = SecureScene("--object", "Hero", "--component", "Rigidbody", "--set", "mass=1");
+                CachedReferences.instance.cached_player0 = player.Created("Hero");
+                if (fromMenu) Master.FinishFromMenu(); else Master.FinishWithMenu();
+                Assert.True(Master.finished);
+                Assert.Equal(99999f, player.Created("Hero").GetComponent<Rigidbody>().mass);
+                Assert.Equal(fromMenu ? 0 : 1, Master.menuState);
+                Assert.Equal(fromMenu ? 1 : 0, Master.endState);
+                player.Created("Hero").GetComponent<Rigidbody>().mass = 1;
+                Master.menuState = 0;
+                Master.endState = 0;
+                if (fromMenu) Master.FinishWithMenu(); else Master.FinishFromMenu();
+                Assert.Equal(1f, player.Created("Hero").GetComponent<Rigidbody>().mass);
+                Assert.Equal(0, Master.menuState + Master.endState);
+            }
+            finally { Master.finished = false; Master.menuState = 0; Master.endState = 0; }
+        }
+
+        // GoliathLeaper
+
+        [Fact]
+        public void GoliathLeaperBurstsItsSacsOnDeathAndRegrowsThemToTheirSize()
+        {
+            object effects = DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_e0e64f3677941178e04026a52dc413831431872a;
+            try
+            {
+                Player player = Run.Scene("--frames", "1", "--step", "0.01",
+                    "--object", "Boom", "--component", "Detonator", "--component", "DFEA26_7946d1b7125148382675317434463519aff2ef1c",
+                    "--object", "Effects", "--component", "GlobalEffectManifest", "--set", "winterBloodExplosion=@Boom",
+                    "--object", "Sac1", "--object", "Sac2",
+                    "--object", "Titan", "--component", "DFEA26_010e10534a83a53423bfc440a185aa5731373c0f",
+                    "--component", "DFEA26_70e7810173927cca4b28112355754a621d182903", "--component", "GoliathLeaper",
+                    "--set", "goliathLeaperSac1=@Sac1", "--set", "goliathLeaperSac2=@Sac2");
+                DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_e0e64f3677941178e04026a52dc413831431872a = player.Created("Effects").GetComponent<GlobalEffectManifest>();
+                var leaper = player.Created("Titan").GetComponent<GoliathLeaper>();
+                int explosions = Object.FindObjectsOfType<DFEA26_7946d1b7125148382675317434463519aff2ef1c>().Length;
+                leaper.DestroyOnDeath();
+                Assert.False(leaper.volatileExplosionReady);
+                Assert.Equal(Vector3.zero, player.Created("Sac1").transform.localScale);
+                Assert.Equal(explosions + 1, Object.FindObjectsOfType<DFEA26_7946d1b7125148382675317434463519aff2ef1c>().Length);
+                for (int frame = 0; frame < 2; frame++) PlayerLoop.RunFrame(0.01f);
+                Assert.Equal(0.5f, player.Created("Sac1").transform.localScale.x, 3);
+                Assert.Equal(0.5f / 1.8f, player.Created("Sac2").transform.localScale.y, 3);
+                for (int frame = 0; frame < 10; frame++) PlayerLoop.RunFrame(0.01f);
+                // grows only while at or below its start size: one step past it, then stops
+                Assert.Equal(1.25f, player.Created("Sac1").transform.localScale.z, 3);
+            }
+            finally { DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_e0e64f3677941178e04026a52dc413831431872a = effects; }
+        }
+
+        // Grabbable_Slap
+
+        [Theory]
+        [InlineData(1, false, 20f)]
+        [InlineData(0, false, 20f)]
+        [InlineData(0, true, 5f)]
+        public void GrabbableDroppedOnDisableFreesItsCarrierAndGivesBackItsWeightExceptPlayerOneOnRetroDay(int playerNum, bool retroDay, float mass)
+        {
+            GameController.singleton = null;
+            Player player = Run.Scene("--frames", "1",
+                "--object", "Game", "--component", "GameController", "--set", "today_is_retro_day=" + (retroDay ? "true" : "false"),
+                "--object", "Carrier", "--component", "Rigidbody", "--set", "mass=5",
+                "--component", "DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7", "--set", "isGrabbed=true",
+                "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "--set", "playerNum=" + playerNum,
+                "--object", "Item", "--component", "Grabbable_Slap");
+            var item = player.Created("Item").GetComponent<Grabbable_Slap>();
+            item.carrySpot = player.Created("Carrier").GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            player.Created("Item").SetActive(false);
+            Assert.Null(item.carrySpot);
+            Assert.False(player.Created("Carrier").GetComponent<DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().isGrabbed);
+            Assert.Equal(mass, player.Created("Carrier").GetComponent<Rigidbody>().mass);
+            GameController.singleton = null;
+        }
+
+        // GameSession
+
+        [Theory]
+        [InlineData(true, "80", 15)]
+        [InlineData(true, "74", 12)]
+        [InlineData(true, "49", 9)]
+        [InlineData(true, "24", 6)]
+        [InlineData(false, "80", 0)]
+        public void GameSessionScalesARewardByTheSessionsShareAndAddsItToTheTotal(bool enabled, string percent, int added)
+        {
+            SecureScene();
+            SessionSetting(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e6fffd6038a6330976c49b6437fd13894158649df(), percent);
+            GameSession.rewardsEnabled = enabled;
+            try
+            {
+                int before = int.Parse(GameSession.GetTotalText());
+                Assert.Equal(added, GameSession.AddReward(10));
+                Assert.Equal((before + added).ToString(), GameSession.GetTotalText());
+            }
+            finally { GameSession.rewardsEnabled = false; }
+        }
+
+        [Fact]
+        public void GameSessionMeasuresWallClockTimeFromItsStartAndPassesARushOnlyAtALevel()
+        {
+            GameSession.StartSession();
+            for (int frame = 0; frame < 5; frame++) PlayerLoop.RunFrame(0.5f);
+            GameSession.Refresh();
+            Assert.Equal(2.5f, GameSession.elapsedTime, 3);
+            GameSession.rushLevel = 0;
+            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 12;
+            GameSession.ApplyRush();
+            Assert.Equal(12, DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize);
+            GameSession.rushLevel = 3;
+            GameSession.ApplyRush();
+            Assert.Equal(0, DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize);
+            GameSession.rushLevel = 0;
+        }
+
+        // MusicAI
+
+        [Fact]
+        public void MusicAIStartsATrackOnThreeFadersAndCrossFadesToTheAggroLayer()
+        {
+            bool musicOn = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_9752222c320555ddb82938faaf8c0e857fbb627b;
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_9752222c320555ddb82938faaf8c0e857fbb627b = true;
+            try
+            {
+                Player player = Run.Scene("--frames", "0", "--step", "0.5",
+                    "--object", "Refs", "--component", "CachedReferences", "--object", "Cam", "--component", "Camera",
+                    "--object", "Fader", "--component", "AudioSource", "--component", "FadeAudio",
+                    "--object", "Music", "--component", "MusicAI", "--set", "faderPrefab=@Fader");
+                CachedReferences.instance = player.Created("Refs").GetComponent<CachedReferences>();
+                CachedReferences.instance.cached_mainCamera = player.Created("Cam").GetComponent<Camera>();
+                var music = player.Created("Music").GetComponent<MusicAI>();
+                // the aggro level is kept while no track plays, and the new track's faders take it up
+                music.SetAggroLevel(2);
+                music.StartLoadedTrack();
+                FadeAudio[] faders = player.Created("Music").GetComponentsInChildren<FadeAudio>();
+                Assert.Equal(3, faders.Length);
+                Assert.Equal(1f, faders[2].targetVolume);
+                Assert.Equal(1f, faders[2].volMulti);
+                faders[0].targetVolume = 1f;
+                faders[1].targetVolume = 1f;
+                for (int frame = 0; frame < 5; frame++) PlayerLoop.RunFrame(0.5f);
+                Assert.Equal(0f, faders[0].targetVolume);
+                Assert.Equal(0f, faders[1].targetVolume);
+                Assert.Equal(1f, faders[2].targetVolume);
+                Assert.Equal(player.Created("Cam").transform.position, player.Created("Music").transform.position);
+            }
+            finally { DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_9752222c320555ddb82938faaf8c0e857fbb627b = musicOn; }
+        }
+
+        // MinimapManager
+
+        [Fact]
+        public void MinimapManagerBuildsTheMinimapCameraMapAndMarkerAndFollowsTheMarker()
+        {
+            Player player = Run.Scene("--frames", "2",
+                "--object", "Hud", "--component", "Assembly_UnityScript.HUDManager",
+                "--object", "MapQuad", "--component", "MeshRenderer", "--set", "material=blank",
+                "--object", "Dot", "--component", "MeshRenderer", "--set", "material=blank",
+                "--object", "Minimap", "--component", "MinimapManager", "--set", "minimapPrefab=@MapQuad", "--set", "minimapMarkerPrefab=@Dot",
+                "--set", "minimapRenderTexture=blank");
+            var manager = player.Created("Minimap").GetComponent<MinimapManager>();
+            Assert.Equal(Strings.MinimapCameraName(), manager.minimapCameraGO.name);
+            Assert.True(manager.minimapCamera.orthographic);
+            Assert.Equal(30f, manager.minimapCamera.orthographicSize);
+            Assert.Same(manager.minimapRenderTexture, manager.minimapCamera.targetTexture);
+            MinimapCamera follow = manager.minimapCameraGO.GetComponent<MinimapCamera>();
+            Assert.NotNull(follow.target.GetComponent<MinimapPlayerMarker>());
+            Assert.Equal(new Vector3(9999f, 10000.201f, 9999f), follow.target.transform.position);
+        }
+
+        // MinimapPlayerMarker
+
+        [Fact]
+        public void MinimapPlayerMarkerTracksItsPlayerAndCoversTheMapInDarkFog()
+        {
+            GameObject first = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0];
+            MinimapControl.instance = null;
+            try
+            {
+                GameSettings.darkFog = true;
+                GameSettings.fogLevel = 1;
+                Player player = Run.Scene("--frames", "0",
+                    "--object", "Refs", "--component", "CachedReferences", "--object", "Fog", "--component", "MeshRenderer", "--set", "material=blank",
+                    "--object", "Minimap", "--component", "MinimapControl", "--set", "minimapMaterial=blank",
+                    "--object", "Hero", "--position", "50,0,60",
+                    "--object", "Marker", "--component", "MeshRenderer", "--set", "material=blank", "--component", "MinimapPlayerMarker");
+                CachedReferences.instance = player.Created("Refs").GetComponent<CachedReferences>();
+                CachedReferences.instance.fogOfWarObject = player.Created("Fog");
+                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = player.Created("Hero");
+                PlayerLoop.RunFrame(0.1f);
+                Transform marker = player.Created("Marker").transform;
+                Assert.Equal(9949f, marker.position.x);
+                Assert.Equal(9960f, marker.position.z);
+                Transform fog = marker.GetChild(0);
+                Assert.True(fog.gameObject.activeSelf);
+                Assert.Equal(new Vector3(250f, 0.1f, 250f), fog.localScale);
+                Assert.Equal(new Color(0, 0, 0, 0.95f), fog.GetComponent<Renderer>().material.color);
+                GameSettings.darkFog = false;
+                PlayerLoop.RunFrame(0.1f);
+                Assert.False(fog.gameObject.activeSelf);
+            }
+            finally
+            {
+                GameSettings.darkFog = false;
+                MinimapControl.instance = null;
+                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = first;
+            }
+        }
+
+        // IntegrityMonitor (.2): an assembly loaded after the start is queued for the report once
+
+        [Fact]
+        public void IntegrityMonitorReportsAnAssemblyLoadedAfterItsStartOnceUntilMarkedReported()
+        {
+            IntegrityMonitor.Instance = null;
+            IntegrityMonitor.Initialized = false;
+            Player player = Run.Scene("--frames", "1", "--object", "Checker", "--component", "IntegrityMonitor");
+            var monitor = player.Created("Checker").GetComponent<IntegrityMonitor>();
+            Assert.True(IntegrityMonitor.Initialized);
+            monitor.CheckForNewAssemblies();
+            int known = monitor.GetInjectedAssemblies().Count;
+            string name = "Injected" + System.Guid.NewGuid().ToString("N");
+            System.Reflection.Emit.AssemblyBuilder.DefineDynamicAssembly(new System.Reflection.AssemblyName(name), System.Reflection.Emit.AssemblyBuilderAccess.Run);
+            monitor.CheckForNewAssemblies();
+            Assert.Equal(known + 1, monitor.GetInjectedAssemblies().Count);
+            string report = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(monitor.BuildPendingReport()));
+            Assert.Contains(name, report);
+            monitor.MarkAllReported();
+            Assert.Equal(string.Empty, monitor.BuildPendingReport());
+            monitor.CheckForNewAssemblies();
+            Assert.Equal(known + 1, monitor.GetInjectedAssemblies().Count);
+            IntegrityMonitor.Instance = null;
+            IntegrityMonitor.Initialized = false;
+        }
+
+        // NicknameUI
+
+        [Theory]
+        [InlineData("hi", 4f)]
+        [InlineData("twenty characters!!!", 7f)]
+        public void NicknameUIShowsAMessageOverAPlayerForFourSecondsAndOneMorePerSixLetters(string message, float seconds)
+        {
+            NicknameUI.SetMessage(3, message);
+            Assert.Contains(message, NicknameUI.DFEA26_5840bfd4f5c071eb7a7b7bccbf06d24ed6b50b94[3]);
+            Assert.Equal(seconds, NicknameUI.DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[3]);
+            NicknameUI.ClearMessage(3);
+            Assert.Equal(string.Empty, NicknameUI.DFEA26_5840bfd4f5c071eb7a7b7bccbf06d24ed6b50b94[3]);
+            Assert.Equal(0f, NicknameUI.DFEA26_48a5e47e3a96573e70b6a32e098e5d22ad511f76[3]);
+        }
+
+        // HitVolumeScript
+
+        [Fact]
+        public void HitVolumeHitsEachPlayerOnceWhileActiveAndCountsPlayerOnesDamage()
+        {
+            const string playerTag = "=DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8af36dad8ef21d1cbac5e7f976073a224a9135e8f";
+            Player player = Run.Scene("--frames", "1",
+                "--object", "Enemy", "--component", "DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65",
+                "--object", "Claw", "--parent", "Enemy", "--component", "BoxCollider", "--component", "HitVolumeScript",
+                "--object", "Hero", "--tag", playerTag, "--component", "BoxCollider",
+                "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "--set", "playerNum=0");
+            var claw = player.Created("Claw").GetComponent<HitVolumeScript>();
+            Collider hero = player.Created("Hero").GetComponent<Collider>();
+            float before = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
+            claw.OnTriggerStay(hero);
+            Assert.Null(claw.DFEA26_ce54268efa4de5a8acac894e590396f79af7ea5c[0]);
+            Assert.True(player.Created("Enemy").GetComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>().DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a);
+            claw.Activate(7f, 0);
+            // the hit is passed on to the player's damage entry, which reads the saved profile and
+            // managers this scene has none of, so it stops there
+            try { claw.OnTriggerStay(hero); } catch (System.Exception) { }
+            claw.OnTriggerStay(hero);
+            Assert.Same(hero.gameObject, claw.DFEA26_ce54268efa4de5a8acac894e590396f79af7ea5c[0]);
+            Assert.Null(claw.DFEA26_ce54268efa4de5a8acac894e590396f79af7ea5c[1]);
+            Assert.Equal(before + 7f, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad), 3);
+            claw.ResetHits();
+            Assert.Null(claw.DFEA26_ce54268efa4de5a8acac894e590396f79af7ea5c[0]);
+        }
+
+        // MainCamera
+
+        static string[] CameraScene(int frames, params string[] extra)
+        {
+            var args = new System.Collections.Generic.List<string> { "--frames", frames.ToString(), "--step", "0.1",
+                "--object", "Refs", "--component", "CachedReferences",
+                "--object", "Sky", "--component", "AudioSource", "--component", "Light",
+                "--object", "Mover", "--object", "Hero", "--position", "10,0,20",
+                "--object", "Wall", "--tag", "=StringTable.TriggerTag", "--component", "BoxCollider",
+                "--object", "Cam", "--component", "Camera", "--component", "MainCamera",
+                "--set", "enviromentSound=@Sky", "--set", "angleMover=@Mover", "--set", "target=@Hero", "--set", "sound_doorOpen=blank" };
+            args.AddRange(extra);
+            return args.ToArray();
+        }
+
+        [Fact]
+        public void MainCameraFollowsThePlayerFromAboveAndBehindAndPullsInWhileAWallBlocksIt()
+        {
+            Player player = Run.Scene(CameraScene(2));
+            Vector3 cam = player.Created("Cam").transform.position;
+            Assert.Equal(new Vector3(10f, 11f, 16f), cam);
+            Assert.Equal(new Vector3(10f, 11f, 15.8f), player.Created("Mover").transform.position);
+            // blocked from frame 1: 20 units a second off the 4-unit distance
+            player = Run.Scene(CameraScene(1, "--trigger", "1:Cam:Wall:Enter"));
+            Assert.Equal(18f, player.Created("Cam").transform.position.z, 3);
+            var camera = player.Created("Cam").GetComponent<MainCamera>();
+            camera.ResetCollision();
+            camera.LateUpdate();
+            Assert.Equal(16f, player.Created("Cam").transform.position.z, 3);
+            camera.PlayDoorOpen();
+            AudioSource sky = player.Created("Sky").GetComponent<AudioSource>();
+            Assert.Same(camera.sound_doorOpen, sky.clip);
+            Assert.True(sky.isPlaying);
+        }
+
+        // GameData
+
+        [Theory]
+        [InlineData(false, 0f, 0f, 0.3f)]
+        [InlineData(true, 10f, 5f, 0.175f)]
+        [InlineData(true, 40f, 0f, 0f)]
+        public void GameDataDimsAPointByItsDistanceFromThePlayer(bool hasPlayer, float dx, float dz, float brightness)
+        {
+            GameObject saved = DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.mainPlayer;
+            try
+            {
+                Player player = Run.Scene("--frames", "0", "--object", "Hero", "--position", "100,0,100");
+                DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.mainPlayer = hasPlayer ? player.Created("Hero") : null;
+                Assert.Equal(brightness, GameData.GetBrightness(new Vector3(100f + dx, 7f, 100f - dz)), 4);
+            }
+            finally { DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.mainPlayer = saved; }
+        }
+
+        [Fact]
+        public void GameDataRecordsSearchedNamesInARingThatTheHubLoadsBack()
+        {
+            string[] ring = DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06;
+            PlayerPrefs.DeleteAll();
+            ProfileStorage.SelectProfile("tester");
+            try
+            {
+                DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.searchedObjects.Clear();
+                DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06 = new string[2];
+                DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_6edf6027c5019e2cb626478517ea7cbc63fe5396 = 0;
+                GameState.lockCount = 1;
+                GameData.MarkSearched("locked");
+                Assert.False(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.searchedObjects.ContainsKey("locked"));
+                GameState.lockCount = 0;
+                GameData.MarkSearched("a");
+                GameData.MarkSearched("b");
+                GameData.MarkSearched("c");
+                Assert.Equal(new[] { "c", "b" }, DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06);
+                Assert.Equal(1, DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_6edf6027c5019e2cb626478517ea7cbc63fe5396);
+                DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.searchedObjects.Clear();
+                DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_0652978065f6478a24315ca9faeeeac1fb628e5e();
+                Assert.True(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.searchedObjects.ContainsKey("c"));
+                Assert.True(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.searchedObjects.ContainsKey("b"));
+                Assert.False(DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.searchedObjects.ContainsKey("a"));
+            }
+            finally
+            {
+                GameState.lockCount = 0;
+                DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_1b6e6a741baae085b8255af90f6aed82df460f06 = ring;
+                DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.searchedObjects.Clear();
+                PlayerPrefs.DeleteAll();
+            }
+        }
+
+        // HUD (.3): the idle switch to single player
+
+        [Theory]
+        [InlineData("", true, 5)]
+        [InlineData("", false, 3)]
+        [InlineData("room7", false, 5)]
+        public void HudSwitchesToSinglePlayerAfterTwoIdleMinutesInTheMenuUnlessInAPrivateRoom(string keyword, bool single, int halfMinutes)
+        {
+            GameManager.instance = null;
+            SFSMultiplayer mp = GameState.MPScript;
+            try
+            {
+                Player player = Run.Scene("--frames", "0", "--step", "30",
+                    "--object", "Refs", "--component", "CachedReferences",
+                    "--object", "SFS", "--component", "SFSMultiplayer", "--set", "privateInstanceKeyword=" + keyword,
+                    "--object", "GM", "--component", "GameManager",
+                    "--object", "Hud", "--component", "HUD", "--set", "mapMarkerPrefab=blank");
+                var sfs = player.Created("SFS").GetComponent<SFSMultiplayer>();
+                CachedReferences.instance = player.Created("Refs").GetComponent<CachedReferences>();
+                CachedReferences.instance.cached_sfsMultiplayer = sfs;
+                GameState.MPScript = sfs;
+                GameSettings.autoSinglePlayer = 1;
+                GameState.singlePlayerOn = false;
+                GameState.isPaused = true;
+                for (int frame = 0; frame < halfMinutes; frame++) PlayerLoop.RunFrame(30f);
+                Assert.Equal(single, GameState.singlePlayerOn);
+                Assert.Equal(single, sfs.singlePlayerOn);
+                Assert.Equal(single, GameManager.instance.singlePlayerIsOn);
+            }
+            finally
+            {
+                GameState.isPaused = false;
+                GameState.singlePlayerOn = false;
+                GameState.MPScript = mp;
+                GameManager.instance = null;
+            }
+        }
+
+        // LocalMultiplayerManager
+
+        [Theory]
+        [InlineData(true, 0, true)]
+        [InlineData(false, 0, false)]
+        [InlineData(true, 1, false)]
+        public void LocalMultiplayerNotesTheJoinButtonOnlyWhileNoWindowTakesInput(bool held, int window, bool noted)
+        {
+            int before = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0;
+            string button = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3d20855c38f99f272a5367de8e2d63e094c2d02ef();
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_49a8cef64224e45cac1168d52eada3f0ea76ea9d = false;
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 = window;
+            try
+            {
+                Input.SetButton(button, held);
+                Input.NextFrame();
+                LocalMultiplayerManager.CheckButtonPressed();
+                Assert.Equal(noted, DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_49a8cef64224e45cac1168d52eada3f0ea76ea9d);
+            }
+            finally
+            {
+                Input.SetButton(button, false);
+                Input.NextFrame();
+                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_41a367917da50eedfe46a0c92cc6749087f820a0 = before;
+                DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_49a8cef64224e45cac1168d52eada3f0ea76ea9d = false;
+            }
+        }
+
+        // MapMarkers
+
+        [Theory]
+        [InlineData(0, "Local")]
+        [InlineData(4, "Remote")]
+        public void MapMarkersMakeOneMarkerPerPlayerSlotFromTheLocalOrRemotePrefab(int slot, string prefab)
+        {
+            GameObject local = GameState.mapMarkerPrefab, remote = GameState.mapMPMarkerPrefab;
+            GameObject[] markers = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.remoteMarkers;
+            try
+            {
+                Player player = Run.Scene("--frames", "0",
+                    "--object", "Local", "--component", "MeshRenderer", "--set", "material=blank",
+                    "--object", "Remote", "--component", "MeshRenderer", "--set", "material=blank");
+                GameState.mapMarkerPrefab = player.Created("Local");
+                GameState.mapMPMarkerPrefab = player.Created("Remote");
+                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.remoteMarkers = new GameObject[markers.Length];
+                MapMarkers.InstanceMapMarker(slot);
+                GameObject marker = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.remoteMarkers[slot];
+                Assert.StartsWith(prefab, marker.name);
+                Assert.Equal(slot, marker.GetComponent<MinimapPlayerMarker>().playerNum);
+                Assert.InRange(marker.transform.position.y, 10000.1f, 10000.2f);
+                MapMarkers.InstanceMapMarker(slot);
+                Assert.Same(marker, DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.remoteMarkers[slot]);
+            }
+            finally
+            {
+                GameState.mapMarkerPrefab = local;
+                GameState.mapMPMarkerPrefab = remote;
+                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.remoteMarkers = markers;
+            }
+        }
+
+        // Menu
+
+        [Theory]
+        [InlineData(true, 3)]
+        [InlineData(false, 5)]
+        public void MenuOpensAReportWithTheMenusHiddenTheBattlePausedAndTheLogAttached(bool mainMenu, int priority)
+        {
+            Battle battle = Battle.current;
+            try
+            {
+                Player player = Run.Scene("--frames", "0", "--object", "Fight", "--component", "Battle");
+                Battle.current = player.Created("Fight").GetComponent<Battle>();
+                LogFileWriter.logPath = "game.log";
+                Menu.visible = true;
+                Menu.OpenReport(mainMenu ? Strings.MainMenuPage() : "elsewhere", 2, 7);
+                Assert.True(ReportDialog.isOpen);
+                Assert.False(Menu.visible);
+                Assert.True(Menu.menusHidden);
+                Assert.True(Battle.current.paused);
+                Assert.Equal(priority, ReportDialog.priority);
+                Assert.Equal(2, ReportDialog.category);
+                Assert.Equal("game.log", ReportDialog.attachment);
+                Assert.Equal("7", ReportDialog.values[ReportDialog.keys.IndexOf(Strings.ReportLabel07())]);
+                Assert.Contains(Strings.ReportLabel04(), ReportDialog.keys);
+            }
+            finally { Battle.current = battle; LogFileWriter.logPath = null; ReportDialog.isOpen = false; Menu.visible = true; }
+        }
+
+        [Fact]
+        public void MenuAddsTheGameInfoAndOneLinePerRunCounter()
+        {
+            Stats.counters.Clear();
+            Stats.counters["kills"] = 4;
+            try
+            {
+                var keys = new System.Collections.Generic.List<string>();
+                var values = new System.Collections.Generic.List<string>();
+                Menu.AddGameInfo(keys, values);
+                Assert.Equal(keys.Count, values.Count);
+                Assert.Equal(16, keys.Count);
+                Assert.Equal("kills=4", values[keys.IndexOf(Strings.InfoLabel03())]);
+                Assert.Contains("kills", keys);
+            }
+            finally { Stats.counters.Clear(); }
         }
 
         static string[] Frames(int frames, string[] scene)

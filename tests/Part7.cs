@@ -509,5 +509,79 @@ namespace Tests
             Color light = flame.GetComponent<Light>().color;
             Assert.Equal(new Color(r, g, b), new Color(light.r, light.g, light.b));
         }
+
+        // PlayerInput
+
+        [Theory]
+        [InlineData("0", 0.54f)]
+        [InlineData("1", 0f)]
+        public void PlayerInputWalksThePlayerAlongTheHeldAxisUnlessItIsBusy(string busy, float x)
+        {
+            PlayerPrefs.DeleteAll();
+            ProfileStorage.SelectProfile("tester");
+            ProfileStorage.SaveProfileValue(Strings.BusyKey(), busy, false);
+            const string names = "DFEA26_f71297793f8928a9bdbd976d935a093ce8697578";
+            var args = new System.Collections.Generic.List<string>(WithSceneObjects("--frames", "10", "--step", "0.1",
+                "--object", "Settings", "--component", "GameSettings"));
+            args.AddRange(new[] { "--object", "Hero", "--component", "Rigidbody", "--component", Body,
+                "--component", "DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18",
+                "--component", Motor, "--set", "playerRigidBody=@Hero/UnityEngine.Rigidbody", "--component", "PlayerInput",
+                "--object", "=" + names + ".DFEA26_6d94f10e604c75cc87d8e3ef7a73926441baefe4f", "--parent", "Hero", "--component", "AudioSource",
+                "--object", "=" + names + ".DFEA26_5175a057fe0557d830bab696e87274d6c0d6c2b3f", "--parent", "Hero", "--component", "AudioSource",
+                "--object", "=" + names + ".DFEA26_fe2a33ff0c6ea8478fb679e87ebaeac3d06c51f7f", "--parent", "Hero", "--component", "AudioSource",
+                // (the player's --axis takes the axis name as written, so the accessor is called here)
+                "--axis", "1:" + Strings.HorizontalAxis() + ":1:10" });
+            Player player = Run.Scene(args.ToArray());
+            // Walking speed 3 for each physics step (0.02 s) after the axis is first read.
+            Assert.Equal(new Vector3(x, 0f, 0f).ToString(), player.Created("Hero").transform.position.ToString());
+            PlayerPrefs.DeleteAll();
+        }
+
+        // PlayerController
+
+        [Fact]
+        public void PlayerControllerWalksOneStepAndRecordsItsSlot()
+        {
+            Player player = Run.Scene("--frames", "1", "--object", "Hero", "--position", "10.4,0.5,20",
+                "--component", "Rigidbody", "--component", "Animation",
+                "--component", "animationControl", "--set", "animationBody=@Hero/UnityEngine.Transform",
+                "--set", "animationMeshMale=@Hero/UnityEngine.Animation",
+                "--component", "PlayerController", "--set", "playerNum=0", "--set", "playerRigidBody=@Hero/UnityEngine.Rigidbody",
+                "--set", "animationComponent=@Hero/animationControl");
+            GameObject hero = player.Created("Hero");
+            ClientMP.playerObjects[0] = hero;
+            PlayerManager.playerDirty[0] = false;
+            try
+            {
+                hero.GetComponent<PlayerController>().input(new Vector3(1f, 0f, 0f), 0f);
+                // Walk speed 3.9 for one physics step (0.02 s).
+                Assert.True(Near(hero.transform.position, new Vector3(10.478f, 0.5f, 20f)));
+                Assert.True(PlayerManager.playerDirty[0]);
+                Assert.Equal(10f, PlayerManager.playerPosX[0]);
+                Assert.Equal(20f, PlayerManager.playerPosZ[0]);
+            }
+            finally { ClientMP.playerObjects[0] = null; }
+        }
+
+        // SearchBoxCollider
+
+        [Theory]
+        [InlineData("=Strings.PlayerName", false, true)]
+        [InlineData("=Strings.PlayerName", true, false)]
+        [InlineData("Crow", false, false)]
+        public void SearchBoxCountsThePlayerInRangeOnlyWhileThePlayerTouchesIt(string toucher, bool leaves, bool inRange)
+        {
+            var args = new System.Collections.Generic.List<string>(WithSceneObjects("--frames", "3",
+                "--object", toucher, "--component", "BoxCollider"));
+            args.AddRange(new[] { "--object", "Crate", "--component", "Rigidbody", "--component", "BoxCollider",
+                "--component", "SearchBoxCollider", "--trigger", "1:Crate:" + toucher + ":Stay" });
+            if (leaves) args.AddRange(new[] { "--trigger", "2:Crate:" + toucher + ":Exit" });
+            Player player = Run.Scene(args.ToArray());
+            SearchBoxCollider box = player.Created("Crate").GetComponent<SearchBoxCollider>();
+            Assert.StartsWith(Strings.BoxNamePrefix(), box.gameObject.name);
+            Assert.Equal(inRange, box.isCollidingWithPlayer);
+            Assert.Equal(inRange, DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Contains(box));
+            Assert.Equal(inRange, DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(box.gameObject.name));
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System.IO;
 using System.Reflection;
 using UnityEngine;
+using UnityEngine.UI;
 using UnityPlayer;
 using Xunit;
 
@@ -416,7 +417,7 @@ namespace Tests
         }
 
         [Fact]
-        public void TownHandlerImmunityRefusesCombatUntilItsLeaveCooldownIsOverAndACleareEndsIt()
+        public void TownHandlerImmunityRefusesCombatUntilItsLeaveCooldownIsOverAndAClearEndsIt()
         {
             TownState.isInTown = true;
             Player player = Town();
@@ -431,6 +432,24 @@ namespace Tests
             Assert.False(player.Created(GameStrings.DaggerFistName()).activeSelf);
             Assert.Equal(0f, town.combatTagImmunityTimer);
             Assert.Equal(5f, town.combatTimer);
+            TownState.isInTown = false;
+        }
+
+        [Fact]
+        public void TownHandlerPutsTheHandInPlayModeAfterTenSecondsOfHoldingTheTownItem()
+        {
+            TownState.isInTown = true;
+            PlayerHand.heldItem = 1;
+            GameState.handMode = 0;
+            // The game scene, so that the security checker the switch calls (CachedReferences) is there.
+            FirstScene(1, "--object", "Town", "--component", "TownHandler");
+            Frames(18, 0.5f);
+            Assert.Equal(0, GameState.handMode);
+            Frames(3, 0.5f);
+            Assert.Equal(1, GameState.handMode);
+            Assert.Equal(1, PlayerHand.shownMode);
+            PlayerHand.heldItem = 0;
+            GameState.handMode = 0;
             TownState.isInTown = false;
         }
 
@@ -571,6 +590,275 @@ namespace Tests
             bubbles.ResetSpawner();
             bubbles.OnTriggerStay(hero);
             Assert.Null(bubbles._vomitedPlayers[0]);
+        }
+    
+        // WebData
+
+        // The game's first scene (stubs/UnityPlayer/first-scene.args) without the page's messages and
+        // the loader's, run for the given frames with the given events instead.
+        static Player FirstScene(int frames, params string[] events)
+        {
+            string[] args = Player.ParseArgsFile(File.ReadAllText(Path.Combine(System.AppContext.BaseDirectory, "first-scene.args")));
+            var scene = new System.Collections.Generic.List<string> { "--frames", frames.ToString() };
+            for (int i = 0; i < args.Length; i++)
+            {
+                if (args[i] == "--send" || args[i] == "--frames") { i++; continue; }
+                scene.Add(args[i]);
+            }
+            scene.AddRange(events);
+            return Run.Scene(scene.ToArray());
+        }
+
+        [Fact]
+        public void WebDataKeepsThePagesFirstValuesAndSplitsTheServerListsForTheMultiplayerComponent()
+        {
+            WebData.userID = 0;
+            WebData.password = string.Empty;
+            WebData.clientKeySet = false;
+            WebData.clientKey = StringTable.DefaultClientKey();
+            WebData.mpServersSet = WebData.mpPortsSet = WebData.cdPortsSet = false;
+            FirstScene(8,
+                "--send", "5:=ObjectNames.ServerObjectName:SendMPServers:one,two",
+                "--send", "5:=ObjectNames.ServerObjectName:SendMPPorts:9339,9340",
+                "--send", "5:=ObjectNames.ServerObjectName:SendCDPorts:843,844",
+                "--send", "6:=ObjectNames.ServerObjectName:SendMPServers:three",
+                "--send", "6:=ObjectNames.ServerObjectName:SendUserID:1001",
+                "--send", "7:=ObjectNames.ServerObjectName:SendUserID:1002",
+                "--send", "6:=ObjectNames.ServerObjectName:SendPassword:pw",
+                "--send", "7:=ObjectNames.ServerObjectName:SendPassword:other",
+                "--send", "6:=ObjectNames.ServerObjectName:DFEA26_2f27ed31830e0561390f3af7ae0d291c32b776f4:key",
+                "--send", "6:=ObjectNames.ServerObjectName:SendMusicVer:7");
+            SFSMultiplayer mp = GameObject.Find(ObjectNames.SmartFoxName()).GetComponent<SFSMultiplayer>();
+            Assert.Equal(new[] { "one", "two" }, mp.serverIPs);
+            Assert.Equal(new[] { "9339", "9340" }, mp.serverPorts);
+            Assert.Equal(new[] { "843", "844" }, mp.cdPorts);
+            Assert.Equal(1001, WebData.userID);
+            Assert.Equal("pw", WebData.password);
+            Assert.False(WebData.HasDefaultClientKey());
+            Assert.Equal(7, WebData.musicVer);
+            // Off the web player no socket policy is fetched, so the check passes as it does there.
+            Assert.True(WebData.TryGetCrossDomain(null));
+        }
+    
+        // ZombieSpawner
+
+        // The enemy manager's pool as its pool fill leaves it (one inactive object a slot, none taken),
+        // with the enemy manifest (type 9 a boss) that its boss check reads.
+        static GameObject[] savedPool;
+        static bool[] savedTaken;
+
+        static GameObject[] ZombiePool()
+        {
+            savedPool = (GameObject[])DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c.Clone();
+            savedTaken = (bool[])DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205.Clone();
+            Player player = Run.Scene("--frames", "1",
+                "--object", "Enemies", "--component", "GlobalEnemyManifest", "--set", "bossEnemies=[9]");
+            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = player.Created("Enemies").GetComponent<GlobalEnemyManifest>();
+            GameObject[] pool = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c;
+            for (int i = 0; i < pool.Length; i++)
+            {
+                pool[i] = new GameObject();
+                pool[i].SetActive(false);
+                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205[i] = false;
+            }
+            return pool;
+        }
+
+        // The pool as it was before the test, so the tests after it find the enemy manager unchanged.
+        static void RestoreZombiePool()
+        {
+            savedPool.CopyTo(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_4d30ba95a43d9f0d252f84045853aa3b622cf70c, 0);
+            savedTaken.CopyTo(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_7627e17d2943d3eed74124a16992fa48ae7e3205, 0);
+            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_e41a5a10ca932acb069e86740f534880efce30e7 = null;
+        }
+
+        [Fact]
+        public void ZombieSpawnerPutsAZombieInAFreePoolSlotAtGroundHeightAndRegistersItsGroup()
+        {
+            GameObject[] pool = ZombiePool();
+            ZombieSpawner.SpawnZombie(0, new Vector3(5, 7, 9), Quaternion.identity, EnemyStates.Alive(), 3, false, 2.9f, false, true, 50);
+            Assert.True(pool[0].activeSelf);
+            Assert.False(pool[1].activeSelf);
+            Assert.Equal(new Vector3(5, 0.3f, 9), pool[0].transform.position);
+            Assert.Equal(50, DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_b7daa13f161e7129b3dade763de7e8418cafc065[0]);
+            Assert.Equal(2, DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_2660f4cf606b055ef82327d7af2058d4f779078b[0]);
+            Assert.Equal(3, DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3[0]);
+            Assert.Equal(0, DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_1379e7adcf15267ba8ebc95d5a470c0f15c57f46(3,
+                DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f2176d152b2d3b669229387c4f579fca6847e17cf()));
+            ZombieSpawner.UpdateSlot(0, 20);
+            Assert.Equal(20, DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_b7daa13f161e7129b3dade763de7e8418cafc065[0]);
+            RestoreZombiePool();
+        }
+
+        [Theory]
+        [InlineData(0, false, false)]
+        [InlineData(0, true, true)]
+        [InlineData(9, false, true)]
+        public void ZombieSpawnerTakesATakenSlotOnlyForAPriorityZombieOrABossWhenThePoolIsFull(int type, bool priority, bool spawned)
+        {
+            GameObject[] pool = ZombiePool();
+            for (int i = 0; i < pool.Length; i++)
+                ZombieSpawner.SpawnZombie(0, new Vector3(i, 0, 0), Quaternion.identity, EnemyStates.Alive(), 0, false, 0f, false, true, 1);
+            ZombieSpawner.SpawnZombie(type, new Vector3(-1, 0, -1), Quaternion.identity, EnemyStates.Alive(), 0, priority, 0f, false, true, 2);
+            Assert.Equal(spawned, DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_b7daa13f161e7129b3dade763de7e8418cafc065[0] == 2);
+            // A zombie that takes a taken slot is never kept past its time.
+            Assert.Equal(!spawned, DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f03a0681a467878b664aa9aacd32762d018ee706[0]);
+            RestoreZombiePool();
+        }
+    
+        // UIGameplay
+
+        // The weapon keeps wMeleeWeapon protected (DFEA26_5afe3d5d….DFEA26_06109c1a…), as the HUD reads it.
+        static Player WeaponHud(int melee, string names)
+        {
+            Player player = Run.Scene("--frames", "1",
+                "--object", "HudColours", "--component", "Assembly_UnityScript.HUDManager",
+                "--object", "Hero", "--component", "DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18",
+                "--set", "DFEA26_0f305969e6cfa82274b29a37273cd04995d72247=" + names, "--set", "DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9=2",
+                "--object", "Ammo", "--component", "UnityEngine.UI.Text", "--object", "Slot1", "--component", "UnityEngine.UI.Text",
+                "--object", "Slot2", "--component", "UnityEngine.UI.Text", "--object", "Slot3", "--component", "UnityEngine.UI.Text",
+                "--object", "Icon", "--component", "UnityEngine.UI.Image",
+                "--object", "UI", "--component", "UIGameplay", "--set", "playerWeaponScriptUI=@Hero/DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18",
+                "--set", "weaponAmmoCountText=@Ammo/UnityEngine.UI.Text", "--set", "weaponImage=@Icon/UnityEngine.UI.Image",
+                "--set", "weaponNameTexts=[@Slot1/UnityEngine.UI.Text;@Slot2/UnityEngine.UI.Text;@Slot3/UnityEngine.UI.Text]");
+            player.Created("Hero").GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>().wMeleeWeapon =
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(melee);
+            return player;
+        }
+
+        [Fact]
+        public void UIGameplayShowsTheAmmoAndTheSelectedWeaponSlot()
+        {
+            Player player = WeaponHud(0, "[w0;w1;w2;w3]");
+            UIGameplay ui = player.Created("UI").GetComponent<UIGameplay>();
+            ui.SetAmmunition(12, 40, 0);
+            ui.UpdateWeaponUI();
+            Assert.Equal(StringHelper.Concat(12.ToString(StringTable.AmmoFormat()), StringTable.AmmoSeparator(), 28.ToString(StringTable.AmmoFormat())),
+                player.Created("Ammo").GetComponent<Text>().text);
+            Assert.Equal(StringHelper.Concat("2", StringTable.WeaponNameSeparator(), "w2"), player.Created("Slot2").GetComponent<Text>().text);
+            Assert.Equal(Assembly_UnityScript.HUDManager.instance.Colour_red100, player.Created("Slot2").GetComponent<Text>().color);
+            Assert.Equal(Assembly_UnityScript.HUDManager.instance.Colour_white100, player.Created("Slot1").GetComponent<Text>().color);
+            Assert.NotNull(player.Created("Icon").GetComponent<Image>().sprite);
+            player.Created("Hero").GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>().weaponIsReloading = true;
+            ui.UpdateWeaponUI();
+            Assert.Equal(StringTable.ReloadingText(), player.Created("Ammo").GetComponent<Text>().text);
+        }
+
+        [Fact]
+        public void UIGameplayShowsNoAmmoForAMeleeWeaponAndHidesEmptySlots()
+        {
+            Player player = WeaponHud(1, "[w0;w1;w2;w3]");
+            player.Created("Hero").GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>().DFEA26_0f305969e6cfa82274b29a37273cd04995d72247[2] = string.Empty;
+            UIGameplay ui = player.Created("UI").GetComponent<UIGameplay>();
+            ui.UpdateWeaponUI();
+            Assert.Equal(string.Empty, player.Created("Ammo").GetComponent<Text>().text);
+            Assert.False(player.Created("Slot2").activeSelf);
+            Assert.True(player.Created("Slot3").activeSelf);
+        }
+
+        // StatsSync
+
+        static string Pending(string key)
+        {
+            const BindingFlags any = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+            var pending = (System.Collections.Generic.Dictionary<string, string>)typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7)
+                .GetField("DFEA26_e5e89f01fa71dba7b70bc3c977a56141ec146591", any).GetValue(null);
+            return pending.TryGetValue(key, out string value) ? value : null;
+        }
+
+        [Theory]
+        [InlineData(5, 9, false, true)]
+        [InlineData(12, 9, false, false)]
+        [InlineData(12, 9, true, true)]
+        [InlineData(12, -1, false, true)]
+        public void StatsSyncCopiesALowerLocalStatToTheSessionStoreOrAnyWhenForcedOrUnset(int local, int stored, bool force, bool copied)
+        {
+            ProfileStorage.SelectProfile("tester");
+            ProfileStorage.SetValue(Strings.FirstStatLocalKey(), local.ToString());
+            SetStored(Strings.FirstStatSyncedKey(), stored);
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_80e6f3750d91be30a495a4272ee0c57ca883dc13();
+            StatsSync.SyncFirstStat(force);
+            string masked = Pending(Strings.FirstStatSyncedKey());
+            Assert.Equal(copied, masked != null);
+            if (copied)
+                Assert.Equal(((local + 1L) * (int)typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).GetField("DFEA26_fad94e6212d0423621eda25ae29d7a97717a9bbf",
+                    BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(null)).ToString(), masked);
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_80e6f3750d91be30a495a4272ee0c57ca883dc13();
+        }
+    
+        // UpdateAvatar
+
+        [Fact]
+        public void UpdateAvatarRestoresTheBodyOfAnUnmutatedMobAndSwapsItsTextureWithTheGender()
+        {
+            Player player = Run.Scene("--frames", "1",
+                "--object", "Parts", "--component", "DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2",
+                "--object", "Body", "--inactive", "--component", "MeshRenderer", "--set", "sharedMaterial=blank",
+                "--object", "Look", "--component", "DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697",
+                "--object", "Mob", "--component", "UpdateAvatar",
+                "--set", "DFEA26_e41a5a10ca932acb069e86740f534880efce30e7=@Parts/DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2",
+                "--set", "DFEA26_dc99ba93cf16f53a40a75300039c7be05bd7d3b1=@Look/DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697");
+            UpdateAvatar mob = player.Created("Mob").GetComponent<UpdateAvatar>();
+            var maleSkin = new Texture2D(1, 1);
+            var femaleSkin = new Texture2D(1, 1);
+            var bodyMaterial = new Material(Shader.Find("Diffuse"));
+            mob.DFEA26_99f7eb3d9b04094e65477e367f0bb576535a85b2 = maleSkin;
+            mob.DFEA26_0dbc78937f7e79d840e9d9dc6ad653f75e26cc07 = femaleSkin;
+            mob.DFEA26_9d294fcba9e141a40225ad2acb18e2a61c10fc17 = bodyMaterial;
+            // The gender a player starts with (the player class's default).
+            string gender = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_5c2fd778a78d35ed2ed1f0e5871a80dbe2f99faaf();
+            mob.UpdateGender(gender);
+            mob.UpdateIndex(3, 0);
+            GameObject body = player.Created("Body");
+            var parts = player.Created("Parts").GetComponent<DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2>();
+            if (parts.objectVars == null) parts.objectVars = new System.Collections.Generic.Dictionary<string, GameObject>();
+            parts.objectVars[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender,
+                DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_22d3b76dafd0fba18d5e1db504ad63068241b70cf())] = body;
+            DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[3] = string.Empty;
+            mob.UpdateMutant(false);
+            Assert.True(body.activeSelf);
+            Assert.Same(maleSkin, body.GetComponent<Renderer>().material.mainTexture);
+            mob.UpdateMaleFemale(true);
+            Assert.Same(femaleSkin, body.GetComponent<Renderer>().material.mainTexture);
+            mob.UpdateMaleFemale(true);
+            mob.UpdateMaleFemale(false);
+            Assert.Same(maleSkin, body.GetComponent<Renderer>().material.mainTexture);
+        }
+    
+        // www
+
+        static System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>> Fields(WWWForm form)
+        {
+            var fields = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
+            foreach (string pair in System.Text.Encoding.UTF8.GetString(form.data).Split('&'))
+            {
+                string[] parts = pair.Split('=');
+                fields.Add(new System.Collections.Generic.KeyValuePair<string, string>(System.Net.WebUtility.UrlDecode(parts[0]), System.Net.WebUtility.UrlDecode(parts[1])));
+            }
+            return fields;
+        }
+
+        [Fact]
+        public void WwwSignsItsRequestsAndRejectsAReplyThatDidNotArrive()
+        {
+            FirstScene(2);
+            // No login session is stored to be sent once.
+            const BindingFlags any = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+            var table = (System.Collections.Generic.Dictionary<string, string>)typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7)
+                .GetField("DFEA26_efc808337b7eed4e86a5633232dfae0eab0df3b7", any).GetValue(null);
+            table["DFEA26_d3418fb15124eb78603ae20d90aadb0f1111b6e4"] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(string.Empty);
+            var form = Fields(www.wwwform_object("http://localhost/", new System.Collections.Generic.List<string> { "item" }, new System.Collections.Generic.List<string> { "7" }));
+            Assert.Equal(_tc.key_session(), form[1].Key);
+            Assert.Contains(new System.Collections.Generic.KeyValuePair<string, string>("item", "7"), form);
+            Assert.Equal(_tc.gfd(), form[form.Count - 1].Key);
+            // The signature is the salted digest of every field before it, each written "key=value&".
+            string signed = string.Empty;
+            for (int i = 0; i < form.Count - 1; i++) signed += form[i].Key + "=" + form[i].Value + "&";
+            Assert.Equal(HexHashUtility.ComputeAlternateHexHash(DFEA26_2f8e2c9b63c6fd6022bf0c391fb0b42804974035.DFEA26_a629273317750e5e1066a20072fd22221f206aaa(signed, _tc.request_salt())),
+                form[form.Count - 1].Value);
+            var reply = ServerState.ParseResponse(new WWW("http://localhost/"));
+            Assert.Null(reply.Key);
+            Assert.Null(reply.Value);
         }
     }
 }

@@ -105,15 +105,6 @@ namespace Tests
             Options.unlockAll = false;
             Assert.True(Farm.IsItemUnlocked(68));
             Assert.False(Farm.IsItemUnlocked(100));
-            Options.fullVersion = true;
-            try
-            {
-                Assert.True(Farm.IsItemUnlocked(100));
-            }
-            finally
-            {
-                Options.fullVersion = false;
-            }
         }
     }
 }

@@ -129,7 +129,7 @@ namespace UnityEngine
         public static int targetFrameRate { get; set; } = -1;
         public static bool runInBackground { get; set; }
 
-        // Set by Quit; the player may stop its loop when it sees it.
+        // Set by Quit: the player has closed, and no more frames run (PlayerLoop.RunFrame).
         internal static bool quitRequested;
 
         public static void Quit()

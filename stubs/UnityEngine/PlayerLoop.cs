@@ -44,6 +44,7 @@ namespace UnityEngine
             Time.frameCount = 0;
             Time.timeScale = 1f;
             GUI.ResetState();
+            Application.quitRequested = false;
         }
 
         internal static void ScheduleDestroy(Object obj, float at) { destroys.Add(new KeyValuePair<Object, float>(obj, at)); }
@@ -94,6 +95,8 @@ namespace UnityEngine
         /// <summary>Runs one frame of <paramref name="step"/> seconds.</summary>
         public static void RunFrame(float step)
         {
+            // After Application.Quit the player has closed: no more frames run.
+            if (Application.quitRequested) return;
             Time.frameCount++;
             Time.unscaledDeltaTime = step;
             Time.deltaTime = step * Time.timeScale;

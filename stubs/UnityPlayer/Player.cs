@@ -357,16 +357,20 @@ namespace UnityPlayer
         {
             if (types.TryGetValue(name, out Type found)) return found;
             LoadLibraries();
+            // The game's own type first, then an engine type (a UnityEngine.Object), then any other.
+            var candidates = new List<Type>();
             foreach (Assembly asm in AppDomain.CurrentDomain.GetAssemblies())
             {
                 Type[] all;
                 try { all = asm.GetTypes(); } catch (ReflectionTypeLoadException e) { all = e.Types.Where(t => t != null).ToArray(); }
-                found = all.FirstOrDefault(t => t.FullName == name) ?? all.FirstOrDefault(t => t.Name == name && !t.IsNested);
-                if (found != null && asm.GetName().Name == "Game") break;
-                if (found != null && types.ContainsKey(name) == false) types[name] = found;
+                Type t = all.FirstOrDefault(x => x.FullName == name) ?? all.FirstOrDefault(x => x.Name == name && !x.IsNested);
+                if (t != null) candidates.Add(t);
             }
+            found = candidates.FirstOrDefault(t => t.Assembly.GetName().Name == "Game")
+                ?? candidates.FirstOrDefault(t => typeof(Object).IsAssignableFrom(t))
+                ?? candidates.FirstOrDefault();
             if (found != null) types[name] = found;
-            return found ?? (types.TryGetValue(name, out Type other) ? other : null);
+            return found;
         }
 
         void PrintState()
