@@ -633,6 +633,27 @@ namespace Tests
             Assert.Equal(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_cb68e3019bf68f98c0d7335368c503c40ffb041bf(), player.Created("BarText").GetComponent<Text>().text);
         }
 
+        [Fact]
+        public void RushSizeIsSavedToTheProfileAndLoadedBack()
+        {
+            int rush = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize;
+            PlayerPrefs.DeleteAll();
+            ProfileStorage.SelectProfile("tester");
+            try
+            {
+                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 17;
+                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(true);
+                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
+                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_ed756e7455d9d168007cce33b8f388df440aecdb();
+                Assert.Equal(17, DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize);
+            }
+            finally
+            {
+                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = rush;
+                PlayerPrefs.DeleteAll();
+            }
+        }
+
         // DFEA26_2fa4c685: the loot roll on its drop table (the table's data is not in the sources: a test table)
 
         [Fact]
@@ -765,5 +786,6 @@ namespace Tests
             Assert.False(DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.alertRaised);
             Assert.DoesNotContain(PlayerLoop.log, line => line.Contains("Exception"));
         }
+
     }
 }

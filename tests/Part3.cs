@@ -177,6 +177,20 @@ namespace Tests
                 System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, string.Empty);
         }
 
+        // Player 0's last-hit time and damage total, put back after a test that hits player 0 (the player's damage
+        // entry moves the time on), for the tests that follow.
+        static void KeepingPlayerDamage(Action test)
+        {
+            float time = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728;
+            float total = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad;
+            try { test(); }
+            finally
+            {
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = time;
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = total;
+            }
+        }
+
         static float DamageTotal()
         {
             return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
@@ -196,44 +210,50 @@ namespace Tests
         [Fact]
         public void HitZoneHitsATaggedBodyOncePerAttack()
         {
-            Player player = HitZone();
-            var zone = player.Created("Zone").GetComponent<DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044>();
-            var owner = player.Created("Zed").GetComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
-            Assert.Equal(10, player.Created("Zone").layer);
-            NoStoredShield();
-            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
-            float total = DamageTotal();
-            Touch(player);
-            Assert.Equal(total, DamageTotal());          // not armed: no damage
-            zone.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(12f, 0);
-            PlayerLoop.Deliver(player.Created("Zone"), "OnTriggerStay", player.Created("Hero").GetComponent<Collider>());
-            Assert.True(owner.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a);
-            Assert.Equal(total + 12f, DamageTotal(), 3);
-            zone.FixedUpdate();
-            Assert.False(owner.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a);
-            Touch(player);
-            Assert.Equal(total + 12f, DamageTotal(), 3);  // remembered for this attack
-            zone.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(5f, 0);
-            Touch(player);
-            Assert.Equal(total + 17f, DamageTotal(), 3);  // a new attack hits again
-            zone.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(null, null);
-            zone.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(5f, 0);
-            zone.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(null, null);
-            Touch(player);
-            Assert.Equal(total + 17f, DamageTotal(), 3);  // disarmed
+            KeepingPlayerDamage(() =>
+            {
+                Player player = HitZone();
+                var zone = player.Created("Zone").GetComponent<DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044>();
+                var owner = player.Created("Zed").GetComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+                Assert.Equal(10, player.Created("Zone").layer);
+                NoStoredShield();
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+                float total = DamageTotal();
+                Touch(player);
+                Assert.Equal(total, DamageTotal());          // not armed: no damage
+                zone.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(12f, 0);
+                PlayerLoop.Deliver(player.Created("Zone"), "OnTriggerStay", player.Created("Hero").GetComponent<Collider>());
+                Assert.True(owner.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a);
+                Assert.Equal(total + 12f, DamageTotal(), 3);
+                zone.FixedUpdate();
+                Assert.False(owner.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a);
+                Touch(player);
+                Assert.Equal(total + 12f, DamageTotal(), 3);  // remembered for this attack
+                zone.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(5f, 0);
+                Touch(player);
+                Assert.Equal(total + 17f, DamageTotal(), 3);  // a new attack hits again
+                zone.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(null, null);
+                zone.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(5f, 0);
+                zone.DFEA26_7adaa95643d58c94dcbd81f88139e77531b1627e(null, null);
+                Touch(player);
+                Assert.Equal(total + 17f, DamageTotal(), 3);  // disarmed
+            });
         }
 
         [Fact]
         public void HitZoneIgnoresUntaggedBodies()
         {
-            Player player = HitZone("Untagged");
-            var zone = player.Created("Zone").GetComponent<DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044>();
-            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
-            float total = DamageTotal();
-            zone.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(12f, 0);
-            PlayerLoop.Deliver(player.Created("Zone"), "OnTriggerStay", player.Created("Hero").GetComponent<Collider>());
-            Assert.False(player.Created("Zed").GetComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>().DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a);
-            Assert.Equal(total, DamageTotal());
+            KeepingPlayerDamage(() =>
+            {
+                Player player = HitZone("Untagged");
+                var zone = player.Created("Zone").GetComponent<DFEA26_7f180c0a90bed01d6f6b72d4351f1750ebb13044>();
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+                float total = DamageTotal();
+                zone.DFEA26_5cb992ee28c152711a9dbe9f1236f7536662b53f(12f, 0);
+                PlayerLoop.Deliver(player.Created("Zone"), "OnTriggerStay", player.Created("Hero").GetComponent<Collider>());
+                Assert.False(player.Created("Zed").GetComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>().DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a);
+                Assert.Equal(total, DamageTotal());
+            });
         }
 
         // DFEA26_8588a3e7: the flame particle quad
@@ -471,14 +491,16 @@ namespace Tests
 
         // DFEA26_89806c85: weather and time of day (the time's light, fog and ambience on the game scene)
 
-        static Player WeatherScene()
+        // The game scene's objects that CachedReferences finds by name (first-scene.args), with the components
+        // the cached references and the weather read, then the test's own objects.
+        static Player WeatherScene(params string[] extra)
         {
-            return Run.Scene("--frames", "1",
+            var args = new System.Collections.Generic.List<string> { "--frames", "1",
                 "--object", "MainCamera", "--tag", "MainCamera", "--component", "Camera", "--component", "AudioSource",
                 "--object", "=ObjectNames.DistanceCheckerName", "--object", "=ObjectNames.AddDetailName",
                 "--object", "=ObjectNames.GlobalPlayerManifestName", "--object", "=ObjectNames.GlobalEnemyManifestName",
                 "--object", "=ObjectNames.GlobalEffectManifestName", "--object", "=ObjectNames.GlobalExteriorManifestName",
-                "--object", "=ObjectNames.SmartFoxName", "--object", "=ObjectNames.SmartFoxHandlerName",
+                "--object", "=ObjectNames.SmartFoxName", "--component", "SFSMultiplayer", "--object", "=ObjectNames.SmartFoxHandlerName",
                 "--object", "=ObjectNames.ServerObjectName", "--object", "=ObjectNames.SecurityCheckerName",
                 "--object", "=ObjectNames.LoadingObjectName", "--component", "DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d",
                 "--set", "morningAmbient=blank", "--set", "afternoonAmbient=blank", "--set", "eveningAmbient=blank", "--set", "nightAmbient=blank",
@@ -486,7 +508,9 @@ namespace Tests
                 "--object", "=ObjectNames.MusicAIName", "--component", "MusicAI",
                 "--object", "=ObjectNames.SunName", "--component", "Light",
                 "--object", "=ObjectNames.TestNPCPlayerHandlerName", "--object", "=ObjectNames.MainLoopName",
-                "--object", "Refs", "--component", "CachedReferences");
+                "--object", "Refs", "--component", "CachedReferences" };
+            args.AddRange(extra);
+            return Run.Scene(args.ToArray());
         }
 
         // The weather manager keeps the time, weather, blackout and map it last applied and the scene objects it
@@ -586,23 +610,26 @@ namespace Tests
         [Fact]
         public void BloodExplosionHitsEachTaggedBodyInsideOnceAfterItsDelay()
         {
-            Player player = BloodExplosion();
-            NoStoredShield();
-            GameObject blast = player.Created("Blast");
-            Collider hero = player.Created("Hero").GetComponent<Collider>();
-            float total = DamageTotal();
-            blast.GetComponent<DFEA26_7946d1b7125148382675317434463519aff2ef1c>().DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
-            Assert.Equal(6f, blast.GetComponent<SphereCollider>().radius);
-            // Before the delay is over nothing is gathered.
-            PlayerLoop.Deliver(blast, "OnTriggerStay", hero);
-            for (int frame = 0; frame < 3; frame++) PlayerLoop.RunFrame(0.25f);
-            Assert.True(blast.GetComponent<AudioSource>().isPlaying);
-            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
-            PlayerLoop.Deliver(blast, "OnTriggerStay", hero);
-            PlayerLoop.Deliver(blast, "OnTriggerStay", hero);
-            for (int frame = 0; frame < 3; frame++) PlayerLoop.RunFrame(0.02f);
-            Assert.Equal(total + 20f, DamageTotal(), 3);
-            Assert.DoesNotContain(PlayerLoop.log, line => line.Contains("Exception"));
+            KeepingPlayerDamage(() =>
+            {
+                Player player = BloodExplosion();
+                NoStoredShield();
+                GameObject blast = player.Created("Blast");
+                Collider hero = player.Created("Hero").GetComponent<Collider>();
+                float total = DamageTotal();
+                blast.GetComponent<DFEA26_7946d1b7125148382675317434463519aff2ef1c>().DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(null, null);
+                Assert.Equal(6f, blast.GetComponent<SphereCollider>().radius);
+                // Before the delay is over nothing is gathered.
+                PlayerLoop.Deliver(blast, "OnTriggerStay", hero);
+                for (int frame = 0; frame < 3; frame++) PlayerLoop.RunFrame(0.25f);
+                Assert.True(blast.GetComponent<AudioSource>().isPlaying);
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+                PlayerLoop.Deliver(blast, "OnTriggerStay", hero);
+                PlayerLoop.Deliver(blast, "OnTriggerStay", hero);
+                for (int frame = 0; frame < 3; frame++) PlayerLoop.RunFrame(0.02f);
+                Assert.Equal(total + 20f, DamageTotal(), 3);
+                Assert.DoesNotContain(PlayerLoop.log, line => line.Contains("Exception"));
+            });
         }
 
         [Fact]
@@ -642,6 +669,39 @@ namespace Tests
             Assert.True(DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_9e1cc62193b266647d4548d5c564f2c4418e232d[15]);
             Assert.Equal(16, DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_000fa81547bebafca18b31ea5bf9b9191fedc7eb.Count);
             Assert.Equal(16, DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_7b05f88922980e4fbfc5f6ec417069426eaddd9f.Count);
+        }
+
+        // DFEA26_993021ff: the page bridge's session monitor (the session ends when the server's flag drops to 0)
+
+        [Theory]
+        [InlineData("WindowsPlayer", true)]    // a desktop player opens the page once and quits
+        [InlineData("WindowsWebPlayer", false)] // a web build keeps opening the page
+        public void LostSessionLeavesTheGame(string platform, bool quits)
+        {
+            string before = Environment.GetEnvironmentVariable("UNITY_PLATFORM");
+            Environment.SetEnvironmentVariable("UNITY_PLATFORM", platform);
+            int flag = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018;
+            try
+            {
+                DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 1;
+                Player player = WeatherScene("--object", "Bridge", "--component", "DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78");
+                PlayerLoop.log.Clear();
+                player.Created("Bridge").GetComponent<DFEA26_993021ff3c97c1f4bccfff197ec7b35c62edee78>().DFEA26_d6d442892016711f693caff85ca9defd65e02c1a();
+                int frame = Time.frameCount;
+                for (int i = 0; i < 3; i++) PlayerLoop.RunFrame(0.1f);
+                Assert.Equal(frame + 3, Time.frameCount);          // still in session: the game runs on
+                DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
+                for (int i = 0; i < 3; i++) PlayerLoop.RunFrame(0.1f);
+                Assert.DoesNotContain(PlayerLoop.log, line => line.Contains("Exception"));
+                Assert.Equal(1, DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018);
+                Assert.Equal(quits ? frame + 4 : frame + 6, Time.frameCount);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("UNITY_PLATFORM", before);
+                DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_9b53924263a994bfafdcebb2c4c65acd2f14a018 = flag;
+                Run.Scene("--frames", "1");
+            }
         }
     }
 }

@@ -131,7 +131,7 @@ namespace UnityPlayer
                     {
                         string[] p = Next().Split(':');
                         float v = float.Parse(p[2], CultureInfo.InvariantCulture);
-                        HoldFrames(int.Parse(p[0]), p.Length > 3 ? int.Parse(p[3]) : 1, on => Input.SetAxis(p[1], on ? v : 0f));
+                        HoldFrames(int.Parse(p[0]), p.Length > 3 ? int.Parse(p[3]) : 1, on => Input.SetAxis(Text(p[1]), on ? v : 0f));
                         break;
                     }
                     case "--mouse":
