@@ -580,19 +580,18 @@ namespace Tests
 
         // The game's start-up object that marks the session store as set up, the object the store's
         // commit looks for, and the security checker it expects: a commit checks all three.
-        // CachedReferences' Awake finds the camera and these objects by name before the security checker.
-        static readonly string[] SecureStore = { "--object", "MainCamera", "--tag", "MainCamera", "--component", "Camera",
-            "--object", "=ObjectNames.DistanceCheckerName", "--object", "=ObjectNames.AddDetailName",
-            "--object", "=ObjectNames.GlobalPlayerManifestName", "--object", "=ObjectNames.GlobalEnemyManifestName",
-            "--object", "=ObjectNames.GlobalEffectManifestName", "--object", "=ObjectNames.GlobalExteriorManifestName",
-            "--object", "=ObjectNames.SmartFoxName", "--object", "=ObjectNames.SmartFoxHandlerName", "--object", "=ObjectNames.ServerObjectName",
-            "--object", "Refs", "--component", "CachedReferences",
+        static readonly string[] SecureStore = { "--object", "Refs", "--component", "CachedReferences",
             "--object", "Startup", "--component", "DFEA26_f951bcc72f892cfac011f7d994370c732bd904b3",
             "--object", "=DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_52b62d5b34aa183138545a26f509e8aeb6a61bfcf",
             "--object", "=ObjectNames.SecurityCheckerName" };
 
         static Player SecureScene(params string[] scene)
         {
+            // Each scene here is a launch of the game, but the two value stores are static in the
+            // test process: they are put back to how a launch finds them (no commit yet), so the
+            // start-up object's commits are the first again and every later commit is checked.
+            foreach (System.Type store in new[] { typeof(DFEA26_ba639b0807de097a4568dce655e7909740a74084), typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7) })
+                store.GetField("savedChecksum", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, string.Empty);
             var args = new System.Collections.Generic.List<string> { "--frames", "1" };
             args.AddRange(SecureStore);
             args.AddRange(scene);
@@ -666,7 +665,9 @@ namespace Tests
                 for (int frame = 0; frame < 4; frame++) PlayerLoop.RunFrame(0.1f);
                 Assert.Equal(active, loader.eventBoxCount);
                 Assert.Equal(active, loader.activeEventBoxes.Count);
-                Assert.Equal(host ? 41 : 0, loader.eventBoxPool.Count);
+                // 41 spawned boxes are kept inactive for the next run, less those picked to be active
+                Assert.InRange(loader.eventBoxPool.Count, host ? 38 : 0, host ? 41 : 0);
+                Assert.DoesNotContain(loader.eventBoxPool, box => loader.activeEventBoxes.Contains(box));
                 Assert.Equal(host, DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_2aeebe2e3b2aded9ead9e2dcc652798f53da957e);
                 foreach (GameObject box in loader.activeEventBoxes)
                 {
@@ -1230,8 +1231,8 @@ namespace Tests
             Assert.Null(claw.DFEA26_ce54268efa4de5a8acac894e590396f79af7ea5c[0]);
             Assert.True(player.Created("Enemy").GetComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>().DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a);
             claw.Activate(7f, 0);
-            // the hit is passed on to the player's damage entry, which reads the saved profile and
-            // managers this scene has none of, so it stops there
+            // the hit is passed on to the player's damage entry, which needs the saved profile and
+            // effects this scene has none of, so it stops there
             try { claw.OnTriggerStay(hero); } catch (System.Exception) { }
             claw.OnTriggerStay(hero);
             Assert.Same(hero.gameObject, claw.DFEA26_ce54268efa4de5a8acac894e590396f79af7ea5c[0]);
@@ -1472,6 +1473,219 @@ namespace Tests
                 Assert.Contains("kills", keys);
             }
             finally { Stats.counters.Clear(); }
+        }
+
+        // OptionsMenu
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void OptionsMenuClosesEverySubMenuShrinksTheMapAndLocksTheCursorForPlay(bool save)
+        {
+            MinimapControl.instance = null;
+            CrosshairManager.instance = null;
+            try
+            {
+                Player player = Run.Scene("--frames", "1", "--object", "Refs", "--component", "CachedReferences",
+                    "--object", "Cross", "--component", "CrosshairManager", "--set", "crosshairMenuOpen=true",
+                    "--object", "Minimap", "--component", "MinimapControl", "--set", "minimapMaterial=blank", "--set", "enlargedMinimap=true");
+                CachedReferences.instance = player.Created("Refs").GetComponent<CachedReferences>();
+                CrosshairManager.instance = player.Created("Cross").GetComponent<CrosshairManager>();
+                PersonalInventory.slotContents[2] = "knife";
+                PersonalInventory.savedContents[2] = null;
+                OptionsMenu.subMenu1 = 3;
+                OptionsMenu.tabMenuOpen = true;
+                OptionsMenu.doCloseOptions = 1;
+                OptionsMenu.CloseOptions(save);
+                Assert.Equal(0, OptionsMenu.subMenu1);
+                Assert.False(OptionsMenu.tabMenuOpen);
+                Assert.False(CrosshairManager.instance.crosshairMenuOpen);
+                Assert.False(MinimapControl.instance.enlargedMinimap);
+                Assert.True(Screen.lockCursor);
+                Assert.False(Screen.showCursor);
+                Assert.Equal(save ? "knife" : null, PersonalInventory.savedContents[2]);
+            }
+            finally { MinimapControl.instance = null; CrosshairManager.instance = null; Screen.lockCursor = false; Screen.showCursor = true; }
+        }
+
+        // Giant_Explosion
+
+        [Fact]
+        public void GiantExplosionGoesOffAfterItsDelayHurtsPlayerOneCaughtInItAndClearsAway()
+        {
+            const string playerTag = "=DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8af36dad8ef21d1cbac5e7f976073a224a9135e8f";
+            Player player = Run.Scene("--frames", "0", "--step", "0.1",
+                "--object", "Hero", "--tag", playerTag, "--component", "BoxCollider",
+                "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "--set", "playerNum=0",
+                "--object", "Blast", "--component", "SphereCollider", "--component", "Detonator", "--component", "AudioSource", "--set", "clip=blank",
+                "--component", "Giant_Explosion", "--set", "explosionDelayTime=0.5", "--set", "explosionRange=6", "--set", "explosionDamage=12");
+            var blast = player.Created("Blast").GetComponent<Giant_Explosion>();
+            Collider hero = player.Created("Hero").GetComponent<Collider>();
+            float before = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+            blast.DFEA26_e3aa1ed956b16f93efd5fb81694593846277c3ea(0, 0);
+            Assert.Equal(6f, player.Created("Blast").GetComponent<SphereCollider>().radius);
+            for (int frame = 0; frame < 3; frame++) { PlayerLoop.RunFrame(0.1f); blast.OnTriggerStay(hero); }
+            Assert.False(player.Created("Blast").GetComponent<AudioSource>().isPlaying);
+            for (int frame = 0; frame < 4; frame++) { PlayerLoop.RunFrame(0.1f); blast.OnTriggerStay(hero); }
+            Assert.True(player.Created("Blast").GetComponent<AudioSource>().isPlaying);
+            for (int frame = 0; frame < 4; frame++) PlayerLoop.RunFrame(0.1f);
+            Assert.Equal(before + 12f, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad), 3);
+            for (int frame = 0; frame < 32; frame++) PlayerLoop.RunFrame(0.1f);
+            Assert.True(player.Created("Blast") == null);
+        }
+
+        // gameHeadsUpDisplay.cs (part of the HUD class DFEA26_95e0ad9a…)
+
+        [Fact]
+        public void GameHeadsUpDisplayHoldsThePlayerAndClearsTheFadeOnceWhenTheWorldLoads()
+        {
+            DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+            try
+            {
+                Player player = SecureScene("--object", "Hero", "--component", "Rigidbody", "--set", "mass=1");
+                CachedReferences.instance.cached_player0 = player.Created("Hero");
+                GameController.fadeAlpha = 1f;
+                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.callGlobalVariables();
+                Assert.Equal(99999f, player.Created("Hero").GetComponent<Rigidbody>().mass);
+                Assert.Equal(0f, GameController.fadeAlpha);
+                Assert.Equal(1, DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_7616ad62a477fe57f08c66548d3f402a9fbf238b);
+                player.Created("Hero").GetComponent<Rigidbody>().mass = 1;
+                GameController.fadeAlpha = 1f;
+                DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.callGlobalVariables();
+                Assert.Equal(1f, player.Created("Hero").GetComponent<Rigidbody>().mass);
+                Assert.Equal(1f, GameController.fadeAlpha);
+            }
+            finally { DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_469ac1119d18b0f04add46da7613162ad34acc98 = false; GameController.fadeAlpha = 0f; }
+        }
+
+        // GUIDisplay
+
+        [Theory]
+        [InlineData(true, 106.308f)]
+        [InlineData(false, 200f)]
+        public void GuiDisplayPutsTheMapSnippetInTheCornerAndKeepsThePlayerMarkerInsideTheMap(bool toggled, float markerX)
+        {
+            MinimapControl.instance = null;
+            try
+            {
+                Player player = Run.Scene("--frames", "1",
+                    "--object", "Minimap", "--component", "MinimapControl", "--set", "minimapMaterial=blank",
+                    "--set", "mapSnippetToggled=" + (toggled ? "true" : "false"),
+                    "--object", "MapCam", "--component", "Camera", "--object", "Centre", "--position", "100,0,50",
+                    "--object", "Dot", "--position", "200,0,0");
+                MinimapControl.instance.previousMinimapSize = 180f;
+                GUIDisplay.cameraMap = player.Created("MapCam").GetComponent<Camera>();
+                GUIDisplay.mapBoundsCentre = player.Created("Centre");
+                GUIDisplay.playerPosTransform = player.Created("Dot").transform;
+                GUIDisplay.targetMarker = new GameObject("T1"); GUIDisplay.targetMarker2 = new GameObject("T2");
+                GUIDisplay.targetMarker3 = new GameObject("T3"); GUIDisplay.targetMarker4 = new GameObject("T4");
+                GUIDisplay.targetMarker5 = new GameObject("T5"); GUIDisplay.targetMarker6 = new GameObject("T6");
+                GUIDisplay.targetMarker7 = new GameObject("T7");
+                GUIDisplay.playerPositionMapOffsetX = 300f;
+                GUIDisplay.playerPositionMapOffsetZ = 0f;
+                GUIDisplay.campaignMessages = new GUIDisplay.CampaignMessages();
+                GUIDisplay.foldingDoorScript = new GUIDisplay.FoldingDoorScript();
+                GUIDisplay.DrawMapSnippet();
+                Assert.Equal(markerX, player.Created("Dot").transform.position.x, 3);
+                if (toggled)
+                {
+                    Assert.Equal(new Rect(Screen.width - 200f, Screen.height - 200f, 180f, 180f), GUIDisplay.cameraMap.pixelRect);
+                    Assert.Equal(50f - 4.648f, player.Created("Dot").transform.position.z, 3);
+                }
+            }
+            finally { MinimapControl.instance = null; }
+        }
+
+        // MusicPlayer
+
+        [Fact]
+        public void MusicPlayerPlaysTheEventsClipOnceTheWorldIsMadeAndRampsItsVolume()
+        {
+            bool world = Main.LoadLevel.hasCreatedWorldFromDay;
+            try
+            {
+                Main.LoadLevel.hasCreatedWorldFromDay = false;
+                Player player = Run.Scene("--frames", "0", "--step", "1",
+                    "--object", "Refs", "--component", "CachedReferences",
+                    "--object", "AI", "--component", "MusicAI", "--set", "sirenClip=blank", "--set", "easterClip=blank",
+                    "--object", "Event", "--component", "AudioSource", "--set", "volume=0.5", "--component", "MusicPlayer");
+                CachedReferences.instance = player.Created("Refs").GetComponent<CachedReferences>();
+                CachedReferences.instance.cached_musicAI = player.Created("AI").GetComponent<MusicAI>();
+                var music = player.Created("Event").GetComponent<MusicPlayer>();
+                AudioSource source = player.Created("Event").GetComponent<AudioSource>();
+                music.PlayEventMusic(OfflineData.GetHashCode7B1E());
+                Assert.Same(CachedReferences.instance.cached_musicAI.easterClip, source.clip);
+                Assert.True(CachedReferences.instance.cached_musicAI.eventMusicIsPlaying);
+                PlayerLoop.RunFrame(1f);
+                Assert.Equal(0f, source.volume);
+                Assert.False(CachedReferences.instance.cached_musicAI.eventMusicIsPlaying);
+                Main.LoadLevel.hasCreatedWorldFromDay = true;
+                source.volume = 0.5f;
+                PlayerLoop.RunFrame(1f);
+                Assert.True(source.isPlaying);
+                Assert.Equal(0.665f, source.volume, 3);
+                music.targetVolume = 0f;
+                for (int frame = 0; frame < 5; frame++) PlayerLoop.RunFrame(1f);
+                Assert.False(source.isPlaying);
+                Assert.False(CachedReferences.instance.cached_musicAI.eventMusicIsPlaying);
+            }
+            finally { Main.LoadLevel.hasCreatedWorldFromDay = world; }
+        }
+
+        // GameLogic: the scaled-value check stays in force and reports a mismatch
+
+        [Theory]
+        [InlineData("60", 8f, false)]
+        [InlineData("60", 9f, true)]
+        [InlineData("10", 4f, false)]
+        public void GameLogicReportsAStoredValueThatIsNotTheBaseScaledByTheTier(string tier, float stored, bool reported)
+        {
+            float before = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28;
+            try
+            {
+                SecureScene();
+                SessionSetting(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e6fffd6038a6330976c49b6437fd13894158649df(), tier);
+                string key = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8d4764a2af5d4c4d0e1b44de938859e60c0eb18bf();
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(key, "none");
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 = stored;
+                GameLogic.VerifyScaledValue(7);
+                string report = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(key);
+                Assert.Equal(reported ? "8_9" : "none", report);
+            }
+            finally { DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 = before; }
+        }
+
+        // l: the detail-shader swap over the scene's renderers, and back
+
+        [Fact]
+        public void DetailSwapGivesPlainMaterialsTheDetailShaderTiledByTextureSizeAndTakesItBack()
+        {
+            Shader plain = new Shader { name = "plain" }, detail = new Shader { name = "detail" };
+            System.Reflection.FieldInfo[] shaders = System.Array.ConvertAll(new[] {
+                "DFEA26_46f53cc26c6098514a29239cf7c77cc51fbe8963", "DFEA26_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64",
+                "DFEA26_b5261c9ef027d48d787d705511c384e93462e870", "DFEA26_1e6dba4475695201ba815d42d85313b7faad900a",
+                "DFEA26_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c", "DFEA26_c2fa1da68723a6e189ce1b4822aac554403e768c" },
+                name => typeof(GlobalPlayerManifest).GetField(name));
+            object[] saved = System.Array.ConvertAll(shaders, field => field.GetValue(null));
+            try
+            {
+                for (int i = 0; i < 4; i++) shaders[i].SetValue(null, new Shader { name = "other" + i });
+                shaders[4].SetValue(null, detail);
+                shaders[5].SetValue(null, plain);
+                Player player = Run.Scene("--frames", "1", "--object", "Detail", "--component", "l", "--set", "detailTex=blank",
+                    "--object", "Wall", "--component", "MeshRenderer");
+                Material wall = new Material(plain) { mainTexture = new Texture2D(512, 512) };
+                player.Created("Wall").GetComponent<Renderer>().material = wall;
+                var swap = player.Created("Detail").GetComponent<l>();
+                swap.DFEA26_74d0a03044030da7138d8cd06c59e0d995a9992d();
+                wall = player.Created("Wall").GetComponent<Renderer>().material;
+                Assert.Same(detail, wall.shader);
+                Assert.Equal(new Vector2(8f, 8f), wall.GetTextureScale(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_28cef58f4f986a7e73f4df01b75795d15556d4fef()));
+                swap.DFEA26_f17538b00d164dda534f6d74644d7fd01b8bcda9();
+                Assert.Same(plain, player.Created("Wall").GetComponent<Renderer>().material.shader);
+            }
+            finally { for (int i = 0; i < shaders.Length; i++) shaders[i].SetValue(null, saved[i]); }
         }
 
         static string[] Frames(int frames, string[] scene)
