@@ -1032,5 +1032,106 @@ namespace Tests
             Assert.Equal(string.Empty, ProfileStorage.LoadProfileString(listKey, true));
             Assert.Equal(0, ProfileStorage.LoadProfileInt(countKey, true));
         }
+
+        // DFEA26_715ab3c1… (the player's weapon), driven through PlayerInput as a user plays: the hold
+        // button starts and stops firing, the action button reloads.
+
+        const string Weapon = "DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18";
+        const string Names = "DFEA26_f71297793f8928a9bdbd976d935a093ce8697578";
+
+        // The player with its weapon (its nozzle holding the weapon's shot sound), rig, movement and input, in a scene with the
+        // objects CachedReferences finds. The profile is not busy, and the character's stats hold the one
+        // the fire start reads for its cross-fade (stored as the stat set-up stores them, in a new session).
+        static Player Armed(int frames, string weapon, params string[] input)
+        {
+            PlayerPrefs.DeleteAll();
+            ProfileStorage.SelectProfile("part4");
+            ProfileStorage.SaveProfileValue(Strings.BusyKey(), "0", false);
+            typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).GetField("savedChecksum",
+                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, string.Empty);
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(
+                DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a7c08adb3cc4a92479b6e9faf5fd3da97b64a403f() + DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e68ca488105256836be0db6ebb7eea7c9738875df(), 0.5f);
+            var args = new System.Collections.Generic.List<string> { "--frames", frames.ToString(),
+                "--object", "=ObjectNames.GlobalExteriorManifestName", "--object", "MainCamera", "--tag", "MainCamera", "--component", "Camera",
+                "--object", "=ObjectNames.DistanceCheckerName", "--component", "DistChecker", "--object", "=ObjectNames.AddDetailName",
+                "--object", "=ObjectNames.GlobalPlayerManifestName", "--component", "GlobalPlayerManifest",
+                "--object", "=ObjectNames.GlobalEnemyManifestName", "--object", "=ObjectNames.GlobalEffectManifestName",
+                "--object", "=ObjectNames.SmartFoxName", "--component", "SFSMultiplayer",
+                "--object", "=ObjectNames.SmartFoxHandlerName", "--object", "=ObjectNames.ServerObjectName",
+                "--object", "=ObjectNames.SecurityCheckerName", "--object", "=ObjectNames.LoadingObjectName",
+                "--object", "=ObjectNames.HudName", "--object", "=ObjectNames.MusicAIName", "--component", "MusicAI",
+                "--object", "=ObjectNames.SunName", "--object", "=ObjectNames.TestNPCPlayerHandlerName",
+                "--object", "=ObjectNames.MainLoopName", "--object", "Refs", "--component", "CachedReferences",
+                "--object", "Settings", "--component", "GameSettings",
+                "--object", "Hero", "--component", "Rigidbody", "--component", "Animation", "--component", "PlayerController",
+                "--component", "animationControl", "--set", "animationBody=@Hero", "--set", "animationMeshMale=@Hero/UnityEngine.Animation",
+                "--component", "PlayerMesh", "--set", "animationMesh=@Hero/UnityEngine.Animation",
+                "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163",
+                "--component", Weapon, "--set", "gNozz=@Nozzle" };
+            if (weapon != null) foreach (string value in weapon.Split(';')) args.AddRange(new[] { "--set", value });
+            args.AddRange(new[] { "--component", "DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7", "--set", "playerRigidBody=@Hero/UnityEngine.Rigidbody",
+                "--component", "PlayerInput",
+                "--object", "=" + Names + ".DFEA26_6d94f10e604c75cc87d8e3ef7a73926441baefe4f", "--parent", "Hero", "--component", "AudioSource",
+                "--object", "=" + Names + ".DFEA26_5175a057fe0557d830bab696e87274d6c0d6c2b3f", "--parent", "Hero", "--component", "AudioSource",
+                "--object", "=" + Names + ".DFEA26_fe2a33ff0c6ea8478fb679e87ebaeac3d06c51f7f", "--parent", "Hero", "--component", "AudioSource",
+                "--object", "Nozzle", "--parent", "Hero", "--component", "AudioSource", "--set", "clip=blank" });
+            args.AddRange(input);
+            Player player = Run.Scene(args.ToArray());
+            PlayerPrefs.DeleteAll();
+            return player;
+        }
+
+        static float Torso(animationControl body, string target) =>
+            (float)typeof(animationControl).GetField(target, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(body);
+
+        static DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 Gun(Player player) => player.Created("Hero").GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+
+        [Fact]
+        public void PlayerWeaponFiresWhileTheHoldButtonIsDownAndStopsWhenItIsLetGo()
+        {
+            Player player = Armed(2, null, "--button", "2:=Strings.HoldButton:3");
+            Assert.True(Gun(player).isFiring);
+            // The fire start turns the body to its firing pose: roll -90, and yaw -80 for a weapon without
+            // an aim key in its animation name.
+            animationControl body = player.Created("Hero").GetComponent<animationControl>();
+            Assert.Equal(-90f, Torso(body, "torsoRollTarget"));
+            Assert.Equal(-80f, Torso(body, "torsoYawTarget"));
+            // and cross-fades the player's rig (the one its mesh holds) into its fire animation.
+            Assert.Same(player.Created("Hero").GetComponent<Animation>(), Gun(player).animationMesh);
+            player = Armed(6, null, "--button", "2:=Strings.HoldButton:3");
+            Assert.False(Gun(player).isFiring);
+        }
+
+        [Fact]
+        public void PlayerWeaponReloadsAGunOnTheActionButton()
+        {
+            Player player = Armed(3, "wMeleeWeapon=0", "--button", "2:=Strings.ActionButton:1");
+            Assert.True(Gun(player).weaponIsReloading);
+        }
+
+        // The weapon's stats start masked: a chainsaw's fire start runs its engine loop on the nozzle's
+        // sound, and a weapon whose chainsaw stat is 0 (a raw 0 would read back as -1) does not.
+        [Theory]
+        [InlineData("wChainsaw=1", true)]
+        [InlineData(null, false)]
+        public void OnlyAChainsawRunsItsEngineLoopWhenFiringStarts(string weapon, bool loops)
+        {
+            Player player = Armed(3, weapon, "--button", "2:=Strings.HoldButton:2");
+            AudioSource sound = player.Created("Nozzle").GetComponent<AudioSource>();
+            Assert.True(Gun(player).isFiring);
+            // The engine loop takes the place of the shot sound (its clip is not among the assets here).
+            Assert.Equal(loops, sound.loop);
+            Assert.Equal(loops, sound.clip == null);
+        }
+
+        // A melee weapon (the unarmed default) has nothing to reload, and only player 0's reload shows.
+        [Theory]
+        [InlineData("wMeleeWeapon=1")]
+        [InlineData("wMeleeWeapon=0;playerNum=1")]
+        public void ReloadShowsOnlyForPlayerZerosGun(string weapon)
+        {
+            Player player = Armed(3, weapon, "--button", "2:=Strings.ActionButton:1");
+            Assert.False(Gun(player).weaponIsReloading);
+        }
     }
 }
