@@ -4,9 +4,14 @@ using UnityEngine;
 public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e
 {
     // The last step of SetupAttack. Its body is in no file and nothing of its work can be inferred
-    // from the setup around it: left empty (it raises no check counter).
+    // from the setup around it, but for its count: the setup's comment has it and SyncTargetState
+    // (which counts nothing) raise setupCheckCounter to at least 2, and the readable copies of the
+    // setup say the same of this step (Plasma.cs: SetupState must raise it from 0 to at least 2;
+    // SentryEnemyModel_Vomit.cs: HandleReferences, counted alone, fewer than two is reported).
     private void FinishSetup()
     {
+        setupCheckCounter++;
+        setupCheckCounter++;
     }
 
     // Lets go of the player the attack routine grabbed (player 0 pinned at mass 99999, marked grabbed and

@@ -158,25 +158,13 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
 	[NonSerialized]
 	public bool attackEnabled;
 	[NonSerialized]
-	public bool attackLocked;
-	[NonSerialized]
-	public bool attackReady;
-	[NonSerialized]
-	public int attackStartCounter;
-	[NonSerialized]
 	public bool attackSuspended;
 	[NonSerialized]
 	public float attackTimer;
 	[NonSerialized]
 	public UnityEngine.Rigidbody body;
 	[NonSerialized]
-	public object defaultTarget;
-	[NonSerialized]
-	public string expectedTargetName;
-	[NonSerialized]
 	public DFEA26_c2f9b4cd483174cdbcf211d98d6b130366122d68 helperComp;
-	[NonSerialized]
-	public bool isAttacking;
 	[NonSerialized]
 	public float lastCheckTime;
 	[NonSerialized]
@@ -201,8 +189,6 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
 	public int setupCheckCounter;
 	[NonSerialized]
 	public int setupStepCounter;
-	[NonSerialized]
-	public int targetIndex;
 	[NonSerialized]
 	public int updateCheckCounter;
 }

@@ -1133,5 +1133,107 @@ namespace Tests
             Player player = Armed(3, weapon, "--button", "2:=Strings.ActionButton:1");
             Assert.False(Gun(player).weaponIsReloading);
         }
+
+        // DFEA26_e4b7d873… (enemy attack: trigger, tick, Update's gate, the attack routine)
+
+        const string EnemyAttack = "DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e";
+
+        // An enemy (movement, fade, body and attack components) chasing Hero in slot 0, Hero 2 ahead of its
+        // nozzle (inside 2.5 times the reach of 2). Awake has run; the tick is started, Hero enters the
+        // enemy's trigger and the enemy's hit is set (encoded), then the test runs the frames.
+        static Player Lunger(params string[] attackSets)
+        {
+            var args = new System.Collections.Generic.List<string> { "--frames", "0",
+                "--object", "MainCamera", "--tag", "MainCamera", "--component", "Camera", "--object", "=ObjectNames.SmartFoxName",
+                "--object", "Refs", "--component", "CachedReferences", "--set", "enabled=false",
+                "--object", "Hero", "--tag", Solid, "--position", "0,0,2", "--component", "BoxCollider", "--component", "Rigidbody",
+                "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "--set", "playerNum=1", "--set", "wDbg=true",
+                "--object", "Body", "--component", "MeshRenderer", "--object", "Nozzle",
+                "--object", "Enemy", "--component", "SphereCollider", "--set", "isTrigger=true", "--component", "Animation",
+                "--component", "DFEA26_e9ade8212c90e295d11d2dfb0bd0a08d894a9088",
+                "--component", "DFEA26_010e10534a83a53423bfc440a185aa5731373c0f", "--set", "animationMesh=@Enemy", "--set", "targetPlayer=@Hero",
+                "--set", "DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7=0", "--set", "lookNozzle=@Nozzle",
+                "--component", "DFEA26_691fae3234a772cc84addbce07dc33943c804958",
+                "--component", "DFEA26_70e7810173927cca4b28112355754a621d182903", "--set", "animationMesh=@Enemy", "--set", "renderBody=@Body",
+                "--component", EnemyAttack, "--set", "aRad=2" };
+            foreach (string set in attackSets) { args.Add("--set"); args.Add(set); }
+            Player player = Run.Scene(args.ToArray());
+            player.Created("Enemy").GetComponent<DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e>().DFEA26_166f69f221761f884df67256be78cd8c76ca6f67 =
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(7f);
+            return player;
+        }
+
+        static DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e Attack(Player player) =>
+            player.Created("Enemy").GetComponent<DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e>();
+
+        static void Frames(int count)
+        {
+            for (int i = 0; i < count; i++) PlayerLoop.RunFrame(0.1f);
+        }
+
+        // Starts the enemy's tick, lets it run half a second, then brings Hero into the trigger when asked and
+        // runs the given frames.
+        static void Engage(Player player, bool enter, int frames)
+        {
+            Attack(player).Activate();
+            Frames(5);
+            if (enter) PlayerLoop.Deliver(player.Created("Enemy"), "OnTriggerEnter", player.Created("Hero").GetComponent<Collider>());
+            Frames(frames);
+        }
+
+        static int HeroHits(Player player) =>
+            player.Created("Hero").GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>().DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
+
+        [Fact]
+        public void EnemyAttacksAndHitsItsTargetOnceItEntersTheTrigger()
+        {
+            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.entries.Clear();
+            Player player = Lunger("isAware=true");
+            Engage(player, true, 4);
+            // The attack is under way (after its first quarter-second wind-up), the hit not yet dealt.
+            Assert.True(Attack(player).isAttacking);
+            Assert.Equal(0, HeroHits(player));
+            PlayerLoop.RunFrame(0.1f);
+            // The hit landed: the player's hit count, zeroed before it, ends at 4.
+            Assert.Equal(4, HeroHits(player));
+            // Set-up, tick and attack ran their counted steps in full: nothing was reported.
+            Assert.Empty(DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.entries);
+        }
+
+        [Theory]
+        [InlineData(false, true, false)]
+        [InlineData(true, false, false)]
+        [InlineData(true, true, true)]
+        public void EnemyAttacksOnlyATargetInItsTriggerWhileAwareAndTheTargetIsUp(bool enter, bool aware, bool targetDown)
+        {
+            DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[0] = targetDown;
+            Player player = Lunger("isAware=" + aware);
+            Engage(player, enter, 8);
+            Assert.Equal(aware && !targetDown, Attack(player).attackReady);
+            Assert.False(Attack(player).isAttacking);
+            Assert.Equal(0, HeroHits(player));
+        }
+
+        [Fact]
+        public void EnemyLeavesOffWhenItsTargetLeavesTheTrigger()
+        {
+            Player player = Lunger("isAware=true");
+            Engage(player, true, 8);
+            PlayerLoop.Deliver(player.Created("Enemy"), "OnTriggerExit", player.Created("Hero").GetComponent<Collider>());
+            Frames(8);
+            Assert.False(Attack(player).isAttacking);
+        }
+
+        [Theory]
+        [InlineData(true, false)]
+        [InlineData(false, true)]
+        public void EnemyReportsItsCheckTimeOnlyWhenItsTickHasNotStampedItForTenSeconds(bool ticking, bool reported)
+        {
+            Player player = Lunger("isAware=true");
+            DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.entries.Clear();
+            if (ticking) Attack(player).Activate();
+            Frames(110);
+            Assert.Equal(reported, DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.entries.Count > 0);
+        }
     }
 }
