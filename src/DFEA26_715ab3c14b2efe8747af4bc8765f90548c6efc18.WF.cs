@@ -45,6 +45,9 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 		wShotTime = M(wShotTime);
 		wShotsFired = M(wShotsFired);
 		wShotSize = M(wShotSize);
+		// The shot's damage and its pellet spread, which the fire step (.WS) and the burst (.12) read masked.
+		DFEA26_d67480b852edbe32c233deabf8be56da1d436a44 = M(DFEA26_d67480b852edbe32c233deabf8be56da1d436a44);
+		DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2 = M(DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2);
 		wFirstShotExplodeDelay = M(wFirstShotExplodeDelay);
 		wMeleeWeapon = M(wMeleeWeapon);
 		wChainsaw = M(wChainsaw);

@@ -1068,7 +1068,7 @@ namespace Tests
                 "--component", "PlayerMesh", "--set", "animationMesh=@Hero/UnityEngine.Animation",
                 "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163",
                 "--component", Weapon, "--set", "gNozz=@Nozzle" };
-            if (weapon != null) foreach (string value in weapon.Split(';')) args.AddRange(new[] { "--set", value });
+            if (weapon != null) foreach (string value in System.Text.RegularExpressions.Regex.Split(weapon, ";(?![^\\[]*\\])")) args.AddRange(new[] { "--set", value });
             args.AddRange(new[] { "--component", "DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7", "--set", "playerRigidBody=@Hero/UnityEngine.Rigidbody",
                 "--component", "PlayerInput",
                 "--object", "=" + Names + ".DFEA26_6d94f10e604c75cc87d8e3ef7a73926441baefe4f", "--parent", "Hero", "--component", "AudioSource",
@@ -1234,6 +1234,105 @@ namespace Tests
             if (ticking) Attack(player).Activate();
             Frames(110);
             Assert.Equal(reported, DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.entries.Count > 0);
+        }
+            // The weapon's fire step (DFEA26_715ab3c1….WS): while the hold button is down a gun shoots each time its fire
+        // delay (wShotTime, in 60ths of a second) has run out, spending a round of the slot in use (slot 1 at start); a
+        // shot plays the nozzle's sound and draws its tracer from the effects pools (its ray meets nothing here).
+        const string Rounds = "DFEA26_4bef1d19013c08043050efae6384aa8d183eea13";
+
+        static int RoundsLeft(Player player) => DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(((int[])typeof(DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18)
+            .GetField(Rounds, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Gun(player)))[1]);
+
+        static Player Shooting(int frames, string weapon, int rounds, int held)
+        {
+            ObjectPoolManager.instance = null;
+            return Armed(frames, weapon + ";" + Rounds + "=[0;" + rounds + ";0;0]", "--button", "2:=Strings.HoldButton:" + held,
+                "--object", "Pools", "--component", "ObjectPoolManager");
+        }
+
+        [Fact]
+        public void HeldFireShootsAGunPlayingItsSoundAndDrawingATracerFromThePool()
+        {
+            Player player = Shooting(4, "wMeleeWeapon=0;wShotTime=30", 5, 3);
+            Assert.Equal(4, RoundsLeft(player));
+            Assert.True(player.Created("Nozzle").GetComponent<AudioSource>().isPlaying);
+            Assert.Single(ObjectPoolManager.instance.tracerPool, tracer => tracer.gameObject.activeSelf);
+        }
+
+        // A step of 0.02 s takes 1.2 sixtieths off the delay, so 30 last 26 steps (25 leave a hair in floats) and 9
+        // last 8: over 40 held frames that is 2 shots or 5.
+        [Theory]
+        [InlineData("wShotTime=30", 18)]
+        [InlineData("wShotTime=9", 15)]
+        public void AGunShootsAgainOnlyOnceItsFireDelayHasRunOut(string shotTime, int left)
+        {
+            Assert.Equal(left, RoundsLeft(Shooting(42, "wMeleeWeapon=0;" + shotTime, 20, 40)));
+        }
+
+        [Fact]
+        public void LettingGoOfTheHoldButtonStopsTheShots()
+        {
+            Assert.Equal(19, RoundsLeft(Shooting(42, "wMeleeWeapon=0;wShotTime=6", 20, 3)));
+        }
+
+        [Fact]
+        public void AGunOutOfRoundsReloadsInsteadOfShooting()
+        {
+            Player player = Shooting(42, "wMeleeWeapon=0;wShotTime=6", 2, 40);
+            Assert.Equal(0, RoundsLeft(player));
+            Assert.True(Gun(player).weaponIsReloading);
+            Assert.DoesNotContain(ObjectPoolManager.instance.tracerPool, tracer => tracer.gameObject.activeSelf);
+        }
+
+        // A weapon with a selective-fire type hands each shot to its burst: the later rounds of a burst of 3 follow
+        // at the burst's own pace, each spending its round.
+        [Fact]
+        public void ASelectiveFireWeaponShootsItsWholeBurstFromOnePull()
+        {
+            Assert.Equal(17, RoundsLeft(Shooting(20, "wMeleeWeapon=0;wShotTime=600;wSelectiveFireType=burst;wSelectiveFireAmount=3;wSelectiveFireDuration=0.1", 20, 3)));
+        }
+
+        [Fact]
+        public void AMeleeWeaponFiresNoShot()
+        {
+            Player player = Shooting(20, "wMeleeWeapon=1;wShotTime=6", 20, 15);
+            Assert.Equal(20, RoundsLeft(player));
+            Assert.DoesNotContain(ObjectPoolManager.instance.tracerPool, tracer => tracer.gameObject.activeSelf);
+        }
+
+        // A flamethrower's shot is a projectile from the effects pools (FireProjectile): it strikes the mob whose trigger
+        // it enters (a mob as Part2's enemy hit test builds it, its blood pools built as the start-up builds them), the
+        // hit comes off the mob's masked health through its damage component DFEA26_70e78101…, and the weapon counts it.
+        [Fact]
+        public void AFlamethrowerShotStrikesTheMobItsFlameEnters()
+        {
+            ObjectPoolManager.instance = null;
+            Player player = Armed(4, "wMeleeWeapon=0;wFlamethrower=1;wShotTime=30;" + Rounds + "=[0;5;0;0]", "--button", "2:=Strings.HoldButton:3",
+                "--object", "Flame", "--inactive", "--component", "BoxCollider", "--component", "RangedWeaponProjectile", "--set", "projectileDamageSplitSequence=[1]",
+                "--object", "Pools", "--component", "ObjectPoolManager", "--set", "flameProjectilePrefab=@Flame",
+                "--object", "Emitter", "--inactive", "--component", "ParticleEmitter", "--component", "DFEA26_7e79534e51d6fdfe573b4d31a15dc863485ae697",
+                "--object", "Decal", "--inactive", "--component", "SphereHit_FadeOut_v01", "--set", "quad=@DecalQuad",
+                "--object", "DecalQuad", "--parent", "Decal",
+                "--object", "Mob", "--tag", "=GameStrings.MobTag", "--component", "BoxCollider", "--component", "MobHitbox", "--component", "MobInfo",
+                "--component", "Rigidbody", "--component", "Animation", "--component", "DFEA26_010e10534a83a53423bfc440a185aa5731373c0f",
+                "--component", "DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65", "--set", "animationMesh=@Mob/Animation",
+                "--component", "DFEA26_e9ade8212c90e295d11d2dfb0bd0a08d894a9088", "--component", "S_EnemySound", "--set", "footstepSoundGO=@MobSteps", "--set", "voiceSoundGO=@MobVoice",
+                "--component", "DFEA26_70e7810173927cca4b28112355754a621d182903", "--set", "renderBody=@MobBody", "--set", "animationMesh=@Mob/Animation",
+                "--component", "DFEA26_691fae3234a772cc84addbce07dc33943c804958",
+                "--object", "MobBody", "--parent", "Mob", "--component", "MeshRenderer",
+                "--object", "MobSteps", "--parent", "Mob", "--component", "AudioSource", "--object", "MobVoice", "--parent", "Mob", "--component", "AudioSource");
+            GlobalEffectManifest effects = GameObject.Find(ObjectNames.GlobalEffectManifestName()).AddComponent<GlobalEffectManifest>();
+            effects.bloodEffectEmitter = player.Created("Emitter");
+            effects.bloodDecal = new[] { player.Created("Decal"), player.Created("Decal"), player.Created("Decal") };
+            CachedReferences.instance.cached_globalEffectManifest = effects;
+            DFEA26_fe5e867af6ad14baa125f549286b61f83e952131.DFEA26_2fc362c2373e06bb9fd71176aad0e10e668f9b3e();
+            GameObject flame = Assert.Single(ObjectPoolManager.instance.flameProjectilePool, shot => shot.activeSelf);
+            flame.SendMessage("OnTriggerEnter", player.Created("Mob").GetComponent<Collider>());
+            PlayerLoop.RunFrame(0.02f);
+            // The flame's one hit deals the weapon's damage (its stat, 1 here) times its split (1).
+            Assert.Equal(149f, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(
+                player.Created("Mob").GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf), 3);
+            Assert.Equal(1, Gun(player).DFEA26_b4dd21dd3cc8d7bd602a67b5331b1163f0d6a7e7[1]);
         }
     }
 }
