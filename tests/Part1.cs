@@ -901,5 +901,89 @@ namespace Tests
             Assert.True(Vector3.Distance(-cam.forward, sign.forward) < 0.001f);
             Assert.True(Vector3.Distance(cam.up, sign.up) < 0.001f);
         }
+
+        // Boss_Mother_Construct
+
+        [Theory]
+        [InlineData(true, 4f)]
+        [InlineData(false, 5f)]
+        public void MotherBossTargetsItsDefaultAndCountsDownItsSpecialAttackOnlyWhenItHasOne(bool special, float left)
+        {
+            Player player = Run.Scene("--frames", "10", "--step", "0.1", "--object", "Target",
+                "--object", "Boss", "--component", "Boss_Mother_Construct", "--set", "defaultTarget=@Target",
+                "--set", "hasSpecialAttack=" + special, "--set", "specialAttackTimer=5", "--set", "shieldTimer=3");
+            var boss = player.Created("Boss").GetComponent<Boss_Mother_Construct>();
+            Assert.Same(player.Created("Target"), boss.targetPlayer);
+            Assert.Equal(left, boss.specialAttackTimer, 3);
+            Assert.Equal(3f, boss.shieldTimer);
+        }
+
+        // DFEA26_0e59399f4a7e8d0419e523a4395e6605874bfeee (enemy charge trigger)
+
+        const string HeroTag = "=DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_8af36dad8ef21d1cbac5e7f976073a224a9135e8f";
+
+        static Player ChargeScene()
+        {
+            return Run.Scene("--frames", "1",
+                "--object", "Zombie", "--component", "DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65",
+                "--object", "Charge", "--parent", "Zombie", "--component", "DFEA26_0e59399f4a7e8d0419e523a4395e6605874bfeee",
+                "--object", "Hero", "--tag", HeroTag, "--component", "BoxCollider",
+                "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "--set", "playerNum=1", "--set", "wDbg=true",
+                "--object", "Buddy", "--tag", HeroTag, "--component", "BoxCollider",
+                "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "--set", "playerNum=2", "--set", "wDbg=true",
+                "--object", "Ghost", "--tag", HeroTag, "--component", "BoxCollider", "--set", "isTrigger=true",
+                "--object", "Crate", "--component", "BoxCollider");
+        }
+
+        static int Hits(Player player, string name)
+        {
+            return player.Created(name).GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>().DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
+        }
+
+        static void Touch(Player player, string name)
+        {
+            PlayerLoop.Deliver(player.Created("Charge"), "OnTriggerStay", player.Created(name).GetComponent<Collider>());
+        }
+
+        [Theory]
+        [InlineData("Hero", true)]
+        [InlineData("Ghost", false)]
+        [InlineData("Crate", false)]
+        public void ChargeTriggerFlagsItsZombieOnlyWhileTouchingATaggedSolidBody(string other, bool flagged)
+        {
+            Player player = ChargeScene();
+            var zombie = player.Created("Zombie").GetComponent<DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+            Touch(player, other);
+            Assert.Equal(flagged, zombie.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a);
+            PlayerLoop.RunFrame(0.02f);
+            Assert.False(zombie.DFEA26_a115c933bf6728563ad56a6e41452e5af56c6e4a);
+        }
+
+        [Fact]
+        public void ChargeHitsEachPlayerOnceAChargeAndOnlyWhileItRuns()
+        {
+            Player player = ChargeScene();
+            var charge = player.Created("Charge").GetComponent<DFEA26_0e59399f4a7e8d0419e523a4395e6605874bfeee>();
+            int hero = Hits(player, "Hero"), buddy = Hits(player, "Buddy");
+            PlayerLoop.log.Clear();
+            Touch(player, "Hero");
+            Assert.Equal(hero, Hits(player, "Hero"));
+
+            charge.AddTurbo(25f, null);
+            Touch(player, "Hero");
+            int once = Hits(player, "Hero");
+            Assert.True(once > hero);
+            Touch(player, "Hero");
+            Assert.Equal(once, Hits(player, "Hero"));
+
+            charge.RemoveTurbo(null, null);
+            Touch(player, "Buddy");
+            Assert.Equal(buddy, Hits(player, "Buddy"));
+
+            charge.AddTurbo(25f, null);
+            Touch(player, "Hero");
+            Assert.True(Hits(player, "Hero") > once);
+            Assert.DoesNotContain(PlayerLoop.log, line => line.Contains("Exception"));
+        }
     }
 }

@@ -45,6 +45,7 @@ namespace UnityEngine
             Time.timeScale = 1f;
             GUI.ResetState();
             Application.quitRequested = false;
+            physicsMessages.Clear();
         }
 
         internal static void ScheduleDestroy(Object obj, float at) { destroys.Add(new KeyValuePair<Object, float>(obj, at)); }
@@ -92,6 +93,9 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>Trigger and collision messages for this frame's physics step (the host queues them).</summary>
+        public static readonly List<Action> physicsMessages = new List<Action>();
+
         /// <summary>Runs one frame of <paramref name="step"/> seconds.</summary>
         public static void RunFrame(float step)
         {
@@ -116,6 +120,9 @@ namespace UnityEngine
                 Each("FixedUpdate");
                 StepCoroutines(Coroutine.Phase.FixedUpdate);
             }
+            // The physics step's trigger and collision messages come after FixedUpdate, as Unity's.
+            foreach (Action message in physicsMessages.ToArray()) message();
+            physicsMessages.Clear();
             Each("Update");
             StepCoroutines(Coroutine.Phase.Update);
             RunTimers();

@@ -248,7 +248,8 @@ namespace UnityPlayer
                 GameObject other = Named(p[2]);
                 Collider collider = other.GetComponent<Collider>() ?? other.AddComponent<BoxCollider>();
                 object argument = trigger ? collider : (object)new Collision(collider);
-                PlayerLoop.Deliver(Named(p[1]), prefix + phase, argument);
+                GameObject target = Named(p[1]);
+                PlayerLoop.physicsMessages.Add(() => Guard(() => PlayerLoop.Deliver(target, prefix + phase, argument)));
             });
         }
 
