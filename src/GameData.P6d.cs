@@ -6,7 +6,7 @@
 //   string.Empty. No hidden text is decoded or written here.
 // - getValue(table, row, column): the game's data tables (for the hazards: one row per hazard type,
 //   one column per stat), which no file of the sources fills: an absent table, row or column gives
-//   null (HazardLock then reads 0).
+//   0 (the stat reads 0: no damage, no speed change; a null would stop HazardLock's parse).
 using System;
 using System.Collections.Generic;
 
@@ -22,7 +22,7 @@ public partial class GameData
 		object value;
 		if (table != null && row != null && column != null && tables.TryGetValue(table, out rows) && rows.TryGetValue(row, out columns) && columns.TryGetValue(column, out value))
 			return value;
-		return null;
+		return 0;
 	}
 
 	[NonSerialized] private static string cached_hazardsTable = string.Empty;

@@ -1688,6 +1688,236 @@ namespace Tests
             finally { for (int i = 0; i < shaders.Length; i++) shaders[i].SetValue(null, saved[i]); }
         }
 
+        // HazardLock: a damage or push zone the player's hitbox stands in, ticked by HazardTimer
+
+        const string Handler = "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163";
+
+        static int Hits(Player player) => player.Created("Hero").GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>().DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7;
+
+        // A zone of type "lava" (damage 10 each 0.1 s, reset on entry as given) and a player whose
+        // hitbox enters on the given frame; the zone's gate (a running level and round, not paused)
+        // is open unless the state names what closes it.
+        static Player Hazard(int reset, string hitbox, int enter, string state, params string[] events)
+        {
+            GameData.tables[GameData.hazardsTable()] = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, object>> {
+                { "lava", new System.Collections.Generic.Dictionary<string, object> {
+                    { GameData.damageKey(), 10 }, { GameData.intervalKey(), "0.1" }, { GameData.resetKey(), reset } } } };
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+            DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_17c098048ce016235c5fdc87829c32e228f21f21 = state == "paused";
+            if (state == "level") DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
+            var args = new System.Collections.Generic.List<string> { "--step", "0.04",
+                "--object", "Timer", "--component", "HazardTimer",
+                "--object", "Refs", "--component", "CachedReferences", "--set", "cached_player0=@Hero", "--set", "cached_player0Handler=@Hero/" + Handler,
+                "--object", "Hero", "--component", "Rigidbody", "--component", Handler, "--set", "wDbg=true",
+                "--object", hitbox, "--tag", "=GameData.playerTag", "--parent", "Hero", "--component", "BoxCollider",
+                "--object", "Lava", "--component", "BoxCollider", "--component", "HazardLock", "--set", "hType=lava",
+                "--trigger", enter + ":Lava:" + hitbox + ":Enter" };
+            args.AddRange(events);
+            return Run.Scene(args.ToArray());
+        }
+
+        [Fact]
+        public void HazardLockHurtsThePlayerOnItsIntervalWhileHeStandsInItAndStopsWhenHeLeaves()
+        {
+            int[] gate = HazardGate();
+            try
+            {
+                Player player = Hazard(1, "=GameData.hitboxName", 2, "", "--frames", "2");
+                Assert.Contains(player.Created("Lava").GetComponent<HazardLock>(), HazardTimer.instance.hazards);
+                Assert.Equal(0, Hits(player));
+                player = Hazard(1, "=GameData.hitboxName", 2, "", "--frames", "12", "--trigger", "9:Lava:=GameData.hitboxName:Exit");
+                int hits = Hits(player);
+                Assert.True(hits > 0);
+                Assert.Empty(HazardTimer.instance.hazards);
+                for (int frame = 0; frame < 5; frame++) PlayerLoop.RunFrame(0.04f);
+                Assert.Equal(hits, Hits(player));
+            }
+            finally { HazardGate(gate); }
+        }
+
+        // The time built up before entry lands at once unless the zone resets it on entry; a
+        // collider other than the hitbox, a paused game or a level not running deal nothing.
+        [Theory]
+        [InlineData(0, "=GameData.hitboxName", "", true)]
+        [InlineData(1, "=GameData.hitboxName", "", false)]
+        [InlineData(0, "Boot", "", false)]
+        [InlineData(0, "=GameData.hitboxName", "paused", false)]
+        [InlineData(0, "=GameData.hitboxName", "level", false)]
+        public void HazardLockHitsAtOnceOnEntryOnlyWithBuiltUpTimeForTheHitboxInARunningLevel(int reset, string hitbox, string state, bool hit)
+        {
+            int[] gate = HazardGate();
+            try
+            {
+                // Enter on frame 4 (0.12 s or more built up), read the entry frame.
+                Player player = Hazard(reset, hitbox, 4, state, "--frames", "4");
+                Assert.Equal(hit, Hits(player) > 0);
+            }
+            finally { HazardGate(gate); }
+        }
+
+        // A push zone (no row in the hazards table: every stat reads 0) carries the player along the
+        // way he walked in, holding his own input at zero.
+        [Fact]
+        public void HazardLockPushCarriesThePlayerTheWayHeEnteredAndHoldsHisInput()
+        {
+            int[] gate = HazardGate();
+            try
+            {
+                Player player = Run.Scene("--frames", "10",
+                    "--object", "Timer", "--component", "HazardTimer",
+                    "--object", "Refs", "--component", "CachedReferences", "--set", "cached_player0=@Hero", "--set", "cached_player0Handler=@Hero/" + Handler,
+                    "--object", "Hero", "--component", "Rigidbody", "--component", "PlayerInput", "--set", "xAxis=1",
+                    "--component", "Animation", "--component", "animationControl", "--set", "animationMeshMale=@Hero/Animation", "--set", "animationBody=@Hero",
+                    "--component", "DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7", "--set", "playerRigidBody=@Hero/Rigidbody", "--set", "animationComponent=@Hero/animationControl",
+                    "--component", Handler, "--set", "wDbg=true",
+                    "--object", "=GameData.hitboxName", "--tag", "=GameData.playerTag", "--parent", "Hero", "--component", "BoxCollider",
+                    "--object", "Wind", "--component", "BoxCollider", "--component", "HazardLock", "--set", "hType==GameData.pushType",
+                    "--trigger", "2:Wind:=GameData.hitboxName:Enter");
+                GameObject hero = player.Created("Hero");
+                Assert.True(hero.transform.position.x > 0.3f);
+                Assert.Equal(0f, hero.GetComponent<PlayerInput>().xAxis);
+                Assert.DoesNotContain(PlayerLoop.log, line => line.Contains("HazardLock"));
+            }
+            finally { HazardGate(gate); }
+        }
+
+        // The zone's gate and table, saved before a test and put back after it.
+        static int[] HazardGate(int[] saved = null)
+        {
+            var gate = new[] { DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e,
+                DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6,
+                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_17c098048ce016235c5fdc87829c32e228f21f21 ? 1 : 0 };
+            if (saved != null)
+            {
+                DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_f9a2ec399396203645c78cfb77969e1e38fa6a8e = saved[0];
+                DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = saved[1];
+                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_17c098048ce016235c5fdc87829c32e228f21f21 = saved[2] == 1;
+                GameData.tables.Remove(GameData.hazardsTable());
+            }
+            return gate;
+        }
+
+        // myDestination: the arrival the loading object runs (DFEA26_ae25152d… → DFEA26_ef56871b…)
+
+        // The loading object and a player standing in slot 0, on map cell 1005,1004 of profile
+        // "part6" whose saved spot (30, 40) was saved on the given cell.
+        static Player Arrival(string savedMapX, bool pendingSpawn)
+        {
+            CachedReferences.instance = null;
+            ProfileStorage.SelectProfile("part6");
+            ProfileStorage.SetValue(SaveKeys.MapX(), "1005");
+            ProfileStorage.SetValue(SaveKeys.MapY(), "1004");
+            ProfileStorage.SaveProfileValue(SaveKeys.SavedMapX(), int.Parse(savedMapX), false);
+            ProfileStorage.SaveProfileValue(SaveKeys.SavedMapY(), 1004, false);
+            ProfileStorage.SaveProfileValue(SaveKeys.SavedPosX(), 30f, false);
+            ProfileStorage.SaveProfileValue(SaveKeys.SavedPosZ(), 40f, false);
+            ProfileStorage.SetValue(SaveKeys.PendingSpawn(), pendingSpawn ? "1" : "");
+            ProfileStorage.UpdateHash();
+            Player player = Run.Scene("--frames", "1",
+                "--object", "=ObjectNames.SmartFoxName", "--component", "SFSMultiplayer",
+                "--object", "Refs", "--component", "CachedReferences", "--set", "cached_player0=@Hero", "--set", "cached_player0Rigidbody=@Hero/Rigidbody",
+                "--set", "cached_player0Handler=@Hero/" + Handler, "--set", "cached_loadingObject=@Loader/DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d",
+                "--object", "Loader", "--component", "DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d",
+                "--object", "Facing",
+                "--object", "Hero", "--component", "Rigidbody", "--component", "Animation",
+                "--component", "animationControl", "--set", "animationMeshMale=@Hero/Animation", "--set", "animationBody=@Hero",
+                "--component", "DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7", "--set", "playerRigidBody=@Hero/Rigidbody",
+                "--set", "animationComponent=@Hero/animationControl", "--set", "playerDirectionObject=@Facing",
+                "--component", Handler, "--set", "wDbg=true");
+            ClientMP.playerObjects[0] = player.Created("Hero");
+            PlayerLoop.log.Clear();
+            return player;
+        }
+
+        static void Arrive(object fade, float x, float z, int angle)
+        {
+            DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(fade, x, z, angle, 0);
+            for (int frame = 0; frame < 4; frame++) PlayerLoop.RunFrame(0.02f);
+        }
+
+        [Fact]
+        public void MyDestinationPlacesThePlayerAtTheGivenSpotFacingTheAngleAfterTheTransition()
+        {
+            try
+            {
+                Player player = Arrival("1005", false);
+                GameObject hero = player.Created("Hero");
+                Arrive(1, 50f, 60f, 90);
+                Assert.False(ScreenTransition.overlaysShown);
+                Assert.Equal(new Vector3(50f, 0.1f, 60f), hero.transform.position);
+                Assert.True(hero.GetComponent<Rigidbody>().isKinematic);
+                Assert.Equal(90f, player.Created("Facing").transform.eulerAngles.y, 3);
+                Assert.False(GameState.positionMissing);
+                Assert.DoesNotContain(PlayerLoop.log, line => line.Contains("myDestination"));
+            }
+            finally { ClientMP.playerObjects[0] = null; GameState.mapReady = 0; }
+        }
+
+        // At 0,0 the player goes back to his saved spot, only when it was saved on this cell and
+        // no spawn is pending; else he stands at 0,0 and the position counts as missing.
+        [Theory]
+        [InlineData("1005", false, 30f, 40f)]
+        [InlineData("1005", true, 0f, 0f)]
+        [InlineData("1003", false, 0f, 0f)]
+        public void MyDestinationAtZeroReturnsToTheSpotSavedOnThisCellUnlessASpawnIsPending(string savedMapX, bool pending, float x, float z)
+        {
+            try
+            {
+                Player player = Arrival(savedMapX, pending);
+                Arrive(0, 0f, 0f, 0);
+                Assert.Equal(new Vector3(x, 0.1f, z), player.Created("Hero").transform.position);
+                Assert.Equal(x == 0f, GameState.positionMissing);
+            }
+            finally { ClientMP.playerObjects[0] = null; }
+        }
+
+        // An arrival more than 15 s after the last one costs 30 of the rush (not below 0) outdoors,
+        // unless the one-off exemption is set, which it then uses up.
+        [Theory]
+        [InlineData(16f, false, false, 50, 20)]
+        [InlineData(16f, false, false, 10, 0)]
+        [InlineData(5f, false, false, 50, 50)]
+        [InlineData(16f, true, false, 50, 50)]
+        [InlineData(16f, false, true, 50, 50)]
+        public void MyDestinationChargesTheRushForALateArrivalOutdoorsUnlessExempt(float wait, bool indoors, bool exempt, int rush, int after)
+        {
+            int savedRush = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize;
+            try
+            {
+                Player player = Arrival("1005", false);
+                Arrive(0, 50f, 60f, 0);
+                var arrival = player.Created("Loader").GetComponent<myDestination>();
+                arrival.skipRushPenalty = exempt;
+                MapLoader.isIndoors = indoors;
+                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = rush;
+                PlayerLoop.RunFrame(wait);
+                Arrive(0, 50f, 60f, 0);
+                Assert.Equal(after, DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize);
+                Assert.False(arrival.skipRushPenalty);
+            }
+            finally
+            {
+                ClientMP.playerObjects[0] = null;
+                MapLoader.isIndoors = false;
+                DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = savedRush;
+            }
+        }
+
+        // HardmodeMultiSpawnActivateWeaponScript: the one snapshot maker a scene keeps
+
+        [Fact]
+        public void HardmodeSnapshotMakerKeepsTheFirstInstanceAndDestroysLaterCopies()
+        {
+            HardmodeMultiSpawnActivateWeaponScript.instance = null;
+            Player player = Run.Scene("--frames", "1",
+                "--object", "Snapshots", "--component", "HardmodeMultiSpawnActivateWeaponScript",
+                "--object", "Copy", "--component", "HardmodeMultiSpawnActivateWeaponScript");
+            Assert.Same(player.Created("Snapshots").GetComponent<HardmodeMultiSpawnActivateWeaponScript>(), HardmodeMultiSpawnActivateWeaponScript.instance);
+            Assert.True(player.Created("Copy") == null);
+            HardmodeMultiSpawnActivateWeaponScript.instance = null;
+        }
+
         static string[] Frames(int frames, string[] scene)
         {
             var args = new System.Collections.Generic.List<string> { "--frames", frames.ToString() };

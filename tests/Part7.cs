@@ -583,5 +583,97 @@ namespace Tests
             Assert.Equal(inRange, DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Contains(box));
             Assert.Equal(inRange, DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_c45a297a85968be16bab51c48fbdc02b64465aca.ContainsKey(box.gameObject.name));
         }
+
+        // PumpkinBossAttacks
+
+        static GameObject[] Active(string name)
+        {
+            return System.Array.ConvertAll(System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name == name), t => t.gameObject);
+        }
+
+        static string[] Boss(params string[] more)
+        {
+            var args = new System.Collections.Generic.List<string> { "--object", "Spawn", "--position", "0,3,0",
+                "--object", "Spot", "--position", "2,0,5", "--object", "Boss", "--component", "PumpkinBossAttacks",
+                "--set", "acidHazardPrefab=blank", "--set", "acidHazardSpawnPoint=@Spot" };
+            args.AddRange(more);
+            return args.ToArray();
+        }
+
+        [Fact]
+        public void PumpkinBossLobsFourBombsInACrossThatExplodeWhereTheyLand()
+        {
+            Run.Scene(Boss("--frames", "170", "--step", "0.02", "--set", "pumpkinBombPrefab=blank", "--set", "pumpkinBombSpawnPoint=@Spawn"));
+            Assert.Empty(Active("blank(Clone)"));
+            var blasts = Object.FindObjectsOfType<DFEA26_7946d1b7125148382675317434463519aff2ef1c>();
+            Assert.Equal(4, blasts.Length);
+            foreach (Vector3 spot in new[] { new Vector3(0f, 1f, 6.5f), new Vector3(0f, 1f, -6.5f), new Vector3(6.5f, 1f, 0f), new Vector3(-6.5f, 1f, 0f) })
+                Assert.Contains(blasts, b => Near(b.transform.position, spot) && b.explosionDamage == 50f && b.explosionRange == 2.5f);
+        }
+
+        [Theory]
+        [InlineData(95, 0)]   // 1.9 s: not yet
+        [InlineData(110, 4)]  // 2.2 s: the first volley is in the air
+        [InlineData(125, 4)]  // 2.5 s: landed, waiting to go off
+        public void PumpkinBossFiresItsBombsOnlyEveryTwoSeconds(int frames, int inFlight)
+        {
+            Run.Scene(Boss("--frames", frames.ToString(), "--step", "0.02", "--set", "pumpkinBombPrefab=blank", "--set", "pumpkinBombSpawnPoint=@Spawn"));
+            GameObject[] bombs = Active("blank(Clone)");
+            Assert.Equal(inFlight, bombs.Length);
+            Assert.Empty(Object.FindObjectsOfType<DFEA26_7946d1b7125148382675317434463519aff2ef1c>());
+            if (frames == 125) Assert.All(bombs, b => Assert.Equal(0f, b.transform.position.y));
+        }
+
+        [Theory]
+        [InlineData(7, 0.05f, true)]  // 0.35 s: half grown
+        [InlineData(20, 0.05f, true)] // 1 s: full size
+        [InlineData(12, 3f, false)]   // 36 s: put away
+        public void AcidHazardGrowsAtItsSpotAndIsPutAwayAfterThirtySeconds(int frames, float step, bool shown)
+        {
+            Run.Scene(Boss("--frames", frames.ToString(), "--step", step.ToString(System.Globalization.CultureInfo.InvariantCulture),
+                "--send", "1:Boss:SpawnAcidHazard"));
+            GameObject[] hazards = Active("blank(Clone)");
+            Assert.Equal(shown ? 1 : 0, hazards.Length);
+            if (!shown) return;
+            Assert.True(Near(hazards[0].transform.position, new Vector3(2f, 0f, 5f)));
+            float scale = hazards[0].transform.localScale.x;
+            if (frames == 20) Assert.Equal(1f, scale, 3);
+            else Assert.InRange(scale, 0.4f, 0.6f);
+        }
+
+        [Theory]
+        [InlineData(12, false, 10)] // the pool stops at ten hazards
+        [InlineData(3, true, 0)]    // StopAttacks puts every one away
+        public void AcidHazardPoolIsCappedAndClearedOnStop(int sends, bool stop, int shown)
+        {
+            var events = new System.Collections.Generic.List<string> { "--frames", "4" };
+            for (int i = 0; i < sends; i++) events.AddRange(new[] { "--send", "1:Boss:SpawnAcidHazard" });
+            if (stop) events.AddRange(new[] { "--send", "3:Boss:StopAttacks" });
+            Run.Scene(Boss(events.ToArray()));
+            Assert.Equal(shown, Active("blank(Clone)").Length);
+        }
+
+        // SeekerProjectile
+
+        [Fact]
+        public void SeekerWithNothingToHomeOnSwaysSlowlyToItsRightAndItsLookFollows()
+        {
+            // The stand-in's overlap query finds no enemy, so the seeker keeps wandering.
+            Player player = Run.Scene("--frames", "1", "--object", "Gun", "--component", "DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18",
+                "--object", "Seeker", "--inactive", "--component", "BoxCollider", "--component", "RangedWeaponProjectile",
+                "--component", "SeekerProjectile", "--set", "seekerVisualTransform=@Visual", "--object", "Visual", "--parent", "Seeker");
+            RangedWeaponProjectile shot = player.Created("Seeker").GetComponent<RangedWeaponProjectile>();
+            shot.gameObject.SetActive(true);
+            var tunables = new System.Collections.Generic.Dictionary<string, string> {
+                { GameStrings.MoveSpeedKey(), "10" }, { GameStrings.SelfDestructTimeKey(), "5" } };
+            shot.SetupProjectile(0, new Vector3(1f, 0f, 0f), 1f, Vector3.zero, 0, 0, 10f, Vector3.zero, tunables,
+                string.Empty, player.Created("Gun").GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>(), 0, null, 0f, 0f, 0f);
+            for (int i = 0; i < 50; i++) PlayerLoop.RunFrame(0.02f);
+            Vector3 heading = shot.projectileMoveDirection;
+            Assert.Equal(1f, heading.magnitude, 3);
+            Assert.InRange(heading.z, -0.25f, -0.1f);
+            Assert.True(shot.gameObject.activeSelf);
+            Assert.True(Near(player.Created("Visual").transform.forward, heading));
+        }
     }
 }
