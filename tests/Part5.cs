@@ -926,6 +926,129 @@ namespace Tests
             }
         }
 
+        // EnemyAI (the enemy movement's field list under plain names): its start
+
+        [Fact]
+        public void EnemyAIStartKeepsItsSpeedsMaskedAndRegistersItsCounter()
+        {
+            Player player = Run.Scene("--frames", "1", "--object", "Zed", "--component", "Rigidbody",
+                "--component", "EnemyAI", "--set", "hidden_walkSpeed=2", "--set", "hidden_runSpeed=5");
+            var ai = player.Created("Zed").GetComponent<EnemyAI>();
+            Assert.Equal(2f, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ai.hidden_walkSpeed), 3);
+            Assert.Equal(5f, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ai.hidden_runSpeed), 3);
+            Assert.Equal(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(2f), ai.walkSpeed);
+            Assert.Equal("1", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringPool.CounterKey()));
+        }
+
+        // EnemyAnimationScript (the enemy movement's per-frame move, DFEA26_010e1053…)
+
+        static Player Walker(string heroAt, params string[] moveSets)
+        {
+            var args = new System.Collections.Generic.List<string> { "--frames", "1", "--step", "0.1",
+                "--object", "Hero", "--position", heroAt, "--object", "Aim", "--object", "Body", "--component", "MeshRenderer",
+                "--object", "Steps", "--component", "AudioSource",
+                "--object", "Zed", "--component", "Rigidbody", "--component", "Animation",
+                "--component", "DFEA26_e9ade8212c90e295d11d2dfb0bd0a08d894a9088",
+                "--component", "DFEA26_010e10534a83a53423bfc440a185aa5731373c0f", "--set", "animationMesh=@Zed", "--set", "target=@Hero",
+                "--set", "DFEA26_b4d0b2efa1b4e5e23d065a8fc15019c367cc2097=@Hero", "--set", "mathObject=@Aim", "--set", "enabled=false" };
+            foreach (string s in moveSets) { args.Add("--set"); args.Add(s); }
+            args.AddRange(new[] { "--component", "S_EnemySound", "--set", "footstepSoundGO=@Steps", "--set", "voiceSoundGO=@Steps",
+                "--component", "DFEA26_691fae3234a772cc84addbce07dc33943c804958",
+                "--component", "DFEA26_70e7810173927cca4b28112355754a621d182903", "--set", "renderBody=@Body", "--set", "animationMesh=@Zed" });
+            Player player = Run.Scene(args.ToArray());
+            // the spawner's slot of this enemy (the spawn that fills it is in none of the sources)
+            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[0] = player.Created("Zed");
+            player.Created("Zed").GetComponent<DFEA26_010e10534a83a53423bfc440a185aa5731373c0f>().enabled = true;
+            return player;
+        }
+
+        // z travelled in the tenth of ten 0.1 s frames (the slot is freed again)
+        static float LastStep(Player player)
+        {
+            Transform zed = player.Created("Zed").transform;
+            for (int i = 0; i < 9; i++) PlayerLoop.RunFrame(0.1f);
+            float z = zed.position.z;
+            PlayerLoop.RunFrame(0.1f);
+            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_598e31973fbc712d6cfeeecc9cafcec2442c30d2[0] = null;
+            return zed.position.z - z;
+        }
+
+        [Theory]
+        [InlineData(0.2f)]
+        [InlineData(0.1f, "cryoSpeedMulti=0.5")]
+        [InlineData(0.3f, "state==EnemyStrings.JogState", "DFEA26_a6c6f5fdeec51b390540704d4ff9a7aea2061218=3")]
+        [InlineData(0f, "movementLocked=true")]
+        public void EnemyHeadsForItsTargetAtTheSpeedOfItsState(float step, params string[] sets)
+        {
+            Player player = Walker("0,0,10", Concat(new[] { "hidden_walkSpeed=2" }, sets));
+            Assert.Equal(step, LastStep(player), 3);
+            Assert.Equal(0f, player.Created("Zed").transform.position.x, 3);
+        }
+
+        [Fact]
+        public void EnemyStopsAndIdlesOnceItsTargetIsReached()
+        {
+            Player player = Walker("0,0,1", "hidden_walkSpeed=2");
+            Assert.Equal(0f, LastStep(player), 3);
+            var move = player.Created("Zed").GetComponent<DFEA26_010e10534a83a53423bfc440a185aa5731373c0f>();
+            Assert.False(move.isChasing);
+            Assert.True(player.Created("Zed").GetComponent<Animation>().IsPlaying(EnemyStrings.DefaultState()));
+        }
+
+        [Fact]
+        public void SidePushCarriesTheEnemyItsDistanceAndThenEnds()
+        {
+            Player player = Walker("0,0,10", "hidden_walkSpeed=2", "canMove=false");
+            var move = player.Created("Zed").GetComponent<DFEA26_010e10534a83a53423bfc440a185aa5731373c0f>();
+            move.DFEA26_105cf911b364f7e1da96c94c5ef0ca95c9fd7c64(new Vector3(3f, 0f, 0f), 1.75f);
+            PlayerLoop.RunFrame(0.1f);
+            Assert.True(move.isSideKnockbacking);
+            Assert.Equal(0f, LastStep(player), 3);
+            Assert.Equal(1.75f, player.Created("Zed").transform.position.x, 3);
+            Assert.False(move.isSideKnockbacking);
+        }
+
+        // DFEA26_f706ccf1…_3F (the loading object's part): the arrival it starts
+
+        static readonly string[] Refs = {
+            "--object", "MainCamera", "--tag", "MainCamera", "--component", "Camera", "--component", "AudioSource",
+            "--object", "=ObjectNames.DistanceCheckerName", "--object", "=ObjectNames.AddDetailName",
+            "--object", "=ObjectNames.GlobalPlayerManifestName", "--component", "GlobalPlayerManifest",
+            "--object", "=ObjectNames.GlobalExteriorManifestName",
+            "--object", "=ObjectNames.SmartFoxName", "--object", "=ObjectNames.SmartFoxHandlerName",
+            "--object", "=ObjectNames.ServerObjectName", "--object", "=ObjectNames.SecurityCheckerName",
+            "--object", "=ObjectNames.LoadingObjectName", "--component", "DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d",
+            "--object", "=ObjectNames.HudName", "--object", "=ObjectNames.MusicAIName", "--component", "MusicAI",
+            "--object", "=ObjectNames.SunName", "--component", "Light",
+            "--object", "=ObjectNames.TestNPCPlayerHandlerName", "--object", "=ObjectNames.MainLoopName",
+            "--object", "=ObjectNames.GlobalEnemyManifestName", "--component", "GlobalEnemyManifest",
+            "--object", "=ObjectNames.GlobalEffectManifestName", "--object", "Refs", "--component", "CachedReferences" };
+
+        // An event pending holds the map load that follows (the area loader's, not this part's).
+        [Theory]
+        [InlineData(0, 0, true)]
+        [InlineData(1, 0, false)]
+        [InlineData(1, 1, true)]
+        public void ArrivalPlacesThePlayerAtOnceOrAfterItsFadeOnceTheMapIsReady(int fade, int mapReady, bool placed)
+        {
+            Run.Scene(Concat(new[] { "--frames", "1" }, Refs));
+            PlayerSpawner.spawnPending = false;
+            ProfileStorage.SelectProfile("part5");
+            ProfileStorage.SetValue(SaveKeys.MapX(), "1005");
+            ProfileStorage.SetValue(SaveKeys.MapY(), "1005");
+            GameState.eventPending = 1;
+            CachedReferences.instance.cached_loadingObject.DFEA26_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(fade, 12f, 34f, 90, 0);
+            GameState.mapReady = mapReady;
+            for (int i = 0; i < 3; i++) PlayerLoop.RunFrame(0.1f);
+            GameState.eventPending = GameState.eventLock = GameState.dialogLock = GameState.mapReady = 0;
+            Assert.Equal(placed, PlayerSpawner.spawnPending);
+            if (placed)
+            {
+                Assert.Equal(new Vector3(12f, 0.1f, 34f), PlayerSpawner.spawnPosition);
+                Assert.Equal(90, PlayerSpawner.spawnAngle);
+            }
+        }
+
         static string[] Concat(string[] a, string[] b)
         {
             var all = new string[a.Length + b.Length];
