@@ -46,6 +46,8 @@ namespace UnityEngine
             GUI.ResetState();
             Application.quitRequested = false;
             physicsMessages.Clear();
+            // Each run starts Random from the same seed, so a run repeats exactly.
+            Random.InitState(1);
         }
 
         internal static void ScheduleDestroy(Object obj, float at) { destroys.Add(new KeyValuePair<Object, float>(obj, at)); }
