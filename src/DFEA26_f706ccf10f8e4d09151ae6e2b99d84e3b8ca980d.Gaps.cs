@@ -45,49 +45,40 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d
         StartCoroutine_Auto(new CellCoroutine(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), (string)(name as string ?? RuntimeServices.Coerce(name, typeof(string))), rotation, this).GetEnumerator());
     }
 
-    public virtual IEnumerator DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj)
+    // One marker flow for every kind of marker: the view moves to it, the player is placed beside it
+    // (when there is one), then the arrival step runs.
+    IEnumerator MoveToMarker(Transform marker, System.Action<GameObject> placeBeside)
     {
-        yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
+        yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(marker));
         GameObject player = CachedReferences.instance.cached_player0;
         if (player)
-            DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
+            placeBeside(player);
         StartCoroutine_Auto(DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+    }
+
+    public virtual IEnumerator DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj)
+    {
+        return MoveToMarker(obj.transform, player => DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f));
     }
 
     public virtual IEnumerator DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad obj)
     {
-        yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
-        GameObject player = CachedReferences.instance.cached_player0;
-        if (player)
-            DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
-        StartCoroutine_Auto(DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+        return MoveToMarker(obj.transform, player => DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f));
     }
 
     public virtual IEnumerator DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e obj)
     {
-        yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
-        GameObject player = CachedReferences.instance.cached_player0;
-        if (player)
-            DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
-        StartCoroutine_Auto(DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+        return MoveToMarker(obj.transform, player => DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f));
     }
 
     public virtual IEnumerator DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(BuildingTrigger obj)
     {
-        yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
-        GameObject player = CachedReferences.instance.cached_player0;
-        if (player)
-            DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
-        StartCoroutine_Auto(DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+        return MoveToMarker(obj.transform, player => DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f));
     }
 
     public virtual IEnumerator DFEA26_6ec3eb84d1db9301b0e1b2269dfdede01ec8e9a3(DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj)
     {
-        yield return StartCoroutine_Auto(DFEA26_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(obj.transform));
-        GameObject player = CachedReferences.instance.cached_player0;
-        if (player)
-            DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f);
-        StartCoroutine_Auto(DFEA26_34099eb013bb20c27604c8564488919702e7ea5e(player));
+        return MoveToMarker(obj.transform, player => DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(obj, player, 1f));
     }
 
     // The view move to the marker: its body is in none of the sources.

@@ -171,13 +171,16 @@ namespace UnityPlayer
             if (currentObject == null) throw new ArgumentException("--component before any --object");
             Type type = FindType(typeName) ?? throw new ArgumentException("no component type " + typeName);
             currentComponent = currentObject.AddComponent(type);
-            InitSerializedFields(currentComponent);
-            if (assets) BlankAssets(currentComponent);
+            InitSerializedFields(currentComponent, assets);
         }
 
         /// <summary>As Unity's scene loader does: a serialized array, list or string that the scene holds
         /// no value for is empty rather than null.</summary>
-        static void InitSerializedFields(Component component)
+        /// <summary>Gives the component's serialized fields that nothing set the values Unity's deserializer
+        /// gives them (empty strings, arrays and lists). With --assets, its asset references (prefabs,
+        /// textures, clips, materials...) are blank placeholders too, as a scene's saved references to
+        /// missing art would be; references to scene components stay unset.</summary>
+        static void InitSerializedFields(Component component, bool blankAssets)
         {
             for (Type t = component.GetType(); t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
             {
@@ -189,26 +192,12 @@ namespace UnityPlayer
                     if (ft == typeof(string)) f.SetValue(component, string.Empty);
                     else if (ft.IsArray && ft.GetArrayRank() == 1) f.SetValue(component, Array.CreateInstance(ft.GetElementType(), 0));
                     else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>)) f.SetValue(component, Activator.CreateInstance(ft));
+                    else if (blankAssets && typeof(Object).IsAssignableFrom(ft) && !typeof(Component).IsAssignableFrom(ft) && !ft.IsAbstract) f.SetValue(component, Blank(ft));
                 }
             }
         }
 
         bool assets;
-
-        /// <summary>With --assets: the component's asset references (prefabs, textures, clips, materials...)
-        /// that nothing sets are blank placeholders, as a scene's saved references to missing art would be.
-        /// References to scene components stay unset.</summary>
-        static void BlankAssets(Component component)
-        {
-            for (Type t = component.GetType(); t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
-                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                {
-                    bool serialized = (f.IsPublic || f.IsDefined(typeof(SerializeField), false)) && !f.IsNotSerialized && !f.IsInitOnly;
-                    Type ft = f.FieldType;
-                    if (serialized && typeof(Object).IsAssignableFrom(ft) && !typeof(Component).IsAssignableFrom(ft) && !ft.IsAbstract && f.GetValue(component) == null)
-                        f.SetValue(component, Blank(ft));
-                }
-        }
 
         void SetField(string assignment)
         {
