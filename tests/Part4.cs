@@ -266,6 +266,7 @@ namespace Tests
             args.AddRange(new[] { "--object", Hidden + "DFEA26_52b62d5b34aa183138545a26f509e8aeb6a61bfcf",
                 "--object", "Bootstrap", "--component", "DFEA26_f951bcc72f892cfac011f7d994370c732bd904b3" });
             args.AddRange(scene);
+            Run.NewStoreSession();
             return Run.Scene(args.ToArray());
         }
 
@@ -789,6 +790,7 @@ namespace Tests
                 "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163",
                 "--object", Hidden + "DFEA26_fe2a33ff0c6ea8478fb679e87ebaeac3d06c51f7f", "--parent", "Hero", "--component", "AudioSource",
                 "--object", "Female", "--parent", "Hero", "--object", "Male", "--parent", "Hero" });
+            Run.NewStoreSession();
             Player player = Run.Scene(args.ToArray());
             var hero = player.Created("Hero").GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
             hero.playerNum = playerNum;

@@ -587,11 +587,7 @@ namespace Tests
 
         static Player SecureScene(params string[] scene)
         {
-            // Each scene here is a launch of the game, but the two value stores are static in the
-            // test process: they are put back to how a launch finds them (no commit yet), so the
-            // start-up object's commits are the first again and every later commit is checked.
-            foreach (System.Type store in new[] { typeof(DFEA26_ba639b0807de097a4568dce655e7909740a74084), typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7) })
-                store.GetField("savedChecksum", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, string.Empty);
+            Run.NewStoreSession();
             var args = new System.Collections.Generic.List<string> { "--frames", "1" };
             args.AddRange(SecureStore);
             args.AddRange(scene);

@@ -23,6 +23,15 @@ namespace Tests
             finally { Console.SetOut(stdout); }
             return player;
         }
+
+        // Each scene is a launch of the game, but the two value stores are static in the test process:
+        // they are put back to how a launch finds them (no commit yet), so the start-up object's commits
+        // are the first again and every later commit is checked.
+        public static void NewStoreSession()
+        {
+            foreach (System.Type store in new[] { typeof(DFEA26_ba639b0807de097a4568dce655e7909740a74084), typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7) })
+                store.GetField("savedChecksum", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, string.Empty);
+        }
     }
 
     public class PlayerTests
