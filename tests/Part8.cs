@@ -317,6 +317,10 @@ namespace Tests
         static void SetStored(System.Type store, string tableName, string multiplierName, string key, int value)
         {
             const BindingFlags any = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+            // The store draws its multiplier on its first write; a staged write, cleared again, draws it here.
+            if (store == typeof(DFEA26_ba639b0807de097a4568dce655e7909740a74084)) DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value, 0);
+            else DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, (long)value);
+            store.GetMethod("DFEA26_80e6f3750d91be30a495a4272ee0c57ca883dc13").Invoke(null, null);
             int multiplier = System.Convert.ToInt32(store.GetField(multiplierName, any).GetValue(null));
             var table = (System.Collections.Generic.Dictionary<string, string>)store.GetField(tableName, any).GetValue(null);
             table[key] = ((value + 1L) * multiplier).ToString();
