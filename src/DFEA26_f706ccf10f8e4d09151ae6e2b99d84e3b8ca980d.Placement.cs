@@ -27,36 +27,34 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d
     // sideways offset of up to half of range across it, facing the way it faces.
     public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, GameObject player, float range)
     {
-        float lateralOffset = UnityBuiltins.parseFloat(((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)));
-        Vector3 spawnPosition = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(lateralOffset, 0, 0));
-        DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
+        PlaceBeside(obj.transform, obj.yHeightBonus, player, range);
     }
 
     public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(BuildingTrigger obj, GameObject player, float range)
     {
-        float lateralOffset = UnityBuiltins.parseFloat(((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)));
-        Vector3 spawnPosition = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(lateralOffset, 0, 0));
-        DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
+        PlaceBeside(obj.transform, obj.yHeightBonus, player, range);
     }
 
     public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj, GameObject player, float range)
     {
-        float lateralOffset = UnityBuiltins.parseFloat(((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)));
-        Vector3 spawnPosition = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(lateralOffset, 0, 0));
-        DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
+        PlaceBeside(obj.transform, obj.yHeightBonus, player, range);
     }
 
     public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad obj, GameObject player, float range)
     {
-        float lateralOffset = UnityBuiltins.parseFloat(((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)));
-        Vector3 spawnPosition = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(lateralOffset, 0, 0));
-        DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
+        PlaceBeside(obj.transform, obj.yHeightBonus, player, range);
     }
 
     public virtual void DFEA26_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e obj, GameObject player, float range)
     {
+        PlaceBeside(obj.transform, obj.yHeightBonus, player, range);
+    }
+
+    // The marker kinds differ only in type: each gives its transform and yHeightBonus.
+    void PlaceBeside(Transform marker, float yHeightBonus, GameObject player, float range)
+    {
         float lateralOffset = UnityBuiltins.parseFloat(((DiceRoller.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000)));
-        Vector3 spawnPosition = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(lateralOffset, 0, 0));
-        DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
+        Vector3 spawnPosition = new Vector3(marker.position.x, 0.1f + yHeightBonus, marker.position.z) + marker.TransformDirection(new Vector3(lateralOffset, 0, 0));
+        DFEA26_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, marker.eulerAngles.y);
     }
 }
