@@ -350,7 +350,7 @@ namespace Tests
         [Fact]
         public void MaskedStoreGivesBackCommittedValuesOnly()
         {
-            FreshStoreSession();
+            Run.NewStoreSession();
             string missing = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_efdca6709645d9cbcd6893e8b8d8abf6c0074f34f();
             DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("j23.count", 41L);
             DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("j23.name", "Survivor");
@@ -359,7 +359,7 @@ namespace Tests
             Assert.Equal("41", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("j23.count"));
             Assert.Equal("Survivor", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("j23.name"));
             // A one-key store commits at once; a reset drops what is staged.
-            FreshStoreSession();
+            Run.NewStoreSession();
             DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4("j23.count", 2.5f);
             Assert.Equal("2.5", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("j23.count"));
             DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("j23.count", 9L);
@@ -369,19 +369,13 @@ namespace Tests
         }
 
         // The store's checksum of its last commit lives for the session; a new session starts without one.
-        static void FreshStoreSession()
-        {
-            typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).GetField("savedChecksum",
-                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, string.Empty);
-        }
-
         [Fact]
         public void MaskedStoreChecksItsSecuritySetupFromTheSecondCommitOn()
         {
             // A scene without the security checker the start-up makes.
             Run.Scene("--frames", "1");
             DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.alertRaised = false;
-            FreshStoreSession();
+            Run.NewStoreSession();
             DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4("j23.first", 1L);
             Assert.False(DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.alertRaised);
             DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("j23.second", 2L);
@@ -392,7 +386,7 @@ namespace Tests
             Assert.True(stopped || DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.alertRaised);
             DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_80e6f3750d91be30a495a4272ee0c57ca883dc13();
             DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.alertRaised = false;
-            FreshStoreSession();
+            Run.NewStoreSession();
         }
 
         [Theory]
@@ -507,11 +501,9 @@ namespace Tests
         // A value of the settings store as the server's reply leaves it (a new session's first commit).
         static void Setting(string key, object value)
         {
-            System.Reflection.FieldInfo saved = typeof(DFEA26_ba639b0807de097a4568dce655e7909740a74084).GetField("savedChecksum",
-                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
-            saved.SetValue(null, string.Empty);
+            Run.NewStoreSession();
             DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(key, value);
-            saved.SetValue(null, string.Empty);
+            Run.NewStoreSession();
         }
 
         static DFEA26_47cedf5c086501edfec90a38616ff350cd27f71e Swapper(string currentEvent, string forceDefault, bool biomes = false)
@@ -588,11 +580,11 @@ namespace Tests
 
         static Player StatusBars(string bar, params string[] stored)
         {
-            FreshStoreSession();
+            Run.NewStoreSession();
             for (int i = 0; i < stored.Length; i += 2)
                 DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(stored[i], stored[i + 1]);
             DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
-            FreshStoreSession();
+            Run.NewStoreSession();
             return Run.Scene("--frames", "2",
                 "--object", "Hud", "--component", "Assembly_UnityScript.HUDManager",
                 "--object", "Bar", "--component", "DFEA26_17824e57d37da9aee2649a8a58a06052ce67c0f8",
@@ -659,10 +651,10 @@ namespace Tests
         [Fact]
         public void LootRollDropsTheFirstEnabledStockedEntryOfTheZoneAndCountsIt()
         {
-            FreshStoreSession();
+            Run.NewStoreSession();
             DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(
                 DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ed559654b3152973a83589dfa3dacb354ddd2758f(), 0L);
-            FreshStoreSession();
+            Run.NewStoreSession();
             // zone, enabled, stock, odds (1 in n)
             DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_42cff2c97c9935cfc2ea18bbfeb8eafdeee89fc7 = new[] { 5, 5, 5, 6 };
             DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_03eb47ca82b8bc2c26424559fe4e625ef0ba8a48 = new[] { false, true, true, true };

@@ -169,12 +169,10 @@ namespace Tests
         // The start-up's stored shield value of player 0 (none), staged and committed as a new session's first store.
         static void NoStoredShield()
         {
-            typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).GetField("savedChecksum",
-                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, string.Empty);
+            Run.NewStoreSession();
             DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(
                 DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ed559654b3152973a83589dfa3dacb354ddd2758f(), 0L);
-            typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).GetField("savedChecksum",
-                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, string.Empty);
+            Run.NewStoreSession();
         }
 
         // Player 0's last-hit time and damage total, put back after a test that hits player 0 (the player's damage
@@ -282,11 +280,9 @@ namespace Tests
         // A value of the settings store as the server's reply leaves it (a new session's first commit).
         static void Setting(string key, object value)
         {
-            System.Reflection.FieldInfo saved = typeof(DFEA26_ba639b0807de097a4568dce655e7909740a74084).GetField("savedChecksum",
-                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
-            saved.SetValue(null, string.Empty);
+            Run.NewStoreSession();
             DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(key, value);
-            saved.SetValue(null, string.Empty);
+            Run.NewStoreSession();
         }
 
         static Player Volcano(int serverTime, string frames, int levelReady = 1)
@@ -363,8 +359,7 @@ namespace Tests
         [Fact]
         public void StoreReplyCommandKeepsEachValueUnderThePrefixedName()
         {
-            typeof(DFEA26_ba639b0807de097a4568dce655e7909740a74084).GetField("savedChecksum",
-                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, string.Empty);
+            Run.NewStoreSession();
             var reply = DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_800be5845821fb4b6c65d7ec5f30e4ed9273e9ae("j23gold=250&j23name=x=y");
             DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_7bf4ed7073817f7ef20b6332b642c861becf2155(
                 DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_f3c1372ef2c8f849878e742592187a34f270a2c4f(), reply, null);
@@ -375,8 +370,7 @@ namespace Tests
             DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_7bf4ed7073817f7ef20b6332b642c861becf2155(
                 "j23.unknown", DFEA26_80e9f7ca47019d004821e234abb014b2fc236750.DFEA26_800be5845821fb4b6c65d7ec5f30e4ed9273e9ae("j23gold=1"), null);
             Assert.Equal("250", DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(prefix + "j23gold"));
-            typeof(DFEA26_ba639b0807de097a4568dce655e7909740a74084).GetField("savedChecksum",
-                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, string.Empty);
+            Run.NewStoreSession();
         }
 
         static string[] FormFields(string value)

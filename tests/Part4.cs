@@ -1049,8 +1049,7 @@ namespace Tests
             PlayerPrefs.DeleteAll();
             ProfileStorage.SelectProfile("part4");
             ProfileStorage.SaveProfileValue(Strings.BusyKey(), "0", false);
-            typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).GetField("savedChecksum",
-                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, string.Empty);
+            Run.NewStoreSession();
             DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(
                 DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a7c08adb3cc4a92479b6e9faf5fd3da97b64a403f() + DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e68ca488105256836be0db6ebb7eea7c9738875df(), 0.5f);
             var args = new System.Collections.Generic.List<string> { "--frames", frames.ToString(),
