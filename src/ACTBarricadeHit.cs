@@ -211,7 +211,7 @@ public partial class ACTBarricadeHit : MonoBehaviour
 				scratch22 = scratch07 + scratch40;
 				removeTimer = 0;
 				scratch04 = 116.25f;
-				if ((bool)currentExit.barricadeSoundComp)
+				if ((bool)currentExit && (bool)currentExit.barricadeSoundComp)
 				{
 					// Stop loop
 					currentExit.barricadeSoundComp.StopLoop();
@@ -224,6 +224,14 @@ public partial class ACTBarricadeHit : MonoBehaviour
 		{
 			// Leaving the building conditions resets both timers and allows another barricade
 			// action.
+			if (barricadeTimer > 0 || !(removeTimer <= 0))
+			{
+				if ((bool)currentExit && (bool)currentExit.barricadeSoundComp)
+				{
+					currentExit.barricadeSoundComp.StopLoop();
+				}
+				isWorkingOnBarricade = false;
+			}
 			barricadeTimer = 0;
 			scratch14 = -10.25f;
 			removeTimer = 0;

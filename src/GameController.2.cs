@@ -110,10 +110,14 @@ public partial class GameController : MonoBehaviour {
 			} else if (barricadeTimer > 0 || removeTimer > 0) {
 				barricadeTimer = 0;
 				removeTimer = 0;
-				if (GameState.currentExit.barricadeSoundComp) GameState.currentExit.barricadeSoundComp.StopBuildSound();
+				if (GameState.currentExit && GameState.currentExit.barricadeSoundComp) GameState.currentExit.barricadeSoundComp.StopBuildSound();
 				isBarricading = false;
 			}
 		} else {
+			if (barricadeTimer > 0 || removeTimer > 0) {
+				if (GameState.currentExit && GameState.currentExit.barricadeSoundComp) GameState.currentExit.barricadeSoundComp.StopBuildSound();
+				isBarricading = false;
+			}
 			barricadeTimer = 0;
 			removeTimer = 0;
 			barricadeDone = false;

@@ -647,6 +647,31 @@ namespace Tests
             Assert.Equal("2", ProfileStorage.GetString(Strings.BarricadeCountKey()));
         }
 
+        [Fact]
+        public void AWindowOpeningMidBarricadeStopsTheBuildSound()
+        {
+            ProfileStorage.SelectProfile("part5");
+            ProfileStorage.SetValue(Strings.BarricadeLimitKey(), 3);
+            ProfileStorage.SetValue(Strings.BarricadeCountKey(), 1);
+            Player player = Interactions("--frames", "1", "--object", "Sound", "--component", "AudioSource",
+                "--component", "DFEA26_5923915b68d1eea828489cf8e5bd2421a4de5f0c", "--set", "sound_barricadeBuild=blank");
+            var exit = player.Created("Exit").GetComponent<DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+            exit.barricadeSoundComp = player.Created("Sound").GetComponent<DFEA26_5923915b68d1eea828489cf8e5bd2421a4de5f0c>();
+            AudioSource audio = player.Created("Sound").GetComponent<AudioSource>();
+            GameController.gameStarted = 1;
+            Input.SetButton(Strings.BarricadeButton(), true);
+            for (int i = 0; i < 20; i++) { Input.NextFrame(); PlayerLoop.RunFrame(0.1f); }
+            Assert.True(audio.isPlaying);
+            GameController.openWindows.Add("menu");
+            Input.NextFrame(); PlayerLoop.RunFrame(0.1f);
+            GameController.openWindows.Clear();
+            Input.SetButton(Strings.BarricadeButton(), false);
+            Input.NextFrame();
+            GameController.gameStarted = 0;
+            Assert.False(audio.isPlaying);
+            Assert.False(GameController.isBarricading);
+        }
+
         [Theory]
         [InlineData(45, true)]
         [InlineData(52, false)]
