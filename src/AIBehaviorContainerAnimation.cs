@@ -33,9 +33,11 @@ public class AIBehaviorContainerAnimation : AIBehaviorContainer
 			_script.attackComponent.hasAnimationEnded = false;
 			_script.attackComponent.attacking = false;
 		}
-
-		_script.attackComponent.hasAnimationEnded = true;
-		_script.attackComponent.attacking = true;
+		else
+		{
+			_script.attackComponent.hasAnimationEnded = true;
+			_script.attackComponent.attacking = true;
+		}
 
 		// CrossFade runs on every update call, blending into the attack clip.
 		_script.attackComponent.animationMesh.CrossFade(aiBehaviorName);
