@@ -7,6 +7,7 @@ public class AccuracyConeRenderer : MonoBehaviour {
     public Color accuracyConeEndColor;
     [System.NonSerialized]
     public float endWidth;
+    private Material accuracyConeMaterial;
     /// <summary>
     /// Alphas of 0.05 and 0.08 keep the cone faint.
     /// </summary>
@@ -20,14 +21,22 @@ public class AccuracyConeRenderer : MonoBehaviour {
     private void Update() {
         DrawAccuracyCone();
     }
+    private void OnDestroy() {
+        if (accuracyConeMaterial != null) {
+            Destroy(accuracyConeMaterial);
+        }
+    }
     /// <summary>
     /// Runs every frame: the line is re-anchored to the current transform, so it follows the
-    /// vehicle with no other state kept between frames.
+    /// vehicle; only the material is kept between frames.
     /// </summary>
     private void DrawAccuracyCone() {
         accuracyLineRenderer.receiveShadows = false;
         accuracyLineRenderer.useWorldSpace = true;
-        accuracyLineRenderer.material = new Material(Shader.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_dd913992e5ab3098102c5e856d97f5688dbc9226f()));
+        if (accuracyConeMaterial == null) {
+            accuracyConeMaterial = new Material(Shader.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_dd913992e5ab3098102c5e856d97f5688dbc9226f()));
+        }
+        accuracyLineRenderer.material = accuracyConeMaterial;
         accuracyLineRenderer.SetPosition(0, transform.position);
         accuracyLineRenderer.SetPosition(1, transform.position + transform.forward * (float)15);
         // Width goes from zero at the vehicle to endWidth fifteen units out, which gives the cone
