@@ -81,7 +81,7 @@ public partial class AreaBorderController : UnityEngine.MonoBehaviour {
         // priority order, so at a corner only the first matching edge is handled. The level is
         // parsed again on each test, and below 75 a closed way plays a sound instead of moving the
         // player.
-        if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) if (GameState.EastBlockedA && UnityScript.Lang.UnityBuiltins.parseInt(Crypto.Decode(Strings.LevelValue())) < 75) {
+        if (!GameState.IsEnclosedArea && Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, (object)189))) if (GameState.EastBlockedA && UnityScript.Lang.UnityBuiltins.parseInt(Crypto.Decode(Strings.LevelValue())) < 75) {
             SoundPlayer.Play(Strings.BlockedSoundA(), (object)1.35f);
             fillerAD = 77.75f + fillerD;
         } else if (GameState.EastBlockedB && UnityScript.Lang.UnityBuiltins.parseInt(Crypto.Decode(Strings.LevelValue())) < 75) {
@@ -98,7 +98,7 @@ public partial class AreaBorderController : UnityEngine.MonoBehaviour {
             // player enters at x = 20, just inside the opposite edge, facing 90.
             Teleport((object)1, (object)0, (object)20, z, (object)90);
             fillerW = 19;
-        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, (object)13))) if (GameState.WestBlocked && UnityScript.Lang.UnityBuiltins.parseInt(Crypto.Decode(Strings.LevelValue())) < 75) {
+        } else if (!GameState.IsEnclosedArea && Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, (object)13))) if (GameState.WestBlocked && UnityScript.Lang.UnityBuiltins.parseInt(Crypto.Decode(Strings.LevelValue())) < 75) {
             SoundPlayer.Play(Strings.BlockedSoundA(), (object)1.35f);
             fillerAE = 33.5f;
         } else {
@@ -108,7 +108,7 @@ public partial class AreaBorderController : UnityEngine.MonoBehaviour {
             // of the 13 and 189 triggers.
             Teleport((object)(-1), (object)0, (object)182, z, (object)270);
             fillerAF = (int)b;
-        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)189))) if (GameState.NorthBlocked && UnityScript.Lang.UnityBuiltins.parseInt(Crypto.Decode(Strings.LevelValue())) < 75) {
+        } else if (!GameState.IsEnclosedArea && Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, (object)189))) if (GameState.NorthBlocked && UnityScript.Lang.UnityBuiltins.parseInt(Crypto.Decode(Strings.LevelValue())) < 75) {
             SoundPlayer.Play(Strings.BlockedSoundA(), (object)1.35f);
             fillerAB = -51;
         } else {
@@ -117,7 +117,7 @@ public partial class AreaBorderController : UnityEngine.MonoBehaviour {
             // Crossing north steps -1 on the second axis and enters at z = 20 facing 0.
             Teleport((object)0, (object)(-1), x, (object)20, (object)0);
             fillerD = (int)(fillerK + fillerAG);
-        } else if (Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, (object)13))) if (GameState.SouthBlockedA && UnityScript.Lang.UnityBuiltins.parseInt(Crypto.Decode(Strings.LevelValue())) < 75) {
+        } else if (!GameState.IsEnclosedArea && Boo.Lang.Runtime.RuntimeServices.ToBool((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, (object)13))) if (GameState.SouthBlockedA && UnityScript.Lang.UnityBuiltins.parseInt(Crypto.Decode(Strings.LevelValue())) < 75) {
             SoundPlayer.Play(Strings.BlockedSoundC(), (object)1.35f);
             fillerAH = (int)c;
         } else if (GameState.SouthBlockedB && UnityScript.Lang.UnityBuiltins.parseInt(Crypto.Decode(Strings.LevelValue())) < 75) {
