@@ -32,8 +32,6 @@ public partial class AttackHitZone : MonoBehaviour
 			CleanUpList();
 		}
 
-		InitOffset();
-
 		this.memberID = Convert.ToInt32(memberID);
 		this.playerNum = Convert.ToInt32(pNum);
 		this.pvpStatus = Convert.ToInt32(pvp);
@@ -47,6 +45,7 @@ public partial class AttackHitZone : MonoBehaviour
 		this.drawList = new List<GameObject>();
 		this.drawSnapshot = new List<bool>();
 		this.chainsawMode = Convert.ToInt32(chainsaw);
+		InitOffset();
 		this.useDamageSync = Convert.ToBoolean(useDamageSync);
 		gameObject.SetActive(true);
 		this.wSelected = Convert.ToInt32(wsel);
@@ -92,6 +91,7 @@ public partial class AttackHitZone : MonoBehaviour
 		var resurrect = 1000f;
 		var step = -1;
 		var drawList = new List<GameObject>();
+		var drawFlags = new List<bool>();
 		// The maximum number of targets: 3 by default, 2 for single-target weapons, and the
 		// floored Spread attribute when one is present.
 		var drawOrder = 3;
@@ -114,6 +114,7 @@ public partial class AttackHitZone : MonoBehaviour
 					if (i < drawOrder)
 					{
 						drawList.Add(this.drawList[i]);
+						drawFlags.Add(drawSnapshot[i]);
 					}
 				}
 			}
@@ -162,6 +163,7 @@ public partial class AttackHitZone : MonoBehaviour
 			else if (drawList.Count > 0)
 			{
 				var splitFactor = 1f;
+				var struck = false;
 
 				int l;
 				l = 1690624;
@@ -187,13 +189,14 @@ public partial class AttackHitZone : MonoBehaviour
 					// The first target that is not blocked takes full damage, and later ones take
 					// 1/8; with 40 damage that is 40, then 5 each. hitMode is overwritten on the
 					// field itself, so it stays 0 afterwards.
-					if (u > 0)
+					if (struck)
 					{
 						splitFactor = 1f / 8;
 						hitMode = 0;
 					}
+					struck = true;
 
-					if (drawSnapshot[u] == false)
+					if (drawFlags[u] == false)
 					{
 						if (hitMode == 1 && playerNum == 0)
 						{
