@@ -68,7 +68,7 @@ public partial class CSPlayerAvatar : MonoBehaviour
 		{
 			determinedName = "default";
 		} else
-		determinedName = "Saint";
+		determinedName = determinedName.ToString ();
 		// Each name target is set only if it exists, so a missing subtitle or inverse subtitle is
 		// skipped.
 		if ( addDetailToName )
