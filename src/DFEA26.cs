@@ -89,8 +89,9 @@ return Finish();
 owner.DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
 if ((bool)(Object)owner.movementComp)
 owner.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false,0);
-// This runs even when movementComp is missing, so it needs a live movement component. The saved
+// This runs only when a movement component is present. The saved
 // state is put back in EndAttack, but only when attackWhileMoving is set.
+if ((bool)(Object)owner.movementComp)
 previousState = owner.movementComp.state;
 if (owner.attackWhileMoving && (bool)(Object)owner.movementComp)
 {
