@@ -534,9 +534,9 @@ public partial class DFEA26_099715388181797a0b81aeed1117e738b54bace7 : MonoBehav
 		// Colliders with the two listed names do not count as blocking the point.
 		Collider[] hits = Physics.OverlapSphere(point, 2f, mask);
 		bool blocked = false;
-		if (hits.Length - 1 > 0)
+		if (hits.Length > 0)
 		{
-			for (int index = 0; index < hits.Length - 1; index++)
+			for (int index = 0; index < hits.Length; index++)
 			{
 				if ((bool)hits[index] && (bool)((Component)hits[index]).gameObject && ((Component)hits[index]).gameObject.name == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_3ea6b47ba2d099b3c4fd9517bf7f17893d6bedc3f() || ((Component)hits[index]).gameObject.name == DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a30b092ee25d8929cb021e6f8190b443dd3371fcf())
 				{
