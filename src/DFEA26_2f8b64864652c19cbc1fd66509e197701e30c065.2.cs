@@ -266,11 +266,10 @@ public partial class DFEA26_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEngi
 			DFEA26_67583a6af744042be5caa1e87e11d229eb217107 = 31 - DFEA26_67583a6af744042be5caa1e87e11d229eb217107;
 		}
 		// Both named parts are parented under a fresh object so that CombineChildren can merge
-		// their meshes together. Note that the first check looks up a different name from the one
-		// it reparents.
+		// their meshes together. Each check looks up the same name that it reparents.
 		temp = new GameObject();
 		DFEA26_0a9c5b8b72e9ed95d5e85296ff2459c3dfd40201 = (int)( g );
-		if( (GameObject.Find( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_af7a458c0f3a3d4e482af157738cff74da45579af() )) ) {
+		if( (GameObject.Find( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9a622be4e67a8d31734b381cc3e2396a160d3847f() )) ) {
 			GameObject.Find( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9a622be4e67a8d31734b381cc3e2396a160d3847f() ).transform.parent = temp.transform;
 		}
 		if( (GameObject.Find( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_348f884368f7cb732f39e71a441af7aebf19e0c4f() )) ) {
