@@ -185,10 +185,19 @@ public partial class DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBehav
                 // The stored value goes through the same lookup that decided "found", and is then
                 // parsed as a float. Changing the lookup here without changing the test above
                 // would read values for ids that were never confirmed.
-                stored =
-                    (float)(UnityBuiltins.parseFloat(DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(
-                        DFEA26_ad53970694a86529f751e12de2cde27bd9373076(id,
-                            mode))));
+                if (mode ==
+                    DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_83e8fe7b72e5fd7679dbcf0693a2da550012177ef() ||
+                    mode ==
+                    DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_33cd7dc5c71e8fde2aee64c2a9241519937d2e35f())
+                    stored =
+                        (float)(UnityBuiltins.parseFloat(DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(
+                            RuntimeServices.UnboxSingle(DFEA26_1379e7adcf15267ba8ebc95d5a470c0f15c57f46(id,
+                                mode)))));
+                else
+                    stored =
+                        (float)(UnityBuiltins.parseFloat(DFEA26_f0c0467f836c4374d55debc35ca23902501b001d(
+                            DFEA26_ad53970694a86529f751e12de2cde27bd9373076(id,
+                                mode))));
                 // Writes the current key back into the Boo enumerator after each read. Both reads
                 // in this loop are paired with such a call, so keep them together if the reads are
                 // moved.
