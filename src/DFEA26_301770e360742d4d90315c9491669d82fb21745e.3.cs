@@ -44,9 +44,9 @@ public partial class DFEA26_301770e360742d4d90315c9491669d82fb21745e : UnityEngi
         DFEA26_6de64d6a336784c6994ad0d88a4a47a0d6b3fc36 = -12.25f;
         if(owner.animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3]) owner.animationMesh.CrossFade(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3);
         
-        // This call dereferences the owner field without the null check used above for the fade,
-        // so it assumes that reference is set once the guard passes.
-        if(owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51()) owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
+        // This call checks the owner field for null before dereferencing it, as is done above for
+        // the fade.
+        if(owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377 != null && owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51()) owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51().DFEA26_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
         
         owner.DFEA26_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
         DFEA26_53bca60eff5f69301d88cf629d02543f96e047f0 = 71.5f;
@@ -171,7 +171,7 @@ public partial class DFEA26_301770e360742d4d90315c9491669d82fb21745e : UnityEngi
         
         owner.animationMesh.CrossFade(DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
         
-        if(owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51()) owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
+        if(owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377 != null && owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51()) owner.DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51().DFEA26_e2839078d0a25636162454d8b5053a1194f18e2d();
         
         owner.DFEA26_85e55b04b919376923a77ac8a4a29f07a48071d8++;
         DFEA26_14a551e468bb3bcf10cd6ae2d9ba11356906685a = DFEA26_6f3f243e83a8642a6ddf5998ebd2f5ca4971ad32 + DFEA26_133902c3b390d03783bfcda14fd373132633789d;

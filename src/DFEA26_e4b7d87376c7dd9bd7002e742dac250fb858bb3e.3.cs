@@ -106,7 +106,7 @@ DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
 #line 172 "./Assets/Resources/AI/ProtoAIHead.js"
 DFEA26_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = true;
 #line 173 "./Assets/Resources/AI/ProtoAIHead.js"
-if (!(wDbg) && ((bool)(UnityEngine.Object)DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51())) DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51().DFEA26_35779be25f3255191290501484c71cb23b3e6fc8();
+if (!(wDbg) && (bool)(((UnityEngine.Object)DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377)) && ((bool)(UnityEngine.Object)DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51())) DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb().DFEA26_25fe74ddff73198094bf72b8ebea391a855ddc51().DFEA26_35779be25f3255191290501484c71cb23b3e6fc8();
 #line 175 "./Assets/Resources/AI/ProtoAIHead.js"
 DFEA26_381112a6fc07346839e9cb04de249c2814291106 = true;
 #line 177 "./Assets/Resources/AI/ProtoAIHead.js"
