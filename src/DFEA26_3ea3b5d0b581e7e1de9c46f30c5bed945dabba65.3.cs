@@ -236,7 +236,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEngi
             DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
             if ((UnityEngine.Object)movementComp != (UnityEngine.Object)null)
                 movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
-            var previousState = movementComp.state
+            var previousState = (UnityEngine.Object)movementComp != (UnityEngine.Object)null ? movementComp.state : null
             ;
             // When attackWhileMoving is set, movement is turned back on with a different state for
             // the duration of the attack. previousState is written back before the final
@@ -266,7 +266,8 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEngi
             .
             DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3
             );
-            if (DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377
+            if ((UnityEngine.Object)DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377 != (UnityEngine.Object)null
+            && DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377
             .
             DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb
             ()
@@ -382,6 +383,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEngi
                     && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes
                     [DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b96ff762dbce489b71d516eb1c7f9dbdad898077f()] == 
                     DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_19598a2ac8e7f62f0ff5e0a4f3be6f860fcbcd0ff()
+                    && (UnityEngine.Object)DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377 != (UnityEngine.Object)null
                     && DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377.DFEA26_651fcee59c4367d2fec0e11ac42e501e4871f426(
                     DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_97ba40a350e9a9e210e9bb6c217ba8d0a006c8a0f())
                     )
