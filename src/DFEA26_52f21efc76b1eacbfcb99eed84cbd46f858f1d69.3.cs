@@ -136,14 +136,15 @@ public partial class DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 : UnityEngi
                                         bfi = bfr.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bfe].transform.position.z - ((UnityEngine.Component)(bfr)).transform.position.z;
                                         if (!(UnityEngine.Mathf.Abs(bfh) <= UnityEngine.Mathf.Abs(bfi)))
                                         {
-                                            bfh = 1.0f;
                                             bfi /= UnityEngine.Mathf.Abs(bfh);
+                                            bfh = UnityEngine.Mathf.Sign(bfh);
                                             DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69.DFEA26_0de71f1c5ac1a39ef1cc0ab82c8cb0628b213476 = (int)(DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69.DFEA26_4162dcec3f48a2da6b298f239953e38e50f999ed - DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69.DFEA26_bb5a6592c3225f789feef08499fd4ff7da478fcd);
                                         }
                                         else
                                         {
-                                            bfi = 1.0f;
-                                            bfh /= UnityEngine.Mathf.Abs(bfi);
+                                            if (bfi != 0f)
+                                                bfh /= UnityEngine.Mathf.Abs(bfi);
+                                            bfi = UnityEngine.Mathf.Sign(bfi);
                                             DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69.DFEA26_5be6bc4e1edb9c2332f9062c0c27b0f52573f9c3 = DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69.DFEA26_d66523a8200b9d325596c8958f3482272dfd4c74 + DFEA26_52f21efc76b1eacbfcb99eed84cbd46f858f1d69.DFEA26_3edeb253af8e988d30fb23ce674e9328da6f38fe;
                                         }
                                         // Knockback direction stays in the horizontal plane; y is
