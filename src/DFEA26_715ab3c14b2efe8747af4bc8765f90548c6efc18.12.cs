@@ -239,7 +239,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEngi
                 if (owner.DFEA26_6654d26a497917c836db4579d13f08da009f2fe0 > 1)
                     owner.DFEA26_3f17ee1ac730c2bb6ea3a009012ae1689f91aec2(owner.DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9);
                 // The main shot uses the per-shot damage and is marked as not a pellet.
-                owner.DFEA26_4afbc7987f05c2f9b3a367be40ff71b74533c0ff(direction, shotDamage, force, impulse, crit, range, layerMask, false);
+                owner.DFEA26_4afbc7987f05c2f9b3a367be40ff71b74533c0ff(direction, shotDamage, shotForce, impulse, crit, range, layerMask, false);
                 DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.DFEA26_f87e0ca6822154f28e04bcb2b279fe877af4a6d1 = DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.DFEA26_6ec9d1ab92b6018a822ae6ffa69a107995d07ed1 + DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.DFEA26_1aef84a75b79cbca0e55c030d1abc0e1b0b9be46;
                 // Pellets are counted from 2 because shot 1 is the main shot fired just above; a
                 // shots-fired value of 1 or less adds no pellets.
@@ -270,7 +270,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEngi
                     direction = owner.gNozz.transform.TransformDirection(new UnityEngine.Vector3(0, 0, 1));
                     DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.DFEA26_476a0742b60da664a0ca42623bcbf4aca6d33df8 = (int) (DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.DFEA26_30a7249a875002a2a8d6ec4fb3e90cf6e80ba966 - DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.DFEA26_62719ec9854b705a5e6154237a55a1d9da06c7fa);
                     // Pellets reuse the same per-shot damage and force and are marked as pellets.
-                    owner.DFEA26_4afbc7987f05c2f9b3a367be40ff71b74533c0ff(direction, shotDamage, force, impulse, crit, range, layerMask, true);
+                    owner.DFEA26_4afbc7987f05c2f9b3a367be40ff71b74533c0ff(direction, shotDamage, shotForce, impulse, crit, range, layerMask, true);
                     DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.DFEA26_476a0742b60da664a0ca42623bcbf4aca6d33df8 = 20 + DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18.DFEA26_b88428752ec0965b61b865461ec98de1ec73943e;
                 }
                 // When the counter reaches the configured burst size, the counters and the firing
