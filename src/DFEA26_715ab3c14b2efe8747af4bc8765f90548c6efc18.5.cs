@@ -306,14 +306,14 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehav
 			if (body != null) {
 				// Push is 10 times the target's mass as an impulse, or 4 times when the target
 				// component's maximum is 2001 or more; e.g. a 50 kg body gets 500, or 200.
-				// The impulse points along the negative of direction.
+				// The impulse points along direction.
 				var pushForce = body.mass * 10f;
 				var targetInfo = hit.collider.transform.root.gameObject.GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903> ();
 				if (targetInfo != null && targetInfo.DFEA26_63ecbdea772724dbb4934363c37f86f80b331b59 >= 2001) {
 					pushForce = body.mass * 4f;
 					DFEA26_9a04b6b127c238659c30c4ea713648eaa6751238 = (int)(33.25f-DFEA26_1d391719b3894045e00cab9f7939d73c605a8dcd);
 				}
-				body.AddForce(-((Vector3)direction).normalized * pushForce, ForceMode.Impulse);
+				body.AddForce(((Vector3)direction).normalized * pushForce, ForceMode.Impulse);
 				DFEA26_1a2415fe9dd9bd67a80c1ebad2895a8e97186f2f = (int)(72.75f-DFEA26_e9af202cba5e36f1bf89ef4e7fb94e234dc20e83);
 			}
 			++currentWeaponHitCount;
