@@ -105,10 +105,8 @@ public partial class DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c : UnityEngi
             // have no task.
             if ( ! DFEA26_f347bfacb221d9add30efefafe4041e19bc0552a.ContainsKey ( id ) ) continue;
             
-            // A type of -1 or below takes the else branch and counts every event type. Once
-            // matched is set, every later task also goes through the else branch, whatever its
-            // type.
-            if ( DFEA26_f347bfacb221d9add30efefafe4041e19bc0552a[id].DFEA26_4072b4b8b638cd579b79295aa71f01c324148790 (  ) > -1 && ! matched ) {
+            // A type of -1 or below takes the else branch and counts every event type.
+            if ( DFEA26_f347bfacb221d9add30efefafe4041e19bc0552a[id].DFEA26_4072b4b8b638cd579b79295aa71f01c324148790 (  ) > -1 ) {
                 // A task that has a type but does not match etype is left uncounted for this
                 // event.
                 if ( ! Boo.Lang.Runtime.RuntimeServices.EqualityOperator ( DFEA26_f347bfacb221d9add30efefafe4041e19bc0552a[id].DFEA26_4072b4b8b638cd579b79295aa71f01c324148790 (  ), etype ) ) {
