@@ -110,6 +110,7 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : UnityEngine.MonoB
 		object timeValue = timeOfDay;
 		if (!(timeOfDay is string))
 			timeValue = Boo.Lang.Runtime.RuntimeServices.Coerce(timeValue, typeof(string));
+		DFEA26_0f2d827a921fa34af7e790d096dece1a8acf6221 = (string)timeValue;
 		// Order matters here. The time of day sets the base targets. The map step then overrides
 		// some of them. The weather step last derives the final fog and sun targets from those
 		// bases. Reordering these calls changes which values win.
@@ -165,8 +166,9 @@ public class DFEA26_89806c8565da4d3144b08c72ecef7523dde264c6 : UnityEngine.MonoB
 		object currentTime = timeOfDay;
 		if (!(timeOfDay is string))
 			currentTime = Boo.Lang.Runtime.RuntimeServices.Coerce(currentTime, typeof(string));
-		// The time, blackout flag, weather and map are stored only after everything has been
-		// applied. The early-out check at the top compares against exactly these values.
+		// The time is stored before the setup steps so that they read the new value; the blackout
+		// flag, weather and map are stored only after everything has been applied. The early-out
+		// check at the top compares against exactly these values.
 		DFEA26_0f2d827a921fa34af7e790d096dece1a8acf6221 = (string)currentTime;
 		DFEA26_e8e8f37770b70ad5585f9025c0da2282aba243d6 = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(blackout);
 		DFEA26_8022243eea9d117027b73a50c1ff80f788b8202a = DFEA26_36478ad6ab2a86d8c8294cc1fd806efc090f923c;
