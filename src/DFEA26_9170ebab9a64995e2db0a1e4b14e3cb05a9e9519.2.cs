@@ -319,9 +319,9 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
         // children are attached so it sees them all.
         temp = new GameObject();
         DFEA26_25a97062ee4067a68c3efad7f643f7ff4cfa632d = (int) ((int) (DFEA26_707ebfdc559b68c05bf851ab6d691ec2a0c8b3e9 + DFEA26_8cc3fc4089d04f7cb67e7e23e9a13fc3252b706c));
-        // The existence check uses one name but reparents an object found by a different name; if
-        // only the first exists, Find on the second returns null and the access throws.
-        if ((bool) UnityEngine.GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_af7a458c0f3a3d4e482af157738cff74da45579af()))
+        // The existence check uses the same name as the object it reparents, so the access runs
+        // only when that object is present.
+        if ((bool) UnityEngine.GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9a622be4e67a8d31734b381cc3e2396a160d3847f()))
             UnityEngine.GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9a622be4e67a8d31734b381cc3e2396a160d3847f()).transform.parent = temp.transform;
         if ((bool) UnityEngine.GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_348f884368f7cb732f39e71a441af7aebf19e0c4f()))
             UnityEngine.GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_348f884368f7cb732f39e71a441af7aebf19e0c4f()).transform.parent = temp.transform;
