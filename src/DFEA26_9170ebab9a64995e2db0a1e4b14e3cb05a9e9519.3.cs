@@ -15,6 +15,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 	{
 		// Blocker pass: every building listed by any blocker is switched off first, before the
 		// per-interior decision below.
+		ArrayList blocked = new ArrayList();
 		IEnumerator enumerator = ((DFEA26_23dee45a329b0c6b235d0fabee4be054b8dcd304[])UnityEngine.Object.FindObjectsOfType(typeof(DFEA26_23dee45a329b0c6b235d0fabee4be054b8dcd304))).GetEnumerator();
 		while (enumerator.MoveNext())
 		{
@@ -26,11 +27,12 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 				if ((bool)blocker.inaccesibleBuildings[i])
 				{
 					((DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83)blocker.inaccesibleBuildings[i].GetComponent(typeof(DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83))).DFEA26_08384fb28cac7e86b02b6e99a2480eaf82f694ec();
+					blocked.Add(blocker.inaccesibleBuildings[i].GetComponent(typeof(DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83)));
 				}
 			}
 		}
-		// This pass decides every interior, including those the blocker pass just switched off. An
-		// inaccessible building that qualifies here is therefore shown again.
+		// This pass decides every interior. An interior that the blocker pass switched off stays
+		// hidden even if it qualifies here.
 		DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83[] interiors = (DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83[])UnityEngine.Object.FindObjectsOfType(typeof(DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83));
 		foreach (DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83 interior in interiors)
 		{
@@ -59,8 +61,8 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 			}
 			// A completed interior is shown only when its key is positive and its integer part is
 			// odd, so 12008 stays hidden. Names on the fixed list are shown regardless of key or
-			// completion.
-			if ((isComplete && !(positionKey <= 0f) && (int)positionKey % 2 == 1) || isListed)
+			// completion, unless a blocker lists the building.
+			if (!blocked.Contains(interior) && ((isComplete && !(positionKey <= 0f) && (int)positionKey % 2 == 1) || isListed))
 			{
 				interior.DFEA26_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(text, positionKey, angle);
 			}

@@ -78,11 +78,11 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     /// <summary>
     /// Refreshes interior visibility in two passes. First every building listed as inaccessible by
     /// any interior manager is hidden. Then every building component in the scene is shown or
-    /// hidden on its own rules. The second pass runs later, so its decision wins for a building
-    /// that appears in both.
+    /// hidden on its own rules; a building hidden by the first pass stays hidden.
     /// </summary>
     void DFEA26_67b4efc8a4b0eed9c6cbba72deee6654dc415c62()
     {
+        ArrayList blockedBuildings = new ArrayList();
         DFEA26_23dee45a329b0c6b235d0fabee4be054b8dcd304[] interiorManagers = (DFEA26_23dee45a329b0c6b235d0fabee4be054b8dcd304[])(UnityEngine.Object.FindObjectsOfType(typeof(DFEA26_23dee45a329b0c6b235d0fabee4be054b8dcd304)));
         for (int managerIndex = 0; managerIndex < interiorManagers.Length; managerIndex++)
         {
@@ -94,6 +94,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
                 if (interiorManagers[managerIndex].inaccesibleBuildings[i])
                 {
                     ((DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83)(interiorManagers[managerIndex].inaccesibleBuildings[i].GetComponent(typeof(DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83)))).DFEA26_08384fb28cac7e86b02b6e99a2480eaf82f694ec();
+                    blockedBuildings.Add(interiorManagers[managerIndex].inaccesibleBuildings[i].GetComponent(typeof(DFEA26_1a2c900f590c5bae8d343d35f0471a650e41ec83)));
                 }
                 ++i;
             }
@@ -135,7 +136,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
             // A saved plot is shown only when its key is positive and odd. For example, 12008 is
             // even, so that building is hidden unless it is a studio. A key of zero or below is
             // always hidden, apart from studios.
-            if ((plotSaved && !(buildingHashVal <= 0) && (UnityScript.Lang.UnityBuiltins.parseInt(buildingHashVal) % 2) == 1) || isStudioBuilding)
+            if (!blockedBuildings.Contains(validBuildingsArr[buildingIndex]) && ((plotSaved && !(buildingHashVal <= 0) && (UnityScript.Lang.UnityBuiltins.parseInt(buildingHashVal) % 2) == 1) || isStudioBuilding))
             {
                 // Receives the name, key and rotation computed above. The key is passed as the
                 // float, not the parsed integer.
