@@ -145,7 +145,7 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 						}
 						// angle is boxed, so it is compared by value. A zero angle of any numeric
 						// type skips the rotation.
-						if (!RuntimeServices.EqualityOperator(angle, 0))
+						if (stageRoot != null && !RuntimeServices.EqualityOperator(angle, 0))
 						{
 							// Rotates about a fixed vertical axis through (100.6, 0, 100.1), so
 							// the whole stage turns in place. With angle 90, a point 10 units east
