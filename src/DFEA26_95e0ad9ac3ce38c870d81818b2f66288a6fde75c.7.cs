@@ -11,6 +11,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
 	public static void DFEA26_35387ea42bf7521e3d37e4b08d095e19be6a6555() {
 		//set existing target objects to yellow state - special case
 		if(DFEA26_137ebcc5222ea7a412732d05e1c0cad326e9a605.Length < 1) {
+			System.Array.Resize(ref DFEA26_137ebcc5222ea7a412732d05e1c0cad326e9a605, 3);
 			DFEA26_137ebcc5222ea7a412732d05e1c0cad326e9a605[0] = Colour_status_yellow;
 			DFEA26_137ebcc5222ea7a412732d05e1c0cad326e9a605[1] = Colour_status_yellow;
 			DFEA26_d05c677b567a1ef8fda345d073f997a80519fa10 += 56.75f;
