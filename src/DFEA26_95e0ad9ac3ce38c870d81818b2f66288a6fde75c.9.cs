@@ -253,9 +253,9 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehav
         GUILayout.Space(lineSpacing);
         scratch02 = (-28f);
       }
-      // This entry is tested against 0, unlike the others, so it is hidden only when its state is
-      // exactly 0.
-      if (itemState19 != 0) {
+      // This entry is tested against 1, like the others, so it is hidden only when its state is
+      // exactly 1.
+      if (itemState19 != 1f) {
         GUILayout.Label(itemText19);
         scratch13 = 65 + scratch01;
         GUILayout.Space(lineSpacing);
