@@ -27,8 +27,9 @@ public partial class DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBehav
 			self.DFEA26_9f8c908a423a98c262fee91659b19885f89179ea();
 			DFEA26_7a9a5912c16b12de7b70fbb4628465fdbc6ee1f6 = (int)(DFEA26_71afe88ef3d1d1314af21412238c3e1ed93366ee + DFEA26_ad0d86f969dc666e47c274b524a7f9e17416c7e9);
 		}
-		// Sizing runs before the chainsaw value below is stored, so it sees the value from the
-		// previous call.
+		// Sizing runs after the chainsaw value for this call is stored, so it sees the current
+		// value.
+		DFEA26_76b680032d363260c2e56c5c8a96400bbc16266d = RuntimeServices.UnboxInt32(chainsaw);
 		self.DFEA26_174a743420aa4ae8b544bfb17838487ce0967039();
 		DFEA26_90a8449ba4c83eac9014651f2c50c17609d615f5 = 61;
 		// The boxed arguments are unboxed through the Boo runtime, so a wrongly typed value fails
@@ -171,6 +172,7 @@ public partial class DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBehav
 		float maxDistance = 1000f;
 		int closestIndex = -1;
 		List<GameObject> targets = new List<GameObject>();
+		List<bool> targetFlags = new List<bool>();
 		// Up to 3 targets by default, 2 when the listed condition matches. A weapon attribute
 		// overrides both, rounded down, so a value of 2.9 allows 2.
 		int maxTargets = 3;
@@ -208,6 +210,7 @@ public partial class DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBehav
 				if (i < maxTargets)
 				{
 					targets.Add(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i]);
+					targetFlags.Add(DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308[i]);
 					DFEA26_7a9a5912c16b12de7b70fbb4628465fdbc6ee1f6 = DFEA26_90a8449ba4c83eac9014651f2c50c17609d615f5 - DFEA26_95685c86667b2a0e436d8e39608113abcb6cbaba;
 				}
 			}
@@ -320,7 +323,7 @@ public partial class DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBehav
 					}
 					// Damage applies only to entries whose flag is false. True-flagged entries are
 					// handled only by the single-target branch above.
-					if (!DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308[j])
+					if (!targetFlags[j])
 					{
 						if (DFEA26_8af196e9e5d53cc2998f440d13476095a4639d53 == 1 && playerNum == 0)
 						{
