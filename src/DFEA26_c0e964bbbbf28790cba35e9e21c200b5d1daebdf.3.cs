@@ -200,7 +200,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
         // Edge checks run in a fixed order: east (x > 189), west (x < 13), north-facing z > 189,
         // then z < 13. A corner where both x and z are out of range is handled by the x branches
         // alone. The 13 and 189 bounds are strict, so exactly 13 or 189 counts as inside.
-        if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189)))
+        if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189)))
         {
             // The position along the edge is snapped to 172 or 28, depending on which side of 100
             // it was. The player therefore enters the neighbouring area at one of two fixed lanes.
@@ -217,7 +217,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
             DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(1, 0, 20, z, 90);
             DFEA26_ce2a65db004d6ed7dcb1186427d57a0704c6d78c = (DFEA26_8c91c14569022d7ee68c3bfaac3cb23b3c9b5d7d + DFEA26_563e7d9458f24a5fb4bac158924ff8f25a4a9f5d);
         }
-        else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13)))
+        else if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13)))
         {
             if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 100)))
                 z = 172;
@@ -229,7 +229,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
             DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(-1, 0, 182, z, 270);
             DFEA26_d3ff539b90402218696c523f1a52f36337cb8024 = (int)(DFEA26_6c332d89c3e8ea66d049891d7919780f5602f5e6 - DFEA26_9aaf91b819f0b298443ae3f21aed105e29a7158f);
         }
-        else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189)))
+        else if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189)))
         {
             // Same snapping as for x, applied to x when leaving across the high z edge.
             if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 100)))
@@ -241,7 +241,7 @@ public partial class DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBehav
             DFEA26_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, -1, x, 20, 0);
             DFEA26_cb78d36a40866b04d6a0db785e9e4a0e5501da4b = (int)first;
         }
-        else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13)))
+        else if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13)))
         {
             // Crossing the low z edge may instead call another method with the parsed value and
             // 1.35. This happens only while this flag is set and the parsed number is below 75. No

@@ -659,6 +659,21 @@ namespace Tests
             Assert.InRange(ProfileStorage.LoadProfileFloat(SaveKeys.PosZKey(), false), entryZ - 3f, entryZ + 3f);
         }
 
+        [Fact]
+        public void CrossingAnEdgeInTheBiomeModeKeepsTheLaneAndEntersAtFifteen()
+        {
+            var args = new System.Collections.Generic.List<string> { "--frames", "1" };
+            args.AddRange(Managers);
+            Run.Scene(args.ToArray());
+            ReadyForAMove("1005", "1005");
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b = true;
+            try { DFEA26_c0e964bbbbf28790cba35e9e21c200b5d1daebdf.DFEA26_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 150f); }
+            finally { DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_edca0764ad49a4120b527fd3a5be32f5c1b0712b = false; }
+            Assert.Equal(1006, ProfileStorage.GetInt(SaveKeys.MapXKey()));
+            Assert.InRange(ProfileStorage.LoadProfileFloat(SaveKeys.PosXKey(), false), 14.9f, 15.1f);
+            Assert.InRange(ProfileStorage.LoadProfileFloat(SaveKeys.PosZKey(), false), 147f, 153f);
+        }
+
         [Theory]
         [InlineData(100f, 100f, false)]
         [InlineData(195f, 100f, true)]
