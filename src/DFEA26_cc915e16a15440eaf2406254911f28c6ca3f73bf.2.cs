@@ -20,6 +20,7 @@ public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehav
         float maxDistance = 1000f;
         int targetIndex = -1;
         List<GameObject> hitTargets = new List<GameObject>();
+        List<int> hitSlots = new List<int>();
         int maxTargets = 3;
         // When the list contains the value named by this key, reach drops from three list slots to
         // two.
@@ -56,6 +57,7 @@ public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehav
                     if (index < maxTargets)
                     {
                         hitTargets.Add(DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index]);
+                        hitSlots.Add(index);
                         DFEA26_e764de02a913a664d8a2f4015fe387240a191892 = (int)(DFEA26_913bb3ab015174b7fcb7e6f7c6f3e356117f3038 - DFEA26_727ea715b9f278475a88479ca0f0433ff63541bd);
                     }
                 }
@@ -175,7 +177,7 @@ public partial class DFEA26_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBehav
                     }
                     // Player-flagged slots are skipped so that the enemy damage call only runs on
                     // enemy components.
-                    if (!DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308[hitIndex])
+                    if (!DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308[hitSlots[hitIndex]])
                     {
                         // The counter increments only for type-1 hits by player 0, and it goes
                         // through the same read and write helpers.
