@@ -60,6 +60,12 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehav
 			// replayed, and the object is shown again without rebuilding anything.
 			if( DFEA26_b01d9b1f8addc2617218ef396129c4ba44836e97 == wearableName && DFEA26_393530c5f367c17a01a35adc1709f23c2fa6316e == colorName )
 			{
+				string firstCoverName = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b805630fdf0ff76443c0fae9c5104106bcc6e8eaf() ) );
+				string secondCoverName = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab( DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0( DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_1184b506fd1d0a0713b44f5c4b3c8e30aa11300bf() ) );
+				if( globalManifest.DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de( DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_d1aa6e03468b194403ab9d7a16c49bb0c17159e5( firstCoverName ).ToLower() ) || globalManifest.DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de( DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_d1aa6e03468b194403ab9d7a16c49bb0c17159e5( secondCoverName ).ToLower() ) )
+				{
+					return false;
+				}
 				for( int rendererIndex = 0; rendererIndex < visibleRenderersHair.Count; rendererIndex++ )
 				{
 					visibleRenderers.Add( visibleRenderersHair[ rendererIndex ] );
