@@ -38,7 +38,7 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a : UnityEngi
                 {
                     owner.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
                 }
-                string previousState = owner.movementComp.state;
+                string previousState = owner.movementComp ? owner.movementComp.state : null;
                 // When attacking while moving, movement is switched back on and given a different
                 // state. The old state is kept in previousState and restored after the attack.
                 if (owner.attackWhileMoving && owner.movementComp)
