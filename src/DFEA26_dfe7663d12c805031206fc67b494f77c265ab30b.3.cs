@@ -147,6 +147,7 @@ public partial class DFEA26_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBehav
 				break;
 			}
 		}
+		DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 %= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
 	}
 	
 	public static int DFEA26_e560e9013e738db931379919b54b955cbbc74243(int min, int max)

@@ -435,6 +435,17 @@ namespace Tests
         }
 
         [Fact]
+        public void SeedsBeyondAThousandTableLengthsStillDrawFromTheTable()
+        {
+            // NPC names are picked under a seed of the NPC's id, which can lie far past the table.
+            int length = DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
+            DiceRoller.SetSeed(7);
+            int expected = DiceRoller.SeededRange(1, 6);
+            DiceRoller.SetSeed(length * 2000 + 7);
+            Assert.Equal(expected, DiceRoller.SeededRange(1, 6));
+        }
+
+        [Fact]
         public void ExteriorObjectsAreRegisteredByNameWithTheLastListWinning()
         {
             var args = new System.Collections.Generic.List<string> { "--frames", "1",
