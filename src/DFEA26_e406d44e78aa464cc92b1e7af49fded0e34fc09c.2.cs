@@ -100,14 +100,15 @@ public partial class DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c : MonoBehav
                                         bsr = bta.DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bsn].transform.position.z - bta.transform.position.z;
                                         if (!(Mathf.Abs(bsq) <= Mathf.Abs(bsr)))
                                         {
-                                            bsq = 1f;
                                             bsr /= Mathf.Abs(bsq);
+                                            bsq = Mathf.Sign(bsq);
                                             DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c.DFEA26_cea3c43b05f278cbe2a6c8b99029a38c843ed7c4 = 60.25f;
                                         }
                                         else
                                         {
-                                            bsr = 1f;
-                                            bsq /= Mathf.Abs(bsr);
+                                            if (bsr != 0f)
+                                                bsq /= Mathf.Abs(bsr);
+                                            bsr = Mathf.Sign(bsr);
                                             DFEA26_e406d44e78aa464cc92b1e7af49fded0e34fc09c.DFEA26_7c6b3cf6faa38c343713001dcb5acce767415cad = (int) x;
                                         }
                                         // The knockback stays flat on the ground plane, since y is
