@@ -234,7 +234,7 @@ DFEA26_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
 #line 241 "./Assets/Resources/AI/ProtoAIHead.js"
 if ((bool)(((UnityEngine.Object)movementComp))) movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)false, (object)0);
 #line 242 "./Assets/Resources/AI/ProtoAIHead.js"
-savedState = movementComp.state;
+if ((bool)(((UnityEngine.Object)movementComp))) savedState = movementComp.state;
 #line 243 "./Assets/Resources/AI/ProtoAIHead.js"
 // Enemies that attack while moving are immediately re-enabled and switched to a special state.
 // savedState lets the end of the routine put back whatever state they had before.

@@ -55,7 +55,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : UnityEngi
                     owner.movementComp.DFEA26_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)false, (object)0);
                 }
 
-                string savedState = owner.movementComp.state;
+                string savedState = (bool)owner.movementComp ? owner.movementComp.state : null;
                 // movementComp.state is replaced only under this condition and restored under the
                 // same one further on. Both tests must stay identical.
                 if (owner.attackWhileMoving && (bool)owner.movementComp)
