@@ -87,12 +87,12 @@ public partial class DFEA26_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBehav
 						bvg = bvq.hitObjects[bvd].transform.position.x - bvq.transform.position.x;
 						bvh = bvq.hitObjects[bvd].transform.position.z - bvq.transform.position.z;
 						if (!( Mathf.Abs(bvg) <= Mathf.Abs(bvh) )) {
-							bvg = 1f;
 							bvh /= Mathf.Abs(bvg);
+							bvg /= Mathf.Abs(bvg);
 							DFEA26_e86b9d296e72490138d384303d4a1b2fba728411.DFEA26_4a9111fe90cdec533ce540eca01474a9b8b38474 = 5.5f - DFEA26_e86b9d296e72490138d384303d4a1b2fba728411.DFEA26_689078dba4bd8c7233989af93f0f4555227a41a9;
 						} else {
-							bvh = 1f;
-							bvg /= Mathf.Abs(bvh);
+							if (bvh != 0f) bvg /= Mathf.Abs(bvh);
+							bvh = Mathf.Sign(bvh);
 							DFEA26_e86b9d296e72490138d384303d4a1b2fba728411.DFEA26_86d9268ce163cb0a9aa66e852313120fe768d697 = -59;
 						}
 						bve = new Vector3(bvg, (float) 0, bvh);
