@@ -372,7 +372,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
     GameObject combined = new GameObject();
     DFEA26_a4c438f431d4d3e90258fc2406ac748ed2374714 = (int) (10f + DFEA26_ea9f0c75ec40bf6344cd72733aaa99831c8844dd);
 
-    if (GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_af7a458c0f3a3d4e482af157738cff74da45579af()))
+    if (GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9a622be4e67a8d31734b381cc3e2396a160d3847f()))
     {
       GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9a622be4e67a8d31734b381cc3e2396a160d3847f()).transform.parent = combined.transform;
     }
