@@ -173,7 +173,7 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
                         }
                         // Boo equality compares the boxed angle with 0, so a zero angle of any
                         // numeric type skips the rotation.
-                        if (!RuntimeServices.EqualityOperator(rotationAngle, 0))
+                        if (levelRoot != null && !RuntimeServices.EqualityOperator(rotationAngle, 0))
                         {
                             // The map turns about a fixed pivot on the world y axis. For example,
                             // an angle of 90 swings the whole map a quarter turn around that
