@@ -294,7 +294,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
         }
         // Comparison goes through the runtime because rotationAngle is boxed. A boxed 0 of any
         // numeric type skips the turn.
-        if (!RuntimeServices.EqualityOperator(rotationAngle, 0))
+        if (plot != (UnityEngine.Object)null && !RuntimeServices.EqualityOperator(rotationAngle, 0))
         {
             // Turns the plot about the vertical axis through the fixed pivot (100.6, 0, 100.1),
             // not about its own origin. For example, 90 swings the plot a quarter turn around that
