@@ -143,8 +143,8 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 						{
 							return YieldDefault(3);
 						}
-						// The lookup can return null if the scene lacks the root. Renaming and
-						// tagging are guarded against that, but the rotation below is not.
+						// The lookup can return null if the scene lacks the root. Renaming,
+						// tagging and the rotation below are guarded against that.
 						mapObject = GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a51a80308e3a53ef9639f61c3d0125421a93f208f());
 						DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_b0232ef47362dfe649a87644e1da2688866dea6b = 66 - DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_e540939896ce4e5ce0fc029f5016825bcb0f4507;
 						if (mapObject != null)
@@ -157,7 +157,7 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 						// The rotation arrives boxed, so the comparison goes through the Boo
 						// runtime. A value of 0 skips the rotate entirely; any other value is
 						// unboxed as a float in degrees.
-						if (!RuntimeServices.EqualityOperator(rotation, 0))
+						if (mapObject != null && !RuntimeServices.EqualityOperator(rotation, 0))
 						{
 							// Rotates about a fixed pivot near the centre of the area spanned by
 							// the corners, not about the root's own origin. The corners were
