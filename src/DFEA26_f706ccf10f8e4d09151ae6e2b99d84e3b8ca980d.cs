@@ -330,9 +330,9 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
     // them as children.
     GameObject combinedRoot = new GameObject();
     DFEA26_55fd1c6f1478c4fe3cf26c803e4f25c1bf42e61a = (int)(91.5f + DFEA26_0f1d09e507d37f763800944e3a97b7c6068d56ed);
-    // The object tested for is not the same one that gets moved. If the moved one is missing, Find
-    // returns null and the parent assignment throws.
-    if (GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_af7a458c0f3a3d4e482af157738cff74da45579af()))
+    // The object tested for is not the same one that gets moved, so the moved one is tested as
+    // well before its parent is set.
+    if (GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_af7a458c0f3a3d4e482af157738cff74da45579af()) && GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9a622be4e67a8d31734b381cc3e2396a160d3847f()))
       GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_9a622be4e67a8d31734b381cc3e2396a160d3847f()).transform.parent = combinedRoot.transform;
     if (GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_348f884368f7cb732f39e71a441af7aebf19e0c4f()))
       GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_348f884368f7cb732f39e71a441af7aebf19e0c4f()).transform.parent = combinedRoot.transform;
