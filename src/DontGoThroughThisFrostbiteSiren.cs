@@ -22,9 +22,9 @@ public partial class DontGoThroughThisFrostbiteSiren : MonoBehaviour {
 			if (movementComp)
 				movementComp.DontGoThroughThisForce (false, 0);
 			
-			// movementComp is read here without the null check used just above, so this line needs
-			// movementComp assigned.
-			string lastState = movementComp.state;
+			// movementComp is read here with the same null check used just above, so this line works
+			// without movementComp assigned.
+			string lastState = movementComp ? movementComp.state : null;
 			
 			if (attackWhileMoving && movementComp)
 			{
