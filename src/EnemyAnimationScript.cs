@@ -155,7 +155,10 @@ public partial class DFEA26_010e10534a83a53423bfc440a185aa5731373c0f : MonoBehav
 
         // Skips movement when the target is within 0.15 on x or z; note the condition reads as
         // moving when |dx| > 0.15 or |dz| > 0.15, so both axes must be close to stop.
-        if (!canMove || !(Mathf.Abs(dx) > 0.15f || !(Mathf.Abs(dz) <= 0.15f))) return;
+        if (!canMove || !(Mathf.Abs(dx) > 0.15f || !(Mathf.Abs(dz) <= 0.15f))) {
+            DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(DFEA26_ad8bcf82139c9578c48cfa3451f04c5b670c201b);
+            return;
+        }
 
         Vector3 move = transform.forward * speed;
         if (useArcMovement) {
