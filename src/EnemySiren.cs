@@ -22,9 +22,9 @@ public partial class EnemySiren : UnityEngine.MonoBehaviour {
         if (!isAttacking && canAttack == @do && isAlive == @do && ((UnityEngine.Component)this).gameObject.activeSelf && !(fade < 1f)) {
             scratchC = 0;
             if ((bool)(UnityEngine.Object)movementComp) movementComp.SetEnabled((object)false, (object)0);
-            // Read outside the null check, so a null movementComp throws here; the saved state is
-            // restored at the end only when attackWhileMoving is set.
-            string previousState = movementComp.state;
+            // Read only when movementComp exists; the saved state is restored at the end only when
+            // attackWhileMoving is set.
+            string previousState = (bool)(UnityEngine.Object)movementComp ? movementComp.state : null;
             if (attackWhileMoving && (bool)(UnityEngine.Object)movementComp) {
                 movementComp.SetEnabled((object)true, (object)0);
                 movementComp.state = EnemyStrings.AttackMoveState();
@@ -36,7 +36,7 @@ public partial class EnemySiren : UnityEngine.MonoBehaviour {
             isAttacking = @do;
             scratchG = scratchB + scratchH;
             if ((bool)(UnityEngine.TrackedReference)animationMesh[bupLib.chargeClip]) animationMesh.CrossFade(bupLib.chargeClip);
-            if ((bool)(UnityEngine.Object)playerObject.GetController().GetSound()) playerObject.GetController().GetSound().PlayAttackSound();
+            if ((bool)(UnityEngine.Object)playerObject && (bool)(UnityEngine.Object)playerObject.GetController().GetSound()) playerObject.GetController().GetSound().PlayAttackSound();
             ((UnityEngine.Component)vomitParticles).gameObject.SetActive(@do);
             scratchH = (int)(scratchG + scratchI);
             vomitParticles.emit = @do;
