@@ -19,9 +19,9 @@ public partial class EnemySpookmoverAI : MonoBehaviour {
 		if (!isAttacking && aiActive == @do && isStationaryTurret == @do && gameObject.activeSelf && !(fadeLevel < 1)){
 			idleTimer = 0;
 			if(movementComp) movementComp.SetCanMove(false, 0);
-			// This reads movementComp without the null check used just above, so the attack
-			// assumes a movement component exists.
-			string previousState = movementComp.state;
+			// This reads movementComp with the same null check used just above, so the attack
+			// also runs without a movement component.
+			string previousState = movementComp ? movementComp.state : null;
 			if(attackWhileMoving && movementComp){
 				movementComp.SetCanMove( true, 0);
 				movementComp.state = Names.AttackingState();
