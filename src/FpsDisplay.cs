@@ -53,7 +53,7 @@ public class FpsDisplay : MonoBehaviour
 			timeLeft -= Time.deltaTime;
 			// Adds instantaneous frames per second scaled by timeScale, so slow motion lowers it;
 			// a zero timeScale adds zero while the frame still counts.
-			accumulatedFps += Time.timeScale / Time.deltaTime;
+			accumulatedFps += Time.deltaTime > 0f ? Time.timeScale / Time.deltaTime : 0f;
 			frameCount++;
 			// Written as "not above zero" so exactly zero also flushes; the average is sum over
 			// frames, e.g. 60+30 over two frames gives 45.

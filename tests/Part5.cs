@@ -558,6 +558,25 @@ namespace Tests
             Assert.Equal(sum, DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_3165d2ecd700d51fe2d61cb86db8eb70ff14d2ea, 3);
         }
 
+        [Fact]
+        public void FpsDisplayKeepsItsAverageANumberAcrossAPause()
+        {
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_1639984be055fa60d2caa0006db22ddd5e55baff = 0;
+            DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_3165d2ecd700d51fe2d61cb86db8eb70ff14d2ea = 0;
+            Run.Scene(Concat(Managers, new[] { "--frames", "2", "--step", "0.1",
+                "--object", "Net", "--component", "NetworkManager", "--object", "Fps", "--component", "FpsDisplay" }));
+            try
+            {
+                Time.timeScale = 0f;
+                for (int i = 0; i < 2; i++) PlayerLoop.RunFrame(0.1f);
+                Time.timeScale = 1f;
+                for (int i = 0; i < 4; i++) PlayerLoop.RunFrame(0.1f);
+            }
+            finally { Time.timeScale = 1f; }
+            Assert.Equal(1, DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_1639984be055fa60d2caa0006db22ddd5e55baff, 3);
+            Assert.False(float.IsNaN(DFEA26_fe7478ffd57126336001c9d15dd723afdfbdb0f4.DFEA26_3165d2ecd700d51fe2d61cb86db8eb70ff14d2ea));
+        }
+
         [Theory]
         [InlineData(0.1f, 2, 1)]
         [InlineData(0.1f, 1, 1)]
