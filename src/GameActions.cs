@@ -144,14 +144,14 @@ public partial class GameActions : MonoBehaviour
         foxtrotNoise = ((int)((novemberNoise + venusNoise)));
         string a = RuntimeServices.op_Addition(RuntimeServices.op_Addition(string.Empty, Localization.GetString(GameStrings.UserIdKey())), GameStrings.UserIdSuffix());
         foxtrotNoise = ((int)((15F + saturnNoise)));
-        // Only the user id and the session value pass through UrlTools.Encode.
+        // The user id, the user name and the session value pass through UrlTools.Encode.
         a = UrlTools.Encode(a);
         amberNoise = ((int)((86.75F - sierraNoise)));
         string b = UrlTools.Encode(RuntimeServices.op_Addition(AccountInfo.sessionToken, GameStrings.SessionSuffix()));
         julietNoise = (36F - cobaltNoise);
         // The base URL carries host, user id and user name. The session value is appended
         // separately for each path.
-        string c = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(GameStrings.PageUrlStart(), AccountInfo.serverHost), GameStrings.UserParameter()), a), GameStrings.ServerParameter()), AccountInfo.userName);
+        string c = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(GameStrings.PageUrlStart(), AccountInfo.serverHost), GameStrings.UserParameter()), a), GameStrings.ServerParameter()), UrlTools.Encode(AccountInfo.userName));
         quebecNoise = ((int)((88.5F - xrayNoise)));
         // Desktop players and the editor open the URL directly. Any other platform is asked to
         // open it through script in the hosting page.
