@@ -89,7 +89,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour {
 		Shader returnShader;
 		
 		// Unlike getAssignedShader, a null material is not handled first, so it reaches the final
-		// branch and material.shader is read there.
+		// branch, where supportsTransparency receives null.
 		if(material != null && material.shader != null && material.shader.name.Contains(TransparentString)){
 			
 			returnShader = material.shader;
@@ -113,7 +113,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour {
 				needsTransparency = (RequiresTransparencyChromium.shaderRequiresTransparency == true);
 			}
 			
-			bool transparencySupported = supportsTransparency(material.shader);
+			bool transparencySupported = supportsTransparency(material != null ? material.shader : null);
 			
 			if(transparencySupported){
 				
