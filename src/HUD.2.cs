@@ -57,7 +57,7 @@ public partial class HUD : MonoBehaviour
 
 	public static void DrawHud(Texture2D barTexture)
 	{
-		TextAnchor previousAlignment = default(TextAnchor);
+		TextAnchor previousAlignment = GUI.skin.label.alignment;
 		if (Event.current.type == EventType.Repaint)
 		{
 			RefreshHud();
