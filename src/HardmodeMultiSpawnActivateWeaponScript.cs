@@ -172,6 +172,9 @@ public class HardmodeMultiSpawnActivateWeaponScript : MonoBehaviour {
 		snapshot.ReadPixels(new Rect(0, 0, 256, 256), 0, 0); // copy the render texture pixels
 		snapshot.Apply();
 		RenderTexture.active = previousActive;
+		if (snapshotCamera.targetTexture == targetTexture) snapshotCamera.targetTexture = null;
+		targetTexture.Release();
+		Destroy(targetTexture);
 		snapshot.name = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6630475b0b4ffec09177d49dc8e7f5b0353b5a2ff();
         // The texture is yielded as the coroutine's last value. Callers must step the enumerator
         // themselves to receive it.
@@ -288,6 +291,9 @@ public class HardmodeMultiSpawnActivateWeaponScript : MonoBehaviour {
 		snapshot.ReadPixels(new Rect(0, 0, 256, 256), 0, 0); // Store RenderTexture Pixels on Texture2D
 		snapshot.Apply();
 		RenderTexture.active = previousActive;
+		if (snapshotCamera.targetTexture == targetTexture) snapshotCamera.targetTexture = null;
+		targetTexture.Release();
+		Destroy(targetTexture);
 		snapshot.name = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_6630475b0b4ffec09177d49dc8e7f5b0353b5a2ff(); //Name texture
 		// The snapshot is only delivered when a receiver is still alive. Otherwise the texture is
 		// simply dropped.

@@ -306,6 +306,10 @@ namespace UnityEngine
         public static RenderTexture active { get; set; }
 
         public bool Create() => true;
+
+        public void Release()
+        {
+        }
     }
 
     public partial class Sprite : Object
