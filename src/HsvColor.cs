@@ -37,6 +37,7 @@ public class HsvColor : MonoBehaviour
 		var max = (float)Mathf.Max(Mathf.Max((float)color.r, (float)color.g), (float)color.b);
 		var delta = (float)max - (float)min;
 		v = (float)max;
+		a = (float)color.a;
 		// This check avoids dividing by a zero max when computing saturation.
 		if (!Mathf.Approximately(max, (float)0))
 		{
