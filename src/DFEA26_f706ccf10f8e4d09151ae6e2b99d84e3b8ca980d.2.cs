@@ -264,10 +264,10 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
                                 DFEA26_b0232ef47362dfe649a87644e1da2688866dea6b = (DFEA26_6c93d79caedceb50558769c01174b942a94dcc00 - DFEA26_f5f8dcdcdf3a9637b11c54ea9b8bbc2b2efc22a6);
                             }
                         }
+                        break;
                     }
-                    // The loop always exits after one frame. Spawns are placed only if loading had
-                    // already finished by then.
-                    break;
+                    // The loop repeats each frame until loading has finished, so the spawns are
+                    // placed once they exist.
                 }
             }
         }

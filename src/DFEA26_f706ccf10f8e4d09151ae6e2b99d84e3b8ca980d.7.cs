@@ -97,8 +97,12 @@ public partial class DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBehav
 					case 2:
 						DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.DFEA26_d9aed1d2bd1f11598543237eac50fd79ccfeaa4c = (int)(waitMarker);
 						// The corner objects live in the extra scenes, so they can only be found
-						// once loading has ended. If a load is still running, this pass skips the
-						// corners, and state 3 does not retry them.
+						// once loading has ended. While a load is still running, this state waits
+						// a frame at a time before placing the corners.
+						if (Application.isLoadingLevel)
+						{
+							return YieldDefault(2);
+						}
 						if (!Application.isLoadingLevel)
 						{
 							cornerA = GameObject.Find(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a20475703cc724341e259987a7a3112fbe0a7cdaf());

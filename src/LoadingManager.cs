@@ -76,9 +76,12 @@ public partial class LoadingManager : MonoBehaviour
                     case 1:
                         return false;
                     case 2:
-                        // Runs only once the additive hub loads have finished; if they are still
-                        // loading, the four sub-area roots are not moved and the routine goes
-                        // straight on.
+                        // Runs only once the additive hub loads have finished; while they are still
+                        // loading, it waits a frame at a time before moving the four sub-area roots.
+                        if (Application.isLoadingLevel)
+                        {
+                            return YieldDefault(2);
+                        }
                         if (!Application.isLoadingLevel)
                         {
                             this.quadrantOne = GameObject.Find(StringTable.QuadrantOneName());
@@ -117,9 +120,9 @@ public partial class LoadingManager : MonoBehaviour
                             this.levelRoot.name = StringTable.LevelRootNewName();
                             this.levelRoot.tag = StringTable.LevelRootTag();
                         }
-                        // When the level root is missing, only the rename is skipped; a nonzero
-                        // rotation still reaches RotateAround on it.
-                        if (!RuntimeServices.EqualityOperator(this.rotation, 0))
+                        // When the level root is missing, both the rename and the rotation are
+                        // skipped.
+                        if (this.levelRoot != null && !RuntimeServices.EqualityOperator(this.rotation, 0))
                         {
                             // The rotation must be a boxed float here; any other boxed type would
                             // fail to unbox, so callers pass a float or the integer 0.

@@ -717,6 +717,33 @@ namespace Tests
             finally { DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerPrefab = marker; }
         }
 
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void HubLevelLoadMovesTheSubAreaRootsOnceTheirScenesHaveLoaded(bool loadingManager)
+        {
+            string quadrant = loadingManager ? StringTable.QuadrantOneName() : DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_a20475703cc724341e259987a7a3112fbe0a7cdaf();
+            string hub = loadingManager ? StringTable.HubLevelName() : DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_fae9da657a5d9ef347d7721a5784f98642f36286f();
+            Player player = Run.Scene("--frames", "1",
+                "--object", "Refs", "--component", "CachedReferences",
+                "--object", "=ObjectNames.LoadingObjectName", "--component", "DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d",
+                "--object", quadrant, "--object", "Loader", "--component", "LoadingManager");
+            CachedReferences.instance = player.Created("Refs").GetComponent<CachedReferences>();
+            var loading = player.Created(ObjectNames.LoadingObjectName()).GetComponent<DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d>();
+            CachedReferences.instance.cached_loadingObject = loading;
+            DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 = true;
+            try
+            {
+                MonoBehaviour loader = loadingManager ? player.Created("Loader").GetComponent<LoadingManager>() : loading;
+                System.Type routine = loadingManager ? typeof(LoadingManager).GetNestedType("LoadLevelRoutine", System.Reflection.BindingFlags.NonPublic)
+                    : typeof(DFEA26_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d).GetNestedType("lc", System.Reflection.BindingFlags.NonPublic);
+                loader.StartCoroutine(((System.Collections.IEnumerable)System.Activator.CreateInstance(routine, new object[] { 1, 2, hub, 0, loader })).GetEnumerator());
+                for (int frame = 0; frame < 3; frame++) PlayerLoop.RunFrame(0.1f);
+                Assert.Equal(new Vector3(67.4f, 0.03f, 135.4f), player.Created(quadrant).transform.position);
+            }
+            finally { DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330 = false; }
+        }
+
         // MinimapCamera
 
         [Theory]
