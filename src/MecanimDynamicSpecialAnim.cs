@@ -52,28 +52,28 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
         blendWeight = 57.5f + blendBase;
 
         // Only hits with a positive slot number are scaled by rank. At level 10, for example, 10
-        // damage becomes 15.
-        if ((GameProgress.level < 20) && (critSlotNumber > 0))
+        // damage becomes 20.
+        if ((GameProgress.level < 20) && (GameProgress.level >= 12) && (critSlotNumber > 0))
         {
             damageToApply_temp *= 1.5f;
             critPoll = 77;
         }
-        else if ((GameProgress.level < 12) && (critSlotNumber > 0))
+        else if ((GameProgress.level < 12) && (GameProgress.level >= 6) && (critSlotNumber > 0))
         {
             damageToApply_temp *= 2;
             playerINC = (int)addBias;
         }
-        else if ((GameProgress.level < 6) && (critSlotNumber > 0))
+        else if ((GameProgress.level < 6) && (GameProgress.level >= 3) && (critSlotNumber > 0))
         {
             damageToApply_temp *= 4;
             syncOffset = (int)(61.25f + incBase);
         }
-        else if ((GameProgress.level < 3) && (critSlotNumber > 0))
+        else if ((GameProgress.level < 3) && (GameProgress.level >= 2) && (critSlotNumber > 0))
         {
             damageToApply_temp *= 8;
             incSpread = 61 - spreadBase;
         }
-        else if ((GameProgress.level < 2) && (critSlotNumber > 0))
+        else if ((GameProgress.level < 2) && (GameProgress.level >= 1) && (critSlotNumber > 0))
         {
             damageToApply_temp *= 16;
             critCeiling = (int)(68 + counterDelta);
