@@ -230,8 +230,9 @@ public partial class MinimapControl : MonoBehaviour
 	}
 	/// <summary>
 	/// Shows a five second countdown in one second steps, then enlarges the map in AFK form and
-	/// sets afkMode. A cancel is only seen at the top of each step, so it can take up to a second
-	/// to act. The AFK flag is set before this starts, so ToggleMinimapSize takes its AFK branch.
+	/// sets afkMode. A cancel is only seen at the top of each step and after the last one, so it
+	/// can take up to a second to act. The AFK flag is set before this starts, so
+	/// ToggleMinimapSize takes its AFK branch.
 	/// </summary>
 	public IEnumerator AfkCountdown() {
 		cancelAfkCountdown = false;
@@ -249,6 +250,11 @@ public partial class MinimapControl : MonoBehaviour
 			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(message, 3);
 			yield return new WaitForSeconds(1);
 			secondsLeft--;
+		}
+		if ( cancelAfkCountdown == true ) {
+			DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_612f73b4931622655dc8c1912024b0bc3dd83875(GameStrings.AfkCancelledMessage(), 2);
+			cancelAfkCountdown = false;
+			yield break;
 		}
 		// Clears the countdown message before entering AFK, so the last "1 second" text is not
 		// left showing.

@@ -782,6 +782,30 @@ namespace Tests
             MinimapControl.instance = null;
         }
 
+        [Fact]
+        public void MinimapControlAfkCountdownCancelledInItsLastSecondLeavesAfkOff()
+        {
+            MinimapControl.instance = null;
+            MinimapControl.afkMode = false;
+            Player player = Run.Scene("--frames", "0", "--object", "Minimap", "--component", "MinimapControl", "--set", "minimapMaterial=blank");
+            var minimap = player.Created("Minimap").GetComponent<MinimapControl>();
+            minimap.enlargeMinimapAFKVersion = true;
+            minimap.StartCoroutine(minimap.AfkCountdown());
+            try
+            {
+                // Escape at 4.5 s, in the countdown's last second
+                for (int frame = 1; frame <= 12; frame++)
+                {
+                    Input.SetKey(KeyCode.Escape, frame == 9);
+                    Input.NextFrame();
+                    PlayerLoop.RunFrame(0.5f);
+                }
+                Assert.False(MinimapControl.afkMode);
+                Assert.False(minimap.enlargedMinimap);
+            }
+            finally { Input.SetKey(KeyCode.Escape, false); Input.NextFrame(); MinimapControl.afkMode = false; MinimapControl.instance = null; }
+        }
+
         // IntervalSound
 
         [Fact]
