@@ -36,7 +36,7 @@ public partial class MonsterSpecialAttack : MonoBehaviour
             if (null != movementComp) movementComp.SetMovementEnabled(false, 0);
             // Saved so the movement state can be put back after an attack-while-moving override.
             // This reads movementComp without the null check used on the line above.
-            var previousState = movementComp.state;
+            var previousState = null != movementComp ? movementComp.state : GameStrings.AttackState();
             if (attackWhileMoving && null != movementComp)
             {
                 movementComp.SetMovementEnabled(true, 0);
@@ -47,7 +47,7 @@ public partial class MonsterSpecialAttack : MonoBehaviour
             isAttacking = true;
             filler06 = 51;
             if (null != animationMesh[monsterData.vomitAnimation]) animationMesh.CrossFade(monsterData.vomitAnimation);
-            if (null != levelController.GetAudioManager().GetMonsterAudio()) levelController.GetAudioManager().GetMonsterAudio().PlayVomitSound();
+            if (null != levelController && null != levelController.GetAudioManager().GetMonsterAudio()) levelController.GetAudioManager().GetMonsterAudio().PlayVomitSound();
             vomitEmitter.gameObject.SetActive(true);
             filler07 = 101f;
             vomitEmitter.emit = true;
@@ -201,7 +201,7 @@ public partial class MonsterSpecialAttack : MonoBehaviour
             }
             if (null != movementComp) movementComp.SetMovementEnabled(false, 0);
             animationMesh.CrossFade(monsterData.screamAnimation);
-            if (null != levelController.GetAudioManager().GetMonsterAudio()) levelController.GetAudioManager().GetMonsterAudio().PlayScreamSound();
+            if (null != levelController && null != levelController.GetAudioManager().GetMonsterAudio()) levelController.GetAudioManager().GetMonsterAudio().PlayScreamSound();
             ++fillerCounter2;
             filler34 = 50.75f;
             if (isFrostbiteSiren)
