@@ -100,7 +100,7 @@ public partial class NPCScript : MonoBehaviour
 						{
 							self.animationMesh.CrossFade(AnimationNames.vomit);
 						}
-						if (self.fadeFader.Host().VomitEffect())
+						if (self.fadeFader && self.fadeFader.Host().VomitEffect())
 						{
 							self.fadeFader.Host().VomitEffect().BeginVomiting();
 						}
