@@ -334,7 +334,7 @@ public class ObjectPoolManager : MonoBehaviour
 				// Activation happens here, before the caller sees the object, so a second request
 				// in the same frame cannot return the same instance.
 				pool [i].SetActive (true);
-				pool [i].transform.localScale = new Vector3 (1.5f, 1.5f, 1.6f);
+				pool [i].transform.localScale = prefab.transform.localScale;
 				// Reparents the instance under the holder the caller passed in. This undoes any
 				// reparenting done while it was in use.
 				pool [i].transform.parent = holder.transform;

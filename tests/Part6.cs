@@ -339,6 +339,20 @@ namespace Tests
             Assert.Same(first, pools.GetPooledObject(pool, prefab, holder));
         }
 
+        [Fact]
+        public void ObjectPoolManagerHandsOutAReusedObjectAtItsPrefabsScale()
+        {
+            ObjectPoolManager.instance = null;
+            Run.Scene("--frames", "0", "--object", "Pools", "--component", "ObjectPoolManager");
+            ObjectPoolManager pools = ObjectPoolManager.instance;
+            var prefab = new GameObject("Spark");
+            var holder = new GameObject("Holder");
+            var pool = new System.Collections.Generic.List<GameObject> { pools.CreatePooledObject(prefab, holder) };
+            GameObject reused = pools.GetPooledObject(pool, prefab, holder);
+            Assert.Same(pool[0], reused);
+            Assert.Equal(prefab.transform.localScale, reused.transform.localScale);
+        }
+
         // ObjectRotator
 
         [Fact]
