@@ -340,7 +340,7 @@ public partial class OptionsMenu : MonoBehaviour
 
                 // Auto pickup is drawn with the earlier state restored, so only the tutorial lock
                 // still applies to it at this point.
-                GUI.enabled = saveEnabled;
+                GUI.enabled = saveEnabled && !GameState.isTutorial;
                 bottomOffset = 17f;
 
                 bool autoPickupTemp = autoPickupOn;
