@@ -46,8 +46,19 @@ public partial class PlayerActivityMonitor : MonoBehaviour
 	{
 		float elapsed = Time.realtimeSinceStartup - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lastCheckTime);
 		// Under 10 s the counters are left to keep accumulating.
-		if (elapsed < 10f || elapsed > 60f)
+		if (elapsed < 10f)
 			return;
+		// Over 60 s the interval is discarded and a new one starts.
+		if (elapsed > 60f) {
+			actionCount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+			bonusCount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+			secondaryCount = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+			reportedValue = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+			expectedValue = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+			lastEventTime = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+			lastCheckTime = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
+			return;
+		}
 		int violation = 0;
 		// The extra second adds slack. With rate 2, 20 s elapsed and 3 bonuses of weight 5, up to
 		// 42 + 15 = 57 is allowed.
