@@ -172,8 +172,6 @@ public partial class NetworkPlayer : MonoBehaviour
             GetTireSync().SetBackTireMass(backTireMass);
         }
 
-        if (playerNum == 0) KartTuning.SetObject(GameStrings.MassName(), KartTuning.Decode(mass));
-
         // Reaches 0 at armNb 124 and is clamped there.
         float cagingMass = 24.8f - 0.2f * armNb;
         if (cagingMass < 0) cagingMass = 0;
@@ -199,6 +197,7 @@ public partial class NetworkPlayer : MonoBehaviour
             // Reset runs before skidForce and the Set calls below, so player 0's values are not
             // cleared afterwards.
             KartTuning.Reset();
+            KartTuning.SetObject(GameStrings.MassName(), KartTuning.Decode(mass));
 
             KartTuning.skidForce = KartTuning.Encode(4.5f
                 * (1f + 0.005f * tailNb)

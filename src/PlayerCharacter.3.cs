@@ -192,7 +192,6 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour {
             GetAnimatorDriver().SetBaseRunSpeed(runSpeed);
             noise34 = 118;
         }
-        if (playerNum == 0) StatStore.SetValue(Keys.ScaleSettingKey(), StatStore.Decode(sizeScale));
         // Spread reaches its floor of 0 at stability 124 and above.
         float spread = 24.8f - 0.2f * stabilityStat;
         if (!(spread >= 0)) spread = 0;
@@ -212,6 +211,7 @@ public partial class PlayerCharacter : UnityEngine.MonoBehaviour {
         // values written after the reset survive.
         if (playerNum == 0) {
             StatStore.Reset();
+            StatStore.SetValue(Keys.ScaleSettingKey(), StatStore.Decode(sizeScale));
             noise35 = (int)(noise28 + noise01);
             StatStore.sprintSpeed = StatStore.Encode(UnityScript.Lang.UnityBuiltins.parseFloat(4.5f * (1f + 0.005f * speedStat) * 1.2f * StatStore.Decode(sizeScale)));
             noise19 = 96;

@@ -129,7 +129,6 @@ public partial class PlayerManager : MonoBehaviour
             realController().SetWalkSpeed(tr);
             realController().SetRunSpeed(add);
         }
-        if (playerNum == 0) DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(DataKeys.weaponPowerStat(), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponFactor));
         float aim = 24.8f - 0.2f * agility;
         if (aim < 0) aim = 0;
         // Integer endurance minus 25 is divided as a float. Endurance 50 gives 5 + 10 = 15. Only
@@ -145,6 +144,7 @@ public partial class PlayerManager : MonoBehaviour
         if (playerNum == 0)
         {
             DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_80e6f3750d91be30a495a4272ee0c57ca883dc13();
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(DataKeys.weaponPowerStat(), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponFactor));
             PlayerStats.shotPower = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(UnityBuiltins.parseFloat(4.5f * (1f + 0.005f * power) * 1.2f * DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weaponFactor)));
         }
         DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(StringHelper.Concat(characterData, DataKeys.healthRatioKey()), r_Sep);
