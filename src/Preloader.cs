@@ -21,7 +21,7 @@ public class Preloader : MonoBehaviour
 	
 	
 	public void Awake() {
-		Application.ExternalEval("getBaseUrl");
+		Application.ExternalEval("getBaseUrl();");
 	}
 	
 	public void Update() {
@@ -47,9 +47,10 @@ public class Preloader : MonoBehaviour
 			GUI.color = Color.red;
 			// The progress text is written only while downloading or once loaded, so an error that Init
 			// set stays on screen.
+			string label = error;
 			if (!www.isDone || loaded)
-				error = "Loading Game Data" + "\n" + Mathf.RoundToInt(progressValue * 100) + "%";
-						GUI.Label(new Rect(Screen.width / 2 - 300, Screen.height / 2 - 5, 600, 200), "" + error);
+				label = error == "Loading..." ? "Loading Game Data" + "\n" + Mathf.RoundToInt(progressValue * 100) + "%" : error;
+						GUI.Label(new Rect(Screen.width / 2 - 300, Screen.height / 2 - 5, 600, 200), "" + label);
         }
     }
 
