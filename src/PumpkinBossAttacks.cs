@@ -19,6 +19,7 @@ public class PumpkinBossAttacks : MonoBehaviour
     private List<GameObject> acidHazardPool = new List<GameObject>();
     private List<GameObject> pumpkinBombPool = new List<GameObject>();
     private float bombTimer = 0f;
+    private bool attacksStopped = false;
     private Vector3 bombScale;
     private DFEA26_691fae3234a772cc84addbce07dc33943c804958 owner;
 
@@ -52,7 +53,7 @@ public class PumpkinBossAttacks : MonoBehaviour
 
     public virtual void Update()
     {
-        if (pumpkinBombSpawnPoint == null || pumpkinBombPrefab == null) return;
+        if (attacksStopped || pumpkinBombSpawnPoint == null || pumpkinBombPrefab == null) return;
         bombTimer += Time.deltaTime;
         if ( bombTimer >= bombInterval )
         {
@@ -211,11 +212,13 @@ public class PumpkinBossAttacks : MonoBehaviour
 
     public virtual void StopAttacks()
     {
+        attacksStopped = true;
         ClearHazards();
     }
 
     public virtual void ClearHazards()
     {
+        StopAllCoroutines();
         foreach (var hazard in acidHazardPool)
         {
             if (hazard != null && hazard.activeSelf) { hazard.transform.position = new Vector3(0, 999, 0); hazard.SetActive(false); }

@@ -653,6 +653,15 @@ namespace Tests
             Assert.Equal(shown, Active("blank(Clone)").Length);
         }
 
+        [Fact]
+        public void PumpkinBossFiresNoMoreBombsOnceItsAttacksAreStopped()
+        {
+            Run.Scene(Boss("--frames", "170", "--step", "0.02", "--set", "pumpkinBombPrefab=blank", "--set", "pumpkinBombSpawnPoint=@Spawn",
+                "--send", "3:Boss:StopAttacks"));
+            Assert.Empty(Active("blank(Clone)"));
+            Assert.Empty(Object.FindObjectsOfType<DFEA26_7946d1b7125148382675317434463519aff2ef1c>());
+        }
+
         // SeekerProjectile
 
         [Fact]
