@@ -301,7 +301,7 @@ public class RangedWeaponProjectile : MonoBehaviour
         projectileHitCap = 1;
         projectileMoveSpeed = 5f;
         projectileSelfDestructTime = 3f;
-        playerDamageMultiplier = 1f;
+        playerDamageMultiplier = 0.5f;
         knockbackMultiplier = 1f;
 
         Dictionary<string, string> uniqueParams = newProjectileUniqueParams as Dictionary<string, string>;

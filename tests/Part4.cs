@@ -1361,5 +1361,30 @@ namespace Tests
                 player.Created("Mob").GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>().DFEA26_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf), 3);
             Assert.Equal(1, Gun(player).DFEA26_b4dd21dd3cc8d7bd602a67b5331b1163f0d6a7e7[1]);
         }
+
+        // A projectile of player 2 striking the local player's ship (a bandit, invincible) deals half its
+        // damage there, the default player-damage multiplier, and counts that half in the running total.
+        [Fact]
+        public void AProjectileHitsAPlayerShipForHalfItsDamage()
+        {
+            Player player = Run.Scene("--frames", "1",
+                "--object", "Gun", "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "--set", "wDbg=true", "--set", "playerNum=2",
+                "--component", "DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18",
+                "--object", "Hero", "--tag", "=GameStrings.PlayerShipTag", "--component", "BoxCollider",
+                "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "--set", "wDbg=true", "--set", "playerNum=0", "--set", "isABandit=true",
+                "--set", "DFEA26_32f8a4572b049c8f4da259cd5982f6802837373e=true",
+                "--object", "Shot", "--inactive", "--component", "BoxCollider", "--component", "RangedWeaponProjectile", "--set", "projectileDamageSplitSequence=[10]");
+            GameObject hero = player.Created("Hero");
+            ClientMP.playerDataById[hero.GetInstanceID()] = hero.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+            DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(40f);
+            RangedWeaponProjectile shot = player.Created("Shot").GetComponent<RangedWeaponProjectile>();
+            shot.gameObject.SetActive(true);
+            shot.SetupProjectile(2, new Vector3(1f, 0f, 0f), 1f, Vector3.zero, 0, 0, 10f, Vector3.zero, new System.Collections.Generic.Dictionary<string, string>(),
+                string.Empty, player.Created("Gun").GetComponent<DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18>(), 0, null, 0f, 0f, 0f);
+            shot.SendMessage("OnTriggerEnter", hero.GetComponent<Collider>());
+            ClientMP.playerDataById.Remove(hero.GetInstanceID());
+            Assert.Equal(45f, Tally(), 3);
+        }
     }
 }
