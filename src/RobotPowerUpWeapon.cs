@@ -94,11 +94,13 @@ public partial class RobotPowerUpWeapon : MonoBehaviour {
 						// Normalises so the larger horizontal axis is 1 and the other keeps its
 						// sign and ratio.
 						if(Mathf.Abs(dirX) > Mathf.Abs(dirZ)){
-							dirX = 1f;
 							dirZ = dirZ / Mathf.Abs(dirX);
+							dirX = Mathf.Sign(dirX);
 						} else {
-							dirZ = 1f;
-							dirX = dirX / Mathf.Abs(dirZ);
+							if(dirZ != 0f){
+								dirX = dirX / Mathf.Abs(dirZ);
+							}
+							dirZ = Mathf.Sign(dirZ);
 						}
 
 						explosionDirection = new Vector3(dirX,0f,dirZ);
