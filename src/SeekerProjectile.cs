@@ -134,15 +134,16 @@ public class SeekerProjectile : MonoBehaviour
                 {
                     closestDistance = distance;
                     target = hit.transform;
-                    visitedTargets.Add(target);
                 }
             }
         }
+
+        if (target != null) visitedTargets.Add(target);
     }
 
     public void SteerTowardsTarget()
     {
-        Vector3 direction = (target.position - seekerVisualTransform.position).normalized;
+        Vector3 direction = (target.position - (seekerVisualTransform != null ? seekerVisualTransform.position : transform.position)).normalized;
         // Zeroing y keeps steering in the horizontal plane.
         direction.y = 0;
         // The blend factor is steeringPower times the step, for example 5 × 0.02 = 0.1 per step.
