@@ -83,7 +83,7 @@ public partial class ServerInterface : MonoBehaviour
 	public static int[] monConQueueAggroTimeArr = new int[200];
 	public static int[] monConQueueMaxHealthArr = new int[200];
 	public static int[] monConQueueSpawnAlertRangeArr = new int[200];
-	public static int[] monConQueueStealthStateArr = new int[3];
+	public static int[] monConQueueStealthStateArr = new int[200];
 	public static System.Collections.Generic.Dictionary<int, int> monConQueueNumDict = new System.Collections.Generic.Dictionary<int, int>();
 	/// <summary>
 	/// These are parallel arrays for queued player spawns. As with the monster queue, one index
