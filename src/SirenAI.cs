@@ -42,7 +42,7 @@ public partial class SirenAI : MonoBehaviour
 				movementComp.SendMovementState(false, 0);
 			}
 			animationMesh.CrossFade(rushSettings.overrideRushAnimName);
-			if (hud.GetSoundManager().GetAmbience())
+			if (hud && hud.GetSoundManager().GetAmbience())
 			{
 				hud.GetSoundManager().GetAmbience().ResetAmbience();
 			}
