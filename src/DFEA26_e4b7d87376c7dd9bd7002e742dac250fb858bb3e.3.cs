@@ -225,6 +225,13 @@ DFEA26_52dbe4e83a37ad1fe8d02cee88cfcfb24b256c7e = (int)aim;
  DFEA26_70ba8340b18ed0414dc235fe034d0e52c008826b++;
 #line 233 "./Assets/Resources/AI/ProtoAIHead.js"
 DFEA26_2aaf86e9e1e9890a75bede84fc852318b4af538a = 64f;
+// When the mesh has no clip under the chosen name (none was picked), there is nothing to play or time:
+// the attack ends here and frees its flags.
+if (!(wDbg) && !(bool)(((UnityEngine.TrackedReference)animationMesh[anim]))){
+DFEA26_381112a6fc07346839e9cb04de249c2814291106 = false;
+DFEA26_47c56b486515b8a1bade745c301fc79528869549 = false;
+ yield break;
+}
 #line 238 "./Assets/Resources/AI/ProtoAIHead.js"
 // Movement is stopped for the attack and the prior state saved. Both are undone at the end of the
 // routine, after two extra frames.

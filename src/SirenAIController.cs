@@ -104,6 +104,12 @@ public partial class SirenAIController : UnityEngine.MonoBehaviour
         {
             fadeAlpha = mainScript.fadeAlpha;
         }
+        if (!wDbg && string.IsNullOrEmpty(anim))
+        {
+            mayLook = false;
+            attacking = false;
+            yield break;
+        }
         if (!wDbg)
         {
             interrupted = 0;
@@ -162,10 +168,9 @@ public partial class SirenAIController : UnityEngine.MonoBehaviour
                     float distBetween = 9999;
                     if (lookNozzle && targetPlayer)
                     {
-                        // Distance to the target is measured on the x and z axes only. The z term
-                        // uses this object's position, not the player's, and the same form is used
-                        // in the grab check below.
-                        distBetween = UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(this.transform.position.z - lookNozzle.transform.position.z);
+                        // Distance to the target is measured on the x and z axes only. The same
+                        // form is used in the grab check below.
+                        distBetween = UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                         UnityEngine.Vector3 direction = lookNozzle.transform.TransformDirection(UnityEngine.Vector3.forward);
                         UnityEngine.RaycastHit hit;
                         hit = default(UnityEngine.RaycastHit);
@@ -229,7 +234,7 @@ public partial class SirenAIController : UnityEngine.MonoBehaviour
                 float distBetween = 9999;
                 if (lookNozzle && targetPlayer)
                 {
-                    distBetween = UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(this.transform.position.z - lookNozzle.transform.position.z);
+                    distBetween = UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                     UnityEngine.Vector3 direction = lookNozzle.transform.TransformDirection(UnityEngine.Vector3.forward);
                     UnityEngine.RaycastHit hit;
                     hit = default(UnityEngine.RaycastHit);
