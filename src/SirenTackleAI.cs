@@ -21,7 +21,7 @@ public partial class SirenTackleAI : MonoBehaviour {
 			aiState = 0;
 			if (movementComp)
 				movementComp.script (false, 0);
-			var aiStateCache = movementComp.state;
+			var aiStateCache = movementComp ? movementComp.state : SirenState.TACKLE;
 			if(attackWhileMoving && movementComp){
 				movementComp.script(true, 0);
 				movementComp.state = SirenState.TACKLE;
@@ -88,7 +88,7 @@ public partial class SirenTackleAI : MonoBehaviour {
 			tackleHitCol.emit = false;
 			
 			if (attackWhileMoving && movementComp) {
-				movementComp.state = movementComp.state;
+				movementComp.state = aiStateCache;
 			}
 			if (movementComp)
 				movementComp.script (true, 0);
@@ -121,7 +121,7 @@ public partial class SirenTackleAI : MonoBehaviour {
 				movementComp.script (false, 0);
 			animationMesh.CrossFade ("ice_storm");
 			
-			if (eyeSkin.GetEnemyEyeFx ().EFFECT_EneryBall ())
+			if ((Object)eyeSkin && eyeSkin.GetEnemyEyeFx ().EFFECT_EneryBall ())
 				eyeSkin.GetEnemyEyeFx ().EFFECT_EneryBall ().StartEffect ();
 			
 			if(isFrostbiteSiren){
