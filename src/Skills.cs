@@ -36,9 +36,8 @@ public partial class Skills : MonoBehaviour
 			if (movementComp)
 				movementComp.SetState (false, 0); // Stop logic
 
-			// This line dereferences movementComp without a null check even though the lines above
-			// test it.
-			string lastPath = movementComp.state;
+			// This line reads movementComp only when it exists, as the lines above do.
+			string lastPath = movementComp ? movementComp.state : null;
 
 			// Movement is stopped above and then resumed here, so a moving attacker keeps running
 			// while it sprays.
