@@ -147,6 +147,13 @@ public class Slither : MonoBehaviour
             return;
         }
 
+        if (slitherLeapTarget == null)
+        {
+            slitherState = SlitherState.Slither;
+            slitherLeapTime = 0f;
+            return;
+        }
+
         Vector3 targetPos = slitherLeapTarget.position;
 
         float arcHeight = Mathf.Sin(t * Mathf.PI) * 1.2f;

@@ -145,6 +145,20 @@ namespace Tests
             Assert.True(player.Created("Snake").transform.position.x > 3f);
         }
 
+        [Fact]
+        public void SlitherWhoseTargetIsDestroyedMidLeapGoesBackToSlithering()
+        {
+            Player player = Run.Scene("--frames", "2", "--step", "0.1",
+                "--object", "Target", "--position", "4,0,0",
+                "--object", "Snake", "--component", "Slither", "--set", "slitherBones=[@Snake/UnityEngine.Transform]",
+                "--send", "1:Snake:SetLeapTarget:@Target/UnityEngine.Transform");
+            Slither snake = player.Created("Snake").GetComponent<Slither>();
+            Assert.Equal(SlitherState.Leap, snake.slitherState);
+            Object.Destroy(player.Created("Target"));
+            for (int i = 0; i < 2; i++) PlayerLoop.RunFrame(0.05f);
+            Assert.Equal(SlitherState.Slither, snake.slitherState);
+        }
+
         // SE
 
         [Fact]
