@@ -114,6 +114,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 				if(arraySize > 35)arraySize = 35;
 				for(int messageIndex = 0;messageIndex < arraySize;messageIndex++)
 				{
+					bool skipEnemy = false;
 					for(int for_i = 0;for_i<enemyTypes.Count;for_i++)
 					{
 						// Records are laid out flat, one field per enemy type. Field f of enemy m
@@ -128,7 +129,8 @@ public partial class SmartFoxHandler : MonoBehaviour {
 								if(enemyIndex < 1)
 								{//If this is a blank enemy just skip it
 									// This break only leaves the field loop. The per-enemy steps
-									// below still run with the index just parsed.
+									// below are then skipped for this record.
+									skipEnemy = true;
 									break;
 								}
 								currentEnemies.updateEnemy(enemyIndex,StringKeys.getNumTimesUpdateCalledString(),Time.realtimeSinceStartup);
@@ -138,6 +140,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 								if(currentEnemies.getNumber(enemyIndex,StringKeys.getIsSelfString()) == 1 && UnityBuiltins.parseInt(user.GetId()) < currentEnemies.getNumber(enemyIndex,StringKeys.getEnemyCallerIdString())//The higher ID wins
 								&& currentEnemies.getNumber(enemyIndex,StringKeys.getEnemyCallerIdString()) > 0)
 								{
+									skipEnemy = true;
 									break;
 								}
 							}
@@ -156,6 +159,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 							}
 						}
 					}
+					if(skipEnemy) continue;
 					// The sender is recorded as both latest updater and caller for the enemy whose
 					// fields were just read.
 					currentEnemies.updateEnemy(enemyIndex,StringKeys.getLatestUpdateString(),userName);
