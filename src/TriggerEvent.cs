@@ -18,6 +18,7 @@ public partial class TriggerEvent : MonoBehaviour {
 		// keep their last values.
 		if (GameSettings.paused) return;
 		int nearby = 0;
+		if (!global.players[0]) return;
 		Vector3 origin = global.players[0].transform.position;
 		int index = 1;
 		for (; index < global.players.Length; index++) {
