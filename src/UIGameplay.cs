@@ -26,6 +26,7 @@ public class UIGameplay : MonoBehaviour
 	public int totalWeaponAmmunitionCount;
 	[NonSerialized]
 	public int weaponIsMelee;
+	private Sprite builtSprite;
 
 	private void Start()
 	{
@@ -87,44 +88,48 @@ public class UIGameplay : MonoBehaviour
 				{
 				case 0:
 				{
-					// A new sprite is built from the slot's texture every frame, over the whole
+					if (HasBuiltSprite(weaponImage0)) break;
+					// A new sprite is built from the slot's texture when it changes, over the whole
 					// texture with its pivot at the corner.
 					object sprite0 = UnityRuntimeServices.Invoke(typeof(Sprite), "Create", new object[3] { weaponImage0, new Rect(0f, 0f, weaponImage0.width, weaponImage0.height), Vector2.zero }, typeof(MonoBehaviour));
 					if (!(sprite0 is Sprite))
 					{
 						sprite0 = RuntimeServices.Coerce(sprite0, typeof(Sprite));
 					}
-					weaponImage.sprite = (Sprite)sprite0;
+					SetBuiltSprite((Sprite)sprite0);
 					break;
 				}
 				case 1:
 				{
+					if (HasBuiltSprite(weaponImage1)) break;
 					object sprite1 = UnityRuntimeServices.Invoke(typeof(Sprite), "Create", new object[3] { weaponImage1, new Rect(0f, 0f, weaponImage1.width, weaponImage1.height), Vector2.zero }, typeof(MonoBehaviour));
 					if (!(sprite1 is Sprite))
 					{
 						sprite1 = RuntimeServices.Coerce(sprite1, typeof(Sprite));
 					}
-					weaponImage.sprite = (Sprite)sprite1;
+					SetBuiltSprite((Sprite)sprite1);
 					break;
 				}
 				case 2:
 				{
+					if (HasBuiltSprite(weaponImage2)) break;
 					object sprite2 = UnityRuntimeServices.Invoke(typeof(Sprite), "Create", new object[3] { weaponImage2, new Rect(0f, 0f, weaponImage2.width, weaponImage2.height), Vector2.zero }, typeof(MonoBehaviour));
 					if (!(sprite2 is Sprite))
 					{
 						sprite2 = RuntimeServices.Coerce(sprite2, typeof(Sprite));
 					}
-					weaponImage.sprite = (Sprite)sprite2;
+					SetBuiltSprite((Sprite)sprite2);
 					break;
 				}
 				case 3:
 				{
+					if (HasBuiltSprite(weaponImage3)) break;
 					object sprite3 = UnityRuntimeServices.Invoke(typeof(Sprite), "Create", new object[3] { weaponImage3, new Rect(0f, 0f, weaponImage3.width, weaponImage3.height), Vector2.zero }, typeof(MonoBehaviour));
 					if (!(sprite3 is Sprite))
 					{
 						sprite3 = RuntimeServices.Coerce(sprite3, typeof(Sprite));
 					}
-					weaponImage.sprite = (Sprite)sprite3;
+					SetBuiltSprite((Sprite)sprite3);
 					break;
 				}
 				}
@@ -159,6 +164,21 @@ public class UIGameplay : MonoBehaviour
 				}
 			}
 		}
+	}
+
+	private bool HasBuiltSprite(Texture2D texture)
+	{
+		return builtSprite && weaponImage.sprite == builtSprite && builtSprite.texture == texture && builtSprite.rect.width == texture.width && builtSprite.rect.height == texture.height;
+	}
+
+	private void SetBuiltSprite(Sprite sprite)
+	{
+		if (builtSprite)
+		{
+			Destroy(builtSprite);
+		}
+		builtSprite = sprite;
+		weaponImage.sprite = sprite;
 	}
 
 	public virtual void Main()
