@@ -4,6 +4,9 @@ using UnityScript.Lang;
 
 public partial class Weapon : MonoBehaviour
 {
+    // Intensity each pooled hit-effect light had when first seen, shared across weapons.
+    private static Dictionary<Light, float> hitLightBaseIntensity = new Dictionary<Light, float>();
+
     public virtual void SpawnHitEffect(Vector3 hitPosition, Vector3 hitNormal)
     {
         // Weapons without a hit-effect attribute spawn no impact effect.
@@ -78,7 +81,13 @@ public partial class Weapon : MonoBehaviour
             effectLight.color = primaryColor;
             // Keeps intensity within 0.5 to 8. For example, 5 becomes 6, 7 becomes 8 (from 8.4),
             // and 0.3 becomes 0.5 (from 0.36).
-            effectLight.intensity = Mathf.Clamp(effectLight.intensity * 1.2f, 0.5f, 8f);
+            float baseIntensity;
+            if (!hitLightBaseIntensity.TryGetValue(effectLight, out baseIntensity))
+            {
+                baseIntensity = effectLight.intensity;
+                hitLightBaseIntensity[effectLight] = baseIntensity;
+            }
+            effectLight.intensity = Mathf.Clamp(baseIntensity * 1.2f, 0.5f, 8f);
         }
 
         Renderer effectRenderer = effect.GetComponentInChildren<Renderer>();
