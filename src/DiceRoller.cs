@@ -2,10 +2,11 @@ public partial class DiceRoller : UnityEngine.MonoBehaviour {
     public static void SetSeed(int seed) {
         DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
         // Steps the seed down by the table length at most 1000 times so it lands inside the table;
-        // a seed beyond 1000 table lengths stays out of range.
+        // a seed beyond 1000 table lengths is then reduced into it by the remainder.
         for (int attempt = 1; attempt <= 1000; attempt++) if (DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 >= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length) DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length; else {
             break;
         }
+        DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 %= DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
     }
     public static int SeededRange(int min, int max) {
         // Wraps the cursor once, so consecutive calls walk the table in order and restart at its

@@ -58,6 +58,7 @@ public partial class Weapon : MonoBehaviour
                 break;
             }
         }
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 %= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
     }
 
     public static int NextRandom(int min, int max)
