@@ -76,7 +76,7 @@ public partial class EnemyBehaviour : UnityEngine.MonoBehaviour
 		if (targetPlayer != null)
 		{
 			// The bounds check must come before any indexing into PlayerStatus arrays.
-			if (!(bodyRig.HeadBone.localScale.x <= 0.01f) && playerIndex > -1 && playerIndex < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b.Length)
+			if (bodyRig != null && !(bodyRig.HeadBone.localScale.x <= 0.01f) && playerIndex > -1 && playerIndex < DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b.Length)
 			{
 				// For player index 0, vomiting is suppressed in multiplayer sessions and when the
 				// vomit setting is 0.

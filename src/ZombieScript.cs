@@ -26,7 +26,7 @@ public partial class ZombieScript : MonoBehaviour
 		{
 			return;
 		}
-		if (bodyRig.HeadBone.localScale.x <= 0.01f || playerIndex <= -1 || playerIndex >= DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b.Length)
+		if (!(bool)bodyRig || bodyRig.HeadBone.localScale.x <= 0.01f || playerIndex <= -1 || playerIndex >= DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b.Length)
 		{
 			return;
 		}

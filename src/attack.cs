@@ -58,7 +58,7 @@ public partial class attack : MonoBehaviour
 		vomitDelay = (int)delaySeed;
 		
 		if ( targetPlayer )
-			if ( !(theSkullMagicAttack.HeadBone.localScale.x <= 0.01f) && playerIndex > -1 && playerIndex < PlayerStatus.isDown.Length )
+			if ( theSkullMagicAttack && !(theSkullMagicAttack.HeadBone.localScale.x <= 0.01f) && playerIndex > -1 && playerIndex < PlayerStatus.isDown.Length )
 			{
 				// For the first player, a paused game or zero lives stops the attempt before any
 				// other check.

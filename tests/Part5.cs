@@ -893,6 +893,22 @@ namespace Tests
             Assert.Equal(0, tick.playerIndex);
         }
 
+        // With the spew on in the profile, a tick whose enemy has no body rig (no head to check) skips the spew
+        // and keeps ticking: the aware target is screamed at.
+        [Fact]
+        public void EnemyTickWithoutABodyRigSkipsTheSpewAndStillScreams()
+        {
+            ProfileStorage.SelectProfile("part5");
+            ProfileStorage.SaveProfileValue("SpewOn", 1, false);
+            Player player = Run.Scene("--frames", "10", "--step", "0.1", "--object", "Hero",
+                "--object", "Zombie", "--component", "DFEA26_010e10534a83a53423bfc440a185aa5731373c0f",
+                "--set", "targetPlayer=@Hero", "--set", "DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7=0",
+                "--component", "EnemyBehaviour", "--set", "canScream=true", "--set", "isAware=true", "--set", "vomitSettingKey=SpewOn",
+                "--set", "speedMultiplier=1", "--set", "screamRatio=1000",
+                "--send", "1:Zombie:Activate");
+            Assert.Equal(1, player.Created("Zombie").GetComponent<EnemyBehaviour>().screamCount);
+        }
+
         // DFEA26_fb227c5f (world utilities): the placed-object dump
 
         [Fact]
