@@ -46,7 +46,7 @@ public partial class map_generator : MonoBehaviour {
         }
         // Zero means no rotation; any other value turns the map about a fixed pivot on the world Y
         // axis by r degrees. If no level object was found, loadedLevel is still null here.
-        if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(r, 0)) loadedLevel.transform.RotateAround(new Vector3(100.6f, 0, 100.1f), Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(r));
+        if (loadedLevel != null && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(r, 0)) loadedLevel.transform.RotateAround(new Vector3(100.6f, 0, 100.1f), Vector3.up, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(r));
         if (!DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416.DFEA26_5a184b14bb632da732125dc43b67aedaf5906330) DFEA26_805b70e8942b7de7c59e1c4a655c1feca227044c.DFEA26_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
         madeMinimapTexture = false;
         DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_2824301d40c44b614fcad21bd70d04d68830a893();
