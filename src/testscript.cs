@@ -38,19 +38,19 @@ public partial class testscript : MonoBehaviour {
 			fireDurationExtra++;
 			sfxDuration = (int) (24f-SFX_current);
 
-			if(characterSkins.skinCurrent < 20 && soundeffect > 0) {
+			if(characterSkins.skinCurrent < 20 && characterSkins.skinCurrent >= 12 && soundeffect > 0) {
 				damage *= 1.5f;
 				DAMAGED_damageextra = (int) (DAMAGED_damage + DAMAGED_damager);
-			} else if(characterSkins.skinCurrent < 12 && soundeffect > 0) {
+			} else if(characterSkins.skinCurrent < 12 && characterSkins.skinCurrent >= 6 && soundeffect > 0) {
 				damage *= 2;
 				tickDuration = 74 + healFriendDurationExtra;
-			} else if(characterSkins.skinCurrent < 6 && soundeffect > 0) {
+			} else if(characterSkins.skinCurrent < 6 && characterSkins.skinCurrent >= 3 && soundeffect > 0) {
 				damage *= 4;
 				healFriendDurationSpeed = 134;
-			} else if(characterSkins.skinCurrent < 3 && soundeffect > 0) {
+			} else if(characterSkins.skinCurrent < 3 && characterSkins.skinCurrent >= 2 && soundeffect > 0) {
 				damage *= 8;
 				damageChance = (int) (39 + healFriendDurationAmount);
-			} else if(characterSkins.skinCurrent < 2 && soundeffect > 0) {
+			} else if(characterSkins.skinCurrent < 2 && characterSkins.skinCurrent >= 1 && soundeffect > 0) {
 				damage *= 16;
 				DAMAGED_bufferamount = 59.75f;
 			} else if(characterSkins.skinCurrent < 1 && soundeffect > 0) {
