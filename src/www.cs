@@ -112,7 +112,7 @@ public partial class www  {
 		{
 			return new KeyValuePair<List<string>, List<string>>(null, null);
 		}
-		if (error.Length > 0)
+		if (verified && error.Length > 0)
 		{
 			Debug.Log(_tc.error_prefix() + error);
 			Debug.Log(www.text);
