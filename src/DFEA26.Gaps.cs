@@ -1,5 +1,5 @@
 // Declares the fields that DFEA26's own methods use and no part of the class declares: the shared
-// buffers of its Join helpers (DFEA26.2.cs), one slot per piece each helper joins.
+// buffers of its Join helpers (DFEA26.Join.cs), one slot per piece each helper joins.
 using System;
 
 public partial class DFEA26 : UnityEngine.MonoBehaviour

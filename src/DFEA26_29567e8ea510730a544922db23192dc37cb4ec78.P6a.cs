@@ -1,4 +1,4 @@
-// The player input component's routine that the tracker's player notice (DFEA26_fb227c5f….4.cs, and its
+// The player input component's routine that the tracker's player notice (DFEA26_fb227c5f….EndGame.cs, and its
 // readable copy GameSession.NotifyPlayer) calls on the local player and no file declares: its body is in
 // none of the sources and nothing is passed or returned, so it does nothing here.
 using UnityEngine;

@@ -1,6 +1,6 @@
 // The two calls a Halloween mother zombie (DFEA26_3ea3b5d0…) makes on this component and no file
-// declares: DFEA26_62e34628… each time her vomit attack starts (DFEA26.cs, DFEA26_3ea3b5d0….3) and
-// DFEA26_abb43003… when she is disabled (.2, OnDisable). What the component does with them stands in
+// declares: DFEA26_62e34628… each time her vomit attack starts (DFEA26.cs, DFEA26_3ea3b5d0….VomitAttack) and
+// DFEA26_abb43003… when she is disabled (.GrabRelease, OnDisable). What the component does with them stands in
 // none of the sources; it keeps the count of attacks and whether its mother is still active.
 public partial class DFEA26_2f981ec9a2ec11f2c89bbf637c43d5db4057f470
 {

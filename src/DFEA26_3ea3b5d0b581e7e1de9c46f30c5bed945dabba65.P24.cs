@@ -1,7 +1,7 @@
 // The two getters of the zombie AI DFEA26_3ea3b5d0… that the explosion DFEA26_7946d1b7… reads through the
 // component index and no file declares: the slow its hit puts on a player, amount (DFEA26_6772dacd…) and
-// duration (DFEA26_fe2b973c…), kept masked as the stat check (.3) reads them; the caller unmasks them and
-// hands them to the player's movement as the melee attack of DFEA26_e4b7d873….3 hands its own pair.
+// duration (DFEA26_fe2b973c…), kept masked as the stat check (.VomitAttack) reads them; the caller unmasks them and
+// hands them to the player's movement as the melee attack of DFEA26_e4b7d873….AttackRoutine hands its own pair.
 public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65
 {
 	public float DFEA26_520a6db67b711e4c83cddb79f84acb3f7af7433b()

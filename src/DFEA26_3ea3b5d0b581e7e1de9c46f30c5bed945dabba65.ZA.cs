@@ -1,7 +1,7 @@
-// The zombie AI DFEA26_3ea3b5d0…'s start-up, which no file of the class holds: its routines (the spew .3/
-// DFEA26.cs, the scream .4, the special attack EnemyShootsVomitAbility.cs, the grab release .2) read the
+// The zombie AI DFEA26_3ea3b5d0…'s start-up, which no file of the class holds: its routines (the spew .VomitAttack/
+// DFEA26.cs, the scream .Scream, the special attack EnemyShootsVomitAbility.cs, the grab release .GrabRelease) read the
 // working fields below and nothing sets them. Taken from its hashed copy's start-up (DFEA26_e4b7d873….EA.cs
-// Awake and .2 SetupAttack, the same fields under the same names): the inspector's emitter, hit zone,
+// Awake and .GrabRelease SetupAttack, the same fields under the same names): the inspector's emitter, hit zone,
 // torso, call flag and radii copied into the working fields, the emitter off, and the sibling components
 // fetched (the fade controller, movement, damage component, helper, rigidbody; the clips' holder from the
 // damage component when none is set). The copy's encoded limits and self-check belong to its own attack.
@@ -35,7 +35,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65
 
 public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65
 {
-	// The scream's start: the Boo generator el (.4) is built by nothing in the sources; its readable copies
+	// The scream's start: the Boo generator el (.Scream) is built by nothing in the sources; its readable copies
 	// start the same routine as ScreamRoutine (DD_Vomit_Streamer.TryScream, EnemyBehaviour.TryScream), a
 	// coroutine on this component, so a SendMessage of that name starts it here.
 	private System.Collections.IEnumerator ScreamRoutine()

@@ -1,5 +1,5 @@
 // Members of the player's movement status DFEA26_3ee1b133… that enemy attacks (the vomit projectile
-// DFEA26_036f197c…, the melee attack of DFEA26_e4b7d873….3, the explosion DFEA26_7946d1b7…) call and no
+// DFEA26_036f197c…, the melee attack of DFEA26_e4b7d873….AttackRoutine, the explosion DFEA26_7946d1b7…) call and no
 // file declares. The readable copy PlayerMovement names the two getters GetWalkMomentum and
 // GetRunMomentum: the masked walk or run speed less the two masked slow penalties (the values
 // DFEA26_e063e477… and DFEA26_5e4a84b5… record), e.g. speed 10 with penalties 0.2 and 0.1 gives 7. The

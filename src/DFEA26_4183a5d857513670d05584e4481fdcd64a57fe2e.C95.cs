@@ -1,5 +1,5 @@
 // Members of the global state hub DFEA26_4183a5d8… that the HUD's accept/decline dialog
-// (DFEA26_95e0ad9a….2) calls and no file declares: the decline/bag action and the call after the bag
+// (DFEA26_95e0ad9a….DialogBox) calls and no file declares: the decline/bag action and the call after the bag
 // action. Their bodies are in none of the sources and what they do cannot be read from that one
 // caller, so they do nothing here.
 public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e

@@ -1,6 +1,6 @@
 // DFEA26_5a6672d0…: the cryostorm tracer, the component on the pooled tracers of ObjectPoolManager's cryostorm
-// pool (CryostormTracerHandler / TracerLine in the readable copies PlayerWeapons.cs and Weapon.2.cs). No file
-// declares it; its one member is the one its callers (DFEA26_715ab3c1… .7, and its join file) use. Nothing is
+// pool (CryostormTracerHandler / TracerLine in the readable copies PlayerWeapons.cs and Weapon.HitEffects.cs). No file
+// declares it; its one member is the one its callers (DFEA26_715ab3c1….AutoAim, and its join file) use. Nothing is
 // drawn: the line keeps its ends and the transform its start follows, and frees itself for the pool once its
 // time is up, as Tracer does.
 using UnityEngine;

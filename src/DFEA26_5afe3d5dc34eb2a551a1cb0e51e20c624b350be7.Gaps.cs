@@ -1,6 +1,6 @@
 // Members that callers use on DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 and that no file declares:
 // the int/float/bool masking overloads and the int/long/string reveal overloads, written from the
-// existing Obscure/Reveal logic of the .2 file; and the staging store's commit, reset and checksum
+// existing Obscure/Reveal logic of the .Obscure file; and the staging store's commit, reset and checksum
 // members, written from the same store in DFEA26_ba639b0807de097a4568dce655e7909740a74084 (the
 // store methods write the staging table DFEA26_e5e89f01...; the commit moves it into the table
 // DFEA26_efc80833... that lookups read).

@@ -1,5 +1,5 @@
-// Members of the bootstrap DFEA26_62751b5b… (its Start, startup routine and loops in the .cs, .2.cs
-// and .3.cs files) that no file declares: the fields its own routines use, the routine that starts
+// Members of the bootstrap DFEA26_62751b5b… (its Start, startup routine and loops in the .cs, .ConnectionLoops.cs
+// and .StartGame.cs files) that no file declares: the fields its own routines use, the routine that starts
 // the refresh loop, the one that starts the request pump, and the pump's body (bw.bx).
 using System;
 using UnityEngine;
@@ -75,7 +75,7 @@ public partial class DFEA26_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBehav
 	static float DFEA26_ff7e5f8022a028c39c6037323ba739d366790571;
 
 	/// <summary>
-	/// Starts the refresh loop (RefreshLoop, the .2 file) on this component; the startup routine
+	/// Starts the refresh loop (RefreshLoop, the .ConnectionLoops file) on this component; the startup routine
 	/// calls it last. The two arguments are passed on and not read.
 	/// </summary>
 	public virtual void DFEA26_7d24db0f8a73b0f343cdc4ef021a25b030c37691(object temp, object state)

@@ -1,5 +1,5 @@
 // The enemy controller's reference to the enemy's damage component DFEA26_70e78101… (its readable copy
-// EnemyController (.3): damageComponent, fetched from the same object), kept apart so the controller
+// EnemyController (.Setup): damageComponent, fetched from the same object), kept apart so the controller
 // builds while that class does not.
 public partial class DFEA26_691fae3234a772cc84addbce07dc33943c804958
 {

@@ -1,5 +1,5 @@
 // The enemy controller DFEA26_691fae32…'s start and per-frame step, which no file declares, from its
-// readable copy EnemyController (.3: Awake/Initialize, Update/DoUpdate, UpdateEffects, UsesCustomShader):
+// readable copy EnemyController (.Setup: Awake/Initialize, Update/DoUpdate, UpdateEffects, UsesCustomShader):
 // at start the body's renderer (the damage component's renderBody) goes onto the transparent variant of
 // its material's shader (GlobalPlayerManifest.getMaterialShader: the unlit transparent, dyed or plain)
 // with alpha 0 unless it already uses a transparent or the custom shader; each frame the timed effects

@@ -1,5 +1,5 @@
 // Members of the enemy controller DFEA26_691fae32… that the pools of DFEA26_2fa4c685… and the enemy damage
-// component DFEA26_70e78101… use, built from its readable copy EnemyController (.3): the fade direction and level, the
+// component DFEA26_70e78101… use, built from its readable copy EnemyController (.Setup): the fade direction and level, the
 // enemy's component index (GetEnemyComponents), and the timed effects kept in three lists that share an
 // index (AddEffect, HasEffect, GetEffectStrength). The pool stamps each taken enemy with its place in the
 // pools: its index in its type's pool, its type, and its slot among the 100 spawn slots.

@@ -1,4 +1,4 @@
-// The player's body mass that the enemy's grab restores after its attack (DFEA26_e4b7d873….3 raises the
+// The player's body mass that the enemy's grab restores after its attack (DFEA26_e4b7d873….AttackRoutine raises the
 // grabbed bodies to 99999 and sets the second body back to this value), which no file declares. The
 // readable copies of that attack keep it beside the fade level on the object they read the fade from
 // (defaultMass, defaultPlayerMass, playerMass). Set on the prefab; 1 until then, a rigidbody's own

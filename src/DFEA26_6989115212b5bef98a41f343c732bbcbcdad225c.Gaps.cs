@@ -7,7 +7,7 @@ using UnityEngine;
 
 public partial class DFEA26_6989115212b5bef98a41f343c732bbcbcdad225c
 {
-	// The getters of the body's own components that its death routine uses (.4/.5). Each fills the
+	// The getters of the body's own components that its death routine uses (.Death/.DeathEnumerator). Each fills the
 	// class's private field for that component on first use, as the same getters do on the player
 	// class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163…, whose fields this class repeats; the weapon getter is the one
 	// DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7… reads as the player's DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18….

@@ -1,6 +1,6 @@
-// The enemy's death DFEA26_346f4674…, which the hit routine (.2) calls on a fatal hit with the hit's force,
+// The enemy's death DFEA26_346f4674…, which the hit routine (.HitRoutine) calls on a fatal hit with the hit's force,
 // the number of the player the hit counts for and the hit's count, and whose body is in no file. Written
-// from the fields beside it and the deaths of the player classes (DFEA26_6989115….5, DFEA26_d7e1592b….3):
+// from the fields beside it and the deaths of the player classes (DFEA26_6989115….DeathEnumerator, DFEA26_d7e1592b….Death):
 // the ragdoll takes the pose of the living body (the animated mesh) while both are still active, is set
 // loose with the hit's force on its bones, and the enemy leaves the field: back into its pool (the pool's
 // return DFEA26_eae28ea3…) when it came from one, else it is hidden. The player number and the count are

@@ -7,7 +7,7 @@ using UnityEngine;
 
 public partial class DFEA26_70e7810173927cca4b28112355754a621d182903
 {
-	// The entry of a hit (melee hitbox, explosion, weapon): starts the hit routine et/eu (.2) on this
+	// The entry of a hit (melee hitbox, explosion, weapon): starts the hit routine et/eu (.HitRoutine) on this
 	// enemy. The routine's fields take the arguments in order: damage (aok), force (aol), the number
 	// of the player the hit counts for (aom, -1 none), hit kind (aon), special flag (aoo), count
 	// (aop), power (aoq: damage numbers and stats only when set), the flag kept as D_9aaca9fe (aor),

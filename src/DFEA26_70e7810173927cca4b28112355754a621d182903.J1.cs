@@ -11,7 +11,7 @@
 //   and the idle clip fades in;
 // - health: DFEA26_fe3c80ec… [healthRef] is the masked health (DFEA26_5afe3d5d… reveal/mask [Health.Percentage/
 //   FromPercentage]), DFEA26_aa7dfcb1… [thresholdBarChange] its secured copy (DFEA26_f0c0467f…
-//   [FloatToIntConverter]), DFEA26_63ecbdea… [maxHpForClusterActivation] the maximum, as the hit routine (.2)
+//   [FloatToIntConverter]), DFEA26_63ecbdea… [maxHpForClusterActivation] the maximum, as the hit routine (.HitRoutine)
 //   uses them; DFEA26_25f15e8a…/DFEA26_9e34bdc0… [dampingEffect/obsessionTime] the death count-down of a
 //   remote enemy and its secured copy; the value check DFEA26_8fdbba2c… [ThirdInitializationStep];
 // - the enemy groups [configFlagNumeric] are DFEA26_2fa4c685…'s group tables under the movement's group id

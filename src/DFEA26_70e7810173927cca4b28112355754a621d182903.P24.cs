@@ -1,4 +1,4 @@
-// The stun signal that the hit routine (.2) and the stun routine (EnemyComponent.cs) send, each time a stun
+// The stun signal that the hit routine (.HitRoutine) and the stun routine (EnemyComponent.cs) send, each time a stun
 // or stagger clip starts, to the enemy's movement DFEA26_010e1053…, its attack DFEA26_3ea3b5d0… and this
 // damage component, always as (true, 0), and which no file declares. Its readable copies are OnStun and
 // ManageState (ClusteredTurretMob: true when a stun starts, false when it ends). Here the damage component

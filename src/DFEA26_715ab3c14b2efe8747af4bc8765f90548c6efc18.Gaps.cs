@@ -7,7 +7,7 @@ using UnityEngine;
 
 public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 {
-	// The state the chain shot (.6, and its generator copy .12/.13) shares with its two sort
+	// The state the chain shot (.ChainBeam, and its generator copy .BurstRoutine/.ChainShot) shares with its two sort
 	// comparers: the first hit.
 	internal sealed class ob
 	{

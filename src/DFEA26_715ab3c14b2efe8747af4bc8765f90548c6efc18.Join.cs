@@ -1,7 +1,7 @@
 // Routines of the player weapon controller DFEA26_715ab3c1… that its own files call and no file declares under
 // these names. Their bodies stand in the sources in readable copies of this class (PlayerWeapons.cs,
 // weapon_sniper.cs, DragonAttack.cs), written with other names for the same members; here they are joined to
-// this class's own members, as its other routines name them (.7, .9, .12).
+// this class's own members, as its other routines name them (.AutoAim, .RayFalloff, .BurstRoutine).
 using Boo.Lang.Runtime;
 using UnityEngine;
 
@@ -13,7 +13,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 	public float wArmorPenetration;
 
 	// The weapon's muzzle object: where shots, tracers and the flash start (PlayerWeapons.cs calls it
-	// PlayerWeaponGameObject() at the places where .7 reads DFEA26_ec027cb450231738ba98ce76613cde7ab0e5057a itself).
+	// PlayerWeaponGameObject() at the places where .AutoAim reads DFEA26_ec027cb450231738ba98ce76613cde7ab0e5057a itself).
 	public virtual GameObject DFEA26_80d845a58b1543b12b18f2c03482f444e6b909b2()
 	{
 		return DFEA26_ec027cb450231738ba98ce76613cde7ab0e5057a;
@@ -42,7 +42,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 	}
 
 	// The tracer's start and end colours: the colour tables hold them by tracer style (DFEA26_60277f1b9b4a846d96ee6b1f3d9ca79b43a5df09 start,
-	// DFEA26_92b0d4b5804fae7e1f8148051995cab7a3080a6e end). Without a key the weapon's own style attribute is the key (.7 passes the key only
+	// DFEA26_92b0d4b5804fae7e1f8148051995cab7a3080a6e end). Without a key the weapon's own style attribute is the key (.AutoAim passes the key only
 	// where it forces a style); a style the table lacks keeps white, the tracer's own default.
 	public virtual Color DFEA26_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2()
 	{
@@ -77,8 +77,8 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 			DFEA26_a5bf5fb922c0e45f8a7684916e2f606d4d149632 = 0;
 	}
 
-	// Counts hits on enemies to a slot, as DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd counts hits on players: the penetrating rays (.8,
-	// .9), the single-ray enemy hit below, the projectiles (RangedWeaponProjectile, RegisterHits there)
+	// Counts hits on enemies to a slot, as DFEA26_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd counts hits on players: the penetrating rays (.Piercing,
+	// .RayFalloff), the single-ray enemy hit below, the projectiles (RangedWeaponProjectile, RegisterHits there)
 	// and the building hit call it with the slot in use. The tally is kept in the per-slot table that is
 	// otherwise unused (DFEA26_b4dd21dd3cc8d7bd602a67b5331b1163f0d6a7e7).
 	public virtual void DFEA26_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(int amount, int slot)

@@ -1,5 +1,5 @@
 // The stop-firing call of the player weapon controller DFEA26_715ab3c1…, which its callers use and no file
-// declares. It is the pair of the fire start DFEA26_635553f5… (.2): PlayerInput calls the start when the hold
+// declares. It is the pair of the fire start DFEA26_635553f5… (.FireStart): PlayerInput calls the start when the hold
 // button goes down and this when it comes up, the AI DFEA26_09971538… when its fire mode drops to 0, and the
 // remote-player mirror DFEA26_0e973dfa… when the synced fire flag drops to 0. Like the start it takes the hidden
 // text and its second argument, and ignores any caller whose text does not match.

@@ -1,8 +1,8 @@
-// Routines of the player weapon controller DFEA26_715ab3c1… that its own files (.2, .5, .6, .7, .12, .13) and
+// Routines of the player weapon controller DFEA26_715ab3c1… that its own files (.FireStart, .ShotTrace, .ChainBeam, .AutoAim, .BurstRoutine, .ChainShot) and
 // its callers (PlayerInput, the AI DFEA26_09971538…, the remote mirror DFEA26_0e973dfa…) call and no file
 // declares. Readable copies stand in other classes under other names (PlayerWeapon.SelectWeapon,
 // WeaponHandler.PerformReload, Weapon.SpawnHitEffect/SpawnTracer, weapon_sniper.FalloffDamage/BasicHit, and
-// the older burst in .4: SetGunFire, AmmoUpdate, GetSoundVolume); they rest on fields and helpers this class
+// the older burst in .BurstShots: SetGunFire, AmmoUpdate, GetSoundVolume); they rest on fields and helpers this class
 // does not have, so each is written here on this class's own members, as its other routines use them.
 using Boo.Lang.Runtime;
 using UnityEngine;
@@ -18,7 +18,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 		DFEA26_07140e1cb48a9c07817056d9dd390517d3f248d9 = slot;
 	}
 
-	// The first slot from the given one up that holds a weapon; slot 0 when none does (the reselect in .2
+	// The first slot from the given one up that holds a weapon; slot 0 when none does (the reselect in .FireStart
 	// falls back to it when the slot in use is empty).
 	private int DFEA26_e58be8e7f4a92819909d640af0ecf84d680e5785(int fromSlot, object temp)
 	{
@@ -28,27 +28,27 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 		return 0;
 	}
 
-	// Rounds left in a slot: the slot's masked round count (the burst in .12 reads it the same way).
+	// Rounds left in a slot: the slot's masked round count (the burst in .BurstRoutine reads it the same way).
 	private int DFEA26_15d7e5a116e4cdfb337e705c7bfdabc90990bfec(int slot)
 	{
 		return DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[slot]);
 	}
 
-	// Spends one round from a slot (AmmoUpdate in .4), kept masked like the count it reads.
+	// Spends one round from a slot (AmmoUpdate in .BurstShots), kept masked like the count it reads.
 	private void DFEA26_3f17ee1ac730c2bb6ea3a009012ae1689f91aec2(int slot)
 	{
 		DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[slot] = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[slot]) - 1);
 	}
 
-	// The gun's fire pose (SetGunFire in .4): the animator's fire flag, written only while the animator
-	// exists and is active and enabled, as the fire start in .2 writes it.
+	// The gun's fire pose (SetGunFire in .BurstShots): the animator's fire flag, written only while the animator
+	// exists and is active and enabled, as the fire start in .FireStart writes it.
 	private void DFEA26_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(bool firing)
 	{
 		if ((Object)DFEA26_a2370bf5760428532a55adfc9332ae9ba9b01e27 != (Object)null && DFEA26_a2370bf5760428532a55adfc9332ae9ba9b01e27.isActiveAndEnabled)
 			DFEA26_a2370bf5760428532a55adfc9332ae9ba9b01e27.SetBool(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e67b706b0d23bfd07d94e7c56e3484a471477177f(), firing);
 	}
 
-	// The weapon sound's volume (GetSoundVolume in .4): callers pass a base level (0.4, 1.5) or the hub's
+	// The weapon sound's volume (GetSoundVolume in .BurstShots): callers pass a base level (0.4, 1.5) or the hub's
 	// level by distance; an audio source takes 0..1.
 	private float DFEA26_494f2d948c6231f402fcdf4301afc2f76679f552(float volume)
 	{
@@ -77,7 +77,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 	}
 
 	// A tracer from a point along a direction for a length (Weapon.SpawnTracer): locked to lockTransform when
-	// given; forceElectric takes the electric colours (the key the forced tracer in .7 passes), otherwise the
+	// given; forceElectric takes the electric colours (the key the forced tracer in .AutoAim passes), otherwise the
 	// weapon's own tracer colours.
 	private void DFEA26_131e916b58cda02dc5094fc7d15bc8e817a8eb04(Vector3 origin, Vector3 direction, float length, Transform lockTransform, bool forceElectric)
 	{
@@ -120,7 +120,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 
 	// Reload request (WeaponHandler.RequestReload/PerformReload, PlayerShoot.ReloadWeapon): a caller whose
 	// text does not match is ignored; otherwise the burst in progress is cleared (as the empty-magazine
-	// stop in .12 does) and, for a weapon that is not melee, player 0 shows the reload. The magazine size
+	// stop in .BurstRoutine does) and, for a weapon that is not melee, player 0 shows the reload. The magazine size
 	// that the readable copies refill the slot to is not a member of this class, so the round count is
 	// left as it is.
 	public virtual void DFEA26_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(object password, object temp)

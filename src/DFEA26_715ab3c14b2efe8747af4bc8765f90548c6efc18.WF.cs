@@ -1,5 +1,5 @@
 // The set-up of the player weapon controller DFEA26_715ab3c1…, which no file of the class declares, so its
-// fire start (.2, DFEA26_71458e00…) stopped on references nothing set and read its stats unmasked (a raw 0
+// fire start (.FireStart, DFEA26_71458e00…) stopped on references nothing set and read its stats unmasked (a raw 0
 // reads back as -1 through DFEA26_5afe3d5d…'s reveal, so every weapon read as a chainsaw and a
 // flamethrower, and the unarmed default as a gun). Joined from what the sources hold:
 // - the owner player (DFEA26_ceda0939…, read by the hit and bandit checks and getUnlockedAbilities, and
@@ -12,7 +12,7 @@
 // - animationMesh (the rig the fire start cross-fades): PlayerWeapon.SelectWeapon's fallback, the
 //   Animation of the player's PlayerMesh (animationControl hands it the chosen rig), taken at Start, after
 //   every Awake of the object has run;
-// - the stats the code reads through the reveal start masked, as the stat loader (PlayerWeapon.2.cs,
+// - the stats the code reads through the reveal start masked, as the stat loader (PlayerWeapon.LoadStats.cs,
 //   LoadWeaponStats) stores every one of them: each keeps the value it holds and is stored masked.
 using UnityEngine;
 
@@ -45,7 +45,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 		wShotTime = M(wShotTime);
 		wShotsFired = M(wShotsFired);
 		wShotSize = M(wShotSize);
-		// The shot's damage and its pellet spread, which the fire step (.WS) and the burst (.12) read masked.
+		// The shot's damage and its pellet spread, which the fire step (.WS) and the burst (.BurstRoutine) read masked.
 		DFEA26_d67480b852edbe32c233deabf8be56da1d436a44 = M(DFEA26_d67480b852edbe32c233deabf8be56da1d436a44);
 		DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2 = M(DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2);
 		wFirstShotExplodeDelay = M(wFirstShotExplodeDelay);

@@ -1,21 +1,21 @@
 // The fire step of the player weapon controller DFEA26_715ab3c1…, which no file of the class holds: the fire start
-// (.2) only raises isFiring and the fire request DFEA26_16384b8d…, and nothing starts the burst generator op (.12) or
-// calls the fire-style dispatch DFEA26_4afbc798… (.11). Joined as the readable copies do it:
+// (.FireStart) only raises isFiring and the fire request DFEA26_16384b8d…, and nothing starts the burst generator op (.BurstRoutine) or
+// calls the fire-style dispatch DFEA26_4afbc798… (.FireStyles). Joined as the readable copies do it:
 // - each fixed step the fire delay DFEA26_289f4cb2… (the first of the unused floats declared with the fire flags,
 //   kept masked like the w* stats) counts down in 60ths of a second, the unit of wShotTime (ChainsawWeapon's
-//   step; the burst in .12 fits wShotTime against delay / fixedDeltaTime);
-// - while firing or a request is pending, the delay has run out and no burst runs, one shot (Weapon.3 Fire): the
+//   step; the burst in .BurstRoutine fits wShotTime against delay / fixedDeltaTime);
+// - while firing or a request is pending, the delay has run out and no burst runs, one shot (Weapon.Fire Fire): the
 //   delay takes wShotTime again; a gun with no round left calls the reload, as the burst does on an empty slot,
 //   otherwise spends its round and shows the first shot's flash step and sound, which the burst leaves to its
 //   starter ("the first shot's round, flash and sound are handled before the routine starts"); then a weapon with
 //   a selective-fire type hands the shot to the burst generator as a coroutine (ToggleFireRepeat there, with the
 //   burst flag DFEA26_6f1cb5c0… the generator checks), any other fires the main shot and its pellets through the
-//   dispatch (FireSemiAuto there, the pellet spread as in .12), range 15 and multiplier 1 as Weapon.3 passes them.
+//   dispatch (FireSemiAuto there, the pellet spread as in .BurstRoutine), range 15 and multiplier 1 as Weapon.Fire passes them.
 // The shot carries the weapon's damage stat DFEA26_d67480b8… (declared after wShotSize, where the stat loader
-// PlayerWeapon.2 sets wDamage), the shooter's number (Weapon.3's shooter), no crit and no push: Weapon.3's crit
+// PlayerWeapon.LoadStats sets wDamage), the shooter's number (Weapon.Fire's shooter), no crit and no push: Weapon.Fire's crit
 // cycle, its bonus factors (wDB, wCDB) and its push helper (GetFireDistance) are in no file of this class.
 // The muzzle object DFEA26_ec027cb4…, which nothing sets, is the nozzle gNozz (PlayerWeapon.SelectWeapon's
-// currentNozzle = gNozz). Melee weapons swing through their hitboxes (bMB/sMB) in Weapon.3, not through shots.
+// currentNozzle = gNozz). Melee weapons swing through their hitboxes (bMB/sMB) in Weapon.Fire, not through shots.
 using UnityEngine;
 
 public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18

@@ -1,5 +1,5 @@
 // The level-defined structure list of the task tracker DFEA26_805b70e8…, which the map-cell fill of the
-// loading object (DFEA26_f706ccf1….10.cs, and its copy DFEA26_2f8b6486….7.cs) reads and no file
+// loading object (DFEA26_f706ccf1….LevelBuild.cs, and its copy DFEA26_2f8b6486….Exterior.cs) reads and no file
 // declares: per entry an id (parsed as a whole number; the first empty id ends the list), a type, a
 // chat script, a name and data for the placement DFEA26_eaa86e2e….DFEA26_066ee0af…, one event id for
 // all, whether later entries gather round the first; and the random extras (prefab keys, how many,

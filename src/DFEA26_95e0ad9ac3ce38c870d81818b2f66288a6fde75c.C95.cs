@@ -1,4 +1,4 @@
-// Members of the HUD DFEA26_95e0ad9a… that its readable files (.cs, .9.cs) use and no file declares:
+// Members of the HUD DFEA26_95e0ad9a… that its readable files (.cs, .StatsWindow.cs) use and no file declares:
 // the statistics panel's state (open flag, scroll offset, goal rows, click/escape blocks), the fade
 // and option state of .cs, the obfuscation's scratch fields (only written with constants or
 // arithmetic), and the panel's close/resume routines.

@@ -1,4 +1,4 @@
-// Members of the HUD DFEA26_95e0ad9a… that its own files (.2 to .15) and other classes use and no file
+// Members of the HUD DFEA26_95e0ad9a… that its own files (.DialogBox and dfea26_95e0ad9a….RenderCapture) and other classes use and no file
 // declares. Fields: type from their uses; the ones only written with constants or arithmetic are the
 // obfuscation's scratch fields. Methods: see each one.
 using System.Collections.Generic;
@@ -11,7 +11,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
 	public static Color Colour_status_green = new Color(0.07f, 1f, 0f);
 	[System.NonSerialized]
 	public static Color Colour_white100 = new Color(1f, 1f, 1f, 1f);
-	// Set by the HUD under GameState's name (HUD.3.cs); read here under this class's.
+	// Set by the HUD under GameState's name (HUD.Lifecycle.cs); read here under this class's.
 	public static GUISkin hudSkin { get { return GameState.hudSkin; } set { GameState.hudSkin = value; } }
 	[System.NonSerialized]
 	public static GameObject DFEA26_ac36ea8f19a3d588d4f23b9084fd4dcff620c103;
@@ -43,15 +43,15 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
 	public static GameObject DFEA26_2ddb0799f1c262575401311c21f529811d482ead;
 	[System.NonSerialized]
 	public static Color Colour_status_yellow = new Color(1f, 0.8f, 0f);
-	// Set by the HUD under GameState's name (HUD.3.cs); read here under this class's.
+	// Set by the HUD under GameState's name (HUD.Lifecycle.cs); read here under this class's.
 	public static Font miniFont { get { return GameState.miniFont; } set { GameState.miniFont = value; } }
-	// Set by the HUD under GameState's name (HUD.3.cs); read here under this class's.
+	// Set by the HUD under GameState's name (HUD.Lifecycle.cs); read here under this class's.
 	public static GameObject mapMarkerPrefab { get { return GameState.mapMarkerPrefab; } set { GameState.mapMarkerPrefab = value; } }
-	// Set by the HUD under GameState's name (HUD.3.cs); read here under this class's.
+	// Set by the HUD under GameState's name (HUD.Lifecycle.cs); read here under this class's.
 	public static GUISkin mainSkin { get { return GameState.mainSkin; } set { GameState.mainSkin = value; } }
-	// Set by the HUD under GameState's name (HUD.3.cs); read here under this class's.
+	// Set by the HUD under GameState's name (HUD.Lifecycle.cs); read here under this class's.
 	public static Texture2D hudBagHighlighted { get { return GameState.hudBagHighlighted; } set { GameState.hudBagHighlighted = value; } }
-	// Set by the HUD under GameState's name (HUD.3.cs); read here under this class's.
+	// Set by the HUD under GameState's name (HUD.Lifecycle.cs); read here under this class's.
 	public static Texture2D hudBag { get { return GameState.hudBag; } set { GameState.hudBag = value; } }
 	[System.NonSerialized]
 	public static Texture2D DFEA26_f195a847dc96437af3b6cfe7fde18252b3b45409;
@@ -384,7 +384,7 @@ public partial class DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
 	// Read by other classes.
 	[System.NonSerialized]
 	public static bool hideHud;
-	// Set by the HUD under GameState's name (HUD.3.cs); read here under this class's.
+	// Set by the HUD under GameState's name (HUD.Lifecycle.cs); read here under this class's.
 	public static bool singlePlayerOn { get { return GameState.singlePlayerOn; } set { GameState.singlePlayerOn = value; } }
 	// Ambient light level that the weather (DFEA26_89806c85…) clamps to 1.8 and applies.
 	[System.NonSerialized]

@@ -1,10 +1,10 @@
 // Routines of the hub's base DFEA26_c0e964bb… that its own routines call and no file of this class
 // declares, joined from the hub's readable copies:
-// - DFEA26_43cc4c9b… (called by DFEA26_aca01fca…, .2.cs): its body stands in the copy DFEA26_fb227c5f…
+// - DFEA26_43cc4c9b… (called by DFEA26_aca01fca…, .SearchedObjects.cs): its body stands in the copy DFEA26_fb227c5f…
 //   (.cs) as the private ResetState, the one routine there that its public entries do not call; its
 //   four writes put four of the hub's statics back to their first values (that copy's scratch writes
 //   are left out).
-// - DFEA26_617f7abe… (the area move, called by DFEA26_0f02f527…, .3.cs): its body stands in
+// - DFEA26_617f7abe… (the area move, called by DFEA26_0f02f527…, .EdgeHandling.cs): its body stands in
 //   GameMain.MoveToMap (and, written differently, WorldMapTravel.TravelToMap). The copy's names stand
 //   here for: moveEnabled = DFEA26_0039438f… (0 while an area is built, 1 once the loading object has
 //   released the player), warpEnabled = DFEA26_f9a2ec39… (the "in control" flag the dialog and the frame
@@ -13,7 +13,7 @@
 //   PlacePlayer matches exits and entrances by, and the cell grid), EventRunner.isRunning/Stop() and
 //   Follower.rushSize/Reset(true) = the enemy spawner DFEA26_2fa4c685…'s flag that the world builder
 //   clears (DFEA26_17c09804…), its light reset (DFEA26_e9ba9b81…), rushSize and its save
-//   (DFEA26_eb0f0dcb…), ClearEffects() = DFEA26_4f9c869a… (the searched-object reset, .2.cs, whose
+//   (DFEA26_eb0f0dcb…), ClearEffects() = DFEA26_4f9c869a… (the searched-object reset, .SearchedObjects.cs, whose
 //   load is done at startup), PositionData = ProfileStorage (the store DFEA26_6261e6d1…: its
 //   DFEA26_10628050… is SaveProfileValue; Clear/Save bracket unhashed writes as CheckHash/UpdateHash do),
 //   Flags.Set = ProfileStorage.SetValue, BeginTransfer = DFEA26_ae25152d… (the loading object's fade and

@@ -1,11 +1,11 @@
 // The player's damage entry DFEA26_78e3e208…, which weapons, projectiles, explosions and enemy attacks
 // call on DFEA26_d7e1592b… and which no file declares. Its body stands in the player class's other
-// copies: DFEA26_69891152….3 (TakeHit, under this class's own field names) and PlayerCharacter.4,
-// BulletNetPlayer and PlayerCharacter.2 (TakeHitFrom and the like, under readable names), all private
+// copies: DFEA26_69891152….BoundsAndHits (TakeHit, under this class's own field names) and PlayerCharacter.ArenaAndHits,
+// BulletNetPlayer and PlayerCharacter.Damage (TakeHitFrom and the like, under readable names), all private
 // and uncalled. This is that body, with the attacker and the heavy flag of TakeHitFrom; callers that
 // pass no heavy flag get false. The hit counter DFEA26_d20aae2a… ends at 4 or more, which the attack
 // routines check after each hit, and the hub's counter is checked after the damage routine as in
-// DFEA26_69891152….3: both checks stay in force.
+// DFEA26_69891152….BoundsAndHits: both checks stay in force.
 using System;
 using UnityEngine;
 using Boo.Lang.Runtime;

@@ -1,5 +1,5 @@
 // The player's Awake, which no file of the player class DFEA26_d7e1592b… declares, so the references its
-// death routine (.3) and damage entry (.Damage) read were never set: the voice object DFEA26_b5bf94ec…
+// death routine (.Death) and damage entry (.Damage) read were never set: the voice object DFEA26_b5bf94ec…
 // and its AudioSource, the player manifest DFEA26_e41a5a10… (death and hurt clips, corpse prefab) and the
 // multiplayer object. Written from the Awake of its readable copy starFighter: outside debug mode the
 // child named by DFEA26_fe2a33ff… is the voice object and the manifest and multiplayer come from

@@ -24,7 +24,7 @@ public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163
 	}
 }
 
-// The player's normal body mass, which a zombie that held the player (DFEA26_3ea3b5d0….2,
+// The player's normal body mass, which a zombie that held the player (DFEA26_3ea3b5d0….GrabRelease,
 // ReleaseGrabbedPlayer) gives its rigidbody back on release; no file declares it. It is the rigidbody's
 // mass when first asked for (1 without a rigidbody), kept from then on.
 public partial class DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163

@@ -1,4 +1,4 @@
-// The material for a wearable that EquipWearable (.3) asks for by slot, wearable name and colour, which no
+// The material for a wearable that EquipWearable (.Wearables) asks for by slot, wearable name and colour, which no
 // file declares. Its readable copy is PlayerManifest.GetMaterial(attribute, colour, type): the manifest's
 // material under gender, name and colour (and the slot as the type for accessory types and the colours the
 // manifest's first list holds), then the same key without the gender; null when neither resolves.

@@ -1,4 +1,4 @@
-// PlayerClothing.cs is the clothing half of this appearance class (EquipWearable in .3 is the hair, beard
+// PlayerClothing.cs is the clothing half of this appearance class (EquipWearable in .Wearables is the hair, beard
 // and skin half, written the same way): its class is joined to this one, and its readable names are
 // pointed at this class's members (the shared material list DFEA26_6521d2f4…, the rebuild flag
 // DFEA26_6f9cf63a…, the stats prefix DFEA26_c07b6783…, the object lookup DFEA26_e41a5a10….GetGameObject,

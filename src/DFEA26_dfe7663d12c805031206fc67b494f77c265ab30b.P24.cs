@@ -1,5 +1,5 @@
-// The step of the detonation generator pa/pb (.4), which no file declares. pb's saved locals are those of
-// the detonation routine ExplodeAfterDelay (.2), this class's readable copy of the same routine; the step
+// The step of the detonation generator pa/pb (.RandomAndBlast), which no file declares. pb's saved locals are those of
+// the detonation routine ExplodeAfterDelay (.BlastAndPull), this class's readable copy of the same routine; the step
 // runs that routine on the component it was made for. Nothing in src creates pa (the fuse is started
 // through ExplodeAfterDelay itself); the routine overwrites its temp argument at once, so none is passed.
 using System.Collections;

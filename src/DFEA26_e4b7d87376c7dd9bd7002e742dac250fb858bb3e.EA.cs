@@ -1,23 +1,23 @@
-// The enemy attack DFEA26_e4b7d873…: what its Update (.2, rewritten by the first commit's author with
+// The enemy attack DFEA26_e4b7d873…: what its Update (.AttackSetup, rewritten by the first commit's author with
 // readable names) gates the attack on, joined to the members the class's other files set and read under
 // their hashed names, and the routines that set them, which no file of the class holds (taken from the
 // readable copies of the same class).
 //
-// The readable names of .2 over the hashed fields (the gate in UpdateAttack is the attack routine's own,
-// .3: the same tests in the same order; Plasma.cs is a readable copy of .2 with other names):
+// The readable names of .AttackSetup over the hashed fields (the gate in UpdateAttack is the attack routine's own,
+// .AttackRoutine: the same tests in the same order; Plasma.cs is a readable copy of .AttackSetup with other names):
 //   expectedTargetName  DFEA26_ce803750…  the encoded name of the target, set when it enters the trigger
-//                                         (OnTargetEnter, .4), compared in .3 the same way
-//   attackLocked        DFEA26_70afa213…  .3 tests !DFEA26_70afa213… at the same place
-//   attackReady         DFEA26_ff38de7e…  .3 tests DFEA26_ff38de7e… == true at the same place, as do the
-//                                         spew and scream (.5); the tick sets it (below)
+//                                         (OnTargetEnter, .TargetSlot), compared in .AttackRoutine the same way
+//   attackLocked        DFEA26_70afa213…  .AttackRoutine tests !DFEA26_70afa213… at the same place
+//   attackReady         DFEA26_ff38de7e…  .AttackRoutine tests DFEA26_ff38de7e… == true at the same place, as do the
+//                                         spew and scream (.Attacks); the tick sets it (below)
 //   isAttacking         DFEA26_381112a6…  the attack routine sets it at its start and clears it at its end
 //   attackStartCounter  DFEA26_70ba8340…  the attack routine raises it before its first wait on every path
-//                                         (AttackPrepare.cs, a readable copy of .3: attackStepCounter)
+//                                         (AttackPrepare.cs, a readable copy of .AttackRoutine: attackStepCounter)
 //   targetIndex         DFEA26_9c6fad91…  the target's slot, copied from the movement component's field of
 //                                         the same name
 //   defaultTarget       DFEA26_4ebfb108…  the object-typed target before the movement component's
 //                                         (SentryEnemyModel_Vomit.cs: the cached NPC player handler)
-//   attackRange         DFEA26_a74eef03…  the copy of aRad, the attack's reach in .3
+//   attackRange         DFEA26_a74eef03…  the copy of aRad, the attack's reach in .AttackRoutine
 using System;
 using System.Collections;
 using UnityEngine;
@@ -33,7 +33,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e
 	public object defaultTarget { get => DFEA26_4ebfb1083134ef5cc1ae49f0d595d879a591493e; set => DFEA26_4ebfb1083134ef5cc1ae49f0d595d879a591493e = value; }
 	public object attackRange { get => DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e; set => DFEA26_a74eef036b047c0e3a0f927c22d291d920b3ac7e = Convert.ToSingle(value); }
 
-	// The engine's trigger messages. .4 holds their bodies as OnTargetEnter/OnTargetExit (Follower.cs, a
+	// The engine's trigger messages. .TargetSlot holds their bodies as OnTargetEnter/OnTargetExit (Follower.cs, a
 	// readable copy, holds the same bodies as OnTriggerEnter/OnTriggerExit).
 	public virtual void OnTriggerEnter(Collider other)
 	{
@@ -68,7 +68,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e
 	// every 0.35 s (divided by speedMultiplier) the target is taken again, the check time that Update
 	// tests is stamped, and attackReady says whether the target is up, in play and not down, with the
 	// enemy aware and not paused. The copy's scream and spew tries are not part of it here (this class's
-	// scream and spew routines, .5, are started by nothing). Something starts the tick with Activate.
+	// scream and spew routines, .Attacks, are started by nothing). Something starts the tick with Activate.
 	public bool isAware;
 	public float speedMultiplier = 1f;
 	[NonSerialized]

@@ -1,4 +1,4 @@
-// A member of the enemy attack DFEA26_e4b7d873… that its setup (.2) calls and no file declares: the
+// A member of the enemy attack DFEA26_e4b7d873… that its setup (.AttackSetup) calls and no file declares: the
 // component's own encoding of a value it keeps a second copy of, the shared factor times the value plus 5,
 // as the other classes' own encoders compute it (DFEA26_d7e1592b….DFEA26_f0c0467f…, CharacterDeath and
 // PlayerManager.EncodeValue).
@@ -13,7 +13,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e
 	// routine of the same name does (DFEA26_3ea3b5d0….C3EA.cs, with the same members; readable copy
 	// EnemySiren.StopVomit): releases the player's hold, stops the emission, clears the in-attack flag,
 	// plays the stun clip when present, sets the remembered movement state and points movement back at
-	// the target held from before the stun. The vomit routine (.5) calls it after each of its steps.
+	// the target held from before the stun. The vomit routine (.Attacks) calls it after each of its steps.
 	private void DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607()
 	{
 		if ((bool)(UnityEngine.Object)DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 && DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)

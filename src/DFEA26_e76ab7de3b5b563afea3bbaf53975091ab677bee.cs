@@ -1,7 +1,7 @@
 // The error and tamper report that the integrity checks across the game call (no file declares it).
 // A check that finds a stored value out of line logs the finding with Err and then raises the alert
 // with DFEA26_6603a2c1, which ends the session. The call-count checks call DFEA26_42458440, which only
-// reports: the player's own hit routine (PlayerCharacter.4.cs) reaches it on every hit that a bandit
+// reports: the player's own hit routine (PlayerCharacter.ArenaAndHits.cs) reaches it on every hit that a bandit
 // takes, so it cannot end the game. There is no report server here, so the findings are written to the
 // log and kept in memory.
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Members of DFEA26_eaa86e2e… that the HUD's statistics panel (DFEA26_95e0ad9a….9) reads and no file
+// Members of DFEA26_eaa86e2e… that the HUD's statistics panel (DFEA26_95e0ad9a….StatsWindow) reads and no file
 // declares: the GUI-off flag and the focus/readiness flags (the panel restores the game state while
 // either is false, so both start true).
 public partial class DFEA26_eaa86e2efa81a8b25b009f5c09d25e35c92af416

@@ -1,4 +1,4 @@
-// Called once per cell by the cell loader (q, .5.cs) with the cell's map coordinates, after the
+// Called once per cell by the cell loader (q, .TilePlacement.cs) with the cell's map coordinates, after the
 // setup wait and before the piece is chosen; by its place it sets the cell's special-area flags
 // (DFEA26_0be72a1d…, DFEA26_f181c634… and the others the loader and the world builders read), which
 // no file sets. Which cell raises which flag is in none of the sources and cannot be read from the

@@ -1,11 +1,11 @@
 // Members of the loading object DFEA26_f706ccf10… that its own files and its callers use and no file
 // of this class declares. The entries and the marker routine repeat what its copies DFEA26_f3196d23…
-// (.cs, .3.cs, .7.cs), DFEA26_9170ebab… (.4.cs, .7.cs) and DFEA26_2f8b6486… hold:
-// DFEA26_01d2d24e… starts the event-box generator lg (.8.cs) for cell (x, y); DFEA26_03b4e62a… gives
+// (.cs, .EventObjects.cs, .MapLoad.cs), DFEA26_9170ebab… (.AreaBounds.cs, .MapLoad.cs) and DFEA26_2f8b6486… hold:
+// DFEA26_01d2d24e… starts the event-box generator lg (.EventBoxRoutine.cs) for cell (x, y); DFEA26_03b4e62a… gives
 // each renderer, with a chance of one in the given number, another material of the same set;
 // DFEA26_6ec3eb84… waits for the view move DFEA26_5d6eb6a8… to the marker, places the cached player
-// beside it and then releases the player (DFEA26_34099eb0…, .5.cs); DFEA26_a47f4f5d… starts the
-// map-cell load CellCoroutine (.6.cs) as DFEA26_a5a8f60a… starts the city load.
+// beside it and then releases the player (DFEA26_34099eb0…, .Materials.cs); DFEA26_a47f4f5d… starts the
+// map-cell load CellCoroutine (.CellRoutine.cs) as DFEA26_a5a8f60a… starts the city load.
 // No copy holds a body for the view move DFEA26_5d6eb6a8… or the
 // event-box step lg.lh.MoveNext (its copies ik.il and ah.ai lack it too): those end at once here.
 // pendingItems (item boxes still to be searched, counted off by SearchBoxCollider) and loadTime (when

@@ -1,4 +1,4 @@
-// Members that this class's own routines (DFEA26_fb227c5f….cs and .4.cs) use and no file declares:
+// Members that this class's own routines (DFEA26_fb227c5f….cs and .EndGame.cs) use and no file declares:
 // filler values they write (types from their uses in this class's files), and the line writer of the
 // placed-object dump DFEA26_de845e0d…, whose body is in no file: each line it is handed goes to the log.
 using UnityEngine;

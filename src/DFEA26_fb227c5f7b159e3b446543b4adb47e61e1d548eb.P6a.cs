@@ -1,4 +1,4 @@
-// The four-argument step that DFEA26_9b87c0d3… (DFEA26_fb227c5f….4.cs, and its readable copy
+// The four-argument step that DFEA26_9b87c0d3… (DFEA26_fb227c5f….EndGame.cs, and its readable copy
 // GameSession.EndGame) hands its arguments to unchanged and no file declares: its body is in none of
 // the sources and what it does with them cannot be read from its one caller, so it does nothing here.
 public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb

@@ -1,6 +1,6 @@
 // The enemy damage component DFEA26_70e78101…: its stun routine and the field block of a second hit routine;
 // the file named the class EnemyComponent, which no file uses, over the members that the hit routine et/eu
-// (DFEA26_70e78101….2.cs) uses under their hashed names (stun icon, stun timer, stun flag, body, weight).
+// (DFEA26_70e78101….HitRoutine.cs) uses under their hashed names (stun icon, stun timer, stun flag, body, weight).
 using System;
 using System.Collections;
 using System.Collections.Generic;

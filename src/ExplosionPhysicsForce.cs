@@ -1,5 +1,5 @@
 // The explosion DFEA26_e86b9d29…: its start, hit gathering and delayed blast, which start its own hit
-// routine kk (DFEA26_e86b9d29….2/.3); the file named the class ExplosionPhysicsForce, which no file uses.
+// routine kk (DFEA26_e86b9d29….RandomAndBlast/.BlastDamage); the file named the class ExplosionPhysicsForce, which no file uses.
 using System;
 using System.Collections;
 using System.Collections.Generic;

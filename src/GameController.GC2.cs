@@ -1,4 +1,4 @@
-// The static fields that GameController's own HandleInteractions (GameController.2.cs) reads and
+// The static fields that GameController's own HandleInteractions (GameController.Interactions.cs) reads and
 // writes and that no file declares, typed from their uses there. Nothing in src sets the door and
 // nearby-object fields, the busy state, the game-started flag or the controls flag, so they keep
 // their default values (HandleInteractions returns at once while gameStarted is 0).

@@ -1,4 +1,4 @@
-// GameController's per-frame step: HandleInteractions (GameController.2.cs) is private and runs once a
+// GameController's per-frame step: HandleInteractions (GameController.Interactions.cs) is private and runs once a
 // frame, and no file calls it; the component's Update is that caller (nothing happens until the game
 // has started, see GameController.GC2.cs).
 public partial class GameController

@@ -1,4 +1,4 @@
-// Routines that GameController.HandleInteractions (GameController.2.cs) calls and no file declares:
+// Routines that GameController.HandleInteractions (GameController.Interactions.cs) calls and no file declares:
 // taking the item next to the player and using (searching) the object next to it, each by its number.
 // Their bodies are in none of the sources and nothing in src sets nearbyItem or nearbyObject, so what
 // they do cannot be read from their callers: they do nothing here.

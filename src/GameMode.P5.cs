@@ -1,4 +1,4 @@
-// Mode switches of GameMode that the readable copy of the spawner's type pick (EnemySpawner.2.cs,
+// Mode switches of GameMode that the readable copy of the spawner's type pick (EnemySpawner.PickType.cs,
 // PickEnemyType) reads and no file declares: the limited, boss, boss-rush, rotating and map modes and
 // four event modes, and the map mode's map types with the index of the current one. Nothing in src
 // sets them, so every mode is off and the pick keeps to the wave and difficulty pools.

@@ -1,4 +1,4 @@
-// Fields that the routines of GameSession use and no file declares (GameSession.2.cs); types from their uses.
+// Fields that the routines of GameSession use and no file declares (GameSession.RewardsAndEnd.cs); types from their uses.
 using System;
 using UnityEngine;
 

@@ -1,5 +1,5 @@
 // Members of GameSettings that files of part 5 use and no file declares. The difficulty name that the
-// readable copy of the spawner's type pick (EnemySpawner.2.cs) compares with the game's difficulty
+// readable copy of the spawner's type pick (EnemySpawner.PickType.cs) compares with the game's difficulty
 // keys (set by no file in src: empty, normal difficulty). For FootstepControl: a float setting by key
 // with its default (kept in PlayerPrefs, as GameSettings keeps its other settings), and the effects
 // active on the player by name (nothing in src adds one, so it is empty).

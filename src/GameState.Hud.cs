@@ -1,4 +1,4 @@
-// Members of GameState (the global state of GameController's static block) that HUD.3 reads, writes
+// Members of GameState (the global state of GameController's static block) that HUD.Lifecycle reads, writes
 // and calls in Awake, Update and OnGUI and that no file declares. The panel flags are 1 while that
 // panel is open. The draw routines that have a plain job from the state here do it (the loading and
 // death screens and the screen fade cover the screen with the given black texture); the others draw

@@ -1,4 +1,4 @@
-// GameState's flags that OptionsMenu (.2.cs) and myDestination's arrival routine (ia.ib) read or write
+// GameState's flags that OptionsMenu (.PauseWindow.cs) and myDestination's arrival routine (ia.ib) read or write
 // and no file declares, typed from their uses: whether the player is in an event or a dungeon (the
 // options window then locks the single-player and instance-keyword controls), and the arrival's
 // state: mapReady (1 once the screen transition has finished, waited for before the room reset),

@@ -2,7 +2,7 @@
 // declares it). Declared once here so that each part adds the members its files use in a partial
 // file of its own. Where a member has a known counterpart on the global state hub
 // DFEA26_4183a5d8… (or another class), its callers are pointed there instead.
-// GameState is the same global state as GameController's static block (HUD.3 sets under this name
+// GameState is the same global state as GameController's static block (HUD.Lifecycle sets under this name
 // the fonts, skins, HUD textures, map prefabs, MPScript and singlePlayerOn that GameController
 // declares; isPaused, isGameOver and isLoading are GameController's flags): it derives from
 // GameController, so GameState.X and GameController.X are one and the same static.

@@ -1,5 +1,5 @@
 // The enemy pools of the enemy manifest that the readable copy of the spawner's type pick
-// (EnemySpawner.2.cs, PickEnemyType) draws enemy types from, by wave, difficulty, event, mode and map.
+// (EnemySpawner.PickType.cs, PickEnemyType) draws enemy types from, by wave, difficulty, event, mode and map.
 // Inspector fields, like commonEnemies (GlobalEnemyManifest.Rush.cs): empty when nothing is assigned.
 public partial class GlobalEnemyManifest
 {

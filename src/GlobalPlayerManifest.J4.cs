@@ -1,5 +1,5 @@
-// The two lookups that the player's death and damage routines (DFEA26_d7e1592b….3, .Damage), their copies
-// (DFEA26_69891152…, DFEA26_f2d0a12d…, CharacterDeath, PlayerCharacter.4) and others call late-bound on
+// The two lookups that the player's death and damage routines (DFEA26_d7e1592b….Death, .Damage), their copies
+// (DFEA26_69891152…, DFEA26_f2d0a12d…, CharacterDeath, PlayerCharacter.ArenaAndHits) and others call late-bound on
 // the player manifest by name, and that no file declares: a sound by name (DFEA26_3c037ab4…, its result
 // coerced to an AudioClip) and an object by name (DFEA26_c4c01286…, the corpse prefab, coerced to an
 // Object). They are this class's readable lookups GetAudioClip and GetObject under their hashed names.

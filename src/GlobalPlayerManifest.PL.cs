@@ -1,9 +1,9 @@
 // Two manifest lookups that the appearance class DFEA26_dcb27fec… asks and no file declares: in
-// EquipWearable (.3) and in its clothing half (PlayerClothing.cs). DFEA26_2142c3f1… tells whether an item
+// EquipWearable (.Shaders) and in its clothing half (PlayerClothing.cs). DFEA26_2142c3f1… tells whether an item
 // covers the head (a covering hat hides the hair; a covering hat is skipped while the mask covers the
 // head too); DFEA26_9f3de95d… whether an item has no mesh of its own and only adds its material to the
 // combined body material. Every caller passes a name it has normalised and lower-cased, and only two of
-// the manifest's list checks (GlobalPlayerManifest.2.cs) are made for lower-case names: the plain
+// the manifest's list checks (GlobalPlayerManifest.ListChecks.cs) are made for lower-case names: the plain
 // lower-case lookup and the salted one. Which list holds which group is in none of the sources; the
 // head-cover check takes the plain lookup, the combine check the salted one.
 public partial class GlobalPlayerManifest

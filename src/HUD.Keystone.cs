@@ -1,4 +1,4 @@
-// Fields and routines that HUD's own code (HUD.cs, HUD.2.cs) uses and no file declares; types from
+// Fields and routines that HUD's own code (HUD.cs, HUD.KeyHelp.cs) uses and no file declares; types from
 // their uses. The scratchInt/scratchFloat fields are the obfuscation's scratch values (only written
 // with constants or arithmetic). Nothing in the sources fills the message lines, the ammo texts or the
 // weapon icons, so they start empty; the weapon controller is looked up from player 0 by

@@ -1,5 +1,5 @@
 // What Master's round-end menu calls and no file declares. Joined where the HUD DFEA26_95e0ad9a… does the
-// same step (its one-time finish DFEA26_3aaa9a53…/DFEA26_11bc5e92…, .11.cs and .2.cs, stops the player
+// same step (its one-time finish DFEA26_3aaa9a53…/DFEA26_11bc5e92…, .MapOpen.cs and .DialogBox.cs, stops the player
 // with DFEA26_9af097af… and counts the finish with DFEA26_5afe3d5d….DFEA26_41daf8a2… unless either of
 // DFEA26_eaa86e2e…'s two mode flags is on; Master.cs calls those directly); the click is the HUD's
 // menu click (Helpers.PlaySound of StringTable.ClickSound, DFEA26_95e0ad9a….cs). What the options 3, 4

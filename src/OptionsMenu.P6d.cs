@@ -1,4 +1,4 @@
-// Members that the options menu's routines (OptionsMenu.cs, OptionsMenu.2.cs) call and no file declares.
+// Members that the options menu's routines (OptionsMenu.cs, OptionsMenu.PauseWindow.cs) call and no file declares.
 // - The layout helpers of DrawOptionsMenu: each draws one row of the window's two columns as a control
 //   of the given size (x wide, y high), with its label where the control has none of its own, and
 //   returns the control's new value (a toggle, a slider from min to max, a button, a selector button

@@ -1,6 +1,6 @@
 // The state that PlayerInput's own code reads and writes and that no file declares: the holders it names
 // PlayerStates, PlayerValues, GameFlags, GameProgress and Unlocks (no other class uses these members; they are
-// nested here so they stand for this class alone, apart from the PlayerStates that EnemyController.4.cs names).
+// nested here so they stand for this class alone, apart from the PlayerStates that EnemyController.Attacks.cs names).
 // Types are taken from their uses; the code gives no starting values, so each starts at its default.
 // Their methods (dash, shouts, the countdown finishers, UpdateState, Unlocks.Compute) are in
 // PlayerInput.P7a.cs.

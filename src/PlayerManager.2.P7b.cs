@@ -1,4 +1,4 @@
-// Members of PlayerManager that its stat setup (setupPlayerDisplay, PlayerManager.2) uses and no file
+// Members of PlayerManager that its stat setup (setupPlayerDisplay, PlayerManager.CombatProfile) uses and no file
 // declares. The components it drives are the player's own: the movement component DFEA26_3ee1b133… (its walk
 // and run speed setters DFEA26_65d6dcd8…/DFEA26_feb30ceb… take the same (speed, 0) the setup passes), the
 // body's animationControl (SetWalkSpeed/SetRunSpeed) and the Bandit (InitializeBandit takes the seven stored

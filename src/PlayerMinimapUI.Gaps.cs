@@ -1,5 +1,5 @@
 // Members of the HUD minimap panel PlayerMinimapUI that the HUD's top-down snapshot
-// (DFEA26_95e0ad9a….15) and the runtime map (RuntimeMap) hand their render to: the render texture
+// (dfea26_95e0ad9a….RenderCapture) and the runtime map (RuntimeMap) hand their render to: the render texture
 // field they set, and the call that takes the snapshot's render texture, which the panel keeps.
 using UnityEngine;
 

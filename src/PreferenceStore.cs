@@ -1,5 +1,5 @@
 // PreferenceStore: keeps the player's single-player choice in the player preferences (1 on, 0 off)
-// under the key HUD.3 gives; no file declares it.
+// under the key HUD.Lifecycle gives; no file declares it.
 public static class PreferenceStore
 {
 	public static void SaveSinglePlayer(string key, bool singlePlayerOn)

@@ -1,4 +1,4 @@
-// What the readable copy of the spawner's type pick (EnemySpawner.2.cs, PickEnemyType) reads of the
+// What the readable copy of the spawner's type pick (EnemySpawner.PickType.cs, PickEnemyType) reads of the
 // progress and no file declares: the progress state, kept masked by the secure store (DFEA26_5afe3d5d…),
 // the masking it is compared through, and how many enemies remain (the boss rush waits for 0).
 public static partial class Progress

@@ -1,6 +1,6 @@
 // ServerClock: the time NetworkStateSync stamps each state message with; no file declares it. It is
 // the clock in seconds since 1 January 1970 (UTC), the count the spawner's rotation also falls back to
-// (EnemySpawner.2) when no server time was saved.
+// (EnemySpawner.PickType) when no server time was saved.
 using System;
 
 public static partial class ServerClock

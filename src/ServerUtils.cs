@@ -1,4 +1,4 @@
-// ServerUtils: the texts HUD.3 builds its server requests and its saved single-player choice from
+// ServerUtils: the texts HUD.Lifecycle builds its server requests and its saved single-player choice from
 // (the preference key, the session token and the request signature); no file declares them and no
 // table holds them. They are text accessors whose hidden fragment indices are not known, so each joins
 // one stand-in fragment, an opaque token made from its own name, in the tables' build-once pattern. No

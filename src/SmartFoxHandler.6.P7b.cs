@@ -1,5 +1,5 @@
-// What SmartFoxHandler's remote-object handler (sfsObjectReceived, SmartFoxHandler.6) uses and no file declares.
-// Player data goes through the handler's own UpdatePlayer (SmartFoxHandler.7, the same (slot, data) pair), the
+// What SmartFoxHandler's remote-object handler (sfsObjectReceived, SmartFoxHandler.ReceivedData) uses and no file declares.
+// Player data goes through the handler's own UpdatePlayer (SmartFoxHandler.PlayerUpdate, the same (slot, data) pair), the
 // instance list is the multiplayer component's, the slots' objects are ClientMP's and the barricade log is the
 // hub's (DFEA26_c0e964bb…). Written here from that caller alone: the last sequence, in and out points and
 // player id each slot reported (masked by the store, as the handler compares them), the per-slot update counts

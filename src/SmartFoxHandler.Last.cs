@@ -1,6 +1,6 @@
 // The per-player run flag that the remote-player mirror DFEA26_0e973dfa… reads (its value goes to the movement's
 // running switch DFEA26_dd9ed6be…) and no file declares: one masked slot per player like the handler's other
-// per-player values (20). No handler code fills it (the player updates of SmartFoxHandler.7.cs carry no run key),
+// per-player values (20). No handler code fills it (the player updates of SmartFoxHandler.PlayerUpdate.cs carry no run key),
 // so every slot stays 0 and a remote player walks.
 public partial class SmartFoxHandler
 {

@@ -1,4 +1,4 @@
-// Members of SmartFoxHandler that its unit update and slot check (SmartFoxHandler.10) use and no file declares.
+// Members of SmartFoxHandler that its unit update and slot check (SmartFoxHandler.SendUnits) use and no file declares.
 // The update goes out through the handler's multiplayer component (sfsMultiplayer: its room, its instance list
 // and SendUserUpdate). The two key lists fix the order of the "$"-joined player values and unit cells; which
 // keys they hold is in none of the sources, so InitPlayerVarKeys leaves the player list empty (the player

@@ -1,4 +1,4 @@
-// The per-player values the server's player updates carry (SmartFoxHandler.7.cs's UpdatePlayer),
+// The per-player values the server's player updates carry (SmartFoxHandler.PlayerUpdate.cs's UpdatePlayer),
 // one slot per player number, each kept masked as the handler keeps its other per-player values.
 // The position, target, look, speed and last-update tables stand under the names the remote
 // player mirror (DFEA26_0e973dfa…) reads them by; the HUD labels of a player's hp, target and gold

@@ -1,4 +1,4 @@
-// Members SmartFoxHandler.11.cs uses on the handler and that no file declares. Its scratch statics
+// Members SmartFoxHandler.NamesAndTimeouts.cs uses on the handler and that no file declares. Its scratch statics
 // (types from their uses), and the per-slot state its 0.1-second timer routine (mq) counts down:
 // each slot's name (a slot without one is skipped), the two timers (masked), the checked copy of
 // the first flag and the player number the second timer's end marks dead. The end of the second

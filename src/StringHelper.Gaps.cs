@@ -1,4 +1,4 @@
-// Declares the coroutine that StringHelper.Run (StringHelper.2.cs) starts and no file of the sources
+// Declares the coroutine that StringHelper.Run (StringHelper.Concat.cs) starts and no file of the sources
 // holds. Its body is not in the sources and nothing calls Run, so the routine ends at once.
 using System.Collections;
 

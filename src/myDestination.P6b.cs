@@ -88,7 +88,7 @@ public partial class myDestination
 
 			// The map-cell load (terrain, city scene, the cell's blocks, merge, minimap, population,
 			// player placement) whose working fields this enumerator declares is the loading object's
-			// CellCoroutine (DFEA26_f706ccf1….6.cs, body DFEA26_6185e204…), as its copy
+			// CellCoroutine (DFEA26_f706ccf1….CellRoutine.cs, body DFEA26_6185e204…), as its copy
 			// DFEA26_2f8b6486….fw.fx runs it; this one runs it on the cached loading object.
 			public override bool MoveNext()
 			{

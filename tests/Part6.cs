@@ -491,7 +491,7 @@ namespace Tests
             PlayerPrefs.DeleteAll();
         }
 
-        // InteractiveDoorScript and GameController.2: the same exit routine (board up an open exit
+        // InteractiveDoorScript and GameController.Interactions: the same exit routine (board up an open exit
         // in 10 s, take a barricade down in 5 s), each class with its own state
 
         static void HoldAtExit(System.Type type, string routine, string button, int frames)
@@ -1233,7 +1233,7 @@ namespace Tests
             }
         }
 
-        // IntegrityMonitor (.2): an assembly loaded after the start is queued for the report once
+        // IntegrityMonitor (.HookScan): an assembly loaded after the start is queued for the report once
 
         [Fact]
         public void IntegrityMonitorReportsAnAssemblyLoadedAfterItsStartOnceUntilMarkedReported()
@@ -1391,7 +1391,7 @@ namespace Tests
             }
         }
 
-        // HUD (.3): the idle switch to single player
+        // HUD (.Lifecycle): the idle switch to single player
 
         [Theory]
         [InlineData("", true, 5)]

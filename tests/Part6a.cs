@@ -5,7 +5,7 @@ namespace Tests
 {
     public class Part6aTests
     {
-        // GlobalPlayerManifest (.4): the detail-shader picker the avatar, the snapshot maker and l call
+        // GlobalPlayerManifest (.AssignedShader): the detail-shader picker the avatar, the snapshot maker and l call
 
         [Fact]
         public void ShaderPickerKeepsAMarkedShaderAndGivesANullMaterialThePlainDetailShader()
