@@ -4,7 +4,7 @@
 // uses them): the body, transform, push direction and distance, planned position, fallback target and
 // probe slot; the speed factor DFEA26_b159c4c2…, the arrival test IsTargetReached, the movement reset
 // DFEA26_52d081dc…, the controller's effects and fade and the damage component's stat. The rest is in
-// DFEA26_010e1053….E1.cs.
+// DFEA26_010e1053….FrameMove.cs.
 using UnityEngine;
 using System;
 using Object = UnityEngine.Object;

@@ -1,6 +1,6 @@
 // The zombie AI DFEA26_3ea3b5d0…: its ranged special attack (the Boo generator that fires a pooled acid
 // or flame projectile) and its static helpers; the file named the class EnemyShootsVomitAbility, which
-// no file uses, over the same members and scratch statics (DFEA26_3ea3b5d0….C3EA.cs).
+// no file uses, over the same members and scratch statics (DFEA26_3ea3b5d0….ScratchStatics.cs).
 using UnityEngine;
 using System.Collections;
 

@@ -3,7 +3,7 @@
 // nested here so they stand for this class alone, apart from the PlayerStates that EnemyController.Attacks.cs names).
 // Types are taken from their uses; the code gives no starting values, so each starts at its default.
 // Their methods (dash, shouts, the countdown finishers, UpdateState, Unlocks.Compute) are in
-// PlayerInput.P7a.cs.
+// PlayerInput.StateRoutines.cs.
 using UnityEngine;
 
 public partial class PlayerInput : MonoBehaviour

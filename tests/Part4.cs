@@ -1262,7 +1262,7 @@ namespace Tests
             Frames(110);
             Assert.Equal(reported, DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.entries.Count > 0);
         }
-            // The weapon's fire step (DFEA26_715ab3c1….WS): while the hold button is down a gun shoots each time its fire
+            // The weapon's fire step (DFEA26_715ab3c1….FireStep): while the hold button is down a gun shoots each time its fire
         // delay (wShotTime, in 60ths of a second) has run out, spending a round of the slot in use (slot 1 at start); a
         // shot plays the nozzle's sound and draws its tracer from the effects pools (its ray meets nothing here).
         const string Rounds = "DFEA26_4bef1d19013c08043050efae6384aa8d183eea13";

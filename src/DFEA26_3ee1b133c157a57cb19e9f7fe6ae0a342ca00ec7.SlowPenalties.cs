@@ -51,7 +51,7 @@ public partial class DFEA26_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7
 // The move step that PlayerInput (each physics step, with its scaled axes) and the AI
 // DFEA26_09971538… call and no file declares; its body stands in the readable copy PlayerMovement
 // (Move / UpdateMove): the body moves along the input direction at the run momentum while running,
-// else the walk momentum (GetRunMomentum / GetWalkMomentum, DFEA26_3ee1b133….P1.cs: the masked speed
+// else the walk momentum (GetRunMomentum / GetWalkMomentum, DFEA26_3ee1b133….Momentum.cs: the masked speed
 // less the slow penalties), here scaled by the speed multiplier the slow zones set, with the run or
 // walk clip and the body facing the direction. A time of zero means one physics step; a zero input
 // leaves the body in place. (The copy's Move(movement, temp) hands temp and 0 on as the synced x and

@@ -1,5 +1,5 @@
 // What SmartFoxHandler's login handler (login, SmartFoxHandler.LoginSync) uses and no file declares, apart from its
-// enemy table (currentEnemies, EnemyTable.P7b.cs). The two field lists give the order of the values in a login's
+// enemy table (currentEnemies, EnemyTable.Records.cs). The two field lists give the order of the values in a login's
 // player array and in each enemy record; which names they hold is in none of the sources, so
 // initDisabledNodes leaves the player list empty (no player fields are then copied) and the enemy list starts
 // empty. A user whose login is refused is kept in disabledLogins; a refused user's protected node is dropped

@@ -1,6 +1,6 @@
 // The zombie AI DFEA26_3ea3b5d0…'s start-up, which no file of the class holds: its routines (the spew .VomitAttack/
 // DFEA26.cs, the scream .Scream, the special attack EnemyShootsVomitAbility.cs, the grab release .GrabRelease) read the
-// working fields below and nothing sets them. Taken from its hashed copy's start-up (DFEA26_e4b7d873….EA.cs
+// working fields below and nothing sets them. Taken from its hashed copy's start-up (DFEA26_e4b7d873….AttackGate.cs
 // Awake and .GrabRelease SetupAttack, the same fields under the same names): the inspector's emitter, hit zone,
 // torso, call flag and radii copied into the working fields, the emitter off, and the sibling components
 // fetched (the fade controller, movement, damage component, helper, rigidbody; the clips' holder from the

@@ -10,7 +10,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e
 	}
 
 	// Stops the vomit when the enemy is stunned (its damage component's stun flag), as the zombie AI's
-	// routine of the same name does (DFEA26_3ea3b5d0….C3EA.cs, with the same members; readable copy
+	// routine of the same name does (DFEA26_3ea3b5d0….ScratchStatics.cs, with the same members; readable copy
 	// EnemySiren.StopVomit): releases the player's hold, stops the emission, clears the in-attack flag,
 	// plays the stun clip when present, sets the remembered movement state and points movement back at
 	// the target held from before the stun. The vomit routine (.Attacks) calls it after each of its steps.

@@ -45,7 +45,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 		wShotTime = M(wShotTime);
 		wShotsFired = M(wShotsFired);
 		wShotSize = M(wShotSize);
-		// The shot's damage and its pellet spread, which the fire step (.WS) and the burst (.BurstRoutine) read masked.
+		// The shot's damage and its pellet spread, which the fire step (.FireStep) and the burst (.BurstRoutine) read masked.
 		DFEA26_d67480b852edbe32c233deabf8be56da1d436a44 = M(DFEA26_d67480b852edbe32c233deabf8be56da1d436a44);
 		DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2 = M(DFEA26_fd0e02121cc8b1f59eee95bc50097a98f24f7ea2);
 		wFirstShotExplodeDelay = M(wFirstShotExplodeDelay);
@@ -75,7 +75,7 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18
 		wDamageFalloffAmount = M(wDamageFalloffAmount);
 		wDamageFalloffStartRange = M(wDamageFalloffStartRange);
 		wDamageFalloffSteepness = M(wDamageFalloffSteepness);
-		// The rounds in each slot, which the slot helpers (.P24) read and spend masked.
+		// The rounds in each slot, which the slot helpers (.ShotHelpers) read and spend masked.
 		for (int slot = 0; slot < DFEA26_4bef1d19013c08043050efae6384aa8d183eea13.Length; slot++)
 			DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[slot] = M(DFEA26_4bef1d19013c08043050efae6384aa8d183eea13[slot]);
 	}

@@ -1,4 +1,4 @@
-// The stun signal of the enemy's damage component (see DFEA26_70e78101….P24.cs), which no file declares:
+// The stun signal of the enemy's damage component (see DFEA26_70e78101….StunSignal.cs), which no file declares:
 // a stunned enemy does not move; the movement is turned off and on through the same switch the attacks
 // use (DFEA26_4bea6c21…).
 public partial class DFEA26_010e10534a83a53423bfc440a185aa5731373c0f

@@ -14,7 +14,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65
 		return DFEA26_fe2b973cd88b0f13447ac2a942966214fba43692;
 	}
 
-	// The stun signal of the enemy's damage component (see DFEA26_70e78101….P24.cs), which no file
+	// The stun signal of the enemy's damage component (see DFEA26_70e78101….StunSignal.cs), which no file
 	// declares: a stun ends the attack in progress (the attacking flag its attacks raise and clear).
 	public virtual void DFEA26_83802d6fb41542d08b977e54060227dc4760915f(bool stunned, object temp)
 	{

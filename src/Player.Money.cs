@@ -1,4 +1,4 @@
-// The members of Player that TaskManager uses (PlayerTimers.P7b.cs has the state flags PlayerTimers uses).
+// The members of Player that TaskManager uses (PlayerTimers.StateFlags.cs has the state flags PlayerTimers uses).
 using UnityEngine;
 
 // The player's money, the reward multiplier it earns with, and the last message a task left for it.

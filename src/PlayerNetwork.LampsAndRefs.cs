@@ -2,9 +2,9 @@
 // copies of the player class (as PlayerStatus and starFighter are): its lamps sL, mFL and fFL and the
 // box object pSB are the player's inspector fields of those names; the components it looks up in Awake
 // are the player object's own. Its name-tag call is the customizer call of the other copies
-// (GetCustomizer().ApplyFor(name, 0), PlayerStatus.P7b.cs) and its two value reads are the stored-value
+// (GetCustomizer().ApplyFor(name, 0), PlayerStatus.Lamps.cs) and its two value reads are the stored-value
 // read of DFEA26_5afe3d5d… (DFEA26_0b20e9c4…), as starFighter's pollMatchStartTime reads them.
-// UpdatePhysics is the per-physics-step routine that starFighter.P8.cs also finds in none of the sources,
+// UpdatePhysics is the per-physics-step routine that starFighter.PlayerRefs.cs also finds in none of the sources,
 // so it does nothing here.
 using UnityEngine;
 
