@@ -1,4 +1,4 @@
-// GameOptions: the player's game options that files of parts 1, 5 and 6 read (declared nowhere in
+// GameOptions: the player's game options that the game's files read (declared nowhere in
 // src): sound on, reduced aim assist, enemy lights (0 turns them off) and the ragdoll push on death.
 // Nothing in src sets them, so they keep these starting values: sound, enemy lights and ragdolls on,
 // reduced assist off. (GameOptions.GetValue was the protected store's lookup; its caller is pointed

@@ -1,4 +1,4 @@
-// Members of GameSettings that files of part 5 use and no file declares. The difficulty name that the
+// Members of GameSettings that the spawner files use and no file declares. The difficulty name that the
 // readable copy of the spawner's type pick (EnemySpawner.PickType.cs) compares with the game's difficulty
 // keys (set by no file in src: empty, normal difficulty). For FootstepControl: a float setting by key
 // with its default (kept in PlayerPrefs, as GameSettings keeps its other settings), and the effects

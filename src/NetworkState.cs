@@ -1,4 +1,4 @@
-// NetworkState: the network session's state that files of parts 5, 6 and 7 read (declared nowhere
+// NetworkState: the network session's state that the game's files read (declared nowhere
 // in src): whether the game is a multiplayer one, online, the server or a client, how many players
 // are connected and the connection status (1 while connected). Nothing in src sets them, so the game
 // runs offline as a single player: all off, no players connected, status 0.
