@@ -1,5 +1,5 @@
 // The hub's damage routine DFEA26_cbf1835c… that the player copies (DFEA26_69891152….BoundsAndHits, DFEA26_d7e1592b….Damage,
-// PlayerCharacter.Damage/.4, BulletNetPlayer) call with (damage, heavy, kind, playerNum, name). Its body stands
+// PlayerCharacter.Damage/.ArenaAndHits, BulletNetPlayer) call with (damage, heavy, kind, playerNum, name). Its body stands
 // in Combat.ApplyHitToPlayer(hitFactor, forceEnemyToAct, enemyIndex, playerNum, weapon), the same five
 // arguments in the same order. That routine counts its steps on the hub's counter DFEA26_d20aae2a…
 // (Combat.turnCounter stands for it), which the callers zero before the call and check after it.

@@ -1,5 +1,5 @@
 // The body's Rigidbody field DFEA26_76b559af… is private and set by nothing but its getter
-// DFEA26_78dcf208… (.Gaps.cs), yet KeepInBounds (.BoundsAndHits.cs) moves it directly on its first clamp. Awake
+// DFEA26_78dcf208… (.ComponentGetters.cs), yet KeepInBounds (.BoundsAndHits.cs) moves it directly on its first clamp. Awake
 // fills it through that getter, so the body is clamped from its first physics step.
 using UnityEngine;
 

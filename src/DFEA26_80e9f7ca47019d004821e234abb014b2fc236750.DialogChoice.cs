@@ -1,4 +1,4 @@
-// Routine of DFEA26_80e9f7ca… that the hub's base DFEA26_c0e964bb… (.Favourites.cs, DFEA26_f72a3f4b…) and its
+// Routine of DFEA26_80e9f7ca… that the hub's base DFEA26_c0e964bb… (.EdgeHandling.cs, DFEA26_f72a3f4b…) and its
 // copy DFEA26_fb227c5f… call with a stored value and the dialog's choice, and that no file declares:
 // its body is in none of the sources and what it does cannot be read from its callers, so it does
 // nothing here.

@@ -2,7 +2,7 @@
 // and no file of this class declares: placing the player beside an exit, a building entrance, a
 // spawn point or the markers DFEA26_52be9613…/DFEA26_a1b13fbd… (DFEA26_d4a1e10f…) and the placement
 // itself (DFEA26_e4e89bbe…). Their bodies stand in its copies
-// DFEA26_f3196d23… (.cs) and DFEA26_9170ebab… (.Materials.cs), which nothing calls; written from the first.
+// DFEA26_f3196d23… (.cs) and DFEA26_9170ebab… (.PlayerMoves.cs), which nothing calls; written from the first.
 using UnityEngine;
 using UnityScript.Lang;
 

@@ -5,7 +5,7 @@ public partial class GameState
 {
 	// The search boxes touching the player (by object name, and in order), the box being looked at
 	// and the one being searched; and the counts of open dialogs and cutscenes and the open
-	// dialog's name, which block searching while set (as lockCount does, in GameState.Gaps.cs).
+	// dialog's name, which block searching while set (as lockCount does, in GameState.OutpostState.cs).
 	[System.NonSerialized]
 	public static Dictionary<string, SearchBoxCollider> boxesInRange = new Dictionary<string, SearchBoxCollider>();
 	[System.NonSerialized]

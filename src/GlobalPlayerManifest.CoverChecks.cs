@@ -1,5 +1,5 @@
 // Two manifest lookups that the appearance class DFEA26_dcb27fec… asks and no file declares: in
-// EquipWearable (.Shaders) and in its clothing half (PlayerClothing.cs). DFEA26_2142c3f1… tells whether an item
+// EquipWearable (DFEA26_dcb27fec….Wearables) and in its clothing half (PlayerClothing.cs). DFEA26_2142c3f1… tells whether an item
 // covers the head (a covering hat hides the hair; a covering hat is skipped while the mask covers the
 // head too); DFEA26_9f3de95d… whether an item has no mesh of its own and only adds its material to the
 // combined body material. Every caller passes a name it has normalised and lower-cased, and only two of

@@ -1,5 +1,5 @@
 // The two checks that getAssignedShader and getAssignedShader2 make and no file declares. Their
-// results pick among the four detail shaders as GlobalPlayerManifest.Keystone.cs reads them: the
+// results pick among the four detail shaders as GlobalPlayerManifest.PlainShaders.cs reads them: the
 // "supported" pair (5727f9…, 7fabcd…) are the dye shaders of isDyeShader, so supportsTransparency
 // is that test; whether transparency is needed is the Chromium flag, which both pickers also test.
 using UnityEngine;

@@ -1,5 +1,5 @@
 // Members of PlayerCharacter that its arena clamp, hit handling and Deactivate (PlayerCharacter.ArenaAndHits) call and no
-// file declares. They follow the same routines of DFEA26_69891152… (.Stats KeepInBounds/TakeHit, .ArenaAndHits and .Gaps), of
+// file declares. They follow the same routines of DFEA26_69891152… (.BoundsAndHits KeepInBounds/TakeHit, .Death and .ComponentGetters), of
 // which PlayerCharacter.ArenaAndHits is a readable copy: the step before the clamp only shuffles scratch values there, the
 // step after it is the integrity check of the locked score, and the owner is the character's Bandit.
 using Boo.Lang.Runtime;

@@ -1,4 +1,4 @@
-// Routines of PlayerInput's own holders (PlayerStates, PlayerValues, Unlocks, in PlayerInput.Gaps.cs)
+// Routines of PlayerInput's own holders (PlayerStates, PlayerValues, Unlocks, in PlayerInput.StateHolders.cs)
 // that its code calls and no file declares, written from the calls and the state beside them:
 // - PlayerStates.UpdateState, called each physics step before the move: the stun and freeze
 //   timers that block input (IsInputBlocked) run down by the step.

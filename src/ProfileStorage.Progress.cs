@@ -1,6 +1,6 @@
 // ProfileStorage.progress, which Combat.ApplyHitToPlayer reads to scale enemy hits for players early in
 // the game, and which no file declares: the player's level, read from the stat store under the key the
-// hub reads it by for kill experience (DFEA26_4183a5d8….Gaps.cs, DFEA26_77f94b64…).
+// hub reads it by for kill experience (DFEA26_4183a5d8….Members.cs, DFEA26_77f94b64…).
 public partial class ProfileStorage
 {
     public static int progress

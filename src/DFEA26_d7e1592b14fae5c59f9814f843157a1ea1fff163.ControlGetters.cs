@@ -2,8 +2,8 @@
 // no file declares for this class: the getters of the player's collider and of its four control
 // components (AI DFEA26_09971538…, server sync DFEA26_0e973dfa…, input DFEA26_29567e8e…, weapons
 // DFEA26_715ab3c1…), each filling the class's private field on first use as the other getters in
-// .Gaps do, and the score encoding the death record uses. The body class DFEA26_69891152…, which
-// repeats this class's fields, has the same getters and the same encoding (.Gaps, .DeathEnumerator).
+// .BodyGetters do, and the score encoding the death record uses. The body class DFEA26_69891152…, which
+// repeats this class's fields, has the same getters and the same encoding (.ComponentGetters, .Death).
 using Boo.Lang.Runtime;
 using UnityEngine;
 

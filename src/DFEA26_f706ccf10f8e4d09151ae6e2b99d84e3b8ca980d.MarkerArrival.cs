@@ -1,6 +1,6 @@
 // Members of the loading object DFEA26_f706ccf10… that its own files and its callers use and no file
 // of this class declares. The entries and the marker routine repeat what its copies DFEA26_f3196d23…
-// (.cs, .EventObjects.cs, .MapLoad.cs), DFEA26_9170ebab… (.AreaBounds.cs, .MapLoad.cs) and DFEA26_2f8b6486… hold:
+// (.cs, .EventObjects.cs, .MapLoad.cs), DFEA26_9170ebab… (.EventObjects.cs, .MaterialChance.cs) and DFEA26_2f8b6486… hold:
 // DFEA26_01d2d24e… starts the event-box generator lg (.EventBoxRoutine.cs) for cell (x, y); DFEA26_03b4e62a… gives
 // each renderer, with a chance of one in the given number, another material of the same set;
 // DFEA26_6ec3eb84… waits for the view move DFEA26_5d6eb6a8… to the marker, places the cached player

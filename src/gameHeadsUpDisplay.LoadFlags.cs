@@ -1,7 +1,7 @@
 // Fields that the routines of gameHeadsUpDisplay.cs use and neither that file nor the HUD declares; types
 // from their uses. gameHeadsUpDisplay.cs is a piece of the HUD DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c under a readable file name: its other
 // statics (the one-time flag, the loading-screen flag, the dot count, the scratch values) are the HUD's
-// own fields of the same names (DFEA26_95e0ad9a….Gaps.cs), so only these two are declared here.
+// own fields of the same names (DFEA26_95e0ad9a….HudState.cs), so only these two are declared here.
 using System;
 using UnityEngine;
 

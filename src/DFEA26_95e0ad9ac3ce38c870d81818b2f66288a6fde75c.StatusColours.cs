@@ -1,4 +1,4 @@
-// Colours of the HUD's palette (the Colour_ values beside it in .Gaps.cs) that HUD.cs draws the rush
+// Colours of the HUD's palette (the Colour_ values beside it in .HudState.cs) that HUD.cs draws the rush
 // bar and the selected weapon slot with and no file declares. Their values are not in the sources:
 // full red, orange and red, opaque.
 using UnityEngine;
