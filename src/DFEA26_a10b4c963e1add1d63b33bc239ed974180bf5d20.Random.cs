@@ -16,7 +16,7 @@ public partial class DFEA26_a10b4c963e1add1d63b33bc239ed974180bf5d20 : UnityEngi
             }
             DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((int) ((System.Array)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length);
         }
-        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 %= ((System.Array)DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9).Length;
+        DiceRoller.DFEA26_24b1504672bddc663ff4f34359040c333e49d1e1 %= DiceRoller.DFEA26_560579669cb9d23b541e1220be531652f273f5c9.Length;
     }
     public static int DFEA26_e560e9013e738db931379919b54b955cbbc74243(int min, int max) {
         // Wraps the position back by one table length before reading.
