@@ -397,7 +397,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
                 !attackSuspended)
             {
                 // Something on the attack-start path must raise this counter to at least 1, or the
-                // check below fires.
+                // check below fires: the attack routine when it starts, or the blocked path itself.
                 attackStartCounter = 0;
                 noise37 = 6.75f - noise07;
 
@@ -407,6 +407,8 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBehav
                     StartCoroutine_Auto(self.DFEA26_aa07d2140a8d5a6040b6b67862afa4d1f4c899d8());
                     noise36 = 68.5f;
                 }
+                else
+                    attackStartCounter++;
 
                 if (attackStartCounter < 1)
                     DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();

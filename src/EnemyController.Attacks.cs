@@ -38,6 +38,7 @@ public partial class EnemyController : UnityEngine.MonoBehaviour {
                     StartCoroutine_Auto(self.AttackRoutine());
                     noise26 = 63.25f + noise19;
                 }
+                else attackGuard++;
                 if (attackGuard < 1) Noise.Step();
             }
             // Turning does not depend on the ownerIndex check above, only on the outer target

@@ -268,7 +268,7 @@ public partial class MonsterMiniBossNozzle : MonoBehaviour
             if (encodedTargetName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !attacking && canAttack == fltAttackProgress && !isInterposed)
             {
                 // attackChecks is reset here. The report below fires unless it is raised to at
-                // least 1 in between.
+                // least 1 in between, by the fire routine when it starts or by the obstructed path.
                 attackChecks = 0;
                 auxScale = -13;
                 if (!IsObstructed(attackRange))
@@ -276,6 +276,7 @@ public partial class MonsterMiniBossNozzle : MonoBehaviour
                     StartCoroutine_Auto(self.FireRoutine());
                     auxSpan = (int) (auxScale + auxTag);
                 }
+                else attackChecks++;
 
                 if (attackChecks < 1) TamperGuard.Report();
             }

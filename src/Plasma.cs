@@ -214,13 +214,15 @@ public partial class Plasma : MonoBehaviour {
 			// The target's name, protected the same way, must match the stored targetKey.
 			if (targetKey == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !damageCoolDown && readyToAttack == expected && !forcePreNap){
 				// Something during this attack attempt must raise attackCheckCounter to at least
-				// 1, or the check below trips.
+				// 1, or the check below trips: the attack routine when it starts, or the blocked
+				// path itself.
 				attackCheckCounter = 0;
 				junk11 = (int)(34.75f - junk6);
 				if (!ObstacleAhead(attackTriggerRange)){
 					StartCoroutine_Auto(self.AttackRoutine());
 					junk11 = (int)(junk19 + junk5);
 				}
+				else attackCheckCounter++;
 				if (attackCheckCounter < 1) TamperCheck.Trip();
 			}
 			if (attacking && attackFollowsPlayer){

@@ -29,13 +29,15 @@ public partial class TurretEnemy : MonoBehaviour
             if (playerId == PlayerNames.IdFromName(targetPlayer.name) && !isAttackLocked &&
                 canAttack == flag && !isStunned)
             {
-                // attackCount is reset here so that, if Attack does not raise it before returning
-                // control, the alert below fires.
+                // attackCount is reset here so that, if a started Attack does not raise it before
+                // returning control, the alert below fires. A blocked path counts itself.
                 attackCount = 0;
                 if (!IsBlockedAhead(attackRange))
                 {
                     turretEnemy.StartCoroutine(turretEnemy.Attack());
                 }
+                else
+                    attackCount++;
 
                 if (attackCount < 1)
                     alertComp.Alert();
