@@ -111,6 +111,10 @@ public partial class DD_Vomit_Streamer : MonoBehaviour
                 {
                     StartCoroutine(dD_Vomit_Streamer.VomitRoutine());
                 }
+                else
+                {
+                    scratchV++;
+                }
                 if (scratchV < 1)
                 {
                     DummyCalls.Touch();

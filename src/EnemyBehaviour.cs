@@ -94,10 +94,11 @@ public partial class EnemyBehaviour : UnityEngine.MonoBehaviour
 				if (!(fadeAlpha < 1f) && fadeDirection == 0 && !(ProfileStorage.GetInt(vomitSettingKey) <= 0) && !(vomitCooldown > 0) && vomitParticles != null && vomitAudio != null && canVomit && !isStunned && targetInRange == expected && targetPlayer.activeSelf && targetPlayer != null && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_781b7391381cd6ba9b38d5b99bb7e339ddb528be[playerIndex] && !DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_0b0b06e0afd420c56834071b626b52b53362947b[playerIndex] && !isDying)
 				{
 					// VomitRoutine has to raise vomitGuard before its first yield for the check
-					// below to pass.
+					// below to pass; a blocked spew, which starts no routine, raises it itself.
 					vomitGuard = 0;
 					fillerU = (int)(fillerC + fillerL);
 					if (!IsBlocked(theVomitRadius)) StartCoroutine_Auto(self.VomitRoutine());
+					else vomitGuard++;
 					if (vomitGuard < 1) DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
 				}
 			}

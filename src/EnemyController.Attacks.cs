@@ -136,6 +136,7 @@ public partial class EnemyController : UnityEngine.MonoBehaviour {
                 noise15 = 77 - noise36;
                 // Uses the vomit radius, not the attack range, for the obstacle check.
                 if (!IsBlocked((object)theVomitRadius)) StartCoroutine_Auto(self.VomitRoutine());
+                else vomitGuard++;
                 if (vomitGuard < 1) Noise.Step();
             }
         }

@@ -55,8 +55,9 @@ public partial class MonsterBrain : UnityEngine.MonoBehaviour {
                 vomitStartCount = 0;
                 noise14 = 54;
                 if (!IsOutOfRange((object)theVomitRadius)) StartCoroutine_Auto(_b.VomitRoutine());
+                else vomitStartCount++;
                 // Zero after the start call means VomitRoutine did not raise vomitStartCount
-                // before its first yield.
+                // before its first yield (a skipped spew counts itself above).
                 if (vomitStartCount < 1) DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.DFEA26_42458440dbc319cb4063d48915157dfb20ffe8bc();
             }
         }

@@ -75,10 +75,12 @@ public partial class attack : MonoBehaviour
 					vomitAttempts = 0;
 					vomitStrength = 32;
 					
-					// An obstructed vomit radius skips the coroutine but still registers the
-					// attack.
+					// An obstructed vomit radius skips the coroutine and counts the attempt
+					// itself, so the check below registers only a routine that did not count.
 					if ( !IsObstructed((object)theVomitRadius) )
 						StartCoroutine(self.VomitRoutine());
+					else
+						vomitAttempts++;
 					
 					if ( vomitAttempts < 1 )
 						theLevelControlScript.RegisterAttack();
