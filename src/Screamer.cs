@@ -69,6 +69,8 @@ public partial class Screamer : MonoBehaviour {
   scratchK = scratchI - scratchC;
   if (!IsWithinRadius(theVomitRadius)){
   self.StartCoroutine_Auto(self.FlakeRoutine());
+  } else {
+  flakeRoutineCount++;
   }
     if (flakeRoutineCount < 1){
     TamperGuard.Trip();
