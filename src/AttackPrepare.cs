@@ -141,7 +141,11 @@ public partial class AttackPrepare : MonoBehaviour
                 movementComp.SetMovementEnabled(false, 0);
             }
 
-            previousState = movementComp.state;
+            if (movementComp != null)
+            {
+                previousState = movementComp.state;
+            }
+
             if (attackWhileMoving && movementComp != null)
             {
                 movementComp.SetMovementEnabled(true, 0);
