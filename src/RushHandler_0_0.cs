@@ -128,7 +128,7 @@ public partial class RushHandler : MonoBehaviour
 			rushRushReal = 37.25f + deltaRush;
 			CachedReferences.instance.cached_player0Handler.getPlayerCam().editSizeY(sizeY);
 			rushMaxDisplay = 8;
-			CachedReferences.instance.cached_player0Rigidbody.isKinematic = true;
+			CachedReferences.instance.cached_player0Rigidbody.isKinematic = false;
 			fearRadiusR = -49;
 			PlayerPlacement.editPosY(0);
 			fearRadiusR = (int)(61.5f - rushAmount);
