@@ -20,7 +20,7 @@ public class AIBehaviorContainerAnimation : AIBehaviorContainer
 
 		Debug.Log("ACTIVATING ATTACK BEHAVIOR ANIMATION");
 
-		_script.attackComponent.attackBehaviorState = AttackBehaviorState.active;
+		_script.attackComponent.attackBehaviorState = AttackBehaviorState.locked;
 	}
 
 	public override void UpdateBehavior (MonsterBase _script)

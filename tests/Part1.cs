@@ -985,5 +985,30 @@ namespace Tests
             Assert.True(Hits(player, "Hero") > once);
             Assert.DoesNotContain(PlayerLoop.log, line => line.Contains("Exception"));
         }
+
+        // AIBehaviorContainerAnimation (an attack behaviour run on a monster's attack component)
+
+        const string Attack = "DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65";
+
+        [Fact]
+        public void AttackAnimationBehaviourLeavesActivationForItsUpdatePhaseWhichPlaysTheClip()
+        {
+            Player player = Run.Scene("--frames", "1", "--object", "Monster", "--component", "Animation",
+                "--component", Attack, "--set", "animationMesh=@Monster/Animation",
+                "--component", "MonsterBase", "--set", "attackComponent=@Monster/" + Attack);
+            var monster = player.Created("Monster").GetComponent<MonsterBase>();
+            var behaviour = ScriptableObject.CreateInstance<AIBehaviorContainerAnimation>();
+            behaviour.aiBehaviorName = "Bite";
+            behaviour.aiBehaviorAnimation = new AnimationClip { length = 1f };
+
+            monster.attackBehaviorState = AttackBehaviorState.active;
+            behaviour.ExecuteBehavior(monster);
+            Assert.Equal(AttackBehaviorState.locked, monster.attackComponent.attackBehaviorState);
+
+            monster.attackBehaviorState = monster.attackComponent.attackBehaviorState;
+            behaviour.ExecuteBehavior(monster);
+            Assert.True(monster.attackComponent.attacking);
+            Assert.True(monster.attackComponent.animationMesh.IsPlaying("Bite"));
+        }
     }
 }
