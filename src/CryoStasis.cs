@@ -43,13 +43,13 @@ public class CryoStasis : MonoBehaviour {
 		if (modelGameObject != null){
 			modelGameRenderer = modelGameObject.GetComponent<Renderer>();
 			
+			// The scale is cached whether or not the model has a renderer of its own (it may sit
+			// on a child), since enabling resets the model to this scale.
+			initialScale = modelGameObject.transform.localScale;
+			
 			if (modelGameRenderer != null){
 				modelGameMaterial = modelGameRenderer.material;
 				myInitialModelAlpha = modelGameMaterial.color.a;
-			
-				// The scale is cached only when a renderer exists, so with no renderer it stays
-				// zero and the model is reset to zero scale on enable.
-				initialScale = modelGameObject.transform.localScale;
 			}
 		}
 	}

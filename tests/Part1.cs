@@ -619,6 +619,18 @@ namespace Tests
             GameSettings.instance = null;
         }
 
+        [Fact]
+        public void IceFieldKeepsTheScaleOfAModelWhoseRendererSitsElsewhereWhenEnabled()
+        {
+            GameSettings.instance = null;
+            Player player = Run.Scene("--frames", "1",
+                "--object", "Settings", "--component", "GameSettings",
+                "--object", "Model", "--object", "Mesh", "--parent", "Model", "--component", "MeshRenderer",
+                "--object", "Ice", "--component", "CryoStasis", "--set", "modelGameObject=@Model");
+            Assert.Equal(Vector3.one, player.Created("Model").transform.localScale);
+            GameSettings.instance = null;
+        }
+
         // CachedReferences
 
         [Fact]
