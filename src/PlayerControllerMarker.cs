@@ -26,7 +26,7 @@ public class PlayerControllerMarker : MonoBehaviour
     }
 
     /// <summary>
-    /// Either movement state switches the effect on. Other states leave it as it is.
+    /// Either movement state switches the effect on. Other states switch it off.
     /// </summary>
     void Toggle()
     {
@@ -49,6 +49,10 @@ public class PlayerControllerMarker : MonoBehaviour
             {
                 visualEffectGO.SetActive(true);
             }
+        }
+        else if (visualEffectGO.activeSelf)
+        {
+            visualEffectGO.SetActive(false);
         }
     }
 }

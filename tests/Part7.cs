@@ -252,6 +252,18 @@ namespace Tests
             Assert.Equal(shown, player.Created("Effect").activeSelf);
         }
 
+        [Fact]
+        public void MoveMarkerHidesItsEffectOnceThePlayerStopsMoving()
+        {
+            Player player = Run.Scene("--frames", "2", "--object", "Effect",
+                "--object", "Mover", "--component", "PlayerController", "--set", "state==MultiplayerState.Moving",
+                "--component", "PlayerControllerMarker", "--set", "visualEffectGO=@Effect");
+            Assert.True(player.Created("Effect").activeSelf);
+            player.Created("Mover").GetComponent<PlayerController>().state = "idle";
+            PlayerLoop.RunFrame(0.02f);
+            Assert.False(player.Created("Effect").activeSelf);
+        }
+
         // SinkingSlowZone
 
         const string Body = "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163";
