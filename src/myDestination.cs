@@ -208,7 +208,7 @@ public partial class myDestination : MonoBehaviour
 					myDestination.work11 = myDestination.work22 - myDestination.work01;
 					CachedReferences.instance.cached_player0Handler.DFEA26_05ae51260cb2c389c78e89f68c84848adb7f5863().Turn(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(bhd));
 					myDestination.work14 = 11f;
-					CachedReferences.instance.cached_player0Rigidbody.isKinematic = true;
+					CachedReferences.instance.cached_player0Rigidbody.isKinematic = false;
 					myDestination.work29 = 5.5f - myDestination.work30;
 					DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
 					myDestination.work29 = myDestination.work14 + myDestination.work01;

@@ -1907,7 +1907,7 @@ namespace Tests
                 Arrive(1, 50f, 60f, 90);
                 Assert.False(ScreenTransition.overlaysShown);
                 Assert.Equal(new Vector3(50f, 0.1f, 60f), hero.transform.position);
-                Assert.True(hero.GetComponent<Rigidbody>().isKinematic);
+                Assert.False(hero.GetComponent<Rigidbody>().isKinematic);
                 Assert.Equal(90f, player.Created("Facing").transform.eulerAngles.y, 3);
                 Assert.False(GameState.positionMissing);
                 Assert.DoesNotContain(PlayerLoop.log, line => line.Contains("myDestination"));
