@@ -9,8 +9,8 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : UnityEngi
     [System.NonSerialized]
     private static int DFEA26_fad94e6212d0423621eda25ae29d7a97717a9bbf = 1;
     /// <summary>
-    /// The session multiplier for numeric masking. It stays 1 until the first long or float store
-    /// replaces it with a value from 2 to 998 or 999.
+    /// The session multiplier for numeric masking. It stays 1 until the first long, float or
+    /// numeric string store replaces it with a value from 2 to 998 or 999.
     /// </summary>
     [System.NonSerialized]
     private static int DFEA26_8c18c0a05063d69d9184cc4badde06c77aaf0361;
@@ -232,8 +232,9 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : UnityEngi
     /// </summary>
     public static void DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, string value)
     {
-        // This branch does not draw the multiplier. If no long or float store has run yet, the
-        // multiplier is still 1, so "5" is stored as "6".
+        // Draws the multiplier like the long and float overloads, so a numeric string stored
+        // before any of them is masked with the same multiplier the lookup reverses it with.
+        if (DFEA26_fad94e6212d0423621eda25ae29d7a97717a9bbf == 1) DFEA26_fad94e6212d0423621eda25ae29d7a97717a9bbf = (int)DiceRoller.Rand(2, 999);
         if (DiceRoller.IsNumeric(value))
         {
             double masked = System.Convert.ToDouble(value) + 1;
@@ -371,9 +372,8 @@ public partial class DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : UnityEngi
             // as plain digits but a masked float may show extra decimals.
             if (DiceRoller.IsNumeric(stored))
             {
-                // This must run with the multiplier that was current at store time. Because the
-                // multiplier is drawn once and never changed afterwards, values stored before the
-                // first draw were masked with 1 and are reversed with the new multiplier.
+                // This must run with the multiplier that was current at store time. Every numeric
+                // store draws the multiplier before masking, and it never changes afterwards.
                 stored = ((System.Convert.ToDouble(stored) - DFEA26_fad94e6212d0423621eda25ae29d7a97717a9bbf) / DFEA26_fad94e6212d0423621eda25ae29d7a97717a9bbf).ToString();
                 DFEA26_10eddf2e1a875df28f151c89f88bd0439e423e6a = DFEA26_071c6898637342af5df95517dae12c2700440078 + DFEA26_1ba89df2cab5d408ba1ca9245019696ae354a007;
             }

@@ -368,6 +368,30 @@ namespace Tests
             Assert.Equal("2.5", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("j23.count"));
         }
 
+        // A session starts with no multiplier drawn (1); the first numeric store draws it.
+        [Fact]
+        public void MaskedStoreGivesBackANumberStoredAsTextBeforeAnyNumberWasStored()
+        {
+            System.Reflection.FieldInfo multiplier = typeof(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7).GetField(
+                "DFEA26_fad94e6212d0423621eda25ae29d7a97717a9bbf", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            object drawn = multiplier.GetValue(null);
+            try
+            {
+                multiplier.SetValue(null, 1);
+                Run.NewStoreSession();
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("j20.level", "5");
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_10891f605ef2a92166199762f1c43a80a6fd3b7a("j20.count", 41L);
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
+                Assert.Equal("5", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("j20.level"));
+                Assert.Equal("41", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab("j20.count"));
+            }
+            finally
+            {
+                multiplier.SetValue(null, drawn);
+                Run.NewStoreSession();
+            }
+        }
+
         // The store's checksum of its last commit lives for the session; a new session starts without one.
         [Fact]
         public void MaskedStoreChecksItsSecuritySetupFromTheSecondCommitOn()
