@@ -27,8 +27,8 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : DFEA26_c0
 			return;
 		}
 		UnityEngine.Vector3 origin = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0].transform.position;
-		System.Collections.Generic.List<DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad> firstPoints = DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_0f557241a8555cb9e4caa10539986c311e4de7d7();
-		DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad firstPoint;
+		System.Collections.Generic.List<DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e> firstPoints = DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_0f557241a8555cb9e4caa10539986c311e4de7d7();
+		DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e firstPoint;
 		UnityEngine.Vector3 position;
 		float distance;
 		System.Collections.IEnumerator firstEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object) firstPoints);
@@ -37,11 +37,11 @@ public partial class DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e : DFEA26_c0
 			object firstCurrent = firstEnumerator.Current;
 			// The enumerator yields plain objects. Anything not already of the point type is
 			// coerced through the Boo runtime, and the cast below throws if coercion fails.
-			if (!(firstCurrent is DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad))
+			if (!(firstCurrent is DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e))
 			{
-				firstCurrent = Boo.Lang.Runtime.RuntimeServices.Coerce(firstCurrent, typeof(DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad));
+				firstCurrent = Boo.Lang.Runtime.RuntimeServices.Coerce(firstCurrent, typeof(DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e));
 			}
-			firstPoint = (DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad) firstCurrent;
+			firstPoint = (DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e) firstCurrent;
 			position = ((UnityEngine.Component) firstPoint).transform.position;
 			// Writes the current element back through the UnityScript enumerator helper. The loop
 			// reads from each element but assigns nothing to it.

@@ -14,15 +14,15 @@ public class DFEA26_7fec0a90994940e58230b1dcd33c6289da958746 {
     private static List<DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e> thirdKindItems = new List<DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e>();
 
     /// <summary>
-    /// Both this getter and the next return the same live list, not a copy, so callers that add,
-    /// remove or clear through it change the shared registry for every reader.
+    /// Each getter returns its live list, not a copy, so callers that add, remove or clear
+    /// through it change the shared registry for every reader.
     /// </summary>
     public static List<DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad> DFEA26_9a02679ee09b4e3e5e799cd7a67bfffb2fa7ee79() {
         return secondKindItems;
     }
 
-    public static List<DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad> DFEA26_0f557241a8555cb9e4caa10539986c311e4de7d7() {
-        return secondKindItems;
+    public static List<DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e> DFEA26_0f557241a8555cb9e4caa10539986c311e4de7d7() {
+        return thirdKindItems;
     }
 
     public static List<DFEA26_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83> DFEA26_0f9618f0441a3a3c311153cafd437a9a98300762() {

@@ -28,7 +28,7 @@ public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehav
             return;
         var playerPosition = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0].transform.position;
         var firstPoints = DFEA26_7fec0a90994940e58230b1dcd33c6289da958746.DFEA26_0f557241a8555cb9e4caa10539986c311e4de7d7();
-        DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad firstPoint;
+        DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e firstPoint;
         Vector3 position;
         float distance;
         IEnumerator firstEnumerator = UnityRuntimeServices.GetEnumerator((object) firstPoints);
@@ -38,9 +38,9 @@ public partial class DFEA26_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehav
             // Elements that are not already this type are converted by the Boo runtime. If an
             // element cannot be converted, the coercion or the cast below throws and the whole
             // scan stops.
-            if (!(firstCurrent is DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad))
-                firstCurrent = Boo.Lang.Runtime.RuntimeServices.Coerce(firstCurrent, typeof (DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad));
-            firstPoint = (DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad) firstCurrent;
+            if (!(firstCurrent is DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e))
+                firstCurrent = Boo.Lang.Runtime.RuntimeServices.Coerce(firstCurrent, typeof (DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e));
+            firstPoint = (DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e) firstCurrent;
             position = ((Component) firstPoint).transform.position;
             // Writes the element back into the collection through the enumerator, following
             // UnityScript's foreach rules. Keep these calls paired with the element they follow.

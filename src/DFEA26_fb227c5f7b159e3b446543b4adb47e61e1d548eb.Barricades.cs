@@ -34,16 +34,16 @@ public partial class DFEA26_fb227c5f7b159e3b446543b4adb47e61e1d548eb : MonoBehav
 		if ( !( bool ) ( UnityEngine.Object ) DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34 . DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601 [ 0 ] ) return ;
 		Vector3 playerPos = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34 . DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601 [ 0 ] . transform . position ;
 		
-		System.Collections.Generic.List<DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad> firstDoors = DFEA26_7fec0a90994940e58230b1dcd33c6289da958746 . DFEA26_0f557241a8555cb9e4caa10539986c311e4de7d7 ( ) ;
-		DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad door ;
+		System.Collections.Generic.List<DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e> firstDoors = DFEA26_7fec0a90994940e58230b1dcd33c6289da958746 . DFEA26_0f557241a8555cb9e4caa10539986c311e4de7d7 ( ) ;
+		DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e door ;
 		Vector3 dPos ;
 		System.Single distToDoor ;
 		System.Collections.IEnumerator doorIterator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator ( (object) firstDoors ) ;
 		while ( doorIterator . MoveNext ( ) )
 		{
 			object current = doorIterator . Current ;
-			if ( ! ( ( object ) current is DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad ) ) current = Boo.Lang.Runtime.RuntimeServices.Coerce ( current , typeof ( DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad ) ) ;
-			door = ( DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad ) current ;
+			if ( ! ( ( object ) current is DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e ) ) current = Boo.Lang.Runtime.RuntimeServices.Coerce ( current , typeof ( DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e ) ) ;
+			door = ( DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e ) current ;
 			dPos = door . transform . position ;
 			UnityScript.Lang.UnityRuntimeServices.Update ( doorIterator , ( object ) door ) ;
 			// This is Manhattan distance on the ground plane, and height is ignored. For example,

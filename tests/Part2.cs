@@ -309,6 +309,17 @@ namespace Tests
         }
 
         [Fact]
+        public void HubFindsANearerArrivalPointOfTheThirdKindBeforeTheDoor()
+        {
+            Player player = Run.Scene("--frames", "2",
+                "--object", "Hero", "--position", "0,0,0",
+                "--object", "Door", "--position", "6,0,1", "--component", "DFEA26_52be96130fbf086137127ca2752e6e23cb1f86ad",
+                "--object", "Stair", "--position", "2,0,1", "--component", "DFEA26_a1b13fbd7a3112d40f328590165666f270f3f92e");
+            player.Created("Stair").transform.eulerAngles = new Vector3(0, 180, 0);
+            Assert.Equal(new[] { 2f, 1f, 180f }, NearestArrival(player));
+        }
+
+        [Fact]
         public void HubSearchWaitsThreeSecondsBetweenRuns()
         {
             Player player = Arrivals();
