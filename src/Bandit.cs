@@ -262,12 +262,13 @@ public partial class Bandit : MonoBehaviour {
 	}
 	
 	public virtual void OnChangingHP (object givenHealth) {
+		float newHealth;
 		if(ToFloat(givenHealth) <= 0)
-			banditHP = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(banditStartingHP);
+			newHealth = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(banditStartingHP);
 		else
-			banditHP = ToFloat(givenHealth);
+			newHealth = ToFloat(givenHealth);
 		
-		SetHealth(banditHP);
+		SetHealth(newHealth);
 	}
 	
 	public virtual void OnReceivedBanditDamage (float damage) {
