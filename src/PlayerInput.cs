@@ -480,6 +480,7 @@ public partial class PlayerInput : MonoBehaviour
 		if (PlayerStates.movementLocked == 1 || PlayerStates.reloading == 1 || UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BusyKey())) == 1) yield break;
 		PlayerStates.movementLocked = 1;
 		cancelledByButton = false;
+		cancelledByCall = false;
 		// Five ticks of one second each. A cancel is checked only at the top of each tick, so it
 		// takes effect up to one second after the request.
 		int secondsLeft = 5;
@@ -525,6 +526,7 @@ public partial class PlayerInput : MonoBehaviour
 		if (PlayerStates.movementLocked == 1 || PlayerStates.reloading == 1 || UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BusyKey())) == 1) yield break;
 		PlayerStates.movementLocked = 1;
 		cancelledByButton = false;
+		cancelledByCall = false;
 		int secondsLeft = 5;
 		while (secondsLeft > 0) {
 			if (cancelledByCall || cancelledByButton) {
@@ -553,6 +555,7 @@ public partial class PlayerInput : MonoBehaviour
 		if (PlayerStates.movementLocked == 1 || PlayerStates.reloading == 1 || UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BusyKey())) == 1) yield break;
 		PlayerStates.movementLocked = 1;
 		cancelledByButton = false;
+		cancelledByCall = false;
 		int secondsLeft = 5;
 		while (secondsLeft > 0) {
 			if (cancelledByCall || cancelledByButton) {
@@ -580,6 +583,7 @@ public partial class PlayerInput : MonoBehaviour
 		if (PlayerStates.movementLocked == 1 || PlayerStates.reloading == 1 || UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BusyKey())) == 1) yield break;
 		PlayerStates.movementLocked = 1;
 		cancelledByButton = false;
+		cancelledByCall = false;
 		int secondsLeft = 5;
 		while (secondsLeft > 0) {
 			if (cancelledByCall || cancelledByButton) {
@@ -607,6 +611,7 @@ public partial class PlayerInput : MonoBehaviour
 		if (PlayerStates.movementLocked == 1 || PlayerStates.reloading == 1 || UnityBuiltins.parseInt(ProfileStorage.GetString(Strings.BusyKey())) == 1) yield break;
 		PlayerStates.movementLocked = 1;
 		cancelledByButton = false;
+		cancelledByCall = false;
 		int secondsLeft = 5;
 		while (secondsLeft > 0) {
 			if (cancelledByCall || cancelledByButton) {

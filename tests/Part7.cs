@@ -563,6 +563,41 @@ namespace Tests
             PlayerPrefs.DeleteAll();
         }
 
+        [Fact]
+        public void PlayerInputRunsACountdownStartedAfterAnEarlierOneWasCancelledByCall()
+        {
+            PlayerPrefs.DeleteAll();
+            ProfileStorage.SelectProfile("tester");
+            ProfileStorage.SaveProfileValue(Strings.BusyKey(), "0", false);
+            const string names = "DFEA26_f71297793f8928a9bdbd976d935a093ce8697578";
+            var args = new System.Collections.Generic.List<string>(WithSceneObjects("--frames", "1",
+                "--object", "Settings", "--component", "GameSettings"));
+            args.AddRange(new[] { "--object", "Hero", "--component", "Rigidbody", "--component", Body,
+                "--component", "DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18",
+                "--component", Motor, "--set", "playerRigidBody=@Hero/UnityEngine.Rigidbody", "--component", "PlayerInput",
+                "--object", "=" + names + ".DFEA26_6d94f10e604c75cc87d8e3ef7a73926441baefe4f", "--parent", "Hero", "--component", "AudioSource",
+                "--object", "=" + names + ".DFEA26_5175a057fe0557d830bab696e87274d6c0d6c2b3f", "--parent", "Hero", "--component", "AudioSource",
+                "--object", "=" + names + ".DFEA26_fe2a33ff0c6ea8478fb679e87ebaeac3d06c51f7f", "--parent", "Hero", "--component", "AudioSource" });
+            Player player = Run.Scene(args.ToArray());
+            PlayerInput input = player.Created("Hero").GetComponent<PlayerInput>();
+            var feed = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_c922bdd621fc97b374f89dec9d5c103c659813bf;
+            try
+            {
+                // The first countdown is cancelled by the call on its next one-second tick.
+                input.StartSecondaryCountdown();
+                input.CancelCountdown(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_991c31e7f3ed361dd3d4f8155a7f3e2563237fdcf());
+                for (int frame = 1; frame <= 12; frame++) PlayerLoop.RunFrame(0.1f);
+                Assert.Equal(Strings.SecondaryCancelledMessage() + "\n", feed[feed.Count - 1]);
+                // A countdown started afterwards shows its first second and runs to its end.
+                input.StartSecondaryCountdown();
+                Assert.Equal(Strings.SecondaryPrefix() + 5 + Strings.SecondsSuffix() + "\n", feed[feed.Count - 1]);
+                for (int frame = 1; frame <= 60; frame++) PlayerLoop.RunFrame(0.1f);
+                Assert.Equal("\n", feed[feed.Count - 1]);
+                Assert.Equal(Strings.SecondaryPrefix() + 1 + Strings.SecondSuffix() + "\n", feed[feed.Count - 2]);
+            }
+            finally { PlayerPrefs.DeleteAll(); }
+        }
+
         // PlayerController
 
         [Fact]
