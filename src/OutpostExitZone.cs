@@ -107,7 +107,9 @@ public class OutpostExitZone : MonoBehaviour {
 	}
 
 	public virtual void OnTriggerStay(Collider other) {
-		if (other.CompareTag(GameStrings.PlayerTag()) && DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.secureOutpost) == 0 && ((UnityEngine.Object)other.gameObject).name == GameStrings.PlayerObjectName()) {
+		// Holds while no outpost is taken or this zone's own outpost is (as enter left it), so in
+		// multiplayer a player who stays is marked as leaving.
+		if (other.CompareTag(GameStrings.PlayerTag()) && (DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.secureOutpost) == 0 || DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(GameState.secureOutpost) == this.outpostNum) && ((UnityEngine.Object)other.gameObject).name == GameStrings.PlayerObjectName()) {
 			GameState.currentOutpost = RuntimeServices.UnboxInt32(GameState.WrapOutpost(this.outpostNum));
 			GameState.secureOutpost = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(this.outpostNum);
 			playerInside = 1;

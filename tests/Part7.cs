@@ -333,6 +333,30 @@ namespace Tests
             Assert.True(player.Created("Gate").activeSelf);
         }
 
+        [Fact]
+        public void ExitZoneMarksAMultiplayerPlayerWhoEntersAndStaysAsLeaving()
+        {
+            NetworkState.isMultiplayer = true;
+            MultiplayerPlayer.instance.isLeaving = false;
+            try
+            {
+                Player player = Gate("--trigger", "1:Gate:=GameStrings.PlayerObjectName:Enter",
+                    "--trigger", "2:Gate:=GameStrings.PlayerObjectName:Stay");
+                Assert.True(MultiplayerPlayer.instance.isLeaving);
+                Assert.Equal(3, GameState.currentOutpost);
+                // The shared countdown (3 s) is still running, so the zone has not been left yet.
+                Assert.Equal(0, GameState.isLevelComplete);
+                Assert.True(player.Created("Gate").activeSelf);
+            }
+            finally
+            {
+                NetworkState.isMultiplayer = false;
+                MultiplayerPlayer.instance.isLeaving = false;
+                GameState.currentOutpost = 0;
+                GameState.secureOutpost = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+            }
+        }
+
         // QuadTileGrid
 
         [Fact]
