@@ -93,12 +93,16 @@ public partial class MinimapControl : MonoBehaviour
 				ToggleMinimapSize();
 			} else {
 				panMinimapCounter++;
+				if ( panMinimapCounter == 1 && inSafeZone ) {
+					panMinimapTimer = -0.3f;
+				}
 			}
 		}
 		// A map press while the map is small is only counted here. The count is resolved after
-		// panMinimapTimer stops being negative, and since it starts at 0 that happens in the same
-		// frame. One press toggles the enlarged map; two or more in a safe zone start the AFK
-		// countdown instead.
+		// panMinimapTimer stops being negative: outside a safe zone it starts at 0, so that happens
+		// in the same frame; in a safe zone the first press sets it to -0.3, leaving 0.3 s for a
+		// second press. One press toggles the enlarged map; two or more in a safe zone start the
+		// AFK countdown instead.
 		if ( ((enlargedMinimap == false) && enlargeMinimapAFKVersion == false) && panMinimapCounter >= 1 ) {
 			panMinimapTimer += Time.deltaTime;
 			if ( !(panMinimapTimer < 0) ) {

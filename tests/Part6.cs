@@ -820,6 +820,30 @@ namespace Tests
             finally { Input.SetKey(KeyCode.Escape, false); Input.NextFrame(); MinimapControl.afkMode = false; MinimapControl.instance = null; }
         }
 
+        [Fact]
+        public void MinimapControlDoubleMapPressInASafeZoneStartsTheAfkCountdownThenTheAfkMap()
+        {
+            MinimapControl.instance = null;
+            MinimapControl.afkMode = false;
+            MinimapControl.inSafeZone = true;
+            CachedReferences previousRefs = CachedReferences.instance;
+            CachedReferences.instance = null;
+            try
+            {
+                // Two presses 0.1 s apart, then 6 s for the five-second countdown.
+                Player player = Run.Scene("--frames", "130", "--step", "0.05",
+                    "--object", "Refs", "--component", "CachedReferences",
+                    "--object", "Minimap", "--component", "MinimapControl", "--set", "minimapMaterial=blank",
+                    "--button", "2:=GameStrings.MapButton", "--button", "4:=GameStrings.MapButton");
+                var minimap = player.Created("Minimap").GetComponent<MinimapControl>();
+                Assert.True(MinimapControl.afkMode);
+                Assert.True(minimap.enlargeMinimapAFKVersion);
+                Assert.True(minimap.enlargedMinimap);
+                Assert.Equal(95f, minimap.minimapOrthagraphicSize);
+            }
+            finally { MinimapControl.afkMode = false; MinimapControl.inSafeZone = false; MinimapControl.instance = null; CachedReferences.instance = previousRefs; }
+        }
+
         // IntervalSound
 
         [Fact]
