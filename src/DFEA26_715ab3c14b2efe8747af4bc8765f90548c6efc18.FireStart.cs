@@ -80,9 +80,10 @@ public partial class DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEngi
             DFEA26_a2370bf5760428532a55adfc9332ae9ba9b01e27.SetBool(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e67b706b0d23bfd07d94e7c56e3484a471477177f(), true);
         }
 
-        // Comparing the current clip means holding fire does not restart a sound that is already
-        // playing.
-        if ((DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw) != 0 && (UnityEngine.Object)gNozzAudioSource.clip != (UnityEngine.Object)globalManifest.GetAudioClip(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_71b89d164fdc6124345616dceb79e1133178528af())))
+        // Comparing the current clip with the one this block sets (the weapon-specific clip when the
+        // attribute is there, else the default) means holding fire does not restart a sound that is
+        // already playing.
+        if ((DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw) != 0 && (UnityEngine.Object)gNozzAudioSource.clip != (UnityEngine.Object)globalManifest.GetAudioClip(wUniqueAttributes.ContainsKey(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e232673fc264efa95985d5a6773f493c69221566f()) ? wUniqueAttributes[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e232673fc264efa95985d5a6773f493c69221566f()] : DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_71b89d164fdc6124345616dceb79e1133178528af())))
         {
             gNozzAudioSource.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Dynamic;
             gNozzAudioSource.loop = true;

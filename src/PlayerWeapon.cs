@@ -575,9 +575,10 @@ public partial class PlayerWeapon : MonoBehaviour
 						weaponAnimator.SetBool(Strings.AnimatorFiring(), true);
 					}
 					
-					// The running loop is restarted only when it is not already the current clip,
-					// so held fire does not keep restarting the sound.
-					if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw) != 0 && gNozzAudioSource.clip != globalManifest.LoadSound(Strings.ChainsawRunSound()))
+					// The running loop is restarted only when it is not already the current clip (the
+					// weapon's own clip when it has one, else the default), so held fire does not keep
+					// restarting the sound.
+					if(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wChainsaw) != 0 && gNozzAudioSource.clip != globalManifest.LoadSound(wUniqueAttributes.ContainsKey(Strings.ShotSoundKey()) ? wUniqueAttributes[Strings.ShotSoundKey()] : Strings.ChainsawRunSound()))
 					{
 						gNozzAudioSource.loop = true;
 						gNozzAudioSource.pitch = 1f;

@@ -1151,6 +1151,37 @@ namespace Tests
             Assert.Equal(loops, sound.clip == null);
         }
 
+        // A chainsaw with its own engine clip (a weapon attribute) starts that loop on the first press; a later
+        // press finds it already on the nozzle and leaves it running instead of stopping and restarting it.
+        [Fact]
+        public void AChainsawWithItsOwnEngineClipKeepsItsLoopRunningOnTheNextPress()
+        {
+            // (an earlier scene may have left the hold button down)
+            Input.SetButton(Strings.HoldButton(), false);
+            Player player = Armed(1, "wChainsaw=1");
+            // Armed clears the prefs after its run: the profile is not busy for the presses below.
+            ProfileStorage.SaveProfileValue(Strings.BusyKey(), "0", false);
+            string prefix = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_d523a32e042db66674af64f20f8be2dabb6145abf();
+            var own = new AudioClip();
+            Gun(player).globalManifest.objectVars[prefix + DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_71b89d164fdc6124345616dceb79e1133178528af()] = new AudioClip();
+            Gun(player).globalManifest.objectVars[prefix + "ownEngine"] = own;
+            Gun(player).wUniqueAttributes[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_e232673fc264efa95985d5a6773f493c69221566f()] = "ownEngine";
+            AudioSource sound = player.Created("Nozzle").GetComponent<AudioSource>();
+            for (int press = 0; press < 2; press++)
+            {
+                Input.SetButton(Strings.HoldButton(), true);
+                Input.NextFrame(); PlayerLoop.RunFrame(0.02f);
+                Input.SetButton(Strings.HoldButton(), false);
+                Input.NextFrame(); PlayerLoop.RunFrame(0.02f);
+                Assert.Same(own, sound.clip);
+                Assert.True(sound.isPlaying);
+                // how far the loop has played when the button goes down again
+                if (press == 0) sound.time = 1.5f;
+            }
+            PlayerPrefs.DeleteAll();
+            Assert.Equal(1.5f, sound.time);
+        }
+
         // A melee weapon (the unarmed default) has nothing to reload, and only player 0's reload shows.
         [Theory]
         [InlineData("wMeleeWeapon=1")]
