@@ -37,11 +37,12 @@ public class DFEA26_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
 
     void Awake()
     {
-        // Only the first instance registers itself. Any later copy destroys its own GameObject so
-        // that one shared instance persists across scenes.
+        // Only the first instance registers itself and is kept through scene loads. Any later copy
+        // destroys its own GameObject so that one shared instance persists across scenes.
         if (instance == null)
         {
             instance = this;
+            DontDestroyOnLoad(gameObject);
         } else if (instance != this) {
             Destroy(gameObject);
         }

@@ -629,6 +629,23 @@ namespace Tests
             Assert.Equal(prefix + "runner:1", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_77b4c0dc1c8e3b21e507f006df7042f0b365a298(tally.DFEA26_77260420bebabbc542ef8f795daa79123177ff6f(), 3));
         }
 
+        // The tally is one object for the whole game: loading the next scene keeps it and what it has counted.
+        [Fact]
+        public void KillTallyKeepsItsCountsThroughASceneLoad()
+        {
+            DFEA26_bd75014993bea09936159d69097b0e8bebbc2993.instance = null;
+            StoreScene("--object", "Tally", "--component", "DFEA26_bd75014993bea09936159d69097b0e8bebbc2993");
+            DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_973ad6e99cfda2568c1e5077b818816371495b3af(), 3);
+            var tally = DFEA26_bd75014993bea09936159d69097b0e8bebbc2993.instance;
+            tally.DFEA26_032437fcccf32e412ab6663617dcb891fc9de319("gate");
+            UnityEngine.SceneManagement.SceneManager.LoadScene("Next", UnityEngine.SceneManagement.LoadSceneMode.Single);
+            PlayerLoop.RunFrame(0.02f);
+            Assert.True(DFEA26_bd75014993bea09936159d69097b0e8bebbc2993.instance != null);
+            Assert.Same(tally, DFEA26_bd75014993bea09936159d69097b0e8bebbc2993.instance);
+            string turret = DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_50dfb95011f45f4d1b97c1a08c3eb51edb9e1c23f();
+            Assert.Equal(turret + "gate:1", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_77b4c0dc1c8e3b21e507f006df7042f0b365a298(tally.DFEA26_77260420bebabbc542ef8f795daa79123177ff6f(), 3));
+        }
+
         // DFEA26_c0e964bb… (world hub: scaled-value check, area edges)
 
         static void ReadyForAMove(string mapX, string mapY)
