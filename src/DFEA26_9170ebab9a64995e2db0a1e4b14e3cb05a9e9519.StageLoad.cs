@@ -91,8 +91,12 @@ public partial class DFEA26_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBehav
 					return false;
 				case 2:
 					DFEA26_84787927e9b1a8b351816919753e95e66becdf5a = (int)(DFEA26_2719d4ccfea65a4e190f22e21bfbda7ad63a4213 - DFEA26_25ce083c7fc39d9a81cbf3f6419f3fcab9f61e1d);
-					// If a load is still running, the pieces are not moved at all and this state
-					// is not retried. Only state 3 keeps polling.
+					// While a load is still running, this state waits a frame at a time before
+					// moving the pieces, since they cannot be found until then.
+					if (Application.isLoadingLevel)
+					{
+						return YieldDefault(2);
+					}
 					if (!Application.isLoadingLevel)
 					{
 						// Each piece is checked on its own, so a missing quarter leaves the other

@@ -114,9 +114,13 @@ public partial class DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehav
                     case 2:
                     {
                         DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_102e8d4523b8834d8bf4ab59b41a1993779782fb -= DFEA26_f3196d2337bf5e35d8bd0952d1906462754e014a.DFEA26_43ecce56c69c26ddf1ae151754f809c99c7eb838;
-                        // The tiles are placed only if loading has already finished by this frame.
-                        // If it is still loading, placement is skipped and the tiles stay where
-                        // their scenes put them, because state 3 does not come back here.
+                        // The tiles are placed once loading has finished: while it is still
+                        // loading, this state waits a frame at a time, since the tiles cannot be
+                        // found until then.
+                        if (Application.isLoadingLevel)
+                        {
+                            return YieldDefault(2);
+                        }
                         if (!Application.isLoadingLevel)
                         {
                             // Each tile is looked up by name and moved only if it was found. A

@@ -73,9 +73,8 @@ public partial class DropDownSystem : MonoBehaviour
             Application.LoadLevelAdditive(GameStrings.HomeBaseSectorScene3());
             Application.LoadLevelAdditive(GameStrings.HomeBaseSectorScene4());
             
-            // The loop runs once: after one frame, sectors are placed only if loading has
-            // finished, then it breaks either way, so a sector still loading keeps its scene
-            // position.
+            // Waits frame by frame until the sector loads have finished, then places the
+            // sectors once and breaks, since a sector still loading cannot be found yet.
             while (true){
             	yield return null;
                 if (!Application.isLoadingLevel){
@@ -95,8 +94,8 @@ public partial class DropDownSystem : MonoBehaviour
                     if (sector4){
                 	    sector4.transform.position = new Vector3(136.4f, .03f, 61.0f);
                     }
+                    break;
                 }
-                break;
             }
         }
         GameObject sceneRoot = null;
