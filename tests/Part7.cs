@@ -562,6 +562,22 @@ namespace Tests
 
         // PlayerInput
 
+        // The settings, the scene's objects and a hero with PlayerInput, its body, motor and its three
+        // named sound children, after the given run options.
+        static System.Collections.Generic.List<string> PlayerInputHero(params string[] options)
+        {
+            const string names = "DFEA26_f71297793f8928a9bdbd976d935a093ce8697578";
+            var head = new System.Collections.Generic.List<string>(options) { "--object", "Settings", "--component", "GameSettings" };
+            var args = new System.Collections.Generic.List<string>(WithSceneObjects(head.ToArray()));
+            args.AddRange(new[] { "--object", "Hero", "--component", "Rigidbody", "--component", Body,
+                "--component", "DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18",
+                "--component", Motor, "--set", "playerRigidBody=@Hero/UnityEngine.Rigidbody", "--component", "PlayerInput",
+                "--object", "=" + names + ".DFEA26_6d94f10e604c75cc87d8e3ef7a73926441baefe4f", "--parent", "Hero", "--component", "AudioSource",
+                "--object", "=" + names + ".DFEA26_5175a057fe0557d830bab696e87274d6c0d6c2b3f", "--parent", "Hero", "--component", "AudioSource",
+                "--object", "=" + names + ".DFEA26_fe2a33ff0c6ea8478fb679e87ebaeac3d06c51f7f", "--parent", "Hero", "--component", "AudioSource" });
+            return args;
+        }
+
         [Theory]
         [InlineData("0", 0.54f)]
         [InlineData("1", 0f)]
@@ -570,17 +586,9 @@ namespace Tests
             PlayerPrefs.DeleteAll();
             ProfileStorage.SelectProfile("tester");
             ProfileStorage.SaveProfileValue(Strings.BusyKey(), busy, false);
-            const string names = "DFEA26_f71297793f8928a9bdbd976d935a093ce8697578";
-            var args = new System.Collections.Generic.List<string>(WithSceneObjects("--frames", "10", "--step", "0.1",
-                "--object", "Settings", "--component", "GameSettings"));
-            args.AddRange(new[] { "--object", "Hero", "--component", "Rigidbody", "--component", Body,
-                "--component", "DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18",
-                "--component", Motor, "--set", "playerRigidBody=@Hero/UnityEngine.Rigidbody", "--component", "PlayerInput",
-                "--object", "=" + names + ".DFEA26_6d94f10e604c75cc87d8e3ef7a73926441baefe4f", "--parent", "Hero", "--component", "AudioSource",
-                "--object", "=" + names + ".DFEA26_5175a057fe0557d830bab696e87274d6c0d6c2b3f", "--parent", "Hero", "--component", "AudioSource",
-                "--object", "=" + names + ".DFEA26_fe2a33ff0c6ea8478fb679e87ebaeac3d06c51f7f", "--parent", "Hero", "--component", "AudioSource",
-                // (the player's --axis takes the axis name as written, so the accessor is called here)
-                "--axis", "1:" + Strings.HorizontalAxis() + ":1:10" });
+            var args = PlayerInputHero("--frames", "10", "--step", "0.1");
+            // (the player's --axis takes the axis name as written, so the accessor is called here)
+            args.AddRange(new[] { "--axis", "1:" + Strings.HorizontalAxis() + ":1:10" });
             Player player = Run.Scene(args.ToArray());
             // Walking speed 3 for each physics step (0.02 s) after the axis is first read.
             Assert.Equal(new Vector3(x, 0f, 0f).ToString(), player.Created("Hero").transform.position.ToString());
@@ -593,15 +601,7 @@ namespace Tests
             PlayerPrefs.DeleteAll();
             ProfileStorage.SelectProfile("tester");
             ProfileStorage.SaveProfileValue(Strings.BusyKey(), "0", false);
-            const string names = "DFEA26_f71297793f8928a9bdbd976d935a093ce8697578";
-            var args = new System.Collections.Generic.List<string>(WithSceneObjects("--frames", "1",
-                "--object", "Settings", "--component", "GameSettings"));
-            args.AddRange(new[] { "--object", "Hero", "--component", "Rigidbody", "--component", Body,
-                "--component", "DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18",
-                "--component", Motor, "--set", "playerRigidBody=@Hero/UnityEngine.Rigidbody", "--component", "PlayerInput",
-                "--object", "=" + names + ".DFEA26_6d94f10e604c75cc87d8e3ef7a73926441baefe4f", "--parent", "Hero", "--component", "AudioSource",
-                "--object", "=" + names + ".DFEA26_5175a057fe0557d830bab696e87274d6c0d6c2b3f", "--parent", "Hero", "--component", "AudioSource",
-                "--object", "=" + names + ".DFEA26_fe2a33ff0c6ea8478fb679e87ebaeac3d06c51f7f", "--parent", "Hero", "--component", "AudioSource" });
+            var args = PlayerInputHero("--frames", "1");
             Player player = Run.Scene(args.ToArray());
             PlayerInput input = player.Created("Hero").GetComponent<PlayerInput>();
             var feed = DFEA26_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DFEA26_c922bdd621fc97b374f89dec9d5c103c659813bf;
