@@ -75,12 +75,12 @@ public partial class AttackPrepare : MonoBehaviour
                         animationName = AnimationNames.MainAttack;
                     }
 
-                    if (animationMesh[AnimationNames.LeftAttack] != null && enemyData.leftArmDamage == 0 && DiceRoller.Rand(1, 3) == 1)
+                    if (animationMesh[AnimationNames.LeftAttack] != null && (enemyData == null || enemyData.leftArmDamage == 0) && DiceRoller.Rand(1, 3) == 1)
                     {
                         animationName = AnimationNames.LeftAttack;
                     }
 
-                    if (animationMesh[AnimationNames.RightAttack] != null && enemyData.rightArmDamage == 0 && DiceRoller.Rand(1, 3) == 1)
+                    if (animationMesh[AnimationNames.RightAttack] != null && (enemyData == null || enemyData.rightArmDamage == 0) && DiceRoller.Rand(1, 3) == 1)
                     {
                         animationName = AnimationNames.RightAttack;
                     }
@@ -292,7 +292,7 @@ public partial class AttackPrepare : MonoBehaviour
                             DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackDamage));
                         }
 
-                        if (enemyData.eUniqueAttributes.ContainsKey(GameStrings.UniqueEffectKey()))
+                        if (enemyData != null && enemyData.eUniqueAttributes.ContainsKey(GameStrings.UniqueEffectKey()))
                         {
                             target.GetStatus().ApplyUniqueEffect(UnityBuiltins.parseFloat(enemyData.eUniqueAttributes[GameStrings.UniqueEffectKey()]));
                         }

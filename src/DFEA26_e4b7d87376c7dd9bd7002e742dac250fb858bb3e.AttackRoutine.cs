@@ -115,7 +115,8 @@ DFEA26_9368d78137600d5dad26abb8bafd47a20384fc1a = (int)(DFEA26_c1707752dc045db9e
 string anim = string.Empty;
 #line 182 "./Assets/Resources/AI/ProtoAIHead.js"
 // The random choice below uses the animation names as they stand. A clip is a candidate only if
-// the mesh has it, and the arm clips additionally need that arm's damage to be 0.
+// the mesh has it, and the arm clips additionally need that arm's damage to be 0 (an enemy with no
+// preset has no damage on record).
 if (!(wDbg)){
 #line 182 "./Assets/Resources/AI/ProtoAIHead.js"
 if ((((bool)(((UnityEngine.TrackedReference)animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520])) || (bool)(((UnityEngine.TrackedReference)animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11]))) || (bool)(((UnityEngine.TrackedReference)animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32])))){
@@ -131,11 +132,11 @@ if ((bool)(((UnityEngine.TrackedReference)animationMesh[DFEA26_2fa4c68548e9e9e2e
 #line 188 "./Assets/Resources/AI/ProtoAIHead.js"
 anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_9cca936ad3dc32541bbd467c1bc1b5d05b749520;}
 #line 189 "./Assets/Resources/AI/ProtoAIHead.js"
-if ((bool)(((UnityEngine.TrackedReference)animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32])) && (attPreset.leftArmDamage == 0) && DiceRoller.Rand(1, 3) == 1){
+if ((bool)(((UnityEngine.TrackedReference)animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32])) && (!(bool)(((UnityEngine.Object)attPreset)) || attPreset.leftArmDamage == 0) && DiceRoller.Rand(1, 3) == 1){
 #line 189 "./Assets/Resources/AI/ProtoAIHead.js"
 anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;}
 #line 190 "./Assets/Resources/AI/ProtoAIHead.js"
-if ((bool)(((UnityEngine.TrackedReference)animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11])) && (attPreset.rightArmDamage == 0) && DiceRoller.Rand(1, 3) == 1){
+if ((bool)(((UnityEngine.TrackedReference)animationMesh[DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11])) && (!(bool)(((UnityEngine.Object)attPreset)) || attPreset.rightArmDamage == 0) && DiceRoller.Rand(1, 3) == 1){
 #line 190 "./Assets/Resources/AI/ProtoAIHead.js"
 anim = DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_032098b7adc1e85b7163a1dbf274752ecdceab11;}
 #line 190 "./Assets/Resources/AI/ProtoAIHead.js"
@@ -490,7 +491,7 @@ DFEA26_13144e6a946cb7ba09a12e279ee52aa7fbe85724 = 78f;
 #line 392 "./Assets/Resources/AI/ProtoAIHead.js"
 // Optional effect. It applies only when the preset carries this attribute, whose value is parsed
 // with parseFloat.
-if (attPreset.eUniqueAttributes.ContainsKey(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_027e6eaa8ea0536fcbd74305557cbe31d24a4ec5f())){
+if ((bool)(((UnityEngine.Object)attPreset)) && attPreset.eUniqueAttributes.ContainsKey(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_027e6eaa8ea0536fcbd74305557cbe31d24a4ec5f())){
 #line 393 "./Assets/Resources/AI/ProtoAIHead.js"
  playerScript.DFEA26_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().DFEA26_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityScript.Lang.UnityBuiltins.parseFloat(attPreset.eUniqueAttributes[DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_027e6eaa8ea0536fcbd74305557cbe31d24a4ec5f()]));
 #line 394 "./Assets/Resources/AI/ProtoAIHead.js"

@@ -81,10 +81,10 @@ public partial class EnemyMeleeAttack : MonoBehaviour
                 {
                     if (animationMesh[AttackAnims.Attack] && DiceRoller.Rand(1, 3) == 1)
                         anim = AttackAnims.Attack;
-                    if (animationMesh[AttackAnims.AttackLeft] && stats.leftArmDamage == 0
+                    if (animationMesh[AttackAnims.AttackLeft] && (!stats || stats.leftArmDamage == 0)
                         && DiceRoller.Rand(1, 3) == 1)
                         anim = AttackAnims.AttackLeft;
-                    if (animationMesh[AttackAnims.AttackRight] && stats.rightArmDamage == 0
+                    if (animationMesh[AttackAnims.AttackRight] && (!stats || stats.rightArmDamage == 0)
                         && DiceRoller.Rand(1, 3) == 1)
                         anim = AttackAnims.AttackRight;
                     ++i;
@@ -302,7 +302,7 @@ public partial class EnemyMeleeAttack : MonoBehaviour
                                     DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(damage));
                                     this.pad15 = (int)czd;
                                 }
-                                if (stats.eUniqueAttributes.ContainsKey(AttackStrings.EffectKey()))
+                                if (stats && stats.eUniqueAttributes.ContainsKey(AttackStrings.EffectKey()))
                                 {
                                     player.GetStatus().ApplyUniqueEffect(
                                         UnityScript.Lang.UnityBuiltins.parseFloat(stats.eUniqueAttributes[AttackStrings.EffectKey()]));

@@ -58,11 +58,11 @@ public partial class SirenAIController : UnityEngine.MonoBehaviour
                 {
                     anim = attackAnims.headAnim;
                 }
-                if (animationMesh[attackAnims.leftArmAnim] && npcStats.leftArmDamage == 0 && DiceRoller.Rand(1, 3) == 1)
+                if (animationMesh[attackAnims.leftArmAnim] && (!npcStats || npcStats.leftArmDamage == 0) && DiceRoller.Rand(1, 3) == 1)
                 {
                     anim = attackAnims.leftArmAnim;
                 }
-                if (animationMesh[attackAnims.rightArmAnim] && npcStats.rightArmDamage == 0 && DiceRoller.Rand(1, 3) == 1)
+                if (animationMesh[attackAnims.rightArmAnim] && (!npcStats || npcStats.rightArmDamage == 0) && DiceRoller.Rand(1, 3) == 1)
                 {
                     anim = attackAnims.rightArmAnim;
                 }
@@ -262,7 +262,7 @@ public partial class SirenAIController : UnityEngine.MonoBehaviour
                             Global.lastPlayerHitTime = Global.encode(UnityEngine.Time.realtimeSinceStartup);
                             Global.playerDamageTotal = Global.encode(Global.decode(Global.playerDamageTotal) + Global.decode(attackDamage));
                         }
-                        if (npcStats.eUniqueAttributes.ContainsKey(StringTable.grabStrengthKey()))
+                        if (npcStats && npcStats.eUniqueAttributes.ContainsKey(StringTable.grabStrengthKey()))
                         {
                             grabPlayer.getFirstPersonControllerComponent().setGrabStrength(UnityScript.Lang.UnityBuiltins.parseFloat(npcStats.eUniqueAttributes[StringTable.grabStrengthKey()]));
                         }

@@ -75,8 +75,8 @@ public partial class SirenAttack : MonoBehaviour {
 			// fails.
 			for (int i = 1; i <= 100; i++) {
 				if (animationMesh[AnimNames.AttackBoth] && DiceRoller.Rand(1, 3) == 1 ) anim = AnimNames.AttackBoth;
-				if (animationMesh[AnimNames.AttackLeft] && thisSiren.leftArmDamage == 0 && DiceRoller.Rand(1, 3) == 1) anim = AnimNames.AttackLeft;
-				if (animationMesh[AnimNames.AttackRight] && thisSiren.rightArmDamage == 0 && DiceRoller.Rand(1, 3) == 1) anim = AnimNames.AttackRight;
+				if (animationMesh[AnimNames.AttackLeft] && (!thisSiren || thisSiren.leftArmDamage == 0) && DiceRoller.Rand(1, 3) == 1) anim = AnimNames.AttackLeft;
+				if (animationMesh[AnimNames.AttackRight] && (!thisSiren || thisSiren.rightArmDamage == 0) && DiceRoller.Rand(1, 3) == 1) anim = AnimNames.AttackRight;
 			}
 		}
 
@@ -277,7 +277,7 @@ public partial class SirenAttack : MonoBehaviour {
 						DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad = DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(meleeDamage)); 
 						pad23 = 14.5f;
 					}
-					if (thisSiren.eUniqueAttributes.ContainsKey(GameStrings.BleedKey())) {
+					if (thisSiren && thisSiren.eUniqueAttributes.ContainsKey(GameStrings.BleedKey())) {
 						player.GetStatus().AddBleed(UnityBuiltins.parseFloat(thisSiren.eUniqueAttributes[GameStrings.BleedKey()]));
 						pad25 = 43f + pad30;
 					}

@@ -1216,7 +1216,11 @@ namespace Tests
         // An enemy (movement, fade, body and attack components) chasing Hero in slot 0, Hero 2 ahead of its
         // nozzle (inside 2.5 times the reach of 2). Awake has run; the tick is started, Hero enters the
         // enemy's trigger and the enemy's hit is set (encoded), then the test runs the frames.
-        static Player Lunger(params string[] attackSets)
+        static Player Lunger(params string[] attackSets) => Lunger(true, attackSets);
+
+        // The same enemy, or one without its health component (DFEA26_70e78101…, the attack's preset) and the fade
+        // controller that needs it.
+        static Player Lunger(bool withPreset, params string[] attackSets)
         {
             var args = new System.Collections.Generic.List<string> { "--frames", "0",
                 "--object", "MainCamera", "--tag", "MainCamera", "--component", "Camera", "--object", "=ObjectNames.SmartFoxName",
@@ -1231,6 +1235,7 @@ namespace Tests
                 "--component", "DFEA26_691fae3234a772cc84addbce07dc33943c804958",
                 "--component", "DFEA26_70e7810173927cca4b28112355754a621d182903", "--set", "animationMesh=@Enemy", "--set", "renderBody=@Body",
                 "--component", EnemyAttack, "--set", "aRad=2" };
+            if (!withPreset) args.RemoveRange(args.IndexOf("DFEA26_691fae3234a772cc84addbce07dc33943c804958") - 1, 8);
             foreach (string set in attackSets) { args.Add("--set"); args.Add(set); }
             Player player = Run.Scene(args.ToArray());
             player.Created("Enemy").GetComponent<DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e>().DFEA26_166f69f221761f884df67256be78cd8c76ca6f67 =
@@ -1273,6 +1278,16 @@ namespace Tests
             Assert.Equal(4, HeroHits(player));
             // Set-up, tick and attack ran their counted steps in full: nothing was reported.
             Assert.Empty(DFEA26_e76ab7de3b5b563afea3bbaf53975091ab677bee.entries);
+        }
+
+        // With no health component its clips are the attack component's own (set here); its arm clips are drawn as
+        // undamaged.
+        [Fact]
+        public void AnEnemyWithNoHealthComponentAttacksAndHitsItsTarget()
+        {
+            Player player = Lunger(false, "isAware=true", "animationMesh=@Enemy");
+            Engage(player, true, 5);
+            Assert.Equal(4, HeroHits(player));
         }
 
         [Theory]
