@@ -30,6 +30,7 @@ public partial class AttackPrepare : MonoBehaviour
         int integrityCount = 0;
         // attackStepCounter grows by 5 on every path: the early exits add 1+4, and a full run adds
         // 1 at five points. A run that waited because it was not yet prepared adds 4 more, for 9.
+        // An attack with no clip to play stops after 2 (6 if it waited).
         attackStepCounter = attackStepCounter + 1;
         if (attackLock || !(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackDamage) > 0))
         {
@@ -131,6 +132,15 @@ public partial class AttackPrepare : MonoBehaviour
         }
 
         attackStepCounter = attackStepCounter + 1;
+        // When the mesh has no clip under the chosen name (none was drawn, or the pattern names one
+        // it lacks), there is nothing to play or time: the attack ends here and frees its lock.
+        if (!wDbg && animationMesh[animationName] == null)
+        {
+            attackAnimating = false;
+            attackLock = false;
+            yield break;
+        }
+
         string previousState = null;
         float waitTime = 0f;
         if (!wDbg)

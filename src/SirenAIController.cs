@@ -104,7 +104,7 @@ public partial class SirenAIController : UnityEngine.MonoBehaviour
         {
             fadeAlpha = mainScript.fadeAlpha;
         }
-        if (!wDbg && string.IsNullOrEmpty(anim))
+        if (!wDbg && !animationMesh[anim])
         {
             mayLook = false;
             attacking = false;

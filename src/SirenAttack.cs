@@ -122,6 +122,13 @@ public partial class SirenAttack : MonoBehaviour {
 		}
 		inMelee++;
 		pad10 = -15f;
+		// When the mesh has no clip under the chosen name (none was drawn, or the pattern names one it
+		// lacks), there is nothing to play or time: the attack ends here and frees its flags.
+		if (!wDbg && !animationMesh[anim]) {
+			attackingPlayer = false;
+			meleeInProgress = false;
+			yield break;
+		}
 		if (!wDbg) {
 			hasAttacked = 0;
 			
