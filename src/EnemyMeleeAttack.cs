@@ -138,6 +138,14 @@ public partial class EnemyMeleeAttack : MonoBehaviour
         }
         this.stepCounter++;
         this.pad13 = 64.75f;
+        // When the mesh has no clip under the chosen name (none was drawn, or the combo names one it
+        // lacks), there is nothing to play or time: the attack ends here and frees its flags.
+        if (!wDbg && !animationMesh[anim])
+        {
+            this.inAttack = false;
+            this.isAttacking = false;
+            yield break;
+        }
         if (!wDbg)
         {
             // interruptCount is cleared here. The hit checks require it to still be 0, so an
