@@ -530,9 +530,10 @@ playerScript.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(DFEA26_5afe3d5dc34e
 #line 413 "./Assets/Resources/AI/ProtoAIHead.js"
 DFEA26_06428bf4556af54f9df5d1b698fee16e6ed1ee20 = 13.5f;
 #line 418 "./Assets/Resources/AI/ProtoAIHead.js"
-// Siren follow-ups. Before each extra hit, the routine checks again that the target name matches,
-// the flag matches, this object is active and there is no fade. The grab-related flags are not
-// checked here, so the follow-ups can land after the first hit even if those flags change.
+// Siren follow-ups. Before each extra hit, the routine checks again that the target is still set
+// under the same name, the flag matches, this object is active and there is no fade. The
+// grab-related flags are not checked here, so the follow-ups can land after the first hit even if
+// those flags change.
 if (isFrostbiteSiren){
 #line 420 "./Assets/Resources/AI/ProtoAIHead.js"
 sirenHit = true;
@@ -541,7 +542,7 @@ sirenHit = true;
 #line 422 "./Assets/Resources/AI/ProtoAIHead.js"
 DFEA26_45e2dc94ab594d4314806910df3b6fe6a88c3e9e = DFEA26_2166ae25e2a942741163414b28632d5fda04c643 - DFEA26_b7dfd3a35827e67ab5a9645ad3cb58a2cf28faad;
 #line 424 "./Assets/Resources/AI/ProtoAIHead.js"
-if (DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < 1f)){
+if ((bool)(((UnityEngine.Object)targetPlayer)) && DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < 1f)){
 #line 425 "./Assets/Resources/AI/ProtoAIHead.js"
 playerScript.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 #line 426 "./Assets/Resources/AI/ProtoAIHead.js"
@@ -557,7 +558,7 @@ DFEA26_1941bf7d40b3ee6e157512a13c53f5356505c8d4 = (int)czh;
 #line 432 "./Assets/Resources/AI/ProtoAIHead.js"
 DFEA26_0ffa9ab7c008d53e7e050935275da37f14cd15f2 = 6;
 #line 434 "./Assets/Resources/AI/ProtoAIHead.js"
-if (DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < 1f)){
+if ((bool)(((UnityEngine.Object)targetPlayer)) && DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < 1f)){
 #line 435 "./Assets/Resources/AI/ProtoAIHead.js"
 playerScript.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 #line 436 "./Assets/Resources/AI/ProtoAIHead.js"
@@ -573,7 +574,7 @@ DFEA26_13144e6a946cb7ba09a12e279ee52aa7fbe85724 = -15.25f;
 #line 443 "./Assets/Resources/AI/ProtoAIHead.js"
 DFEA26_b03e26b5abe5063953a2876174a63a6a9fdc2de0 = -39.75f;
 #line 445 "./Assets/Resources/AI/ProtoAIHead.js"
-if (DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < 1f)){
+if ((bool)(((UnityEngine.Object)targetPlayer)) && DFEA26_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name) && DFEA26_ff38de7e3cb970c5acf16af16d8e88accd21e93a == col && ((UnityEngine.Component)this).gameObject.activeSelf && !(fadeAlpha < 1f)){
 #line 446 "./Assets/Resources/AI/ProtoAIHead.js"
 playerScript.DFEA26_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
 #line 447 "./Assets/Resources/AI/ProtoAIHead.js"

@@ -1314,6 +1314,21 @@ namespace Tests
             Assert.False(Attack(player).isAttacking);
         }
 
+        // A siren's first hit is followed by three more, each after a wait; its target can be cleared meanwhile (its
+        // movement component loses it, and the tick hands that on to the attack).
+        [Fact]
+        public void SirenEndsItsAttackWhenItsTargetIsClearedBetweenItsFollowUpHits()
+        {
+            Player player = Lunger("isAware=true", "isFrostbiteSiren=true");
+            Engage(player, true, 6);
+            // The first hit landed; the follow-ups are still to come.
+            Assert.Equal(4, HeroHits(player));
+            player.Created("Enemy").GetComponent<DFEA26_010e10534a83a53423bfc440a185aa5731373c0f>().targetPlayer = null;
+            Attack(player).targetPlayer = null;
+            Frames(8);
+            Assert.False(Attack(player).isAttacking);
+        }
+
         [Theory]
         [InlineData(true, false)]
         [InlineData(false, true)]
