@@ -325,21 +325,21 @@ public partial class AttackPrepare : MonoBehaviour
                     {
                         hitDuringWindup = true;
                         yield return new WaitForSeconds(waitTime * 0.3f);
-                        if (targetName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && isAlive && gameObject.activeSelf && !(fade < 1f))
+                        if (targetPlayer != null && targetName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && isAlive && gameObject.activeSelf && !(fade < 1f))
                         {
                             target.damageCheck = 0;
                             target.TakeDamage(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackDamage), 1, true, 0, -1, false);
                         }
 
                         yield return new WaitForSeconds(waitTime * 0.03f);
-                        if (targetName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && isAlive && gameObject.activeSelf && !(fade < 1f))
+                        if (targetPlayer != null && targetName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && isAlive && gameObject.activeSelf && !(fade < 1f))
                         {
                             target.damageCheck = 0;
                             target.TakeDamage(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackDamage), 1, true, 0, -1, false);
                         }
 
                         yield return new WaitForSeconds(waitTime * 0.24f);
-                        if (targetName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && isAlive && gameObject.activeSelf && !(fade < 1f))
+                        if (targetPlayer != null && targetName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && isAlive && gameObject.activeSelf && !(fade < 1f))
                         {
                             target.damageCheck = 0;
                             target.TakeDamage(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(attackDamage), 1, true, 0, -1, false);

@@ -342,7 +342,7 @@ public partial class EnemyMeleeAttack : MonoBehaviour
                                 multiHit = true;
                                 yield return new WaitForSeconds(attackWait * 0.3f);
                                 this.pad9 = 72 - this.pad20;
-                                if (this.targetId == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name)
+                                if (targetPlayer && this.targetId == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name)
                                     && this.visibleState == cam && gameObject.activeSelf && !(fade < 1f))
                                 {
                                     player.hitCounter = 0;
@@ -353,7 +353,7 @@ public partial class EnemyMeleeAttack : MonoBehaviour
                                 }
                                 yield return new WaitForSeconds(attackWait * 0.03f);
                                 this.pad2 = (int)(91 - this.pad6);
-                                if (this.targetId == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name)
+                                if (targetPlayer && this.targetId == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name)
                                     && this.visibleState == cam && gameObject.activeSelf && !(fade < 1f))
                                 {
                                     player.hitCounter = 0;
@@ -364,7 +364,7 @@ public partial class EnemyMeleeAttack : MonoBehaviour
                                 }
                                 yield return new WaitForSeconds(attackWait * 0.24f);
                                 this.pad12 = this.pad15 + this.pad9;
-                                if (this.targetId == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name)
+                                if (targetPlayer && this.targetId == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name)
                                     && this.visibleState == cam && gameObject.activeSelf && !(fade < 1f))
                                 {
                                     player.hitCounter = 0;

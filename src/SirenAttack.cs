@@ -310,7 +310,7 @@ public partial class SirenAttack : MonoBehaviour {
 					yield return new WaitForSeconds(attackTime * 0.3f);
 					pad04 = -24;
 					
-					if (lastSeenPlayerName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && aiEnabled == expectedAiState && gameObject.activeSelf && !(fade < 1f))
+					if (targetPlayer && lastSeenPlayerName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && aiEnabled == expectedAiState && gameObject.activeSelf && !(fade < 1f))
 					{
 						player.hitCheck = 0;
 						pad09 = 141.75f;
@@ -320,7 +320,7 @@ public partial class SirenAttack : MonoBehaviour {
 					yield return new WaitForSeconds(attackTime * 0.03f);
 					pad01 = (int)seed9;
 
-					if (lastSeenPlayerName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && aiEnabled == expectedAiState && gameObject.activeSelf && !(fade < 1f))
+					if (targetPlayer && lastSeenPlayerName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && aiEnabled == expectedAiState && gameObject.activeSelf && !(fade < 1f))
 					{
 						player.hitCheck = 0;
 						pad31 = pad11 - pad14;
@@ -330,7 +330,7 @@ public partial class SirenAttack : MonoBehaviour {
 					yield return new WaitForSeconds(attackTime * 0.24f);
 					pad29 = (int)(pad02 - pad27);
 
-					if (lastSeenPlayerName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && aiEnabled == expectedAiState && gameObject.activeSelf && !(fade < 1f))
+					if (targetPlayer && lastSeenPlayerName == DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && aiEnabled == expectedAiState && gameObject.activeSelf && !(fade < 1f))
 					{
 						player.hitCheck = 0;
 						pad31 = 128;
