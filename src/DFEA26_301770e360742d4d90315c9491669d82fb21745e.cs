@@ -67,8 +67,8 @@ gameObject.activeSelf
             // The movement state is saved before it may be replaced, so it can be put back once
             // the attack ends.
             string previousState =
-                movementComp
-                    .state;
+                (bool)(UnityEngine.Object)movementComp ? movementComp
+                    .state : null;
             // With attackWhileMoving the enemy keeps moving under a temporary state during the
             // spray instead of standing still.
             if (
