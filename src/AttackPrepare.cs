@@ -55,7 +55,7 @@ public partial class AttackPrepare : MonoBehaviour
         }
 
         attackPrepared = true;
-        if (!wDbg && gameController.GetHud().GetAttackIndicator() != null)
+        if (!wDbg && gameController != null && gameController.GetHud().GetAttackIndicator() != null)
         {
             gameController.GetHud().GetAttackIndicator().Show();
         }

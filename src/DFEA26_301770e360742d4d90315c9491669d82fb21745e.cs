@@ -111,6 +111,9 @@ gameObject.activeSelf
                     DFEA26_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.DFEA26_f550bcd0b2919466d8d31e029794e21efdaf9db3
                 );
             if (
+                (bool)(UnityEngine.Object)
+                    DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377
+                &&
                 (
                     bool
                 )(UnityEngine.Object

@@ -38,7 +38,7 @@ public partial class DontGoThroughThisFrostbiteSiren : MonoBehaviour {
 			if (animationMesh[BossShared.vomitRadiusAnimation])
 				animationMesh.CrossFade(BossShared.vomitRadiusAnimation);
 			
-			if (myPlayerDetection.GetOwner().GetEffects())
+			if (myPlayerDetection && myPlayerDetection.GetOwner().GetEffects())
 				myPlayerDetection.GetOwner().GetEffects().PlayRadiusEffect ();
 			
 			vomitRadiusEmitter.gameObject.SetActive(true);

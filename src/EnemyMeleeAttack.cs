@@ -65,7 +65,7 @@ public partial class EnemyMeleeAttack : MonoBehaviour
             yield break;
         }
         this.hasAttackedBefore = true;
-        if (!wDbg && gameManager.GetInterface().GetDangerIndicator())
+        if (!wDbg && gameManager && gameManager.GetInterface().GetDangerIndicator())
             gameManager.GetInterface().GetDangerIndicator().Flash();
         this.inAttack = true;
         this.pad19 = 153;

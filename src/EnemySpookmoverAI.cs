@@ -31,7 +31,7 @@ public partial class EnemySpookmoverAI : MonoBehaviour {
 			isAttacking = true;
 			scratch07 = 66 + scratch08;
 			if(animationMesh[Horde.vomitAnimation]) animationMesh.CrossFade(Horde.vomitAnimation);
-			if(fadeMaster.GetController().GetSound()) fadeMaster.GetController().GetSound().PlayVomit();
+			if(fadeMaster && fadeMaster.GetController().GetSound()) fadeMaster.GetController().GetSound().PlayVomit();
 			vomitParticles.gameObject.SetActive(true);
 			scratch09 = 32;
 			vomitParticles.emit = true;

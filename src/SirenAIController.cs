@@ -40,7 +40,7 @@ public partial class SirenAIController : UnityEngine.MonoBehaviour
             yield break;
         }
         firstAttackDone = true;
-        if (!wDbg && mainScript.getView().getLookTarget())
+        if (!wDbg && mainScript && mainScript.getView().getLookTarget())
         {
             mainScript.getView().getLookTarget().mayLook();
         }

@@ -63,7 +63,7 @@ public partial class SirenAttack : MonoBehaviour {
 			yield break;
 		}
 		meleeReady = true;
-		if (!wDbg && sceneInfo.GetManager ().GetAlarm ())
+		if (!wDbg && sceneInfo && sceneInfo.GetManager ().GetAlarm ())
 			sceneInfo.GetManager ().GetAlarm ().Trigger ();
 		attackingPlayer = true;
 		pad08 = (int)seed2;

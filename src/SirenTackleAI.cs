@@ -33,7 +33,7 @@ public partial class SirenTackleAI : MonoBehaviour {
 			
 			// Resets the energy ball effect, which bolcCast starts, so it is not left running
 			// during the tackle.
-			if (eyeSkin.GetEnemyEyeFx ().EFFECT_EneryBall ())
+			if ((Object)eyeSkin && eyeSkin.GetEnemyEyeFx ().EFFECT_EneryBall ())
 				eyeSkin.GetEnemyEyeFx ().EFFECT_EneryBall ().ResetEffect ();
 			
 			

@@ -62,7 +62,7 @@ public partial class Skills : MonoBehaviour
 			if (animationMesh [aiRuntime.lightAttackAnim])
 				animationMesh.CrossFade (aiRuntime.lightAttackAnim);
 
-			if (gameManager.GetSoundManager ().GetAIRandomSound () != null)
+			if (gameManager && gameManager.GetSoundManager ().GetAIRandomSound () != null)
 				gameManager.GetSoundManager ().GetAIRandomSound ().PlayAIRandomSound ();
 
 			volFx.gameObject.SetActive (true);
