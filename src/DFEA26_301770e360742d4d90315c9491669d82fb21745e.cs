@@ -565,6 +565,10 @@ gameObject.activeSelf
                 (bool)
                     (UnityEngine.Object)
                         DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377
+                &&
+                (bool)
+                    (UnityEngine.Object)
+                        DFEA26_98d766d51dc1e340bad9f214028e13a22ea16377
                             .DFEA26_beb23efaadc22b79d4c95b976eaeeec949c59ffb(
 
                             )

@@ -163,7 +163,7 @@ public partial class DontGoThroughThisFrostbiteSiren : MonoBehaviour {
 			//Vomit Animation
 			animationMesh.CrossFade(BossShared.vomitAttackAnimation);
 			
-			if (myPlayerDetection.GetOwner().GetEffects())
+			if (myPlayerDetection && myPlayerDetection.GetOwner().GetEffects())
 				myPlayerDetection.GetOwner().GetEffects().PlayAttackEffect ();
 			
 			attackCounter2 += 1;

@@ -148,7 +148,7 @@ public partial class EnemySiren : UnityEngine.MonoBehaviour {
             }
             if ((bool)(UnityEngine.Object)movementComp) movementComp.SetEnabled((object)false, (object)0);
             animationMesh.CrossFade(bupLib.tackleClip);
-            if ((bool)(UnityEngine.Object)playerObject.GetController().GetSound()) playerObject.GetController().GetSound().PlayVoice();
+            if ((bool)(UnityEngine.Object)playerObject && (bool)(UnityEngine.Object)playerObject.GetController().GetSound()) playerObject.GetController().GetSound().PlayVoice();
             repeatCounter++;
             scratchE = 75.5f - scratchQ;
             if (isFrostbiteSiren) {

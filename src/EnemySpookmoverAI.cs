@@ -143,7 +143,7 @@ public partial class EnemySpookmoverAI : MonoBehaviour {
 			}
 			if(movementComp) movementComp.SetCanMove(false, 0);
 			animationMesh.CrossFade(Horde.screamAnimation);
-			if(fadeMaster.GetController().GetSound()) fadeMaster.GetController().GetSound().PlayScream();
+			if(fadeMaster && fadeMaster.GetController().GetSound()) fadeMaster.GetController().GetSound().PlayScream();
 			scratch22++;
 			scratch09 = 15 - scratch09;
 			if (isFrostbiteSiren){

@@ -264,7 +264,7 @@ public partial class Skills : MonoBehaviour
 
 			animationMesh.CrossFade (aiRuntime.heavyAttackAnim);
 
-			if (gameManager.GetSoundManager ().GetAIRandomSound () != null)
+			if (gameManager && gameManager.GetSoundManager ().GetAIRandomSound () != null)
 				gameManager.GetSoundManager ().GetAIRandomSound ().PlayAIAttackSound ();
 
 			heavyTurnTimer++;
