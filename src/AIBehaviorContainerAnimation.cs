@@ -29,7 +29,7 @@ public class AIBehaviorContainerAnimation : AIBehaviorContainer
 		// multiplier 2 with 0.5 extra gives 1.5 s.
 		if(_script.attackComponent.CheckIfAttackBehaviorCountdownElasped(aiBehaviorAnimation.length/aiBehaviorSpeedMultiplier + aiBehaviorAdditionalLength))
 		{
-			_script.attackComponent.attackBehaviorState = AttackBehaviorState.locked;
+			_script.attackComponent.attackBehaviorState = AttackBehaviorState.deactive;
 			_script.attackComponent.hasAnimationEnded = false;
 			_script.attackComponent.attacking = false;
 		}

@@ -1022,5 +1022,30 @@ namespace Tests
             Assert.True(monster.attackComponent.attacking);
             Assert.True(monster.attackComponent.animationMesh.IsPlaying("Bite"));
         }
+
+        [Fact]
+        public void AttackAnimationBehaviourHandsOverToDeactivationOnceItsClipHasRun()
+        {
+            Player player = Run.Scene("--frames", "1", "--object", "Monster", "--component", "Animation",
+                "--component", Attack, "--set", "animationMesh=@Monster/Animation",
+                "--component", "MonsterBase", "--set", "attackComponent=@Monster/" + Attack);
+            var monster = player.Created("Monster").GetComponent<MonsterBase>();
+            var behaviour = ScriptableObject.CreateInstance<AIBehaviorContainerAnimation>();
+            behaviour.aiBehaviorName = "Bite";
+            behaviour.aiBehaviorAnimation = new AnimationClip { length = 1f };
+
+            monster.attackBehaviorState = AttackBehaviorState.active;
+            behaviour.ExecuteBehavior(monster);
+            monster.attackBehaviorState = monster.attackComponent.attackBehaviorState;
+            behaviour.ExecuteBehavior(monster);
+            PlayerLoop.RunFrame(1.5f);
+            behaviour.ExecuteBehavior(monster);
+            Assert.Equal(AttackBehaviorState.deactive, monster.attackComponent.attackBehaviorState);
+            Assert.False(monster.attackComponent.attacking);
+
+            monster.attackBehaviorState = monster.attackComponent.attackBehaviorState;
+            behaviour.ExecuteBehavior(monster);
+            Assert.Equal(AttackBehaviorState.available, monster.attackComponent.attackBehaviorState);
+        }
     }
 }
