@@ -275,20 +275,22 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehav
 						projectile = ObjectPoolManager.instance.GetPooledObject(ObjectPoolManager.instance.enemyFlameProjectilePool, ObjectPoolManager.instance.enemyFlameProjectilePrefab, ObjectPoolManager.instance.enemyFlameProjectilePoolHolder);
 						DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_c21d1af2f148d25d8824c4da65bab07d34cdfb65=(int)((DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_aaffe38d01a0a2460e6c88f021aed0a6e22ebe7b)-(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_87da27e97f7fced8beacaa239a40f13e8efb5211));
 					}
-					// The projectile is placed at the lowered nozzle point before it is rotated
-					// and configured.
-					projectile.transform.position = origin;
-					DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_05d7271c920f3433b08ed047cad29758e2f9c7da=(int)((35)-(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_05fa9ce64359545eaa1cdfb124a8d267f43b4439));
-					if (direction != Vector3.zero) {
-						projectile.transform.rotation = Quaternion.LookRotation(direction);
-						DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_ff667f59da65e68193ba7ad93633f6a7ccb033ed=92 - DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_1ce6b0e35fa7f6e245f98881a7c9dcfd53276113;
-					}
-					DFEA26_036f197cb49fda77b57a07a705b6b5c739f8d422 vomitProjectile = (DFEA26_036f197cb49fda77b57a07a705b6b5c739f8d422)projectile.GetComponent(typeof(DFEA26_036f197cb49fda77b57a07a705b6b5c739f8d422));
-					if (vomitProjectile != null) {
-						// The projectile receives the flattened direction, the ability's damage,
-						// speed, duration and size, and the enemy's own game object.
-						vomitProjectile.DFEA26_41acd124b042fca4d6e56ad07a3d70134c554ea6(direction, owner.specialAttackDamage, owner.specialAttackSpeed, owner.specialAttackDuration, owner.specialAttackSize, owner.gameObject, owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1);
-						DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_1b3744a3b3a8831f5e55986615b1db24634802ea = 103.25f;
+					if (projectile != null) {
+						// The projectile is placed at the lowered nozzle point before it is rotated
+						// and configured.
+						projectile.transform.position = origin;
+						DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_05d7271c920f3433b08ed047cad29758e2f9c7da=(int)((35)-(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_05fa9ce64359545eaa1cdfb124a8d267f43b4439));
+						if (direction != Vector3.zero) {
+							projectile.transform.rotation = Quaternion.LookRotation(direction);
+							DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_ff667f59da65e68193ba7ad93633f6a7ccb033ed=92 - DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_1ce6b0e35fa7f6e245f98881a7c9dcfd53276113;
+						}
+						DFEA26_036f197cb49fda77b57a07a705b6b5c739f8d422 vomitProjectile = (DFEA26_036f197cb49fda77b57a07a705b6b5c739f8d422)projectile.GetComponent(typeof(DFEA26_036f197cb49fda77b57a07a705b6b5c739f8d422));
+						if (vomitProjectile != null) {
+							// The projectile receives the flattened direction, the ability's damage,
+							// speed, duration and size, and the enemy's own game object.
+							vomitProjectile.DFEA26_41acd124b042fca4d6e56ad07a3d70134c554ea6(direction, owner.specialAttackDamage, owner.specialAttackSpeed, owner.specialAttackDuration, owner.specialAttackSize, owner.gameObject, owner.DFEA26_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1);
+							DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_1b3744a3b3a8831f5e55986615b1db24634802ea = 103.25f;
+						}
 					}
 				}
 			}

@@ -282,6 +282,16 @@ namespace Tests
             Assert.False(Ai(player).DFEA26_381112a6fc07346839e9cb04de249c2814291106);
         }
 
+        [Fact]
+        public void SpecialAttackOfAnotherTypeFiresNothingAndLetsTheZombieMoveAgain()
+        {
+            Player player = Shooter(14, "0,0,6", "spit");
+            Assert.DoesNotContain(ObjectPoolManager.instance.enemyAcidProjectilePool, p => p.activeSelf);
+            Assert.DoesNotContain(ObjectPoolManager.instance.enemyFlameProjectilePool, p => p.activeSelf);
+            Assert.False(Ai(player).DFEA26_381112a6fc07346839e9cb04de249c2814291106);
+            Assert.True(Moving(player));
+        }
+
         // DFEA26_0e973dfa (the remote-player mirror): another player's synced state, as the multiplayer handler's
         // UpdatePlayer stores it for slot 1 on arrival, mirrored onto that player's character (made inactive, as
         // the handler's slots start, then shown and started with its start-up message).
