@@ -265,11 +265,14 @@ public partial class HUD : UnityEngine.MonoBehaviour
 
         GameState.screenCenterY = (UnityEngine.Screen.height / 2);
 
-        // Decays the 30 message timers by frame time on every OnGUI call; OnGUI can run more than
-        // once per frame, so they may drop faster than real time.
-        for (int i = 0; (i < 30); i++)
+        // Decays the 30 message timers by frame time; OnGUI runs once per GUI event, so only the
+        // frame's repaint counts them down.
+        if (UnityEngine.Event.current.type == UnityEngine.EventType.Repaint)
         {
-            GameState.messageTimers[i] = (GameState.messageTimers[i] - UnityEngine.Time.deltaTime);
+            for (int i = 0; (i < 30); i++)
+            {
+                GameState.messageTimers[i] = (GameState.messageTimers[i] - UnityEngine.Time.deltaTime);
+            }
         }
 
         GameState.UpdateScreenScale();

@@ -1453,6 +1453,24 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void HudCountsItsMessageTimersDownOnlyOnEachFramesRepaint()
+        {
+            GameSettings.instance = null;
+            Player player = Run.Scene("--frames", "1", "--step", "0.1",
+                "--object", "Refs", "--component", "CachedReferences", "--object", "Settings", "--component", "GameSettings",
+                "--object", "Hud", "--component", "HUD", "--set", "mapMarkerPrefab=blank");
+            var hud = player.Created("Hud").GetComponent<HUD>();
+            GameState.messageTimers[0] = 5f;
+            // A mouse-down's own OnGUI call, as the host makes it before the frame's repaint.
+            Event.current = new Event { type = EventType.MouseDown };
+            hud.OnGUI();
+            Event.current = null;
+            PlayerLoop.RunFrame(0.1f);
+            Assert.Equal(4.9f, GameState.messageTimers[0], 3);
+            GameSettings.instance = null;
+        }
+
         // LocalMultiplayerManager
 
         [Theory]
