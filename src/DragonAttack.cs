@@ -102,9 +102,9 @@ public partial class DragonAttack : MonoBehaviour
 		for (int i = 2; i <= DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.wShotsFired); i++)
 		{
 			// Each extra shot is offset from the last one, not from the original aim, so spread
-			// adds up with the shot count. The range is from minus accuracy to plus six times
-			// accuracy, so the drift leans towards positive x and z.
-			vector35 = new Vector3(vector35.x + (DiceRoller.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.fAccuracy) * 7) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.fAccuracy)) * 0.12f, 1f, vector35.z + (DiceRoller.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.fAccuracy) * 7) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.fAccuracy)) * 0.12f);
+			// adds up with the shot count. The range is from minus to plus accuracy, as for the
+			// first shot's aim.
+			vector35 = new Vector3(vector35.x + (DiceRoller.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.fAccuracy) * 2) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.fAccuracy)) * 0.12f, 1f, vector35.z + (DiceRoller.Rand(0, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.fAccuracy) * 2) - DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.fAccuracy)) * 0.12f);
 			this.fBuffDelay = 33.25f;
 			ProjectileManager.ShootProjectile(vector35, single6, currentWeaponObject, pFiredByWho, UnityBuiltins.parseFloat(DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.wShotSize)) / 40f, this.playerNum, this.memberID, this.pvpStatus, SafeValue.weaponDamage, this.wProcChance, this.wProcDuration, this, _frecursion.isABandit, DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.wElementalType), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.wElementalAmount), DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.wElementalDuration), this.wUniqueAttributes, flag, Vector3.zero, 1f);
 			this.fSpirit = 25.25f - this.wResist;
