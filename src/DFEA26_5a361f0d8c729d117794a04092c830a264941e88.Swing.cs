@@ -24,8 +24,9 @@ void SetupAttack (System.Single damage , Vector3 direction , System.Int32 hitTyp
 		self.ExecuteAttack();
 		DFEA26_17e64ff0c1069910baf084344fc18787ff514caf=-31;
 	}
-	// The hitbox is resized from the base scale and position before the new swing's values are
-	// stored.
+	// The hitbox is resized from the base scale and position after this swing's chainsaw value is
+	// stored, so it sees the current value.
+	DFEA26_76b680032d363260c2e56c5c8a96400bbc16266d=chainsaw;
 	ApplyScale();
 		DFEA26_9be2980695d0eda26531da8587d5f91eab86497b = (int)seedE;
 	memberID=member;

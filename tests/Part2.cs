@@ -763,6 +763,22 @@ namespace Tests
             Assert.Equal(new Vector3(x, System.Math.Min(kept, 3f), z), body.velocity);
         }
 
+        // DFEA26_5a361f0d: the weapon's hit box, sized for each swing (the set-up is private and called by name)
+
+        [Fact]
+        public void WeaponHitBoxTakesTheChainsawSizeOnTheChainsawSwingThatFollowsANormalOne()
+        {
+            Player player = Run.Scene("--frames", "1",
+                "--object", "HitBox", "--component", "DFEA26_5a361f0d8c729d117794a04092c830a264941e88",
+                "--set", "DFEA26_5f8cf3e10e9deca1c07dbdfd4cab99e25f4a2dff=1,1,1");
+            var box = player.Created("HitBox").GetComponent<DFEA26_5a361f0d8c729d117794a04092c830a264941e88>();
+            var setup = typeof(DFEA26_5a361f0d8c729d117794a04092c830a264941e88).GetMethod("SetupAttack",
+                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            foreach (int chainsaw in new[] { 0, 1 })
+                setup.Invoke(box, new object[] { 10f, Vector3.forward, 0, 0, false, null, 0, 0, 0, 1f, chainsaw, true, 0, -1f, "", 0f });
+            Assert.Equal(new Vector3(1.65f, 1f, 1.65f), box.transform.localScale);
+        }
+
         // DFEA26_70e78101: the enemy's hit routine on its masked health (an enemy as its prefab holds it, the
         // effect manifest's blood pools built as the start-up builds them)
 
