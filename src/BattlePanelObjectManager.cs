@@ -9,9 +9,6 @@ public partial class BattlePanelObjectManager : MonoBehaviour {
 		if (gameObject.activeSelf) {
 			DFEA26_9f8c908a423a98c262fee91659b19885f89179ea();
 		}
-		// This runs before the chainsaw flag and the selected weapon are stored below, so it sizes
-		// the marker from the values of the previous initialization.
-		AffectBPO();
 		memberID = RuntimeServices.UnboxInt32(mID);
 		playerNum = RuntimeServices.UnboxInt32(pNum);
 		pvpStatus = RuntimeServices.UnboxInt32(pvp);
@@ -27,6 +24,8 @@ public partial class BattlePanelObjectManager : MonoBehaviour {
 		DFEA26_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
 		DFEA26_9bc812ed0abdc843b5e7695b08b052e659e49308 = new List<bool>();
 		DFEA26_76b680032d363260c2e56c5c8a96400bbc16266d = RuntimeServices.UnboxInt32(chainsaw);
+		// Sized once this initialization's chainsaw flag is stored, so it reads the current value.
+		AffectBPO();
 		DFEA26_d2cc6ea4726a8528f7852a2382709966840f6d74 = RuntimeServices.UnboxBoolean(acted);
 
 		gameObject.SetActive(true);
