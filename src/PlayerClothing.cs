@@ -62,8 +62,8 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
         itemColor = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_d1aa6e03468b194403ab9d7a16c49bb0c17159e5(itemColor);
         if (part == ClothingStrings.PartHat()) {
             // Cache hit. The slot's saved renderers and materials are copied into the shared lists
-            // and its mesh is switched back on. Nothing is reloaded and DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 is left
-            // untouched.
+            // and its mesh is switched back on if the load showed it. Nothing is reloaded and
+            // DFEA26_6f9cf63abecc1e3ff60250b87d0c6afe6fc1f1a1 is left untouched.
             if (lastHat == item && lastHatColor == itemColor) {
                 for (int i = 0; i < visibleRenderersHats.Count; i++) {
                     visibleRenderers.Add(visibleRenderersHats[i]);
@@ -72,7 +72,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
                     DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineHats[i]);
                 }
                 UnityEngine.GameObject hatObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject(StringHelper.Concat(gender, "_", itemName));
-                if (hatObject != null) {
+                if (hatObject != null && visibleRenderersHats.Count > 0) {
                     hatObject.SetActive(true);
                 }
                 return;
@@ -210,7 +210,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
                 // The armour mesh is looked up by the raw item string, unlike the other slots,
                 // which use the cleaned lowercase name.
                 UnityEngine.GameObject armourObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject(StringHelper.Concat(gender, "_", item));
-                if (armourObject != null) {
+                if (armourObject != null && visibleRenderersArmours.Count > 0) {
                     armourObject.SetActive(true);
                 }
                 return;

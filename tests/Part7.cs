@@ -622,6 +622,48 @@ namespace Tests
             finally { PlayerPrefs.DeleteAll(); }
         }
 
+        // PlayerClothing (the clothing half of DFEA26_dcb27fec…): each slot reads its item from the settings
+        // store, and a slot refreshed unchanged replays what its load showed
+
+        static DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 Wardrobe(out Player player, string[] stored, params string[] parts)
+        {
+            for (int i = 0; i < stored.Length; i += 2)
+            {
+                Run.NewStoreSession();
+                DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4("MainPlayerStats_" + stored[i], stored[i + 1]);
+            }
+            Run.NewStoreSession();
+            var args = new System.Collections.Generic.List<string> { "--frames", "1",
+                "--object", "Manifest", "--component", "GlobalPlayerManifest", "--set", "DFEA26_f68373ee15153674a5f9552357e42cadbc47a353=[hat1;mask1]",
+                "--object", "Parts", "--component", "DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2",
+                "--object", "Look", "--component", "DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697", "--set", "gender=male",
+                "--set", "globalManifest=@Manifest/GlobalPlayerManifest", "--set", "DFEA26_e41a5a10ca932acb069e86740f534880efce30e7=@Parts/DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2" };
+            foreach (string part in parts) args.AddRange(new[] { "--object", part, "--inactive", "--component", "MeshRenderer" });
+            player = Run.Scene(args.ToArray());
+            var lookup = player.Created("Parts").GetComponent<DFEA26_118f53c927d0e11e3b6922e71067fc6bcefc69d2>();
+            foreach (string part in parts) lookup.objectVars[part] = player.Created(part);
+            return player.Created("Look").GetComponent<DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+        }
+
+        [Fact]
+        public void ClothingKeepsAHeadCoveringHatHiddenUnderAHeadCoveringMaskWhenTheHatSlotIsRefreshedUnchanged()
+        {
+            var look = Wardrobe(out Player player, new[] { ClothingStrings.HatKey(), "hat1", ClothingStrings.MaskKey(), "mask1" }, "male_hat1");
+            look.UpdateClothingPart(ClothingStrings.PartHat());
+            look.UpdateClothingPart(ClothingStrings.PartHat());
+            Assert.False(player.Created("male_hat1").activeSelf);
+            Assert.Empty(look.visibleRenderers);
+        }
+
+        [Fact]
+        public void ClothingKeepsArmourWhoseFlagHidesItHiddenWhenTheArmourSlotIsRefreshedUnchanged()
+        {
+            var look = Wardrobe(out Player player, new[] { ClothingStrings.ArmourKey(), "vest1", ClothingStrings.ArmourFlagKey(), "1" }, "male_vest1");
+            look.UpdateClothingPart(ClothingStrings.PartArmour());
+            look.UpdateClothingPart(ClothingStrings.PartArmour());
+            Assert.False(player.Created("male_vest1").activeSelf);
+        }
+
         // PlayerController
 
         [Fact]
