@@ -207,9 +207,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
                 for (int i = 0; i < materialsToCombineArmours.Count; i++) {
                     DFEA26_6521d2f44910c11c8d31d84009b60188d3959d0c.Add(materialsToCombineArmours[i]);
                 }
-                // The armour mesh is looked up by the raw item string, unlike the other slots,
-                // which use the cleaned lowercase name.
-                UnityEngine.GameObject armourObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject(StringHelper.Concat(gender, "_", item));
+                UnityEngine.GameObject armourObject = DFEA26_e41a5a10ca932acb069e86740f534880efce30e7.GetGameObject(StringHelper.Concat(gender, "_", itemName));
                 if (armourObject != null && visibleRenderersArmours.Count > 0) {
                     armourObject.SetActive(true);
                 }

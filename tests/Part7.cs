@@ -664,6 +664,17 @@ namespace Tests
             Assert.False(player.Created("male_vest1").activeSelf);
         }
 
+        [Fact]
+        public void ClothingShowsArmourStoredInCapitalsAgainWhenTheArmourSlotIsRefreshedUnchanged()
+        {
+            var look = Wardrobe(out Player player, new[] { ClothingStrings.ArmourKey(), "Vest1", ClothingStrings.ArmourFlagKey(), "0" }, "male_vest1");
+            look.UpdateClothingPart(ClothingStrings.PartArmour());
+            // The avatar's rebuild hides every part before it refreshes the slots.
+            player.Created("male_vest1").SetActive(false);
+            look.UpdateClothingPart(ClothingStrings.PartArmour());
+            Assert.True(player.Created("male_vest1").activeSelf);
+        }
+
         // PlayerController
 
         [Fact]
