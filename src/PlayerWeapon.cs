@@ -275,12 +275,12 @@ public partial class PlayerWeapon : MonoBehaviour
 					fireAnimation = Strings.Anim06();
 					reloadAnimation = Strings.Anim06();
 				}
-				animationMesh.CrossFade(holdAnimation, 0.15f);
 				
 				if(!animationMesh)
 				{
 					animationMesh = GetComponent<PlayerMesh>().animationMesh;
 				}
+				animationMesh.CrossFade(holdAnimation, 0.15f);
 				
 				// Get the speed and the time for the fire anim
 				float speedMagic = 1.0f;
