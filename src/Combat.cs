@@ -397,10 +397,10 @@ public partial class Combat : MonoBehaviour
 			// 25% clears it.
 			if (!(percentOfHPAfterHit >= 0.25f))
 			{
-				if (CachedReferences.instance.cached_player0Handler.GetLowHealthIndicator() != null)
+				if (handler != null && CachedReferences.instance.cached_player0Handler.GetLowHealthIndicator() != null)
 					CachedReferences.instance.cached_player0Handler.GetLowHealthIndicator().SetWarning(true);
 			}
-			else if (CachedReferences.instance.cached_player0Handler.GetLowHealthIndicator() != null)
+			else if (handler != null && CachedReferences.instance.cached_player0Handler.GetLowHealthIndicator() != null)
 				CachedReferences.instance.cached_player0Handler.GetLowHealthIndicator().SetWarning(false);
 
 			turnCounter++;

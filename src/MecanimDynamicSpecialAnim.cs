@@ -369,10 +369,10 @@ public partial class MecanimDynamicSpecialAnim : MonoBehaviour
                 // fraction.
                 if (healthFractionAfter < 0.25f)
                 {
-                    if (CachedReferences.instance.cached_player0Handler.GetLowHealthEffect())
+                    if (handler != null && CachedReferences.instance.cached_player0Handler.GetLowHealthEffect())
                         CachedReferences.instance.cached_player0Handler.GetLowHealthEffect().Toggle(true);
                 }
-                else if (CachedReferences.instance.cached_player0Handler.GetLowHealthEffect())
+                else if (handler != null && CachedReferences.instance.cached_player0Handler.GetLowHealthEffect())
                     CachedReferences.instance.cached_player0Handler.GetLowHealthEffect().Toggle(false);
 
                 testTimes++;

@@ -323,8 +323,8 @@ public partial class testscript : MonoBehaviour {
 					// Force power is switched on whenever health is under 25 percent and off
 					// otherwise, on every non-fatal hit.
 					if(targetDistanceRemain < 0.25f) {
-						if(CachedReferences.instance.cached_player0Handler.forceHandler()) CachedReferences.instance.cached_player0Handler.forceHandler().switchForcePower(true);
-					} else if(CachedReferences.instance.cached_player0Handler.forceHandler()) {
+						if(p0cache && CachedReferences.instance.cached_player0Handler.forceHandler()) CachedReferences.instance.cached_player0Handler.forceHandler().switchForcePower(true);
+					} else if(p0cache && CachedReferences.instance.cached_player0Handler.forceHandler()) {
 						CachedReferences.instance.cached_player0Handler.forceHandler().switchForcePower(false);
 					}
 

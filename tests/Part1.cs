@@ -656,6 +656,32 @@ namespace Tests
             Assert.Same(hero.GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>(), cache.cached_player0Handler);
         }
 
+        [Fact]
+        public void HitOnPlayerZeroRunsToItsEndWhileTheSceneCacheHasNoPlayerHandlerYet()
+        {
+            CachedReferences.instance = null;
+            string args = System.IO.File.ReadAllText(System.IO.Path.Combine(System.AppContext.BaseDirectory, "first-scene.args"));
+            var scene = new System.Collections.Generic.List<string>(Player.ParseArgsFile(args));
+            scene.AddRange(new[] { "--frames", "1", "--object", "Hero",
+                "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "--set", "playerNum=0", "--set", "wDbg=true" });
+            var body = Run.Scene(scene.ToArray()).Created("Hero").GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            Assert.Null(CachedReferences.instance.cached_player0Handler);
+            int inPlay = Combat.hitAnimSelection;
+            Combat.hitAnimSelection = 1;
+            try
+            {
+                foreach (var stat in new[] { (StatKeys.HPMax(), 100), (StatKeys.HPCur(), 100), (StatKeys.Shield(), 0), (StatKeys.ShieldBlockChance(), 0), (StatKeys.DamageTakenMod(), 1) })
+                    DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(stat.Item1, stat.Item2);
+                ProfileStorage.SelectProfile("part1");
+                ProfileStorage.SetValue(StatKeys.Difficulty(), StatKeys.None());
+                // no dialog open, so the hit is not held off
+                DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(DFEA26_f71297793f8928a9bdbd976d935a093ce8697578.DFEA26_ed559654b3152973a83589dfa3dacb354ddd2758f(), 0);
+                body.DFEA26_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(10f, 0, false, 0, -1);
+                Assert.Equal("90", DFEA26_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StatKeys.HPCur()));
+            }
+            finally { Combat.hitAnimSelection = inPlay; }
+        }
+
         // DFEA26_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 (riot-shield armour)
 
         static Player Shield(float health, float instaBreak, params float[] hits)
