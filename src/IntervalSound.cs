@@ -17,9 +17,8 @@ public class IntervalSound : UnityEngine.MonoBehaviour {
     public void Start() {
         if (!intervalAudioSource) {
             intervalAudioSource = GetComponent<UnityEngine.AudioSource>();
-            // The bounds are truncated to int, so the defaults 0.75 and 1.5 become 0 and 1. The
-            // timer is only seeded when no source was assigned.
-            soundTimer = DiceRoller.Rand((int)intervalSoundRateMin, (int)intervalSoundRateMax);
+            // The timer is only seeded when no source was assigned.
+            soundTimer = UnityEngine.Random.Range(intervalSoundRateMin, intervalSoundRateMax);
         }
     }
 
@@ -31,7 +30,7 @@ public class IntervalSound : UnityEngine.MonoBehaviour {
             intervalAudioSource.pitch = 0.95f + DiceRoller.Rand(0, 4) * 0.025f;
             intervalAudioSource.volume = DFEA26_4183a5d857513670d05584e4481fdcd64a57fe2e.DFEA26_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position) * intervalSoundVolMulti;
             intervalAudioSource.PlayOneShot(intervalSoundClip);
-            soundTimer = DiceRoller.Rand((int)intervalSoundRateMin, (int)intervalSoundRateMax);
+            soundTimer = UnityEngine.Random.Range(intervalSoundRateMin, intervalSoundRateMax);
         }
     }
 }

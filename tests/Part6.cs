@@ -865,6 +865,34 @@ namespace Tests
             finally { DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = listener; }
         }
 
+        [Fact]
+        public void IntervalSoundWaitsAtLeastItsLowerRateBetweenPlaysWithTheDefaultRates()
+        {
+            GameObject listener = DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0];
+            try
+            {
+                Player player = Run.Scene("--frames", "0", "--object", "Hero", "--object", "Bell", "--component", "AudioSource",
+                    "--component", "IntervalSound", "--set", "intervalAudioSource=@Bell/AudioSource");
+                DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = player.Created("Hero");
+                AudioSource source = player.Created("Bell").GetComponent<AudioSource>();
+                UnityEngine.Random.InitState(3);
+                int lastPlay = -100, plays = 0;
+                for (int frame = 0; frame < 250; frame++)
+                {
+                    source.pitch = 2f;
+                    PlayerLoop.RunFrame(0.02f);
+                    if (source.pitch == 2f) continue;
+                    // each play sets the pitch; 0.75 s is 37.5 frames of 0.02
+                    Assert.True(frame - lastPlay >= 37, "played again after " + (frame - lastPlay) + " frames");
+                    lastPlay = frame;
+                    plays++;
+                }
+                // at most 1.5 s apart over 5 s
+                Assert.True(plays >= 4);
+            }
+            finally { DFEA26_6fdf106693e07ec8175f14822e5817bf523a9b34.DFEA26_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = listener; }
+        }
+
         // Keyboard_Watch_UI
 
         [Theory]
