@@ -57,11 +57,11 @@ public class DFEA26_4b47d872c7958de9ca4ebe5ae7b9b6f047592808 : MonoBehaviour
 
             // The first pass only picks up the player's transform. The timer is not reset, so the
             // volume is computed on the next frame.
-            if (!((listenerPlayerTransform)) && ((CachedReferences.instance.cached_player0.transform)))
+            if (!((listenerPlayerTransform)) && ((CachedReferences.instance.cached_player0)) && ((CachedReferences.instance.cached_player0.transform)))
             {
                 listenerPlayerTransform = CachedReferences.instance.cached_player0.transform;
             }
-            else
+            else if (listenerPlayerTransform)
             {
                 float distance = Vector3.Distance(this.transform.position, listenerPlayerTransform.position);
                 float maxVolume = 0.7f;

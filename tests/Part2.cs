@@ -145,6 +145,20 @@ namespace Tests
             Assert.False(speaker.GetComponent<AudioSource>().isPlaying);
         }
 
+        [Fact]
+        public void DistanceSoundWaitsForThePlayerToSpawnAndThenFollowsHisDistance()
+        {
+            Player player = WithRefs("--frames", "10", "--step", "0.1",
+                "--object", "Speaker", "--component", "AudioSource", "--set", "clip=blank", "--component", "DFEA26_4b47d872c7958de9ca4ebe5ae7b9b6f047592808");
+            Assert.DoesNotContain(PlayerLoop.log, line => line.Contains("Exception"));
+            AudioSource source = player.Created("Speaker").GetComponent<AudioSource>();
+            Assert.Equal(0f, source.volume);
+            new GameObject(ObjectNames.PlayerName()).transform.position = new Vector3(0f, 0f, 0.5f);
+            for (int i = 0; i < 10; i++) PlayerLoop.RunFrame(0.1f);
+            // inside the min distance: fading in towards 0.7 at 0.2 a second
+            Assert.InRange(source.volume, 0.1f, 0.2001f);
+        }
+
         // DFEA26_6b988380: the riot-shield enemy's arm pose and shield collider
 
         static GameObject RiotZed(params string[] sets)
