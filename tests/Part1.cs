@@ -1029,7 +1029,7 @@ namespace Tests
         const string Attack = "DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65";
 
         [Fact]
-        public void AttackAnimationBehaviourLeavesActivationForItsUpdatePhaseWhichPlaysTheClip()
+        public void AttackAnimationBehaviourGoesFromActivationThroughItsClipToDeactivation()
         {
             Player player = Run.Scene("--frames", "1", "--object", "Monster", "--component", "Animation",
                 "--component", Attack, "--set", "animationMesh=@Monster/Animation",
@@ -1047,23 +1047,7 @@ namespace Tests
             behaviour.ExecuteBehavior(monster);
             Assert.True(monster.attackComponent.attacking);
             Assert.True(monster.attackComponent.animationMesh.IsPlaying("Bite"));
-        }
 
-        [Fact]
-        public void AttackAnimationBehaviourHandsOverToDeactivationOnceItsClipHasRun()
-        {
-            Player player = Run.Scene("--frames", "1", "--object", "Monster", "--component", "Animation",
-                "--component", Attack, "--set", "animationMesh=@Monster/Animation",
-                "--component", "MonsterBase", "--set", "attackComponent=@Monster/" + Attack);
-            var monster = player.Created("Monster").GetComponent<MonsterBase>();
-            var behaviour = ScriptableObject.CreateInstance<AIBehaviorContainerAnimation>();
-            behaviour.aiBehaviorName = "Bite";
-            behaviour.aiBehaviorAnimation = new AnimationClip { length = 1f };
-
-            monster.attackBehaviorState = AttackBehaviorState.active;
-            behaviour.ExecuteBehavior(monster);
-            monster.attackBehaviorState = monster.attackComponent.attackBehaviorState;
-            behaviour.ExecuteBehavior(monster);
             PlayerLoop.RunFrame(1.5f);
             behaviour.ExecuteBehavior(monster);
             Assert.Equal(AttackBehaviorState.deactive, monster.attackComponent.attackBehaviorState);
