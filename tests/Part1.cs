@@ -633,15 +633,15 @@ namespace Tests
 
         // CachedReferences
 
+        // The game's first scene, which the player's --args option reads in as the default start does
+        static readonly string FirstScene = System.IO.Path.Combine(System.AppContext.BaseDirectory, "first-scene.args");
+
         [Fact]
         public void SceneCacheHoldsTheFirstScenesObjectsAndFindsThePlayerOnceHeAppears()
         {
             CachedReferences.instance = null;
-            string args = System.IO.File.ReadAllText(System.IO.Path.Combine(System.AppContext.BaseDirectory, "first-scene.args"));
-            var scene = new System.Collections.Generic.List<string>(Player.ParseArgsFile(args));
-            scene.AddRange(new[] { "--frames", "3", "--object", "=ObjectNames.PlayerName", "--inactive",
-                "--component", "Rigidbody", "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163" });
-            Player player = Run.Scene(scene.ToArray());
+            Player player = Run.Scene("--args", FirstScene, "--frames", "3", "--object", "=ObjectNames.PlayerName", "--inactive",
+                "--component", "Rigidbody", "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163");
             CachedReferences cache = CachedReferences.instance;
             Assert.Same(Camera.main, cache.cached_mainCamera);
             Assert.Same(GameObject.Find(ObjectNames.GlobalEnemyManifestName()).GetComponent<GlobalEnemyManifest>(), cache.cached_globalEnemyManifest);
@@ -660,11 +660,8 @@ namespace Tests
         public void HitOnPlayerZeroRunsToItsEndWhileTheSceneCacheHasNoPlayerHandlerYet()
         {
             CachedReferences.instance = null;
-            string args = System.IO.File.ReadAllText(System.IO.Path.Combine(System.AppContext.BaseDirectory, "first-scene.args"));
-            var scene = new System.Collections.Generic.List<string>(Player.ParseArgsFile(args));
-            scene.AddRange(new[] { "--frames", "1", "--object", "Hero",
-                "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "--set", "playerNum=0", "--set", "wDbg=true" });
-            var body = Run.Scene(scene.ToArray()).Created("Hero").GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            var body = Run.Scene("--args", FirstScene, "--frames", "1", "--object", "Hero",
+                "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "--set", "playerNum=0", "--set", "wDbg=true").Created("Hero").GetComponent<DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
             Assert.Null(CachedReferences.instance.cached_player0Handler);
             int inPlay = Combat.hitAnimSelection;
             Combat.hitAnimSelection = 1;
@@ -843,16 +840,13 @@ namespace Tests
         static Player BanditScene()
         {
             CachedReferences.instance = null;
-            string args = System.IO.File.ReadAllText(System.IO.Path.Combine(System.AppContext.BaseDirectory, "first-scene.args"));
-            var scene = new System.Collections.Generic.List<string>(Player.ParseArgsFile(args));
-            scene.AddRange(new[] { "--frames", "2", "--object", "Nozzle", "--object", "Spawner", "--component", "BanditSpawner",
+            return Run.Scene("--args", FirstScene, "--frames", "2", "--object", "Nozzle", "--object", "Spawner", "--component", "BanditSpawner",
                 "--object", "Raider", "--component", "PlayerController",
                 "--component", "DFEA26_099715388181797a0b81aeed1117e738b54bace7", "--set", "disabled=true",
                 "--component", "DFEA26_d7e1592b14fae5c59f9814f843157a1ea1fff163", "--set", "playerNum=4", "--set", "wDbg=true",
                 "--component", "DFEA26_715ab3c14b2efe8747af4bc8765f90548c6efc18", "--set", "gNozz=@Nozzle",
                 "--component", "CharacterType", "--component", "animationControl", "--set", "animationBody=@Raider",
-                "--component", "Bandit" });
-            return Run.Scene(scene.ToArray());
+                "--component", "Bandit");
         }
 
         [Fact]
@@ -928,10 +922,7 @@ namespace Tests
         public void BillboardTurnsToFaceTheMainCamera()
         {
             CachedReferences.instance = null;
-            var args = new System.Collections.Generic.List<string>(Player.ParseArgsFile(System.IO.File.ReadAllText(
-                System.IO.Path.Combine(System.AppContext.BaseDirectory, "first-scene.args"))));
-            args.AddRange(new[] { "--frames", "1", "--object", "Sign", "--position", "3,1,4", "--component", "CameraFacingBillboard" });
-            Player player = Run.Scene(args.ToArray());
+            Player player = Run.Scene("--args", FirstScene, "--frames", "1", "--object", "Sign", "--position", "3,1,4", "--component", "CameraFacingBillboard");
             Transform cam = CachedReferences.instance.cached_mainCamera.transform;
             cam.rotation = Quaternion.Euler(30f, 60f, 0f);
             PlayerLoop.RunFrame(0.02f);

@@ -1231,11 +1231,10 @@ namespace Tests
                 "--object", "Enemy", "--component", "SphereCollider", "--set", "isTrigger=true", "--component", "Animation",
                 "--component", "DFEA26_e9ade8212c90e295d11d2dfb0bd0a08d894a9088",
                 "--component", "DFEA26_010e10534a83a53423bfc440a185aa5731373c0f", "--set", "animationMesh=@Enemy", "--set", "targetPlayer=@Hero",
-                "--set", "DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7=0", "--set", "lookNozzle=@Nozzle",
-                "--component", "DFEA26_691fae3234a772cc84addbce07dc33943c804958",
-                "--component", "DFEA26_70e7810173927cca4b28112355754a621d182903", "--set", "animationMesh=@Enemy", "--set", "renderBody=@Body",
-                "--component", EnemyAttack, "--set", "aRad=2" };
-            if (!withPreset) args.RemoveRange(args.IndexOf("DFEA26_691fae3234a772cc84addbce07dc33943c804958") - 1, 8);
+                "--set", "DFEA26_9c6fad91543c43e20a2e129d3bf95535ef8556e7=0", "--set", "lookNozzle=@Nozzle" };
+            if (withPreset) args.AddRange(new[] { "--component", "DFEA26_691fae3234a772cc84addbce07dc33943c804958",
+                "--component", "DFEA26_70e7810173927cca4b28112355754a621d182903", "--set", "animationMesh=@Enemy", "--set", "renderBody=@Body" });
+            args.AddRange(new[] { "--component", EnemyAttack, "--set", "aRad=2" });
             foreach (string set in attackSets) { args.Add("--set"); args.Add(set); }
             Player player = Run.Scene(args.ToArray());
             player.Created("Enemy").GetComponent<DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e>().DFEA26_166f69f221761f884df67256be78cd8c76ca6f67 =
