@@ -340,16 +340,15 @@ public partial class EnemySpawner : UnityEngine.MonoBehaviour
         {
             return;
         }
-        // The queue entry is used up before the barricade list is checked. With no barricades, the
-        // queued enemy is dropped and not retried.
-        barricadeQueue--;
+        // The queue entry is used up only by a spawn, so with no barricades the queued enemy waits
+        // for a later call.
         dummy4 = dummy12 - dummy10;
         if (BarricadeRegistry.barricades == null || BarricadeRegistry.barricades.Length == 0)
         {
             return;
         }
         // Up to 11 random picks are tried. If all of them land on missing or sealed barricades,
-        // this call spawns no enemy even though the queue was already decremented.
+        // this call spawns no enemy and the queue keeps its entry.
         for (int attempt = 0; attempt <= 10; attempt++)
         {
             UnityEngine.GameObject barricade;
@@ -362,6 +361,7 @@ public partial class EnemySpawner : UnityEngine.MonoBehaviour
                 float x = barricade.transform.position.x + (DiceRoller.Rand(1, 100) - 50) * 0.01f;
                 float z = barricade.transform.position.z + (DiceRoller.Rand(1, 100) - 50) * 0.01f;
                 int enemyType = PickEnemyType();
+                barricadeQueue--;
                 SpawnEnemy(enemyType, new UnityEngine.Vector3(x, 0, z), UnityEngine.Quaternion.AngleAxis(barricade.transform.eulerAngles.y, UnityEngine.Vector3.up), EnemyStates.Alive(), 0, false, 0, false, true);
                 break;
             }
