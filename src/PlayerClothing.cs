@@ -48,7 +48,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
         if (item.IndexOf(",", 0) > -1) {
             item = PickRandomOption(item);
         }
-        string itemName = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_d1aa6e03468b194403ab9d7a16c49bb0c17159e5(item);
+        string itemName = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_04b6d130c42b5a0347fe2bb54c54b61f181dc687(item);
         // When no name can be read, the text before the first underscore is used instead. For
         // example, "boots_red" gives "boots".
         if (itemName == ClothingStrings.NoneValue()) {
@@ -255,7 +255,7 @@ public partial class DFEA26_dcb27fecec00d3f284653156d4a913dd6c42a697 : UnityEngi
         // shows. The hat cache is already set, so this hat stays hidden on cache hits until the
         // hat or its colour changes.
         if (part == ClothingStrings.PartHat() && globalManifest.DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de(itemName)) {
-            string maskName = DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, ClothingStrings.MaskKey())).ToLower();
+            string maskName = DFEA26_9e99459e24179b6dae9e541d79dc813da2ca11a9.DFEA26_04b6d130c42b5a0347fe2bb54c54b61f181dc687(DFEA26_ba639b0807de097a4568dce655e7909740a74084.DFEA26_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(StringHelper.Concat(DFEA26_c07b6783ab2320058363d60fca8f688d62fcb221, ClothingStrings.MaskKey()))).ToLower();
             if (globalManifest.DFEA26_2142c3f16cb0b778b013b0b4753b31649af123de(maskName)) {
                 return;
             }

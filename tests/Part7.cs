@@ -656,6 +656,16 @@ namespace Tests
         }
 
         [Fact]
+        public void ClothingShowsAHeadCoveringMaskStoredWithAColourAndHidesTheHeadCoveringHatUnderIt()
+        {
+            var look = Wardrobe(out Player player, new[] { ClothingStrings.HatKey(), "hat1_red", ClothingStrings.MaskKey(), "mask1_red" }, "male_hat1", "male_mask1");
+            look.UpdateClothingPart(ClothingStrings.PartMask());
+            look.UpdateClothingPart(ClothingStrings.PartHat());
+            Assert.True(player.Created("male_mask1").activeSelf);
+            Assert.False(player.Created("male_hat1").activeSelf);
+        }
+
+        [Fact]
         public void ClothingKeepsArmourWhoseFlagHidesItHiddenWhenTheArmourSlotIsRefreshedUnchanged()
         {
             var look = Wardrobe(out Player player, new[] { ClothingStrings.ArmourKey(), "vest1", ClothingStrings.ArmourFlagKey(), "1" }, "male_vest1");
