@@ -129,9 +129,9 @@ private bool ContinueAttack()
 DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_dfa5e660368686a52d96f2d6142fb4add3920aa4 = (int)(DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_eea098c03a750a67caada19d8aba4b3e10061465 + DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_70d936c23428461cd948079d44c9488f2c71d486);
 owner.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
 DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DFEA26_587ddfa1016c189aa7ba89243d238ba8dccd6baf = 135;
-// The hit check is skipped if the flag is set or the object was deactivated during the wind-up.
-// The animation wait still happens afterwards.
-if (!owner.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && ((Component)owner).gameObject.activeSelf)
+// The hit check is skipped if the flag is set, the object was deactivated during the wind-up or a stun
+// cancelled the attack. The animation wait still happens afterwards.
+if (!owner.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && ((Component)owner).gameObject.activeSelf && owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549)
 {
 obstacleDistance = 9999f;
 targetDistance = 9999f;

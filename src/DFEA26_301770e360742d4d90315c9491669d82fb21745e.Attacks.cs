@@ -59,7 +59,7 @@ public partial class DFEA26_301770e360742d4d90315c9491669d82fb21745e : UnityEngi
         DFEA26_c01018e62bdc7f1ed217eb88f5f97ccdc89983bf = ((int)(63f + DFEA26_7c3fbcd43bff59a34f4c246f9416310842ef889d));
         owner.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
         DFEA26_b0d1812cbb23a249a6416f1ba52486750e730023 = ((int)(DFEA26_14a551e468bb3bcf10cd6ae2d9ba11356906685a + DFEA26_bc1f185e239fc35226196f93cc05050f1ae14235));
-        if(!owner.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && owner.gameObject.activeSelf) {
+        if(!owner.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && owner.gameObject.activeSelf && owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549) {
           float obstacleDistance = 9999f;
           float targetDistance = 9999f;
           if(owner.lookNozzle && owner.targetPlayer) {

@@ -187,6 +187,7 @@ gameObject.SetActive(
                         )
                         .
 gameObject.activeSelf
+                && DFEA26_47c56b486515b8a1bade745c301fc79528869549
             )
             {
                 // Both distances start at 9999 so that with no nozzle or no player, playerDistance

@@ -315,6 +315,7 @@ public partial class DFEA26_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEngi
             DFEA26_587ddfa1016c189aa7ba89243d238ba8dccd6baf = 135;
             if (!DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635
             && gameObject.activeSelf
+            && DFEA26_47c56b486515b8a1bade745c301fc79528869549
             )
             {
                 // 9999 serves as "nothing found". If the nozzle or the target is missing, both

@@ -77,7 +77,7 @@ public partial class DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a : UnityEngi
                 DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a.DFEA26_005e677c5e3a49f3a877fd6b543fabf028917db3 = (int)(19 - DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a.DFEA26_26b4daba435eff54163160ac8863eabe353658b6);
                 owner.DFEA26_2a7a8215297f8fceebc5beeed2481a4676e78607();
                 DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a.DFEA26_8045e9502d59866a90bf27952e62e32d3dfafb66 = 27.25f + DFEA26_dd565d19fd45e7082b5bb6400d46264953ab982a.DFEA26_91ac055ee050beb6ca52fd59fbd7ab91f42e76be;
-                if (!owner.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && owner.gameObject.activeSelf)
+                if (!owner.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && owner.gameObject.activeSelf && owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549)
                 {
                     // 9999 acts as "nothing found". With no target or nozzle, playerDistance stays
                     // 9999, which fails the range test below, so no damage is dealt.

@@ -95,7 +95,7 @@ public partial class DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : UnityEngi
                 DFEA26_e4b7d87376c7dd9bd7002e742dac250fb858bb3e.DFEA26_dc2a9d902291943ba6aac53ac2098547acd75e4e = -22;
                 // This is checked again after the wind-up, because the flag or the object's active
                 // state may have changed during the wait.
-                if (!owner.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && ((UnityEngine.Component)owner).gameObject.activeSelf)
+                if (!owner.DFEA26_70afa213efdb8dbddb7ab816327c0a9f93335635 && ((UnityEngine.Component)owner).gameObject.activeSelf && owner.DFEA26_47c56b486515b8a1bade745c301fc79528869549)
                 {
                     // 9999 means "nothing found". With no hit, the obstacle test passes. With no
                     // nozzle or target, targetDistance stays 9999 and fails the range test unless

@@ -49,9 +49,9 @@ public partial class EnemySiren : UnityEngine.MonoBehaviour {
             scratchL = scratchF + scratchM;
             StopVomit();
             scratchN = (int)checkSeed;
-            // Damage is skipped if the enemy is stuck in the nozzle or was deactivated during the
-            // 0.9 second wait.
-            if (!stuckInNozzle && ((UnityEngine.Component)this).gameObject.activeSelf) {
+            // Damage is skipped if the enemy is stuck in the nozzle, was deactivated during the
+            // 0.9 second wait or StopVomit cancelled the attack.
+            if (!stuckInNozzle && ((UnityEngine.Component)this).gameObject.activeSelf && isAttacking) {
                 // 9999 acts as "nothing found": with no hit, any player within range counts as
                 // having a clear line.
                 float obstacleDistance = 9999f;

@@ -42,7 +42,7 @@ public partial class EnemySpookmoverAI : MonoBehaviour {
 			scratch02 = (int)(19 - scratch05);
 			CheckStun();
 			scratch12 = 27.25f + scratch04;
-			if (!isDead && gameObject.activeSelf){
+			if (!isDead && gameObject.activeSelf && isAttacking){
 				float obstacleDistance = 9999;
 				float playerDistance = 9999;
 				if (lookNozzle && targetPlayer){

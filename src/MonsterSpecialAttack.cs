@@ -53,14 +53,15 @@ public partial class MonsterSpecialAttack : MonoBehaviour
             vomitEmitter.emit = true;
             filler02 = (int)(filler08 + filler09);
             // Stun is checked after each wait. A stun clears isAttacking and stops the emitter but
-            // does not end this coroutine, so the later steps still run.
+            // does not end this coroutine: the damage test skips a cleared isAttacking, and the later
+            // steps still run.
             AbortIfStunned();
             filler10 = (int)seed1;
             yield return new WaitForSeconds(0.9f);
             filler02 = (int)(filler09 - filler11);
             AbortIfStunned();
             filler12 = 121;
-            if (!isDead && gameObject.activeSelf)
+            if (!isDead && gameObject.activeSelf && isAttacking)
             {
                 float obstacleDistance;
                 obstacleDistance = 9999f;

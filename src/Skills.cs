@@ -89,7 +89,7 @@ public partial class Skills : MonoBehaviour
 
 			attackCounter = -22;
 
-			if (!projectileFired && gameObject.activeSelf) 
+			if (!projectileFired && gameObject.activeSelf && isBusyAttacking) 
 			{
 				// Reset
 				float distance = 9999f;

@@ -147,6 +147,19 @@ namespace Tests
             Assert.Equal(cooldown, Field<float>(Ai(player), "DFEA26_758fefa91f40bfa70ed7e341593dd4b6155fb66c"));
         }
 
+        [Fact]
+        public void ASpewStunnedDuringItsWindUpLandsNoDamage()
+        {
+            Player player = Zed(12, "0,0,2", Armed, "--send", "8:Zed:" + Spew);
+            // Stunned mid wind-up as a hit leaves the damage component: the flag set, its timer 2 s short of the end.
+            var body = player.Created("Zed").GetComponent<DFEA26_70e7810173927cca4b28112355754a621d182903>();
+            body.DFEA26_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d = true;
+            body.GetType().GetField("DFEA26_eaa79bf6928b6355266c7e705101dccb78f02834", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(body, -2f);
+            for (int i = 0; i < 13; i++) PlayerLoop.RunFrame(0.1f);
+            Assert.Equal(0f, Field<float>(Zone(player), "DFEA26_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd"));
+            Assert.True(Moving(player));
+        }
+
         const string Scream = "ScreamRoutine";
 
         static int Count(Player player, string name) => Field<int>(Ai(player), name);
